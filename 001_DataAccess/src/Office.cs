@@ -1,0 +1,6 @@
+namespace DataAccess
+{
+    public class Office
+    {
+    }
+}

@@ -1,0 +1,495 @@
+namespace Entities.Business
+{
+    /// <summary>
+    /// Flat record for one supplier invoice row. sqlParaList, ToString, ToValue and ToUpdate all
+    /// list the 68 fields in the same order. A field that is added, removed or moved has to change
+    /// at the same position in all four, or names and values get paired wrongly.
+    /// </summary>
+    public class cls_tbl_AP_INV
+    {
+        /// <summary>
+        /// String fields start out null. ToString turns a null into an empty piece, but ToValue and
+        /// ToUpdate call ToString on each string and throw NullReferenceException. Every string
+        /// property must therefore be set, at least to "", before either is called.
+        /// </summary>
+        string _OfficeID;
+        /// <summary>
+        /// Numeric fields default to 0 and can never be null, so an unset code, amount or rate is
+        /// written out as 0 rather than left empty.
+        /// </summary>
+        int _Code;
+        /// <summary>
+        /// Dates are kept as text and copied out unchanged. Nothing here parses or checks their
+        /// format, so each string must already be in a form the receiving side accepts.
+        /// </summary>
+        string _TrDate;
+        string _Name;
+        string _DeptID;
+        string _Status;
+        string _TrYear;
+        string _Dscription;
+        string _Welnofen_Title;
+        string _Owner;
+        string _CustID;
+        string _CustName;
+        string _CustAddress;
+        string _ContactID;
+        string _ContactName;
+        string _ContactMobile;
+        string _Invoice_No;
+        string _Invoice_Date;
+        int _JournID;
+        string _ShipDate;
+        string _DueDate;
+        string _Shipment;
+        string _Ship_CustID;
+        string _Ship_CustName;
+        string _Approval_Level;
+        string _Approval_Next;
+        string _CCY;
+        decimal _ExRate;
+        string _PaymentMethod;
+        decimal _Amt;
+        decimal _Discount_RT;
+        decimal _Discount;
+        decimal _VAT_RT;
+        decimal _VAT;
+        decimal _Amt_Deposit;
+        decimal _TransportFee;
+        decimal _OtherFee;
+        decimal _Amt_Total;
+        decimal _Amt_Remain;
+        string _ExCCY;
+        decimal _Ex_Amt;
+        decimal _Ex_Amt_Deposit;
+        decimal _Ex_VAT;
+        decimal _Ex_Amt_Total;
+        decimal _Ex_Amt_Remain;
+        decimal _PaidAmt;
+        decimal _RemainAmt;
+        decimal _DebtAmt;
+        decimal _DebtAmt_Remain;
+        int _GL_Code;
+        string _GL_Date;
+        string _CreatedOn;
+        string _CreatedBy;
+        string _LatestUpdatedOn;
+        string _LatestUpdatedBy;
+        int _PaymentTerms_Code;
+        string _Paymentterms_Name;
+        string _Debt_DueDate;
+        string _Loading;
+        decimal _CubicMeter;
+        string _Incoterm;
+        string _Request_CustID;
+        string _Request_CustName;
+        string _Buyer_CustID;
+        string _Buyer_Name;
+        int _Port_Code;
+        string _Port_Name;
+        int _WhsCode;
+
+        public string OfficeID
+        {
+            get { return _OfficeID; }
+            set { _OfficeID = value; }
+        }
+        public int Code
+        {
+            get { return _Code; }
+            set { _Code = value; }
+        }
+        public string TrDate
+        {
+            get { return _TrDate; }
+            set { _TrDate = value; }
+        }
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        public string DeptID
+        {
+            get { return _DeptID; }
+            set { _DeptID = value; }
+        }
+        public string Status
+        {
+            get { return _Status; }
+            set { _Status = value; }
+        }
+        public string TrYear
+        {
+            get { return _TrYear; }
+            set { _TrYear = value; }
+        }
+        public string Dscription
+        {
+            get { return _Dscription; }
+            set { _Dscription = value; }
+        }
+        public string Welnofen_Title
+        {
+            get { return _Welnofen_Title; }
+            set { _Welnofen_Title = value; }
+        }
+        public string Owner
+        {
+            get { return _Owner; }
+            set { _Owner = value; }
+        }
+        public string CustID
+        {
+            get { return _CustID; }
+            set { _CustID = value; }
+        }
+        public string CustName
+        {
+            get { return _CustName; }
+            set { _CustName = value; }
+        }
+        public string CustAddress
+        {
+            get { return _CustAddress; }
+            set { _CustAddress = value; }
+        }
+        public string ContactID
+        {
+            get { return _ContactID; }
+            set { _ContactID = value; }
+        }
+        public string ContactName
+        {
+            get { return _ContactName; }
+            set { _ContactName = value; }
+        }
+        public string ContactMobile
+        {
+            get { return _ContactMobile; }
+            set { _ContactMobile = value; }
+        }
+        public string Invoice_No
+        {
+            get { return _Invoice_No; }
+            set { _Invoice_No = value; }
+        }
+        public string Invoice_Date
+        {
+            get { return _Invoice_Date; }
+            set { _Invoice_Date = value; }
+        }
+        public int JournID
+        {
+            get { return _JournID; }
+            set { _JournID = value; }
+        }
+        public string ShipDate
+        {
+            get { return _ShipDate; }
+            set { _ShipDate = value; }
+        }
+        public string DueDate
+        {
+            get { return _DueDate; }
+            set { _DueDate = value; }
+        }
+        public string Shipment
+        {
+            get { return _Shipment; }
+            set { _Shipment = value; }
+        }
+        public string Ship_CustID
+        {
+            get { return _Ship_CustID; }
+            set { _Ship_CustID = value; }
+        }
+        public string Ship_CustName
+        {
+            get { return _Ship_CustName; }
+            set { _Ship_CustName = value; }
+        }
+        public string Approval_Level
+        {
+            get { return _Approval_Level; }
+            set { _Approval_Level = value; }
+        }
+        public string Approval_Next
+        {
+            get { return _Approval_Next; }
+            set { _Approval_Next = value; }
+        }
+        public string CCY
+        {
+            get { return _CCY; }
+            set { _CCY = value; }
+        }
+        public decimal ExRate
+        {
+            get { return _ExRate; }
+            set { _ExRate = value; }
+        }
+        public string PaymentMethod
+        {
+            get { return _PaymentMethod; }
+            set { _PaymentMethod = value; }
+        }
+        public decimal Amt
+        {
+            get { return _Amt; }
+            set { _Amt = value; }
+        }
+        public decimal Discount_RT
+        {
+            get { return _Discount_RT; }
+            set { _Discount_RT = value; }
+        }
+        public decimal Discount
+        {
+            get { return _Discount; }
+            set { _Discount = value; }
+        }
+        public decimal VAT_RT
+        {
+            get { return _VAT_RT; }
+            set { _VAT_RT = value; }
+        }
+        public decimal VAT
+        {
+            get { return _VAT; }
+            set { _VAT = value; }
+        }
+        public decimal Amt_Deposit
+        {
+            get { return _Amt_Deposit; }
+            set { _Amt_Deposit = value; }
+        }
+        public decimal TransportFee
+        {
+            get { return _TransportFee; }
+            set { _TransportFee = value; }
+        }
+        public decimal OtherFee
+        {
+            get { return _OtherFee; }
+            set { _OtherFee = value; }
+        }
+        public decimal Amt_Total
+        {
+            get { return _Amt_Total; }
+            set { _Amt_Total = value; }
+        }
+        public decimal Amt_Remain
+        {
+            get { return _Amt_Remain; }
+            set { _Amt_Remain = value; }
+        }
+        public string ExCCY
+        {
+            get { return _ExCCY; }
+            set { _ExCCY = value; }
+        }
+        public decimal Ex_Amt
+        {
+            get { return _Ex_Amt; }
+            set { _Ex_Amt = value; }
+        }
+        public decimal Ex_Amt_Deposit
+        {
+            get { return _Ex_Amt_Deposit; }
+            set { _Ex_Amt_Deposit = value; }
+        }
+        public decimal Ex_VAT
+        {
+            get { return _Ex_VAT; }
+            set { _Ex_VAT = value; }
+        }
+        public decimal Ex_Amt_Total
+        {
+            get { return _Ex_Amt_Total; }
+            set { _Ex_Amt_Total = value; }
+        }
+        public decimal Ex_Amt_Remain
+        {
+            get { return _Ex_Amt_Remain; }
+            set { _Ex_Amt_Remain = value; }
+        }
+        public decimal PaidAmt
+        {
+            get { return _PaidAmt; }
+            set { _PaidAmt = value; }
+        }
+        public decimal RemainAmt
+        {
+            get { return _RemainAmt; }
+            set { _RemainAmt = value; }
+        }
+        public decimal DebtAmt
+        {
+            get { return _DebtAmt; }
+            set { _DebtAmt = value; }
+        }
+        public decimal DebtAmt_Remain
+        {
+            get { return _DebtAmt_Remain; }
+            set { _DebtAmt_Remain = value; }
+        }
+        public int GL_Code
+        {
+            get { return _GL_Code; }
+            set { _GL_Code = value; }
+        }
+        public string GL_Date
+        {
+            get { return _GL_Date; }
+            set { _GL_Date = value; }
+        }
+        public string CreatedOn
+        {
+            get { return _CreatedOn; }
+            set { _CreatedOn = value; }
+        }
+        public string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        public string LatestUpdatedOn
+        {
+            get { return _LatestUpdatedOn; }
+            set { _LatestUpdatedOn = value; }
+        }
+        public string LatestUpdatedBy
+        {
+            get { return _LatestUpdatedBy; }
+            set { _LatestUpdatedBy = value; }
+        }
+        public int PaymentTerms_Code
+        {
+            get { return _PaymentTerms_Code; }
+            set { _PaymentTerms_Code = value; }
+        }
+        public string Paymentterms_Name
+        {
+            get { return _Paymentterms_Name; }
+            set { _Paymentterms_Name = value; }
+        }
+        public string Debt_DueDate
+        {
+            get { return _Debt_DueDate; }
+            set { _Debt_DueDate = value; }
+        }
+        public string Loading
+        {
+            get { return _Loading; }
+            set { _Loading = value; }
+        }
+        public decimal CubicMeter
+        {
+            get { return _CubicMeter; }
+            set { _CubicMeter = value; }
+        }
+        public string Incoterm
+        {
+            get { return _Incoterm; }
+            set { _Incoterm = value; }
+        }
+        public string Request_CustID
+        {
+            get { return _Request_CustID; }
+            set { _Request_CustID = value; }
+        }
+        public string Request_CustName
+        {
+            get { return _Request_CustName; }
+            set { _Request_CustName = value; }
+        }
+        public string Buyer_CustID
+        {
+            get { return _Buyer_CustID; }
+            set { _Buyer_CustID = value; }
+        }
+        public string Buyer_Name
+        {
+            get { return _Buyer_Name; }
+            set { _Buyer_Name = value; }
+        }
+        public int Port_Code
+        {
+            get { return _Port_Code; }
+            set { _Port_Code = value; }
+        }
+        public string Port_Name
+        {
+            get { return _Port_Name; }
+            set { _Port_Name = value; }
+        }
+        public int WhsCode
+        {
+            get { return _WhsCode; }
+            set { _WhsCode = value; }
+        }
+
+        /// <summary>
+        /// Parameter names, each prefixed with @ and joined by "!@#" with no leading or trailing
+        /// separator. Splitting on "!@#" gives one name per field, in the same order as the values
+        /// from ToString, so the two lists can be matched by index.
+        /// </summary>
+        public string sqlParaList()
+        {
+            return
+                "@OfficeID!@#@Code!@#@TrDate!@#@Name!@#@DeptID!@#@Status!@#@TrYear!@#@Dscription!@#@Welnofen_Title!@#@Owner!@#@CustID!@#@CustName!@#@CustAddress!@#@ContactID!@#@ContactName!@#@ContactMobile!@#@Invoice_No!@#@Invoice_Date!@#@JournID!@#@ShipDate!@#@DueDate!@#@Shipment!@#@Ship_CustID!@#@Ship_CustName!@#@Approval_Level!@#@Approval_Next!@#@CCY!@#@ExRate!@#@PaymentMethod!@#@Amt!@#@Discount_RT!@#@Discount!@#@VAT_RT!@#@VAT!@#@Amt_Deposit!@#@TransportFee!@#@OtherFee!@#@Amt_Total!@#@Amt_Remain!@#@ExCCY!@#@Ex_Amt!@#@Ex_Amt_Deposit!@#@Ex_VAT!@#@Ex_Amt_Total!@#@Ex_Amt_Remain!@#@PaidAmt!@#@RemainAmt!@#@DebtAmt!@#@DebtAmt_Remain!@#@GL_Code!@#@GL_Date!@#@CreatedOn!@#@CreatedBy!@#@LatestUpdatedOn!@#@LatestUpdatedBy!@#@PaymentTerms_Code!@#@Paymentterms_Name!@#@Debt_DueDate!@#@Loading!@#@CubicMeter!@#@Incoterm!@#@Request_CustID!@#@Request_CustName!@#@Buyer_CustID!@#@Buyer_Name!@#@Port_Code!@#@Port_Name!@#@WhsCode";
+        }
+
+        /// <summary>
+        /// Values joined by "!@#" in the same order as sqlParaList. A null string adds an empty
+        /// piece, so the piece count stays fixed. Text values must not contain "!@#", because
+        /// splitting would then yield extra pieces and shift every later field. Numbers use the
+        /// current culture's format, so a decimal 1234.5 comes out as "1234,5" under a culture with
+        /// a comma decimal separator.
+        /// </summary>
+        public override string ToString()
+        {
+            return
+                OfficeID + "!@#" + Code +                "!@#" + TrDate +                "!@#" + Name +                "!@#" + DeptID +                "!@#" + Status +                "!@#" + TrYear +                "!@#" + Dscription +                "!@#" + Welnofen_Title +                "!@#" + Owner +                "!@#" + CustID +                "!@#" + CustName +                "!@#" + CustAddress +                "!@#" + ContactID +                "!@#" + ContactName +                "!@#" + ContactMobile +                "!@#" + Invoice_No +                "!@#" + Invoice_Date +                "!@#" + JournID +                "!@#" + ShipDate +                "!@#" + DueDate +                "!@#" + Shipment +                "!@#" + Ship_CustID +                "!@#" + Ship_CustName +                "!@#" + Approval_Level +                "!@#" + Approval_Next +                "!@#" + CCY +                "!@#" + ExRate +                "!@#" + PaymentMethod +                "!@#" + Amt +                "!@#" + Discount_RT +                "!@#" + Discount +                "!@#" + VAT_RT +                "!@#" + VAT +                "!@#" + Amt_Deposit +                "!@#" + TransportFee +                "!@#" + OtherFee +                "!@#" + Amt_Total +                "!@#" + Amt_Remain +                "!@#" + ExCCY +                "!@#" + Ex_Amt +                "!@#" + Ex_Amt_Deposit +                "!@#" + Ex_VAT +                "!@#" + Ex_Amt_Total +                "!@#" + Ex_Amt_Remain +                "!@#" + PaidAmt +                "!@#" + RemainAmt +                "!@#" + DebtAmt +                "!@#" + DebtAmt_Remain +                "!@#" + GL_Code +                "!@#" + GL_Date +                "!@#" + CreatedOn +                "!@#" + CreatedBy +                "!@#" + LatestUpdatedOn +                "!@#" + LatestUpdatedBy +                "!@#" + PaymentTerms_Code +                "!@#" + Paymentterms_Name +                "!@#" + Debt_DueDate +                "!@#" + Loading +                "!@#" + CubicMeter +                "!@#" + Incoterm +                "!@#" + Request_CustID +                "!@#" + Request_CustName +                "!@#" + Buyer_CustID +                "!@#" + Buyer_Name +                "!@#" + Port_Code +                "!@#" + Port_Name +                "!@#" + WhsCode;        }
+
+        /// <summary>
+        /// Doubles each single quote so the text can sit inside a SQL string literal; for example,
+        /// it's becomes it''s. The argument must not be null.
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Builds the comma-separated value list for an INSERT, with every value quoted and string
+        /// fields passed through SqlText. Integers and decimals are quoted as text too, so Code 12
+        /// becomes N'12' and the database must convert it. Decimal text follows the current
+        /// culture. The result has no parentheses or column names around it, and its order is the
+        /// field order shared with sqlParaList.
+        /// </summary>
+        public string ToValue()
+        {
+            return
+                "'" + SqlText(OfficeID.ToString()) +                "',N'" + Code.ToString() +                "',N'" + SqlText(TrDate.ToString()) +                "',N'" + SqlText(Name.ToString()) +                "',N'" + SqlText(DeptID.ToString()) +                "',N'" + SqlText(Status.ToString()) +                "',N'" + SqlText(TrYear.ToString()) +                "',N'" + SqlText(Dscription.ToString()) +                "',N'" + SqlText(Welnofen_Title.ToString()) +                "',N'" + SqlText(Owner.ToString()) +                "',N'" + SqlText(CustID.ToString()) +                "',N'" + SqlText(CustName.ToString()) +                "',N'" + SqlText(CustAddress.ToString()) +                "',N'" + SqlText(ContactID.ToString()) +                "',N'" + SqlText(ContactName.ToString()) +                "',N'" + SqlText(ContactMobile.ToString()) +                "',N'" + SqlText(Invoice_No.ToString()) +                "',N'" + SqlText(Invoice_Date.ToString()) +                "',N'" + JournID.ToString() +                "',N'" + SqlText(ShipDate.ToString()) +                "',N'" + SqlText(DueDate.ToString()) +                "',N'" + SqlText(Shipment.ToString()) +                "',N'" + SqlText(Ship_CustID.ToString()) +                "',N'" + SqlText(Ship_CustName.ToString()) +                "',N'" + SqlText(Approval_Level.ToString()) +                "',N'" + SqlText(Approval_Next.ToString()) +                "',N'" + SqlText(CCY.ToString()) +                "',N'" + ExRate.ToString() +                "',N'" + SqlText(PaymentMethod.ToString()) +                "',N'" + Amt.ToString() +                "',N'" + Discount_RT.ToString() +                "',N'" + Discount.ToString() +                "',N'" + VAT_RT.ToString() +                "',N'" + VAT.ToString() +                "',N'" + Amt_Deposit.ToString() +                "',N'" + TransportFee.ToString() +                "',N'" + OtherFee.ToString() +                "',N'" + Amt_Total.ToString() +                "',N'" + Amt_Remain.ToString() +                "',N'" + SqlText(ExCCY.ToString()) +                "',N'" + Ex_Amt.ToString() +                "',N'" + Ex_Amt_Deposit.ToString() +                "',N'" + Ex_VAT.ToString() +                "',N'" + Ex_Amt_Total.ToString() +                "',N'" + Ex_Amt_Remain.ToString() +                "',N'" + PaidAmt.ToString() +                "',N'" + RemainAmt.ToString() +                "',N'" + DebtAmt.ToString() +                "',N'" + DebtAmt_Remain.ToString() +                "',N'" + GL_Code.ToString() +                "',N'" + SqlText(GL_Date.ToString()) +                "',N'" + SqlText(CreatedOn.ToString()) +                "',N'" + SqlText(CreatedBy.ToString()) +                "',N'" + SqlText(LatestUpdatedOn.ToString()) +                "',N'" + SqlText(LatestUpdatedBy.ToString()) +                "',N'" + PaymentTerms_Code.ToString() +                "',N'" + SqlText(Paymentterms_Name.ToString()) +                "',N'" + SqlText(Debt_DueDate.ToString()) +                "',N'" + SqlText(Loading.ToString()) +                "',N'" + CubicMeter.ToString() +                "',N'" + SqlText(Incoterm.ToString()) +                "',N'" + SqlText(Request_CustID.ToString()) +                "',N'" + SqlText(Request_CustName.ToString()) +                "',N'" + SqlText(Buyer_CustID.ToString()) +                "',N'" + SqlText(Buyer_Name.ToString()) +                "',N'" + Port_Code.ToString() +                "',N'" + SqlText(Port_Name.ToString()) +                "',N'" + WhsCode.ToString() +                "'";
+            }
+
+        /// <summary>
+        /// Builds the assignment list for an UPDATE as [Column]=N'value' pairs joined by commas,
+        /// with no SET keyword and no WHERE clause. Every column is written, including OfficeID,
+        /// Code, CreatedOn and CreatedBy. The object should hold the stored row before changes are
+        /// made, since any field left as "" or 0 overwrites what is stored.
+        /// </summary>
+        public string ToUpdate()
+        {
+            // Output looks like [OfficeID]=N'HN',[Code]=N'12', and so on up to [WhsCode]=N'3'. It
+            // ends on a closing quote with no trailing comma, so a WHERE clause can follow
+            // directly. The bracketed names are the property names spelled exactly, so renaming a
+            // property here means renaming the column as well.
+            return
+                "[OfficeID]=N'" + SqlText(OfficeID.ToString()) +                "',[Code]=N'" + Code.ToString() +                "',[TrDate]=N'" + SqlText(TrDate.ToString()) +                "',[Name]=N'" + SqlText(Name.ToString()) +                "',[DeptID]=N'" + SqlText(DeptID.ToString()) +                "',[Status]=N'" + SqlText(Status.ToString()) +                "',[TrYear]=N'" + SqlText(TrYear.ToString()) +                "',[Dscription]=N'" + SqlText(Dscription.ToString()) +                "',[Welnofen_Title]=N'" + SqlText(Welnofen_Title.ToString()) +                "',[Owner]=N'" + SqlText(Owner.ToString()) +                "',[CustID]=N'" + SqlText(CustID.ToString()) +                "',[CustName]=N'" + SqlText(CustName.ToString()) +                "',[CustAddress]=N'" + SqlText(CustAddress.ToString()) +                "',[ContactID]=N'" + SqlText(ContactID.ToString()) +                "',[ContactName]=N'" + SqlText(ContactName.ToString()) +                "',[ContactMobile]=N'" + SqlText(ContactMobile.ToString()) +                "',[Invoice_No]=N'" + SqlText(Invoice_No.ToString()) +                "',[Invoice_Date]=N'" + SqlText(Invoice_Date.ToString()) +                "',[JournID]=N'" + JournID.ToString() +                "',[ShipDate]=N'" + SqlText(ShipDate.ToString()) +                "',[DueDate]=N'" + SqlText(DueDate.ToString()) +                "',[Shipment]=N'" + SqlText(Shipment.ToString()) +                "',[Ship_CustID]=N'" + SqlText(Ship_CustID.ToString()) +                "',[Ship_CustName]=N'" + SqlText(Ship_CustName.ToString()) +                "',[Approval_Level]=N'" + SqlText(Approval_Level.ToString()) +                "',[Approval_Next]=N'" + SqlText(Approval_Next.ToString()) +                "',[CCY]=N'" + SqlText(CCY.ToString()) +                "',[ExRate]=N'" + ExRate.ToString() +                "',[PaymentMethod]=N'" + SqlText(PaymentMethod.ToString()) +                "',[Amt]=N'" + Amt.ToString() +                "',[Discount_RT]=N'" + Discount_RT.ToString() +                "',[Discount]=N'" + Discount.ToString() +                "',[VAT_RT]=N'" + VAT_RT.ToString() +                "',[VAT]=N'" + VAT.ToString() +                "',[Amt_Deposit]=N'" + Amt_Deposit.ToString() +                "',[TransportFee]=N'" + TransportFee.ToString() +                "',[OtherFee]=N'" + OtherFee.ToString() +                "',[Amt_Total]=N'" + Amt_Total.ToString() +                "',[Amt_Remain]=N'" + Amt_Remain.ToString() +                "',[ExCCY]=N'" + SqlText(ExCCY.ToString()) +                "',[Ex_Amt]=N'" + Ex_Amt.ToString() +                "',[Ex_Amt_Deposit]=N'" + Ex_Amt_Deposit.ToString() +                "',[Ex_VAT]=N'" + Ex_VAT.ToString() +                "',[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() +                "',[Ex_Amt_Remain]=N'" + Ex_Amt_Remain.ToString() +                "',[PaidAmt]=N'" + PaidAmt.ToString() +                "',[RemainAmt]=N'" + RemainAmt.ToString() +                "',[DebtAmt]=N'" + DebtAmt.ToString() +                "',[DebtAmt_Remain]=N'" + DebtAmt_Remain.ToString() +                "',[GL_Code]=N'" + GL_Code.ToString() +                "',[GL_Date]=N'" + SqlText(GL_Date.ToString()) +                "',[CreatedOn]=N'" + SqlText(CreatedOn.ToString()) +                "',[CreatedBy]=N'" + SqlText(CreatedBy.ToString()) +                "',[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn.ToString()) +                "',[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy.ToString()) +                "',[PaymentTerms_Code]=N'" + PaymentTerms_Code.ToString() +                "',[Paymentterms_Name]=N'" + SqlText(Paymentterms_Name.ToString()) +                "',[Debt_DueDate]=N'" + SqlText(Debt_DueDate.ToString()) +                "',[Loading]=N'" + SqlText(Loading.ToString()) +                "',[CubicMeter]=N'" + CubicMeter.ToString() +                "',[Incoterm]=N'" + SqlText(Incoterm.ToString()) +                "',[Request_CustID]=N'" + SqlText(Request_CustID.ToString()) +                "',[Request_CustName]=N'" + SqlText(Request_CustName.ToString()) +                "',[Buyer_CustID]=N'" + SqlText(Buyer_CustID.ToString()) +                "',[Buyer_Name]=N'" + SqlText(Buyer_Name.ToString()) +                "',[Port_Code]=N'" + Port_Code.ToString() +                "',[Port_Name]=N'" + SqlText(Port_Name.ToString()) +                "',[WhsCode]=N'" + WhsCode.ToString() +                "'";
+
+        }
+    }
+}

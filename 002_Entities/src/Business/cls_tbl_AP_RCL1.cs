@@ -1,0 +1,719 @@
+using System;
+
+namespace Entities.Business
+{
+    /// <summary>
+    /// Goods-receipt line record with 54 fields. sqlParaList, ToString and ToValue list the fields
+    /// in the same order. Adding, removing or moving a property means changing all three together,
+    /// and ToUpdate as well unless the column is meant to stay out of updates.
+    /// </summary>
+    public class cls_tbl_AP_RCL1
+    {  
+          private int _Code;
+         private int _Line;
+         private string _OfficeID;
+         private int _BaseCode;
+         private int _BaseLine;
+         private int _TgrtCode;
+         private int _TgrtLine;
+         private int _BaseType;
+         private int _Cat_Code;
+         private string _Cat_Name;
+         private int _Cat1_Code;
+         private string _Cat1_Name;
+         private string _EqName;
+         private string _EqType_ID;
+         private string _EqType_Name;
+         private decimal _Qnty;
+         private decimal _OpenQty;
+         private string _Unit;
+         private decimal _Price;
+         private string _ExpTime;
+         private string _Remark;
+         private string _Status;
+         private decimal _RcptQty;
+         private decimal _DlrQty;
+         private decimal _StockQty;
+         private string _Image_File;
+         private decimal _Amt;
+         private string _CCY;
+         private string _ExCCY;
+         private decimal _ExRate;
+         private decimal _VAT_RT;
+         private decimal _VAT;
+         private decimal _Discount_RT;
+         private decimal _Discount;
+         private decimal _Amt_Total;
+         private decimal _Ex_VAT;
+         private decimal _Ex_Amt_Total;
+         private string _SerialNum;
+         private string _Barcode;
+         private int _HR_ID;
+         private string _AccCode;
+         private string _CreatedOn;
+         private string _CreatedBy;
+         private string _LatestUpdatedOn;
+         private string _LatestUpdatedBy;
+         private string _SerialNo;
+         private string _LotNo;
+         private int _WhsCode;
+         private int _FromWhsCode;
+         private string _Packing;
+         private string _BuyDate;
+         private string _ProDate;
+         private string _ExpDate;
+         private string _Origin;
+     
+        public int Code
+        {
+            get 
+            {
+                return _Code;
+            }
+            set
+            {
+                _Code = value;
+            }
+        }
+        public int Line
+        {
+            get 
+            {
+                return _Line;
+            }
+            set
+            {
+                _Line = value;
+            }
+        }
+        public string OfficeID
+        {
+            get 
+            {
+                return _OfficeID;
+            }
+            set
+            {
+                _OfficeID = value;
+            }
+        }
+        public int BaseCode
+        {
+            get 
+            {
+                return _BaseCode;
+            }
+            set
+            {
+                _BaseCode = value;
+            }
+        }
+        public int BaseLine
+        {
+            get 
+            {
+                return _BaseLine;
+            }
+            set
+            {
+                _BaseLine = value;
+            }
+        }
+        public int TgrtCode
+        {
+            get 
+            {
+                return _TgrtCode;
+            }
+            set
+            {
+                _TgrtCode = value;
+            }
+        }
+        public int TgrtLine
+        {
+            get 
+            {
+                return _TgrtLine;
+            }
+            set
+            {
+                _TgrtLine = value;
+            }
+        }
+        public int BaseType
+        {
+            get 
+            {
+                return _BaseType;
+            }
+            set
+            {
+                _BaseType = value;
+            }
+        }
+        public int Cat_Code
+        {
+            get 
+            {
+                return _Cat_Code;
+            }
+            set
+            {
+                _Cat_Code = value;
+            }
+        }
+        public string Cat_Name
+        {
+            get 
+            {
+                return _Cat_Name;
+            }
+            set
+            {
+                _Cat_Name = value;
+            }
+        }
+        public int Cat1_Code
+        {
+            get 
+            {
+                return _Cat1_Code;
+            }
+            set
+            {
+                _Cat1_Code = value;
+            }
+        }
+        public string Cat1_Name
+        {
+            get 
+            {
+                return _Cat1_Name;
+            }
+            set
+            {
+                _Cat1_Name = value;
+            }
+        }
+        public string EqName
+        {
+            get 
+            {
+                return _EqName;
+            }
+            set
+            {
+                _EqName = value;
+            }
+        }
+        public string EqType_ID
+        {
+            get 
+            {
+                return _EqType_ID;
+            }
+            set
+            {
+                _EqType_ID = value;
+            }
+        }
+        public string EqType_Name
+        {
+            get 
+            {
+                return _EqType_Name;
+            }
+            set
+            {
+                _EqType_Name = value;
+            }
+        }
+        public decimal Qnty
+        {
+            get 
+            {
+                return _Qnty;
+            }
+            set
+            {
+                _Qnty = value;
+            }
+        }
+        public decimal OpenQty
+        {
+            get 
+            {
+                return _OpenQty;
+            }
+            set
+            {
+                _OpenQty = value;
+            }
+        }
+        public string Unit
+        {
+            get 
+            {
+                return _Unit;
+            }
+            set
+            {
+                _Unit = value;
+            }
+        }
+        public decimal Price
+        {
+            get 
+            {
+                return _Price;
+            }
+            set
+            {
+                _Price = value;
+            }
+        }
+        public string ExpTime
+        {
+            get 
+            {
+                return _ExpTime;
+            }
+            set
+            {
+                _ExpTime = value;
+            }
+        }
+        public string Remark
+        {
+            get 
+            {
+                return _Remark;
+            }
+            set
+            {
+                _Remark = value;
+            }
+        }
+        public string Status
+        {
+            get 
+            {
+                return _Status;
+            }
+            set
+            {
+                _Status = value;
+            }
+        }
+        /// <summary>
+        /// RcptQty, DlrQty and StockQty appear in sqlParaList, ToString and ToValue but not in
+        /// ToUpdate. An update built from this record therefore never writes these three columns.
+        /// </summary>
+        public decimal RcptQty
+        {
+            get 
+            {
+                return _RcptQty;
+            }
+            set
+            {
+                _RcptQty = value;
+            }
+        }
+        public decimal DlrQty
+        {
+            get 
+            {
+                return _DlrQty;
+            }
+            set
+            {
+                _DlrQty = value;
+            }
+        }
+        public decimal StockQty
+        {
+            get 
+            {
+                return _StockQty;
+            }
+            set
+            {
+                _StockQty = value;
+            }
+        }
+        public string Image_File
+        {
+            get 
+            {
+                return _Image_File;
+            }
+            set
+            {
+                _Image_File = value;
+            }
+        }
+        public decimal Amt
+        {
+            get 
+            {
+                return _Amt;
+            }
+            set
+            {
+                _Amt = value;
+            }
+        }
+        public string CCY
+        {
+            get 
+            {
+                return _CCY;
+            }
+            set
+            {
+                _CCY = value;
+            }
+        }
+        public string ExCCY
+        {
+            get 
+            {
+                return _ExCCY;
+            }
+            set
+            {
+                _ExCCY = value;
+            }
+        }
+        public decimal ExRate
+        {
+            get 
+            {
+                return _ExRate;
+            }
+            set
+            {
+                _ExRate = value;
+            }
+        }
+        public decimal VAT_RT
+        {
+            get 
+            {
+                return _VAT_RT;
+            }
+            set
+            {
+                _VAT_RT = value;
+            }
+        }
+        public decimal VAT
+        {
+            get 
+            {
+                return _VAT;
+            }
+            set
+            {
+                _VAT = value;
+            }
+        }
+        public decimal Discount_RT
+        {
+            get 
+            {
+                return _Discount_RT;
+            }
+            set
+            {
+                _Discount_RT = value;
+            }
+        }
+        public decimal Discount
+        {
+            get 
+            {
+                return _Discount;
+            }
+            set
+            {
+                _Discount = value;
+            }
+        }
+        public decimal Amt_Total
+        {
+            get 
+            {
+                return _Amt_Total;
+            }
+            set
+            {
+                _Amt_Total = value;
+            }
+        }
+        public decimal Ex_VAT
+        {
+            get 
+            {
+                return _Ex_VAT;
+            }
+            set
+            {
+                _Ex_VAT = value;
+            }
+        }
+        public decimal Ex_Amt_Total
+        {
+            get 
+            {
+                return _Ex_Amt_Total;
+            }
+            set
+            {
+                _Ex_Amt_Total = value;
+            }
+        }
+        public string SerialNum
+        {
+            get 
+            {
+                return _SerialNum;
+            }
+            set
+            {
+                _SerialNum = value;
+            }
+        }
+        public string Barcode
+        {
+            get 
+            {
+                return _Barcode;
+            }
+            set
+            {
+                _Barcode = value;
+            }
+        }
+        public int HR_ID
+        {
+            get 
+            {
+                return _HR_ID;
+            }
+            set
+            {
+                _HR_ID = value;
+            }
+        }
+        public string AccCode
+        {
+            get 
+            {
+                return _AccCode;
+            }
+            set
+            {
+                _AccCode = value;
+            }
+        }
+        public string CreatedOn
+        {
+            get 
+            {
+                return _CreatedOn;
+            }
+            set
+            {
+                _CreatedOn = value;
+            }
+        }
+        public string CreatedBy
+        {
+            get 
+            {
+                return _CreatedBy;
+            }
+            set
+            {
+                _CreatedBy = value;
+            }
+        }
+        public string LatestUpdatedOn
+        {
+            get 
+            {
+                return _LatestUpdatedOn;
+            }
+            set
+            {
+                _LatestUpdatedOn = value;
+            }
+        }
+        public string LatestUpdatedBy
+        {
+            get 
+            {
+                return _LatestUpdatedBy;
+            }
+            set
+            {
+                _LatestUpdatedBy = value;
+            }
+        }
+        public string SerialNo
+        {
+            get 
+            {
+                return _SerialNo;
+            }
+            set
+            {
+                _SerialNo = value;
+            }
+        }
+        public string LotNo
+        {
+            get 
+            {
+                return _LotNo;
+            }
+            set
+            {
+                _LotNo = value;
+            }
+        }
+        public int WhsCode
+        {
+            get 
+            {
+                return _WhsCode;
+            }
+            set
+            {
+                _WhsCode = value;
+            }
+        }
+        public int FromWhsCode
+        {
+            get 
+            {
+                return _FromWhsCode;
+            }
+            set
+            {
+                _FromWhsCode = value;
+            }
+        }
+        public string Packing
+        {
+            get 
+            {
+                return _Packing;
+            }
+            set
+            {
+                _Packing = value;
+            }
+        }
+        public string BuyDate
+        {
+            get 
+            {
+                return _BuyDate;
+            }
+            set
+            {
+                _BuyDate = value;
+            }
+        }
+        public string ProDate
+        {
+            get 
+            {
+                return _ProDate;
+            }
+            set
+            {
+                _ProDate = value;
+            }
+        }
+        public string ExpDate
+        {
+            get 
+            {
+                return _ExpDate;
+            }
+            set
+            {
+                _ExpDate = value;
+            }
+        }
+        public string Origin
+        {
+            get 
+            {
+                return _Origin;
+            }
+            set
+            {
+                _Origin = value;
+            }
+        }
+     
+        /// <summary>
+        /// Doubles each single quote so the text can sit inside an N'...' literal; for example it's
+        /// becomes it''s. The argument must not be null, because calling ToString on a null string
+        /// throws NullReferenceException. Every string property therefore has to be set, and an
+        /// empty string is enough, before ToValue or ToUpdate is called.
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return value.ToString().Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Parameter names are joined by the same !@# separator that ToString uses, in the same
+        /// order. Splitting both strings on !@# gives two arrays of 54 items that pair up by index.
+        /// Each name is the property name with an @ prefix.
+        /// </summary>
+        public string sqlParaList()
+        {
+            return "@Code!@#@Line!@#@OfficeID!@#@BaseCode!@#@BaseLine!@#@TgrtCode!@#@TgrtLine!@#@BaseType!@#@Cat_Code!@#@Cat_Name!@#@Cat1_Code!@#@Cat1_Name!@#@EqName!@#@EqType_ID!@#@EqType_Name!@#@Qnty!@#@OpenQty!@#@Unit!@#@Price!@#@ExpTime!@#@Remark!@#@Status!@#@RcptQty!@#@DlrQty!@#@StockQty!@#@Image_File!@#@Amt!@#@CCY!@#@ExCCY!@#@ExRate!@#@VAT_RT!@#@VAT!@#@Discount_RT!@#@Discount!@#@Amt_Total!@#@Ex_VAT!@#@Ex_Amt_Total!@#@SerialNum!@#@Barcode!@#@HR_ID!@#@AccCode!@#@CreatedOn!@#@CreatedBy!@#@LatestUpdatedOn!@#@LatestUpdatedBy!@#@SerialNo!@#@LotNo!@#@WhsCode!@#@FromWhsCode!@#@Packing!@#@BuyDate!@#@ProDate!@#@ExpDate!@#@Origin";
+        }
+         
+         /// <summary>
+         /// Fields are joined with !@# and nothing is escaped. A value that itself contains !@#
+         /// adds extra items when the text is split and shifts every later field. A null string
+         /// property becomes an empty segment here, unlike in ToValue, so null and empty cannot be
+         /// told apart after splitting. Numbers are formatted with the current culture.
+         /// </summary>
+         public override string ToString()
+        {
+            return Code.ToString()+"!@#"+Line.ToString()+"!@#"+OfficeID+"!@#"+BaseCode.ToString()+"!@#"+BaseLine.ToString()+"!@#"+TgrtCode.ToString()+"!@#"+TgrtLine.ToString()+"!@#"+BaseType.ToString()+"!@#"+Cat_Code.ToString()+"!@#"+Cat_Name+"!@#"+Cat1_Code.ToString()+"!@#"+Cat1_Name+"!@#"+EqName+"!@#"+EqType_ID+"!@#"+EqType_Name+"!@#"+Qnty.ToString()+"!@#"+OpenQty.ToString()+"!@#"+Unit+"!@#"+Price.ToString()+"!@#"+ExpTime+"!@#"+Remark+"!@#"+Status+"!@#"+RcptQty.ToString()+"!@#"+DlrQty.ToString()+"!@#"+StockQty.ToString()+"!@#"+Image_File+"!@#"+Amt.ToString()+"!@#"+CCY+"!@#"+ExCCY+"!@#"+ExRate.ToString()+"!@#"+VAT_RT.ToString()+"!@#"+VAT.ToString()+"!@#"+Discount_RT.ToString()+"!@#"+Discount.ToString()+"!@#"+Amt_Total.ToString()+"!@#"+Ex_VAT.ToString()+"!@#"+Ex_Amt_Total.ToString()+"!@#"+SerialNum+"!@#"+Barcode+"!@#"+HR_ID.ToString()+"!@#"+AccCode+"!@#"+CreatedOn+"!@#"+CreatedBy+"!@#"+LatestUpdatedOn+"!@#"+LatestUpdatedBy+"!@#"+SerialNo+"!@#"+LotNo+"!@#"+WhsCode.ToString()+"!@#"+FromWhsCode.ToString()+"!@#"+Packing+"!@#"+BuyDate+"!@#"+ProDate+"!@#"+ExpDate+"!@#"+Origin;
+        }
+        /// <summary>
+        /// Builds the contents of an SQL VALUES list in column order. Every value, numbers
+        /// included, is written as a quoted literal, and all but the first carry the N prefix for
+        /// Unicode text. Numbers skip SqlText because int and decimal text holds no quotes. They
+        /// are still formatted with the current culture, so a culture with a comma decimal
+        /// separator writes 1,5 rather than 1.5 inside the literal.
+        /// </summary>
+        public string ToValue()
+        {
+            return "'"+Code.ToString()+"',N'"+Line.ToString()+"',N'"+SqlText(OfficeID)+"',N'"+BaseCode.ToString()+"',N'"+BaseLine.ToString()+"',N'"+TgrtCode.ToString()+"',N'"+TgrtLine.ToString()+"',N'"+BaseType.ToString()+"',N'"+Cat_Code.ToString()+"',N'"+SqlText(Cat_Name)+"',N'"+Cat1_Code.ToString()+"',N'"+SqlText(Cat1_Name)+"',N'"+SqlText(EqName)+"',N'"+SqlText(EqType_ID)+"',N'"+SqlText(EqType_Name)+"',N'"+Qnty.ToString()+"',N'"+OpenQty.ToString()+"',N'"+SqlText(Unit)+"',N'"+Price.ToString()+"',N'"+SqlText(ExpTime)+"',N'"+SqlText(Remark)+"',N'"+SqlText(Status)+"',N'"+RcptQty.ToString()+"',N'"+DlrQty.ToString()+"',N'"+StockQty.ToString()+"',N'"+SqlText(Image_File)+"',N'"+Amt.ToString()+"',N'"+SqlText(CCY)+"',N'"+SqlText(ExCCY)+"',N'"+ExRate.ToString()+"',N'"+VAT_RT.ToString()+"',N'"+VAT.ToString()+"',N'"+Discount_RT.ToString()+"',N'"+Discount.ToString()+"',N'"+Amt_Total.ToString()+"',N'"+Ex_VAT.ToString()+"',N'"+Ex_Amt_Total.ToString()+"',N'"+SqlText(SerialNum)+"',N'"+SqlText(Barcode)+"',N'"+HR_ID.ToString()+"',N'"+SqlText(AccCode)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+SqlText(SerialNo)+"',N'"+SqlText(LotNo)+"',N'"+WhsCode.ToString()+"',N'"+FromWhsCode.ToString()+"',N'"+SqlText(Packing)+"',N'"+SqlText(BuyDate)+"',N'"+SqlText(ProDate)+"',N'"+SqlText(ExpDate)+"',N'"+SqlText(Origin)+"'";
+        }
+        /// <summary>
+        /// Builds only the SET part of an UPDATE as [Column]=N'value' pairs separated by commas,
+        /// with no table name or WHERE clause. The bracketed column names equal the property names.
+        /// Code and Line are written too, with whatever values this object holds at the time.
+        /// </summary>
+        public string ToUpdate()
+        {
+            return"[Code]=N'"+Code.ToString()+"',[Line]=N'"+Line.ToString()+"',[OfficeID]=N'"+SqlText(OfficeID)+"',[BaseCode]=N'"+BaseCode.ToString()+"',[BaseLine]=N'"+BaseLine.ToString()+"',[TgrtCode]=N'"+TgrtCode.ToString()+"',[TgrtLine]=N'"+TgrtLine.ToString()+"',[BaseType]=N'"+BaseType.ToString()+"',[Cat_Code]=N'"+Cat_Code.ToString()+"',[Cat_Name]=N'"+SqlText(Cat_Name)+"',[Cat1_Code]=N'"+Cat1_Code.ToString()+"',[Cat1_Name]=N'"+SqlText(Cat1_Name)+"',[EqName]=N'"+SqlText(EqName)+"',[EqType_ID]=N'"+SqlText(EqType_ID)+"',[EqType_Name]=N'"+SqlText(EqType_Name)+"',[Qnty]=N'"+Qnty.ToString()+"',[OpenQty]=N'"+OpenQty.ToString()+"',[Unit]=N'"+SqlText(Unit)+"',[Price]=N'"+Price.ToString()+"',[ExpTime]=N'"+SqlText(ExpTime)+"',[Remark]=N'"+SqlText(Remark)+"',[Status]=N'"+SqlText(Status)+"',[Image_File]=N'"+SqlText(Image_File)+"',[Amt]=N'"+Amt.ToString()+"',[CCY]=N'"+SqlText(CCY)+"',[ExCCY]=N'"+SqlText(ExCCY)+"',[ExRate]=N'"+ExRate.ToString()+"',[VAT_RT]=N'"+VAT_RT.ToString()+"',[VAT]=N'"+VAT.ToString()+"',[Discount_RT]=N'"+Discount_RT.ToString()+"',[Discount]=N'"+Discount.ToString()+"',[Amt_Total]=N'"+Amt_Total.ToString()+"',[Ex_VAT]=N'"+Ex_VAT.ToString()+"',[Ex_Amt_Total]=N'"+Ex_Amt_Total.ToString()+"',[SerialNum]=N'"+SqlText(SerialNum)+"',[Barcode]=N'"+SqlText(Barcode)+"',[HR_ID]=N'"+HR_ID.ToString()+"',[AccCode]=N'"+SqlText(AccCode)+"',[CreatedOn]=N'"+SqlText(CreatedOn)+"',[CreatedBy]=N'"+SqlText(CreatedBy)+"',[LatestUpdatedOn]=N'"+SqlText(LatestUpdatedOn)+"',[LatestUpdatedBy]=N'"+SqlText(LatestUpdatedBy)+"',[SerialNo]=N'"+SqlText(SerialNo)+"',[LotNo]=N'"+SqlText(LotNo)+"',[WhsCode]=N'"+WhsCode.ToString()+"',[FromWhsCode]=N'"+FromWhsCode.ToString()+"',[Packing]=N'"+SqlText(Packing)+"',[BuyDate]=N'"+SqlText(BuyDate)+"',[ProDate]=N'"+SqlText(ProDate)+"',[ExpDate]=N'"+SqlText(ExpDate)+"',[Origin]=N'"+SqlText(Origin)+"'";
+        }
+         
+    }
+}

@@ -1,0 +1,614 @@
+using System;
+
+namespace Entities.Business
+{
+    /// <summary>
+    /// One line of a document, kept as 54 fields. The fields, sqlParaList, ToString and ToValue all
+    /// list them in the same order, so adding, removing or moving a field means changing all four
+    /// in the same place.
+    /// </summary>
+    public class cls_tbl_AR_RCL1
+    {
+        /// <summary>
+        /// These field declarations set the column order that every generated list follows. A new
+        /// instance leaves every string field null until it is assigned.
+        /// </summary>
+        private int _Code;
+        private int _Line;
+        private string _OfficeID;
+        private int _BaseCode;
+        private int _BaseLine;
+        private int _TgrtCode;
+        private int _TgrtLine;
+        private int _BaseType;
+        private int _Cat_Code;
+        private string _Cat_Name;
+        private int _Cat1_Code;
+        private string _Cat1_Name;
+        private string _EqName;
+        private string _EqType_ID;
+        private string _EqType_Name;
+        private decimal _Qnty;
+        private decimal _OpenQty;
+        private string _Unit;
+        private decimal _Price;
+        private string _ExpTime;
+        private string _Remark;
+        private string _Status;
+        private decimal _RcptQty;
+        private decimal _DlrQty;
+        private decimal _StockQty;
+        private string _Image_File;
+        private decimal _Amt;
+        private string _CCY;
+        private string _ExCCY;
+        private decimal _ExRate;
+        private decimal _VAT_RT;
+        private decimal _VAT;
+        private decimal _Discount_RT;
+        private decimal _Discount;
+        private decimal _Amt_Total;
+        private decimal _Ex_VAT;
+        private decimal _Ex_Amt_Total;
+        private string _SerialNum;
+        private string _Barcode;
+        private int _HR_ID;
+        private string _AccCode;
+        private string _CreatedOn;
+        private string _CreatedBy;
+        private string _LatestUpdatedOn;
+        private string _LatestUpdatedBy;
+        private string _SerialNo;
+        private string _LotNo;
+        private int _WhsCode;
+        private int _FromWhsCode;
+        private string _Packing;
+        private string _BuyDate;
+        private string _ProDate;
+        private string _ExpDate;
+        private string _Origin;
+        public int Code
+        {
+            get { return _Code; }
+            set { _Code = value; }
+        }
+
+        public int Line
+        {
+            get { return _Line; }
+            set { _Line = value; }
+        }
+
+        public string OfficeID
+        {
+            get { return _OfficeID; }
+            set { _OfficeID = value; }
+        }
+
+        public int BaseCode
+        {
+            get { return _BaseCode; }
+            set { _BaseCode = value; }
+        }
+
+        public int BaseLine
+        {
+            get { return _BaseLine; }
+            set { _BaseLine = value; }
+        }
+
+        public int TgrtCode
+        {
+            get { return _TgrtCode; }
+            set { _TgrtCode = value; }
+        }
+
+        public int TgrtLine
+        {
+            get { return _TgrtLine; }
+            set { _TgrtLine = value; }
+        }
+
+        public int BaseType
+        {
+            get { return _BaseType; }
+            set { _BaseType = value; }
+        }
+
+        public int Cat_Code
+        {
+            get { return _Cat_Code; }
+            set { _Cat_Code = value; }
+        }
+
+        public string Cat_Name
+        {
+            get { return _Cat_Name; }
+            set { _Cat_Name = value; }
+        }
+
+        public int Cat1_Code
+        {
+            get { return _Cat1_Code; }
+            set { _Cat1_Code = value; }
+        }
+
+        public string Cat1_Name
+        {
+            get { return _Cat1_Name; }
+            set { _Cat1_Name = value; }
+        }
+
+        public string EqName
+        {
+            get { return _EqName; }
+            set { _EqName = value; }
+        }
+
+        public string EqType_ID
+        {
+            get { return _EqType_ID; }
+            set { _EqType_ID = value; }
+        }
+
+        public string EqType_Name
+        {
+            get { return _EqType_Name; }
+            set { _EqType_Name = value; }
+        }
+
+        public decimal Qnty
+        {
+            get { return _Qnty; }
+            set { _Qnty = value; }
+        }
+
+        public decimal OpenQty
+        {
+            get { return _OpenQty; }
+            set { _OpenQty = value; }
+        }
+
+        public string Unit
+        {
+            get { return _Unit; }
+            set { _Unit = value; }
+        }
+
+        public decimal Price
+        {
+            get { return _Price; }
+            set { _Price = value; }
+        }
+
+        public string ExpTime
+        {
+            get { return _ExpTime; }
+            set { _ExpTime = value; }
+        }
+
+        public string Remark
+        {
+            get { return _Remark; }
+            set { _Remark = value; }
+        }
+
+        public string Status
+        {
+            get { return _Status; }
+            set { _Status = value; }
+        }
+
+        public decimal RcptQty
+        {
+            get { return _RcptQty; }
+            set { _RcptQty = value; }
+        }
+
+        public decimal DlrQty
+        {
+            get { return _DlrQty; }
+            set { _DlrQty = value; }
+        }
+
+        public decimal StockQty
+        {
+            get { return _StockQty; }
+            set { _StockQty = value; }
+        }
+
+        public string Image_File
+        {
+            get { return _Image_File; }
+            set { _Image_File = value; }
+        }
+
+        public decimal Amt
+        {
+            get { return _Amt; }
+            set { _Amt = value; }
+        }
+
+        public string CCY
+        {
+            get { return _CCY; }
+            set { _CCY = value; }
+        }
+
+        public string ExCCY
+        {
+            get { return _ExCCY; }
+            set { _ExCCY = value; }
+        }
+
+        public decimal ExRate
+        {
+            get { return _ExRate; }
+            set { _ExRate = value; }
+        }
+
+        public decimal VAT_RT
+        {
+            get { return _VAT_RT; }
+            set { _VAT_RT = value; }
+        }
+
+        public decimal VAT
+        {
+            get { return _VAT; }
+            set { _VAT = value; }
+        }
+
+        public decimal Discount_RT
+        {
+            get { return _Discount_RT; }
+            set { _Discount_RT = value; }
+        }
+
+        public decimal Discount
+        {
+            get { return _Discount; }
+            set { _Discount = value; }
+        }
+
+        public decimal Amt_Total
+        {
+            get { return _Amt_Total; }
+            set { _Amt_Total = value; }
+        }
+
+        public decimal Ex_VAT
+        {
+            get { return _Ex_VAT; }
+            set { _Ex_VAT = value; }
+        }
+
+        public decimal Ex_Amt_Total
+        {
+            get { return _Ex_Amt_Total; }
+            set { _Ex_Amt_Total = value; }
+        }
+
+        public string SerialNum
+        {
+            get { return _SerialNum; }
+            set { _SerialNum = value; }
+        }
+
+        public string Barcode
+        {
+            get { return _Barcode; }
+            set { _Barcode = value; }
+        }
+
+        public int HR_ID
+        {
+            get { return _HR_ID; }
+            set { _HR_ID = value; }
+        }
+
+        public string AccCode
+        {
+            get { return _AccCode; }
+            set { _AccCode = value; }
+        }
+
+        /// <summary>
+        /// CreatedOn, LatestUpdatedOn and the other date-like members are plain strings. They are
+        /// written out exactly as held, with no parsing or formatting, so their format is whatever
+        /// the caller stored.
+        /// </summary>
+        public string CreatedOn
+        {
+            get { return _CreatedOn; }
+            set { _CreatedOn = value; }
+        }
+
+        public string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+
+        public string LatestUpdatedOn
+        {
+            get { return _LatestUpdatedOn; }
+            set { _LatestUpdatedOn = value; }
+        }
+
+        public string LatestUpdatedBy
+        {
+            get { return _LatestUpdatedBy; }
+            set { _LatestUpdatedBy = value; }
+        }
+
+        public string SerialNo
+        {
+            get { return _SerialNo; }
+            set { _SerialNo = value; }
+        }
+
+        public string LotNo
+        {
+            get { return _LotNo; }
+            set { _LotNo = value; }
+        }
+
+        public int WhsCode
+        {
+            get { return _WhsCode; }
+            set { _WhsCode = value; }
+        }
+
+        public int FromWhsCode
+        {
+            get { return _FromWhsCode; }
+            set { _FromWhsCode = value; }
+        }
+
+        public string Packing
+        {
+            get { return _Packing; }
+            set { _Packing = value; }
+        }
+
+        public string BuyDate
+        {
+            get { return _BuyDate; }
+            set { _BuyDate = value; }
+        }
+
+        public string ProDate
+        {
+            get { return _ProDate; }
+            set { _ProDate = value; }
+        }
+
+        public string ExpDate
+        {
+            get { return _ExpDate; }
+            set { _ExpDate = value; }
+        }
+
+        public string Origin
+        {
+            get { return _Origin; }
+            set { _Origin = value; }
+        }
+
+        /// <summary>
+        /// Returns the 54 parameter names joined by "!@#". Split on "!@#", name i lines up with
+        /// part i of ToString and value i of ToValue, so the three lists must keep the same length
+        /// and order.
+        /// </summary>
+        public string sqlParaList()
+        {
+            return "@Code!@#@Line!@#@OfficeID!@#@BaseCode!@#@BaseLine!@#@TgrtCode!@#@TgrtLine!@#@BaseType!@#@Cat_Code!@#@Cat_Name!@#@Cat1_Code!@#@Cat1_Name!@#@EqName!@#@EqType_ID!@#@EqType_Name!@#@Qnty!@#@OpenQty!@#@Unit!@#@Price!@#@ExpTime!@#@Remark!@#@Status!@#@RcptQty!@#@DlrQty!@#@StockQty!@#@Image_File!@#@Amt!@#@CCY!@#@ExCCY!@#@ExRate!@#@VAT_RT!@#@VAT!@#@Discount_RT!@#@Discount!@#@Amt_Total!@#@Ex_VAT!@#@Ex_Amt_Total!@#@SerialNum!@#@Barcode!@#@HR_ID!@#@AccCode!@#@CreatedOn!@#@CreatedBy!@#@LatestUpdatedOn!@#@LatestUpdatedBy!@#@SerialNo!@#@LotNo!@#@WhsCode!@#@FromWhsCode!@#@Packing!@#@BuyDate!@#@ProDate!@#@ExpDate!@#@Origin";
+        }
+
+        /// <summary>
+        /// Builds a row joined by "!@#" in the same order as sqlParaList. String concatenation
+        /// turns a null string into an empty part, so this method never throws on unset text
+        /// fields. A text value that contains "!@#" adds parts when split, and every later field
+        /// shifts.
+        /// </summary>
+        public override String ToString()
+        {
+            // Decimals are formatted with the current culture, so 12.5 becomes "12,5" under a
+            // culture that uses a comma separator. Readers of this row must parse it with the same
+            // culture.
+            return Code.ToString() + "!@#" +
+                    Line.ToString() + "!@#" +
+                    OfficeID + "!@#" +
+                    BaseCode.ToString() + "!@#" +
+                    BaseLine.ToString() + "!@#" +
+                    TgrtCode.ToString() + "!@#" +
+                    TgrtLine.ToString() + "!@#" +
+                    BaseType.ToString() + "!@#" +
+                    Cat_Code.ToString() + "!@#" +
+                    Cat_Name + "!@#" +
+                    Cat1_Code.ToString() + "!@#" +
+                    Cat1_Name + "!@#" +
+                    EqName + "!@#" +
+                    EqType_ID + "!@#" +
+                    EqType_Name + "!@#" +
+                    Qnty.ToString() + "!@#" +
+                    OpenQty.ToString() + "!@#" +
+                    Unit + "!@#" +
+                    Price.ToString() + "!@#" +
+                    ExpTime + "!@#" +
+                    Remark + "!@#" +
+                    Status + "!@#" +
+                    RcptQty.ToString() + "!@#" +
+                    DlrQty.ToString() + "!@#" +
+                    StockQty.ToString() + "!@#" +
+                    Image_File + "!@#" +
+                    Amt.ToString() + "!@#" +
+                    CCY + "!@#" +
+                    ExCCY + "!@#" +
+                    ExRate.ToString() + "!@#" +
+                    VAT_RT.ToString() + "!@#" +
+                    VAT.ToString() + "!@#" +
+                    Discount_RT.ToString() + "!@#" +
+                    Discount.ToString() + "!@#" +
+                    Amt_Total.ToString() + "!@#" +
+                    Ex_VAT.ToString() + "!@#" +
+                    Ex_Amt_Total.ToString() + "!@#" +
+                    SerialNum + "!@#" +
+                    Barcode + "!@#" +
+                    HR_ID.ToString() + "!@#" +
+                    AccCode + "!@#" +
+                    CreatedOn + "!@#" +
+                    CreatedBy + "!@#" +
+                    LatestUpdatedOn + "!@#" +
+                    LatestUpdatedBy + "!@#" +
+                    SerialNo + "!@#" +
+                    LotNo + "!@#" +
+                    WhsCode.ToString() + "!@#" +
+                    FromWhsCode.ToString() + "!@#" +
+                    Packing + "!@#" +
+                    BuyDate + "!@#" +
+                    ProDate + "!@#" +
+                    ExpDate + "!@#" +
+                    Origin;
+        }
+
+        /// <summary>
+        /// Doubles every single quote so a value can sit inside a quoted literal; for example, it's
+        /// becomes it''s. Nothing else is changed, and a null value throws NullReferenceException.
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Builds the values part of an insert, with one quoted literal per field in declared
+        /// order. The statement's column list must therefore follow sqlParaList order. Every string
+        /// property must be non-null first: each one is passed through ToString() and SqlText, and
+        /// a null reference throws NullReferenceException. A fresh instance with any text field
+        /// left unset fails here.
+        /// </summary>
+        public string ToValue()
+        {
+            // Only Code is written as a plain '...' literal. All other values, numbers included,
+            // go in as N'...' Unicode text. Decimals take the current culture's separator, just as
+            // in ToString.
+            return "'" + Code.ToString() + "'," +
+                    "N'" + Line.ToString() + "'," +
+                    "N'" + SqlText(OfficeID.ToString()) + "'," +
+                    "N'" + BaseCode.ToString() + "'," +
+                    "N'" + BaseLine.ToString() + "'," +
+                    "N'" + TgrtCode.ToString() + "'," +
+                    "N'" + TgrtLine.ToString() + "'," +
+                    "N'" + BaseType.ToString() + "'," +
+                    "N'" + Cat_Code.ToString() + "'," +
+                    "N'" + SqlText(Cat_Name.ToString()) + "'," +
+                    "N'" + Cat1_Code.ToString() + "'," +
+                    "N'" + SqlText(Cat1_Name.ToString()) + "'," +
+                    "N'" + SqlText(EqName.ToString()) + "'," +
+                    "N'" + SqlText(EqType_ID.ToString()) + "'," +
+                    "N'" + SqlText(EqType_Name.ToString()) + "'," +
+                    "N'" + Qnty.ToString() + "'," +
+                    "N'" + OpenQty.ToString() + "'," +
+                    "N'" + SqlText(Unit.ToString()) + "'," +
+                    "N'" + Price.ToString() + "'," +
+                    "N'" + SqlText(ExpTime.ToString()) + "'," +
+                    "N'" + SqlText(Remark.ToString()) + "'," +
+                    "N'" + SqlText(Status.ToString()) + "'," +
+                    "N'" + RcptQty.ToString() + "'," +
+                    "N'" + DlrQty.ToString() + "'," +
+                    "N'" + StockQty.ToString() + "'," +
+                    "N'" + SqlText(Image_File.ToString()) + "'," +
+                    "N'" + Amt.ToString() + "'," +
+                    "N'" + SqlText(CCY.ToString()) + "'," +
+                    "N'" + SqlText(ExCCY.ToString()) + "'," +
+                    "N'" + ExRate.ToString() + "'," +
+                    "N'" + VAT_RT.ToString() + "'," +
+                    "N'" + VAT.ToString() + "'," +
+                    "N'" + Discount_RT.ToString() + "'," +
+                    "N'" + Discount.ToString() + "'," +
+                    "N'" + Amt_Total.ToString() + "'," +
+                    "N'" + Ex_VAT.ToString() + "'," +
+                    "N'" + Ex_Amt_Total.ToString() + "'," +
+                    "N'" + SqlText(SerialNum.ToString()) + "'," +
+                    "N'" + SqlText(Barcode.ToString()) + "'," +
+                    "N'" + HR_ID.ToString() + "'," +
+                    "N'" + SqlText(AccCode.ToString()) + "'," +
+                    "N'" + SqlText(CreatedOn.ToString()) + "'," +
+                    "N'" + SqlText(CreatedBy.ToString()) + "'," +
+                    "N'" + SqlText(LatestUpdatedOn.ToString()) + "'," +
+                    "N'" + SqlText(LatestUpdatedBy.ToString()) + "'," +
+                    "N'" + SqlText(SerialNo.ToString()) + "'," +
+                    "N'" + SqlText(LotNo.ToString()) + "'," +
+                    "N'" + WhsCode.ToString() + "'," +
+                    "N'" + FromWhsCode.ToString() + "'," +
+                    "N'" + SqlText(Packing.ToString()) + "'," +
+                    "N'" + SqlText(BuyDate.ToString()) + "'," +
+                    "N'" + SqlText(ProDate.ToString()) + "'," +
+                    "N'" + SqlText(ExpDate.ToString()) + "'," +
+                    "N'" + SqlText(Origin.ToString()) + "'";
+        }
+        /// <summary>
+        /// Builds a SET list of [Column]=N'value' pairs with 51 entries, not 54. RcptQty, DlrQty
+        /// and StockQty are left out, so an update built from this never changes those three
+        /// columns. The same non-null rule for string properties applies here as in ToValue.
+        /// </summary>
+        public string ToUpdate()
+        {
+            // Code and Line are also assigned from the current property values. Changing either
+            // one on the object changes the stored row's Code and Line when this list is used.
+            return "[Code]=N'" + Code.ToString() + "'," +
+                    "[Line]=N'" + Line.ToString() + "'," +
+                    "[OfficeID]=N'" + SqlText(OfficeID.ToString()) + "'," +
+                    "[BaseCode]=N'" + BaseCode.ToString() + "'," +
+                    "[BaseLine]=N'" + BaseLine.ToString() + "'," +
+                    "[TgrtCode]=N'" + TgrtCode.ToString() + "'," +
+                    "[TgrtLine]=N'" + TgrtLine.ToString() + "'," +
+                    "[BaseType]=N'" + BaseType.ToString() + "'," +
+                    "[Cat_Code]=N'" + Cat_Code.ToString() + "'," +
+                    "[Cat_Name]=N'" + SqlText(Cat_Name.ToString()) + "'," +
+                    "[Cat1_Code]=N'" + Cat1_Code.ToString() + "'," +
+                    "[Cat1_Name]=N'" + SqlText(Cat1_Name.ToString()) + "'," +
+                    "[EqName]=N'" + SqlText(EqName.ToString()) + "'," +
+                    "[EqType_ID]=N'" + SqlText(EqType_ID.ToString()) + "'," +
+                    "[EqType_Name]=N'" + SqlText(EqType_Name.ToString()) + "'," +
+                    "[Qnty]=N'" + Qnty.ToString() + "'," +
+                    "[OpenQty]=N'" + OpenQty.ToString() + "'," +
+                    "[Unit]=N'" + SqlText(Unit.ToString()) + "'," +
+                    "[Price]=N'" + Price.ToString() + "'," +
+                    "[ExpTime]=N'" + SqlText(ExpTime.ToString()) + "'," +
+                    "[Remark]=N'" + SqlText(Remark.ToString()) + "'," +
+                    "[Status]=N'" + SqlText(Status.ToString()) + "'," +
+                    "[Image_File]=N'" + SqlText(Image_File.ToString()) + "'," +
+                    "[Amt]=N'" + Amt.ToString() + "'," +
+                    "[CCY]=N'" + SqlText(CCY.ToString()) + "'," +
+                    "[ExCCY]=N'" + SqlText(ExCCY.ToString()) + "'," +
+                    "[ExRate]=N'" + ExRate.ToString() + "'," +
+                    "[VAT_RT]=N'" + VAT_RT.ToString() + "'," +
+                    "[VAT]=N'" + VAT.ToString() + "'," +
+                    "[Discount_RT]=N'" + Discount_RT.ToString() + "'," +
+                    "[Discount]=N'" + Discount.ToString() + "'," +
+                    "[Amt_Total]=N'" + Amt_Total.ToString() + "'," +
+                    "[Ex_VAT]=N'" + Ex_VAT.ToString() + "'," +
+                    "[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "'," +
+                    "[SerialNum]=N'" + SqlText(SerialNum.ToString()) + "'," +
+                    "[Barcode]=N'" + SqlText(Barcode.ToString()) + "'," +
+                    "[HR_ID]=N'" + HR_ID.ToString() + "'," +
+                    "[AccCode]=N'" + SqlText(AccCode.ToString()) + "'," +
+                    "[CreatedOn]=N'" + SqlText(CreatedOn.ToString()) + "'," +
+                    "[CreatedBy]=N'" + SqlText(CreatedBy.ToString()) + "'," +
+                    "[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn.ToString()) + "'," +
+                    "[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy.ToString()) + "'," +
+                    "[SerialNo]=N'" + SqlText(SerialNo.ToString()) + "'," +
+                    "[LotNo]=N'" + SqlText(LotNo.ToString()) + "'," +
+                    "[WhsCode]=N'" + WhsCode.ToString() + "'," +
+                    "[FromWhsCode]=N'" + FromWhsCode.ToString() + "'," +
+                    "[Packing]=N'" + SqlText(Packing.ToString()) + "'," +
+                    "[BuyDate]=N'" + SqlText(BuyDate.ToString()) + "'," +
+                    "[ProDate]=N'" + SqlText(ProDate.ToString()) + "'," +
+                    "[ExpDate]=N'" + SqlText(ExpDate.ToString()) + "'," +
+                    "[Origin]=N'" + SqlText(Origin.ToString()) + "'";
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+
+
+namespace Entities.Business
+{
+    /// <summary>
+    /// An audit type lookup row. OfficeID precedes Code here, as in the factory record. The nine
+    /// fields keep one order across all three serializers.
+    /// </summary>
+    public class cls_tbl_CSR_AuditType
+    {
+		private string	_OfficeID;
+		private int	_Code;
+		private string	_Name;
+		private string	_Remark;
+		private string	_Status;
+		private string	_CreatedBy;
+		private string	_CreatedOn;
+		private string	_LatestUpdatedBy;
+		private string	_LatestUpdatedOn;
+
+		public string OfficeID {
+			get { return _OfficeID; }
+			set { _OfficeID = value; }
+		}
+
+		public int Code {
+			get { return _Code; }
+			set { _Code = value; }
+		}
+
+		public string Name {
+			get { return _Name; }
+			set { _Name = value; }
+		}
+
+		public string Remark {
+			get { return _Remark; }
+			set { _Remark = value; }
+		}
+
+		public string Status {
+			get { return _Status; }
+			set { _Status = value; }
+		}
+
+		public string CreatedBy {
+			get { return _CreatedBy; }
+			set { _CreatedBy = value; }
+		}
+
+		public string CreatedOn {
+			get { return _CreatedOn; }
+			set { _CreatedOn = value; }
+		}
+
+		public string LatestUpdatedBy {
+			get { return _LatestUpdatedBy; }
+			set { _LatestUpdatedBy = value; }
+		}
+
+		public string LatestUpdatedOn {
+			get { return _LatestUpdatedOn; }
+			set { _LatestUpdatedOn = value; }
+		}
+
+		public string sqlParaList()
+		{//											     1		  2		3		 4		   5		6		7		 8		  9
+			return "@OfficeID!@#@Code!@#@Name!@#@Remark!@#@Status!@#@CreatedBy!@#@CreatedOn!@#@LatestUpdatedBy!@#@LatestUpdatedOn" ;
+		}
+		
+		/// <summary>
+		/// Null strings become empty pieces between separators, keeping nine positions.
+		/// </summary>
+		public override string ToString()
+		{
+			return OfficeID + "!@#" + Code.ToString() + "!@#" + Name + "!@#" + Remark + "!@#" + Status + "!@#" + CreatedBy + "!@#" + CreatedOn + "!@#" + LatestUpdatedBy + "!@#" + LatestUpdatedOn;
+		}
+
+		/// <summary>
+		/// Doubles single quotes. A null property throws, so every string field must be non-null
+		/// before ToValue.
+		/// </summary>
+		private static string SqlText(string value)
+		{
+			return value.Replace("'", "''");
+		}
+
+		/// <summary>
+		/// The first item has no N prefix and Code is quoted like text.
+		/// </summary>
+		public string ToValue()
+		{
+			return "'" + SqlText(OfficeID) + "',N'" + Code.ToString() + "',N'" + SqlText(Name) + "',N'" + SqlText(Remark) + "',N'" + SqlText(Status) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "'";
+		}
+    }
+}

@@ -1,0 +1,505 @@
+using System;
+
+namespace Entities.Business
+{
+	public class cls_tbl_PO_REQ
+	{
+		private string _OfficeID;
+		public string OfficeID
+		{
+			get { return _OfficeID;}
+			set { _OfficeID = value;}
+		}
+		private int _Code;
+		public int Code
+		{
+			get { return _Code;}
+			set { _Code = value;}
+		}
+		private string _TrDate;
+		public string TrDate
+		{
+			get { return _TrDate;}
+			set { _TrDate = value;}
+		}
+		private string _Name;
+		public string Name
+		{
+			get { return _Name;}
+			set { _Name = value;}
+		}
+		private string _DeptID;
+		public string DeptID
+		{
+			get { return _DeptID;}
+			set { _DeptID = value;}
+		}
+		private string _Status;
+		public string Status
+		{
+			get { return _Status;}
+			set { _Status = value;}
+		}
+		private string _TrYear;
+		public string TrYear
+		{
+			get { return _TrYear;}
+			set { _TrYear = value;}
+		}
+		private string _Dscription;
+		public string Dscription
+		{
+			get { return _Dscription;}
+			set { _Dscription = value;}
+		}
+		private string _Welnofen_Title;
+		public string Welnofen_Title
+		{
+			get { return _Welnofen_Title;}
+			set { _Welnofen_Title = value;}
+		}
+		private string _Owner;
+		public string Owner
+		{
+			get { return _Owner;}
+			set { _Owner = value;}
+		}
+		private string _CustID;
+		public string CustID
+		{
+			get { return _CustID;}
+			set { _CustID = value;}
+		}
+		private string _CustName;
+		public string CustName
+		{
+			get { return _CustName;}
+			set { _CustName = value;}
+		}
+		private string _CustAddress;
+		public string CustAddress
+		{
+			get { return _CustAddress;}
+			set { _CustAddress = value;}
+		}
+		private string _ContactID;
+		public string ContactID
+		{
+			get { return _ContactID;}
+			set { _ContactID = value;}
+		}
+		private string _ContactName;
+		public string ContactName
+		{
+			get { return _ContactName;}
+			set { _ContactName = value;}
+		}
+		private string _ContactMobile;
+		public string ContactMobile
+		{
+			get { return _ContactMobile;}
+			set { _ContactMobile = value;}
+		}
+		private string _Invoice_No;
+		public string Invoice_No
+		{
+			get { return _Invoice_No;}
+			set { _Invoice_No = value;}
+		}
+		private string _Invoice_Date;
+		public string Invoice_Date
+		{
+			get { return _Invoice_Date;}
+			set { _Invoice_Date = value;}
+		}
+		private int _JournID;
+		public int JournID
+		{
+			get { return _JournID;}
+			set { _JournID = value;}
+		}
+		private string _ShipDate;
+		public string ShipDate
+		{
+			get { return _ShipDate;}
+			set { _ShipDate = value;}
+		}
+		private string _DueDate;
+		public string DueDate
+		{
+			get { return _DueDate;}
+			set { _DueDate = value;}
+		}
+		private string _Shipment;
+		public string Shipment
+		{
+			get { return _Shipment;}
+			set { _Shipment = value;}
+		}
+		private string _Ship_CustID;
+		public string Ship_CustID
+		{
+			get { return _Ship_CustID;}
+			set { _Ship_CustID = value;}
+		}
+		private string _Ship_CustName;
+		public string Ship_CustName
+		{
+			get { return _Ship_CustName;}
+			set { _Ship_CustName = value;}
+		}
+		private string _Approval_Level;
+		public string Approval_Level
+		{
+			get { return _Approval_Level;}
+			set { _Approval_Level = value;}
+		}
+		private string _Approval_Next;
+		public string Approval_Next
+		{
+			get { return _Approval_Next;}
+			set { _Approval_Next = value;}
+		}
+		private string _CCY;
+		public string CCY
+		{
+			get { return _CCY;}
+			set { _CCY = value;}
+		}
+		private decimal _ExRate;
+		public decimal ExRate
+		{
+			get { return _ExRate;}
+			set { _ExRate = value;}
+		}
+		private string _PaymentMethod;
+		public string PaymentMethod
+		{
+			get { return _PaymentMethod;}
+			set { _PaymentMethod = value;}
+		}
+		private decimal _Amt;
+		public decimal Amt
+		{
+			get { return _Amt;}
+			set { _Amt = value;}
+		}
+		private decimal _Discount_RT;
+		public decimal Discount_RT
+		{
+			get { return _Discount_RT;}
+			set { _Discount_RT = value;}
+		}
+		private decimal _Discount;
+		public decimal Discount
+		{
+			get { return _Discount;}
+			set { _Discount = value;}
+		}
+		private decimal _VAT_RT;
+		public decimal VAT_RT
+		{
+			get { return _VAT_RT;}
+			set { _VAT_RT = value;}
+		}
+		private decimal _VAT;
+		public decimal VAT
+		{
+			get { return _VAT;}
+			set { _VAT = value;}
+		}
+		private decimal _Amt_Deposit;
+		public decimal Amt_Deposit
+		{
+			get { return _Amt_Deposit;}
+			set { _Amt_Deposit = value;}
+		}
+		private decimal _TransportFee;
+		public decimal TransportFee
+		{
+			get { return _TransportFee;}
+			set { _TransportFee = value;}
+		}
+		private decimal _OtherFee;
+		public decimal OtherFee
+		{
+			get { return _OtherFee;}
+			set { _OtherFee = value;}
+		}
+		private decimal _Amt_Total;
+		public decimal Amt_Total
+		{
+			get { return _Amt_Total;}
+			set { _Amt_Total = value;}
+		}
+		private decimal _Amt_Remain;
+		public decimal Amt_Remain
+		{
+			get { return _Amt_Remain;}
+			set { _Amt_Remain = value;}
+		}
+		private string _ExCCY;
+		public string ExCCY
+		{
+			get { return _ExCCY;}
+			set { _ExCCY = value;}
+		}
+		private decimal _Ex_Amt;
+		public decimal Ex_Amt
+		{
+			get { return _Ex_Amt;}
+			set { _Ex_Amt = value;}
+		}
+		private decimal _Ex_Amt_Deposit;
+		public decimal Ex_Amt_Deposit
+		{
+			get { return _Ex_Amt_Deposit;}
+			set { _Ex_Amt_Deposit = value;}
+		}
+		private decimal _Ex_VAT;
+		public decimal Ex_VAT
+		{
+			get { return _Ex_VAT;}
+			set { _Ex_VAT = value;}
+		}
+		private decimal _Ex_Amt_Total;
+		public decimal Ex_Amt_Total
+		{
+			get { return _Ex_Amt_Total;}
+			set { _Ex_Amt_Total = value;}
+		}
+		private decimal _Ex_Amt_Remain;
+		public decimal Ex_Amt_Remain
+		{
+			get { return _Ex_Amt_Remain;}
+			set { _Ex_Amt_Remain = value;}
+		}
+		private decimal _PaidAmt;
+		public decimal PaidAmt
+		{
+			get { return _PaidAmt;}
+			set { _PaidAmt = value;}
+		}
+		private decimal _RemainAmt;
+		public decimal RemainAmt
+		{
+			get { return _RemainAmt;}
+			set { _RemainAmt = value;}
+		}
+		private decimal _DebtAmt;
+		public decimal DebtAmt
+		{
+			get { return _DebtAmt;}
+			set { _DebtAmt = value;}
+		}
+		private decimal _DebtAmt_Remain;
+		public decimal DebtAmt_Remain
+		{
+			get { return _DebtAmt_Remain;}
+			set { _DebtAmt_Remain = value;}
+		}
+		private int _GL_Code;
+		public int GL_Code
+		{
+			get { return _GL_Code;}
+			set { _GL_Code = value;}
+		}
+		private string _GL_Date;
+		public string GL_Date
+		{
+			get { return _GL_Date;}
+			set { _GL_Date = value;}
+		}
+		private string _CreatedOn;
+		public string CreatedOn
+		{
+			get { return _CreatedOn;}
+			set { _CreatedOn = value;}
+		}
+		private string _CreatedBy;
+		public string CreatedBy
+		{
+			get { return _CreatedBy;}
+			set { _CreatedBy = value;}
+		}
+		private string _LatestUpdatedOn;
+		public string LatestUpdatedOn
+		{
+			get { return _LatestUpdatedOn;}
+			set { _LatestUpdatedOn = value;}
+		}
+		private string _LatestUpdatedBy;
+		public string LatestUpdatedBy
+		{
+			get { return _LatestUpdatedBy;}
+			set { _LatestUpdatedBy = value;}
+		}
+		private int _PaymentTerms_Code;
+		public int PaymentTerms_Code
+		{
+			get { return _PaymentTerms_Code;}
+			set { _PaymentTerms_Code = value;}
+		}
+		private string _Paymentterms_Name;
+		public string Paymentterms_Name
+		{
+			get { return _Paymentterms_Name;}
+			set { _Paymentterms_Name = value;}
+		}
+		private string _Debt_DueDate;
+		public string Debt_DueDate
+		{
+			get { return _Debt_DueDate;}
+			set { _Debt_DueDate = value;}
+		}
+		private string _Loading;
+		public string Loading
+		{
+			get { return _Loading;}
+			set { _Loading = value;}
+		}
+		private decimal _CubicMeter;
+		public decimal CubicMeter
+		{
+			get { return _CubicMeter;}
+			set { _CubicMeter = value;}
+		}
+		private string _Incoterm;
+		public string Incoterm
+		{
+			get { return _Incoterm;}
+			set { _Incoterm = value;}
+		}
+		private string _Request_CustID;
+		public string Request_CustID
+		{
+			get { return _Request_CustID;}
+			set { _Request_CustID = value;}
+		}
+		private string _Request_CustName;
+		public string Request_CustName
+		{
+			get { return _Request_CustName;}
+			set { _Request_CustName = value;}
+		}
+		private string _Buyer_CustID;
+		public string Buyer_CustID
+		{
+			get { return _Buyer_CustID;}
+			set { _Buyer_CustID = value;}
+		}
+		private string _Buyer_Name;
+		public string Buyer_Name
+		{
+			get { return _Buyer_Name;}
+			set { _Buyer_Name = value;}
+		}
+		private int _Port_Code;
+		public int Port_Code
+		{
+			get { return _Port_Code;}
+			set { _Port_Code = value;}
+		}
+		private string _Port_Name;
+		public string Port_Name
+		{
+			get { return _Port_Name;}
+			set { _Port_Name = value;}
+		}
+		private int _WhsCode;
+		public int WhsCode
+		{
+			get { return _WhsCode;}
+			set { _WhsCode = value;}
+		}
+		private static string SqlText(string value)
+		{
+			return value.Replace("'", "''");
+		}
+		public string sqlParaList()
+		{
+			return"@OfficeID!@#"+"@Code!@#"+"@TrDate!@#"+"@Name!@#"+"@DeptID!@#"+"@Status!@#"+"@TrYear!@#"+"@Dscription!@#"+"@Welnofen_Title!@#"+"@Owner!@#"+"@CustID!@#"+"@CustName!@#"+"@CustAddress!@#"+"@ContactID!@#"+"@ContactName!@#"+"@ContactMobile!@#"+"@Invoice_No!@#"+"@Invoice_Date!@#"+"@JournID!@#"+"@ShipDate!@#"+"@DueDate!@#"+"@Shipment!@#"+"@Ship_CustID!@#"+"@Ship_CustName!@#"+"@Approval_Level!@#"+"@Approval_Next!@#"+"@CCY!@#"+"@ExRate!@#"+"@PaymentMethod!@#"+"@Amt!@#"+"@Discount_RT!@#"+"@Discount!@#"+"@VAT_RT!@#"+"@VAT!@#"+"@Amt_Deposit!@#"+"@TransportFee!@#"+"@OtherFee!@#"+"@Amt_Total!@#"+"@Amt_Remain!@#"+"@ExCCY!@#"+"@Ex_Amt!@#"+"@Ex_Amt_Deposit!@#"+"@Ex_VAT!@#"+"@Ex_Amt_Total!@#"+"@Ex_Amt_Remain!@#"+"@PaidAmt!@#"+"@RemainAmt!@#"+"@DebtAmt!@#"+"@DebtAmt_Remain!@#"+"@GL_Code!@#"+"@GL_Date!@#"+"@CreatedOn!@#"+"@CreatedBy!@#"+"@LatestUpdatedOn!@#"+"@LatestUpdatedBy!@#"+"@PaymentTerms_Code!@#"+"@Paymentterms_Name!@#"+"@Debt_DueDate!@#"+"@Loading!@#"+"@CubicMeter!@#"+"@Incoterm!@#"+"@Request_CustID!@#"+"@Request_CustName!@#"+"@Buyer_CustID!@#"+"@Buyer_Name!@#"+"@Port_Code!@#"+"@Port_Name!@#"+"@WhsCode";
+		}
+		public override string ToString()
+		{
+			return""+OfficeID+"!@#"+Code.ToString()+"!@#"+TrDate+"!@#"+Name+"!@#"+DeptID+"!@#"+Status+"!@#"+TrYear+"!@#"+Dscription+"!@#"+Welnofen_Title+"!@#"+Owner+"!@#"+CustID+"!@#"+CustName+"!@#"+CustAddress+"!@#"+ContactID+"!@#"+ContactName+"!@#"+ContactMobile+"!@#"+Invoice_No+"!@#"+Invoice_Date+"!@#"+JournID.ToString()+"!@#"+ShipDate+"!@#"+DueDate+"!@#"+Shipment+"!@#"+Ship_CustID+"!@#"+Ship_CustName+"!@#"+Approval_Level+"!@#"+Approval_Next+"!@#"+CCY+"!@#"+ExRate.ToString()+"!@#"+PaymentMethod+"!@#"+Amt.ToString()+"!@#"+Discount_RT.ToString()+"!@#"+Discount.ToString()+"!@#"+VAT_RT.ToString()+"!@#"+VAT.ToString()+"!@#"+Amt_Deposit.ToString()+"!@#"+TransportFee.ToString()+"!@#"+OtherFee.ToString()+"!@#"+Amt_Total.ToString()+"!@#"+Amt_Remain.ToString()+"!@#"+ExCCY+"!@#"+Ex_Amt.ToString()+"!@#"+Ex_Amt_Deposit.ToString()+"!@#"+Ex_VAT.ToString()+"!@#"+Ex_Amt_Total.ToString()+"!@#"+Ex_Amt_Remain.ToString()+"!@#"+PaidAmt.ToString()+"!@#"+RemainAmt.ToString()+"!@#"+DebtAmt.ToString()+"!@#"+DebtAmt_Remain.ToString()+"!@#"+GL_Code.ToString()+"!@#"+GL_Date+"!@#"+CreatedOn+"!@#"+CreatedBy+"!@#"+LatestUpdatedOn+"!@#"+LatestUpdatedBy+"!@#"+PaymentTerms_Code.ToString()+"!@#"+Paymentterms_Name+"!@#"+Debt_DueDate+"!@#"+Loading+"!@#"+CubicMeter.ToString()+"!@#"+Incoterm+"!@#"+Request_CustID+"!@#"+Request_CustName+"!@#"+Buyer_CustID+"!@#"+Buyer_Name+"!@#"+Port_Code.ToString()+"!@#"+Port_Name+"!@#"+WhsCode.ToString();
+		}
+		public string ToValue()
+		{
+			return "'"+SqlText(OfficeID)+"',N'"+Code.ToString()+"',N'"+SqlText(TrDate)+"',N'"+SqlText(Name)+"',N'"+SqlText(DeptID)+"',N'"+SqlText(Status)+"',N'"+SqlText(TrYear)+"',N'"+SqlText(Dscription)+"',N'"+SqlText(Welnofen_Title)+"',N'"+SqlText(Owner)+"',N'"+SqlText(CustID)+"',N'"+SqlText(CustName)+"',N'"+SqlText(CustAddress)+"',N'"+SqlText(ContactID)+"',N'"+SqlText(ContactName)+"',N'"+SqlText(ContactMobile)+"',N'"+SqlText(Invoice_No)+"',N'"+SqlText(Invoice_Date)+"',N'"+JournID.ToString()+"',N'"+SqlText(ShipDate)+"',N'"+SqlText(DueDate)+"',N'"+SqlText(Shipment)+"',N'"+SqlText(Ship_CustID)+"',N'"+SqlText(Ship_CustName)+"',N'"+SqlText(Approval_Level)+"',N'"+SqlText(Approval_Next)+"',N'"+SqlText(CCY)+"',N'"+ExRate.ToString()+"',N'"+SqlText(PaymentMethod)+"',N'"+Amt.ToString()+"',N'"+Discount_RT.ToString()+"',N'"+Discount.ToString()+"',N'"+VAT_RT.ToString()+"',N'"+VAT.ToString()+"',N'"+Amt_Deposit.ToString()+"',N'"+TransportFee.ToString()+"',N'"+OtherFee.ToString()+"',N'"+Amt_Total.ToString()+"',N'"+Amt_Remain.ToString()+"',N'"+SqlText(ExCCY)+"',N'"+Ex_Amt.ToString()+"',N'"+Ex_Amt_Deposit.ToString()+"',N'"+Ex_VAT.ToString()+"',N'"+Ex_Amt_Total.ToString()+"',N'"+Ex_Amt_Remain.ToString()+"',N'"+PaidAmt.ToString()+"',N'"+RemainAmt.ToString()+"',N'"+DebtAmt.ToString()+"',N'"+DebtAmt_Remain.ToString()+"',N'"+GL_Code.ToString()+"',N'"+SqlText(GL_Date)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+PaymentTerms_Code.ToString()+"',N'"+SqlText(Paymentterms_Name)+"',N'"+SqlText(Debt_DueDate)+"',N'"+SqlText(Loading)+"',N'"+CubicMeter.ToString()+"',N'"+SqlText(Incoterm)+"',N'"+SqlText(Request_CustID)+"',N'"+SqlText(Request_CustName)+"',N'"+SqlText(Buyer_CustID)+"',N'"+SqlText(Buyer_Name)+"',N'"+Port_Code.ToString()+"',N'"+SqlText(Port_Name)+"',N'"+WhsCode.ToString()+"'";
+		}
+		public string ToUpdate()
+		{
+			return "[OfficeID]="+    "N'"+SqlText(OfficeID)+"',"+
+			"[Code]="+    "N'"+Code.ToString()+"',"+
+			"[TrDate]="+    "N'"+SqlText(TrDate)+"',"+
+			"[Name]="+    "N'"+SqlText(Name)+"',"+
+			"[DeptID]="+    "N'"+SqlText(DeptID)+"',"+
+			"[Status]="+    "N'"+SqlText(Status)+"',"+
+			"[TrYear]="+    "N'"+SqlText(TrYear)+"',"+
+			"[Dscription]="+    "N'"+SqlText(Dscription)+"',"+
+			"[Welnofen_Title]="+    "N'"+SqlText(Welnofen_Title)+"',"+
+			"[Owner]="+    "N'"+SqlText(Owner)+"',"+
+			"[CustID]="+    "N'"+SqlText(CustID)+"',"+
+			"[CustName]="+    "N'"+SqlText(CustName)+"',"+
+			"[CustAddress]="+    "N'"+SqlText(CustAddress)+"',"+
+			"[ContactID]="+    "N'"+SqlText(ContactID)+"',"+
+			"[ContactName]="+    "N'"+SqlText(ContactName)+"',"+
+			"[ContactMobile]="+    "N'"+SqlText(ContactMobile)+"',"+
+			"[Invoice_No]="+    "N'"+SqlText(Invoice_No)+"',"+
+			"[Invoice_Date]="+    "N'"+SqlText(Invoice_Date)+"',"+
+			"[JournID]="+    "N'"+JournID.ToString()+"',"+
+			"[ShipDate]="+    "N'"+SqlText(ShipDate)+"',"+
+			"[DueDate]="+    "N'"+SqlText(DueDate)+"',"+
+			"[Shipment]="+    "N'"+SqlText(Shipment)+"',"+
+			"[Ship_CustID]="+    "N'"+SqlText(Ship_CustID)+"',"+
+			"[Ship_CustName]="+    "N'"+SqlText(Ship_CustName)+"',"+
+			"[Approval_Level]="+    "N'"+SqlText(Approval_Level)+"',"+
+			"[Approval_Next]="+    "N'"+SqlText(Approval_Next)+"',"+
+			"[CCY]="+    "N'"+SqlText(CCY)+"',"+
+			"[ExRate]="+    "N'"+ExRate.ToString()+"',"+
+			"[PaymentMethod]="+    "N'"+SqlText(PaymentMethod)+"',"+
+			"[Amt]="+    "N'"+Amt.ToString()+"',"+
+			"[Discount_RT]="+    "N'"+Discount_RT.ToString()+"',"+
+			"[Discount]="+    "N'"+Discount.ToString()+"',"+
+			"[VAT_RT]="+    "N'"+VAT_RT.ToString()+"',"+
+			"[VAT]="+    "N'"+VAT.ToString()+"',"+
+			"[Amt_Deposit]="+    "N'"+Amt_Deposit.ToString()+"',"+
+			"[TransportFee]="+    "N'"+TransportFee.ToString()+"',"+
+			"[OtherFee]="+    "N'"+OtherFee.ToString()+"',"+
+			"[Amt_Total]="+    "N'"+Amt_Total.ToString()+"',"+
+			"[Amt_Remain]="+    "N'"+Amt_Remain.ToString()+"',"+
+			"[ExCCY]="+    "N'"+SqlText(ExCCY)+"',"+
+			"[Ex_Amt]="+    "N'"+Ex_Amt.ToString()+"',"+
+			"[Ex_Amt_Deposit]="+    "N'"+Ex_Amt_Deposit.ToString()+"',"+
+			"[Ex_VAT]="+    "N'"+Ex_VAT.ToString()+"',"+
+			"[Ex_Amt_Total]="+    "N'"+Ex_Amt_Total.ToString()+"',"+
+			"[Ex_Amt_Remain]="+    "N'"+Ex_Amt_Remain.ToString()+"',"+
+			"[PaidAmt]="+    "N'"+PaidAmt.ToString()+"',"+
+			"[RemainAmt]="+    "N'"+RemainAmt.ToString()+"',"+
+			"[DebtAmt]="+    "N'"+DebtAmt.ToString()+"',"+
+			"[DebtAmt_Remain]="+    "N'"+DebtAmt_Remain.ToString()+"',"+
+			"[GL_Code]="+    "N'"+GL_Code.ToString()+"',"+
+			"[GL_Date]="+    "N'"+SqlText(GL_Date)+"',"+
+			"[CreatedOn]="+    "N'"+SqlText(CreatedOn)+"',"+
+			"[CreatedBy]="+    "N'"+SqlText(CreatedBy)+"',"+
+			"[LatestUpdatedOn]="+    "N'"+SqlText(LatestUpdatedOn)+"',"+
+			"[LatestUpdatedBy]="+    "N'"+SqlText(LatestUpdatedBy)+"',"+
+			"[PaymentTerms_Code]="+    "N'"+PaymentTerms_Code.ToString()+"',"+
+			"[Paymentterms_Name]="+    "N'"+SqlText(Paymentterms_Name)+"',"+
+			"[Debt_DueDate]="+    "N'"+SqlText(Debt_DueDate)+"',"+
+			"[Loading]="+    "N'"+SqlText(Loading)+"',"+
+			"[CubicMeter]="+    "N'"+CubicMeter.ToString()+"',"+
+			"[Incoterm]="+    "N'"+SqlText(Incoterm)+"',"+
+			"[Request_CustID]="+    "N'"+SqlText(Request_CustID)+"',"+
+			"[Request_CustName]="+    "N'"+SqlText(Request_CustName)+"',"+
+			"[Buyer_CustID]="+    "N'"+SqlText(Buyer_CustID)+"',"+
+			"[Buyer_Name]="+    "N'"+SqlText(Buyer_Name)+"',"+
+			"[Port_Code]="+    "N'"+Port_Code.ToString()+"',"+
+			"[Port_Name]="+    "N'"+SqlText(Port_Name)+"',"+
+			"[WhsCode]="+    "N'"+WhsCode.ToString()+"'";
+		}
+		public cls_tbl_PO_REQ()
+		{}
+	}
+}

@@ -1,0 +1,409 @@
+using System;
+
+namespace Entities.Business
+{
+    /// <summary>
+    /// One goods-issue document line. Each property is a plain field with no checks. The text,
+    /// parameter-list and SQL-list writers below all list the same 54 fields in the same order, so
+    /// a new field has to go into every writer at the same position.
+    /// </summary>
+    public class cls_tbl_WH_GIS1
+    {
+
+        private int _Code;
+        public int Code
+        {
+            get { return _Code; }
+            set { _Code = value; }
+        }
+        private int _Line;
+        public int Line
+        {
+            get { return _Line; }
+            set { _Line = value; }
+        }
+        private string _OfficeID;
+        public string OfficeID
+        {
+            get { return _OfficeID; }
+            set { _OfficeID = value; }
+        }
+        private int _BaseCode;
+        public int BaseCode
+        {
+            get { return _BaseCode; }
+            set { _BaseCode = value; }
+        }
+        private int _BaseLine;
+        public int BaseLine
+        {
+            get { return _BaseLine; }
+            set { _BaseLine = value; }
+        }
+        private int _TgrtCode;
+        public int TgrtCode
+        {
+            get { return _TgrtCode; }
+            set { _TgrtCode = value; }
+        }
+        private int _TgrtLine;
+        public int TgrtLine
+        {
+            get { return _TgrtLine; }
+            set { _TgrtLine = value; }
+        }
+        private int _BaseType;
+        public int BaseType
+        {
+            get { return _BaseType; }
+            set { _BaseType = value; }
+        }
+        private int _Cat_Code;
+        public int Cat_Code
+        {
+            get { return _Cat_Code; }
+            set { _Cat_Code = value; }
+        }
+        private string _Cat_Name;
+        public string Cat_Name
+        {
+            get { return _Cat_Name; }
+            set { _Cat_Name = value; }
+        }
+        private int _Cat1_Code;
+        public int Cat1_Code
+        {
+            get { return _Cat1_Code; }
+            set { _Cat1_Code = value; }
+        }
+        private string _Cat1_Name;
+        public string Cat1_Name
+        {
+            get { return _Cat1_Name; }
+            set { _Cat1_Name = value; }
+        }
+        private string _EqName;
+        public string EqName
+        {
+            get { return _EqName; }
+            set { _EqName = value; }
+        }
+        private string _EqType_ID;
+        public string EqType_ID
+        {
+            get { return _EqType_ID; }
+            set { _EqType_ID = value; }
+        }
+        private string _EqType_Name;
+        public string EqType_Name
+        {
+            get { return _EqType_Name; }
+            set { _EqType_Name = value; }
+        }
+        /// <summary>
+        /// Qnty, OpenQty, RcptQty, DlrQty and StockQty are independent fields. Nothing here derives
+        /// one from another or keeps them consistent, so any relation between them is up to the
+        /// code that sets them.
+        /// </summary>
+        private decimal _Qnty;
+        public decimal Qnty
+        {
+            get { return _Qnty; }
+            set { _Qnty = value; }
+        }
+        private decimal _OpenQty;
+        public decimal OpenQty
+        {
+            get { return _OpenQty; }
+            set { _OpenQty = value; }
+        }
+        private string _Unit;
+        public string Unit
+        {
+            get { return _Unit; }
+            set { _Unit = value; }
+        }
+        private decimal _Price;
+        public decimal Price
+        {
+            get { return _Price; }
+            set { _Price = value; }
+        }
+        private string _ExpTime;
+        public string ExpTime
+        {
+            get { return _ExpTime; }
+            set { _ExpTime = value; }
+        }
+        private string _Remark;
+        public string Remark
+        {
+            get { return _Remark; }
+            set { _Remark = value; }
+        }
+        private string _Status;
+        public string Status
+        {
+            get { return _Status; }
+            set { _Status = value; }
+        }
+        private decimal _RcptQty;
+        public decimal RcptQty
+        {
+            get { return _RcptQty; }
+            set { _RcptQty = value; }
+        }
+        private decimal _DlrQty;
+        public decimal DlrQty
+        {
+            get { return _DlrQty; }
+            set { _DlrQty = value; }
+        }
+        private decimal _StockQty;
+        public decimal StockQty
+        {
+            get { return _StockQty; }
+            set { _StockQty = value; }
+        }
+        private string _Image_File;
+        public string Image_File
+        {
+            get { return _Image_File; }
+            set { _Image_File = value; }
+        }
+        private decimal _Amt;
+        public decimal Amt
+        {
+            get { return _Amt; }
+            set { _Amt = value; }
+        }
+        private string _CCY;
+        public string CCY
+        {
+            get { return _CCY; }
+            set { _CCY = value; }
+        }
+        private string _ExCCY;
+        public string ExCCY
+        {
+            get { return _ExCCY; }
+            set { _ExCCY = value; }
+        }
+        private decimal _ExRate;
+        public decimal ExRate
+        {
+            get { return _ExRate; }
+            set { _ExRate = value; }
+        }
+        private decimal _VAT_RT;
+        public decimal VAT_RT
+        {
+            get { return _VAT_RT; }
+            set { _VAT_RT = value; }
+        }
+        private decimal _VAT;
+        public decimal VAT
+        {
+            get { return _VAT; }
+            set { _VAT = value; }
+        }
+        private decimal _Discount_RT;
+        public decimal Discount_RT
+        {
+            get { return _Discount_RT; }
+            set { _Discount_RT = value; }
+        }
+        private decimal _Discount;
+        public decimal Discount
+        {
+            get { return _Discount; }
+            set { _Discount = value; }
+        }
+        /// <summary>
+        /// Amt_Total, VAT, Discount and the Ex_ amounts are stored as given. No property computes
+        /// them from Price, Qnty, the rates or ExRate, so whoever changes an input amount must also
+        /// set the totals.
+        /// </summary>
+        private decimal _Amt_Total;
+        public decimal Amt_Total
+        {
+            get { return _Amt_Total; }
+            set { _Amt_Total = value; }
+        }
+        private decimal _Ex_VAT;
+        public decimal Ex_VAT
+        {
+            get { return _Ex_VAT; }
+            set { _Ex_VAT = value; }
+        }
+        private decimal _Ex_Amt_Total;
+        public decimal Ex_Amt_Total
+        {
+            get { return _Ex_Amt_Total; }
+            set { _Ex_Amt_Total = value; }
+        }
+        private string _SerialNum;
+        public string SerialNum
+        {
+            get { return _SerialNum; }
+            set { _SerialNum = value; }
+        }
+        private string _Barcode;
+        public string Barcode
+        {
+            get { return _Barcode; }
+            set { _Barcode = value; }
+        }
+        private int _HR_ID;
+        public int HR_ID
+        {
+            get { return _HR_ID; }
+            set { _HR_ID = value; }
+        }
+        private string _AccCode;
+        public string AccCode
+        {
+            get { return _AccCode; }
+            set { _AccCode = value; }
+        }
+        /// <summary>
+        /// The audit fields, like BuyDate, ProDate and ExpDate further down, are held as strings.
+        /// Every writer passes them through exactly as set, with no date parsing or formatting, so
+        /// their format is whatever the caller put in.
+        /// </summary>
+        private string _CreatedOn;
+        public string CreatedOn
+        {
+            get { return _CreatedOn; }
+            set { _CreatedOn = value; }
+        }
+        private string _CreatedBy;
+        public string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        private string _LatestUpdatedOn;
+        public string LatestUpdatedOn
+        {
+            get { return _LatestUpdatedOn; }
+            set { _LatestUpdatedOn = value; }
+        }
+        private string _LatestUpdatedBy;
+        public string LatestUpdatedBy
+        {
+            get { return _LatestUpdatedBy; }
+            set { _LatestUpdatedBy = value; }
+        }
+        private string _SerialNo;
+        public string SerialNo
+        {
+            get { return _SerialNo; }
+            set { _SerialNo = value; }
+        }
+        private string _LotNo;
+        public string LotNo
+        {
+            get { return _LotNo; }
+            set { _LotNo = value; }
+        }
+        private int _WhsCode;
+        public int WhsCode
+        {
+            get { return _WhsCode; }
+            set { _WhsCode = value; }
+        }
+        private int _FromWhsCode;
+        public int FromWhsCode
+        {
+            get { return _FromWhsCode; }
+            set { _FromWhsCode = value; }
+        }
+        private string _Packing;
+        public string Packing
+        {
+            get { return _Packing; }
+            set { _Packing = value; }
+        }
+        private string _BuyDate;
+        public string BuyDate
+        {
+            get { return _BuyDate; }
+            set { _BuyDate = value; }
+        }
+        private string _ProDate;
+        public string ProDate
+        {
+            get { return _ProDate; }
+            set { _ProDate = value; }
+        }
+        private string _ExpDate;
+        public string ExpDate
+        {
+            get { return _ExpDate; }
+            set { _ExpDate = value; }
+        }
+        private string _Origin;
+        public string Origin
+        {
+            get { return _Origin; }
+            set { _Origin = value; }
+        }
+        /// <summary>
+        /// Gives the 54 parameter names joined by "!@#", each being "@" plus the property name.
+        /// They are in the same order as the fields in ToString and ToValue, so the n-th name and
+        /// the n-th value refer to the same field. Reordering one list without the others pairs
+        /// names with the wrong values.
+        /// </summary>
+        public string sqlParaList()
+        {
+            return "@Code!@#@Line!@#@OfficeID!@#@BaseCode!@#@BaseLine!@#@TgrtCode!@#@TgrtLine!@#@BaseType!@#@Cat_Code!@#@Cat_Name!@#@Cat1_Code!@#@Cat1_Name!@#@EqName!@#@EqType_ID!@#@EqType_Name!@#@Qnty!@#@OpenQty!@#@Unit!@#@Price!@#@ExpTime!@#@Remark!@#@Status!@#@RcptQty!@#@DlrQty!@#@StockQty!@#@Image_File!@#@Amt!@#@CCY!@#@ExCCY!@#@ExRate!@#@VAT_RT!@#@VAT!@#@Discount_RT!@#@Discount!@#@Amt_Total!@#@Ex_VAT!@#@Ex_Amt_Total!@#@SerialNum!@#@Barcode!@#@HR_ID!@#@AccCode!@#@CreatedOn!@#@CreatedBy!@#@LatestUpdatedOn!@#@LatestUpdatedBy!@#@SerialNo!@#@LotNo!@#@WhsCode!@#@FromWhsCode!@#@Packing!@#@BuyDate!@#@ProDate!@#@ExpDate!@#@Origin";
+        }
+        /// <summary>
+        /// Joins all 54 fields with "!@#" and no escaping. A text field that itself contains "!@#"
+        /// adds extra separators, so anyone splitting the result gets shifted fields. A null string
+        /// field is written as an empty field, because C# concatenation treats null as empty.
+        /// Decimals use the current culture, so the text depends on the thread's culture.
+        /// </summary>
+        public override string ToString()
+        {
+            return Code.ToString() + "!@#" + Line.ToString() + "!@#" + OfficeID + "!@#" + BaseCode.ToString() + "!@#" + BaseLine.ToString() + "!@#" + TgrtCode.ToString() + "!@#" + TgrtLine.ToString() + "!@#" + BaseType.ToString() + "!@#" + Cat_Code.ToString() + "!@#" + Cat_Name + "!@#" + Cat1_Code.ToString() + "!@#" + Cat1_Name + "!@#" + EqName + "!@#" + EqType_ID + "!@#" + EqType_Name + "!@#" + Qnty.ToString() + "!@#" + OpenQty.ToString() + "!@#" + Unit + "!@#" + Price.ToString() + "!@#" + ExpTime + "!@#" + Remark + "!@#" + Status + "!@#" + RcptQty.ToString() + "!@#" + DlrQty.ToString() + "!@#" + StockQty.ToString() + "!@#" + Image_File + "!@#" + Amt.ToString() + "!@#" + CCY + "!@#" + ExCCY + "!@#" + ExRate.ToString() + "!@#" + VAT_RT.ToString() + "!@#" + VAT.ToString() + "!@#" + Discount_RT.ToString() + "!@#" + Discount.ToString() + "!@#" + Amt_Total.ToString() + "!@#" + Ex_VAT.ToString() + "!@#" + Ex_Amt_Total.ToString() + "!@#" + SerialNum + "!@#" + Barcode + "!@#" + HR_ID.ToString() + "!@#" + AccCode + "!@#" + CreatedOn + "!@#" + CreatedBy + "!@#" + LatestUpdatedOn + "!@#" + LatestUpdatedBy + "!@#" + SerialNo + "!@#" + LotNo + "!@#" + WhsCode.ToString() + "!@#" + FromWhsCode.ToString() + "!@#" + Packing + "!@#" + BuyDate + "!@#" + ProDate + "!@#" + ExpDate + "!@#" + Origin;
+        }
+
+        /// <summary>
+        /// Doubles each single quote so the value stays inside one SQL string literal. For example,
+        /// O'Neil becomes O''Neil. Nothing else is changed. Calling Replace on a null string throws
+        /// NullReferenceException, so every string property passed here must be non-null before
+        /// ToValue or ToUpdate runs.
+        /// </summary>
+        private static string SqlText(string value)
+        {
+            return value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Writes the 54 values as a comma-separated list of quoted literals, in the order of
+        /// sqlParaList. Numbers are quoted too. Decimals go through ToString() with the current
+        /// culture, so under a culture with a comma decimal separator 1.5m comes out as '1,5'
+        /// rather than '1.5'. All string fields go through SqlText, so a null one throws here,
+        /// while ToString would write it as empty.
+        /// </summary>
+        public string ToValue()
+        {
+            return "'" + Code.ToString() + "',N'" + Line.ToString() + "',N'" + SqlText(OfficeID) + "',N'" + BaseCode.ToString() + "',N'" + BaseLine.ToString() + "',N'" + TgrtCode.ToString() + "',N'" + TgrtLine.ToString() + "',N'" + BaseType.ToString() + "',N'" + Cat_Code.ToString() + "',N'" + SqlText(Cat_Name) + "',N'" + Cat1_Code.ToString() + "',N'" + SqlText(Cat1_Name) + "',N'" + SqlText(EqName) + "',N'" + SqlText(EqType_ID) + "',N'" + SqlText(EqType_Name) + "',N'" + Qnty.ToString() + "',N'" + OpenQty.ToString() + "',N'" + SqlText(Unit) + "',N'" + Price.ToString() + "',N'" + SqlText(ExpTime) + "',N'" + SqlText(Remark) + "',N'" + SqlText(Status) + "',N'" + RcptQty.ToString() + "',N'" + DlrQty.ToString() + "',N'" + StockQty.ToString() + "',N'" + SqlText(Image_File) + "',N'" + Amt.ToString() + "',N'" + SqlText(CCY) + "',N'" + SqlText(ExCCY) + "',N'" + ExRate.ToString() + "',N'" + VAT_RT.ToString() + "',N'" + VAT.ToString() + "',N'" + Discount_RT.ToString() + "',N'" + Discount.ToString() + "',N'" + Amt_Total.ToString() + "',N'" + Ex_VAT.ToString() + "',N'" + Ex_Amt_Total.ToString() + "',N'" + SqlText(SerialNum) + "',N'" + SqlText(Barcode) + "',N'" + HR_ID.ToString() + "',N'" + SqlText(AccCode) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(SerialNo) + "',N'" + SqlText(LotNo) + "',N'" + WhsCode.ToString() + "',N'" + FromWhsCode.ToString() + "',N'" + SqlText(Packing) + "',N'" + SqlText(BuyDate) + "',N'" + SqlText(ProDate) + "',N'" + SqlText(ExpDate) + "',N'" + SqlText(Origin) + "'";
+        }
+        /// <summary>
+        /// Writes a "[column]=N'value'" list for an UPDATE SET clause, with no WHERE part. The row
+        /// to change has to be chosen by whoever adds the condition. Code and Line are assigned
+        /// too, so the key columns are rewritten with whatever this object holds. RcptQty, DlrQty
+        /// and StockQty are not in this list, so an update built from it leaves those three columns
+        /// as they are, and this list has 51 entries against 54 in ToValue. String fields go
+        /// through SqlText and must be non-null. Decimals use the current culture, as in ToValue.
+        /// </summary>
+        public string ToUpdate()
+        {
+            return "[Code]=N'" + Code.ToString() + "',[Line]=N'" + Line.ToString() + "',[OfficeID]=N'" + SqlText(OfficeID) + "',[BaseCode]=N'" + BaseCode.ToString() + "',[BaseLine]=N'" + BaseLine.ToString() + "',[TgrtCode]=N'" + TgrtCode.ToString() + "',[TgrtLine]=N'" + TgrtLine.ToString() + "',[BaseType]=N'" + BaseType.ToString() + "',[Cat_Code]=N'" + Cat_Code.ToString() + "',[Cat_Name]=N'" + SqlText(Cat_Name) + "',[Cat1_Code]=N'" + Cat1_Code.ToString() + "',[Cat1_Name]=N'" + SqlText(Cat1_Name) + "',[EqName]=N'" + SqlText(EqName) + "',[EqType_ID]=N'" + SqlText(EqType_ID) + "',[EqType_Name]=N'" + SqlText(EqType_Name) + "',[Qnty]=N'" + Qnty.ToString() + "',[OpenQty]=N'" + OpenQty.ToString() + "',[Unit]=N'" + SqlText(Unit) + "',[Price]=N'" + Price.ToString() + "',[ExpTime]=N'" + SqlText(ExpTime) + "',[Remark]=N'" + SqlText(Remark) + "',[Status]=N'" + SqlText(Status) + "',[Image_File]=N'" + SqlText(Image_File) + "',[Amt]=N'" + Amt.ToString() + "',[CCY]=N'" + SqlText(CCY) + "',[ExCCY]=N'" + SqlText(ExCCY) + "',[ExRate]=N'" + ExRate.ToString() + "',[VAT_RT]=N'" + VAT_RT.ToString() + "',[VAT]=N'" + VAT.ToString() + "',[Discount_RT]=N'" + Discount_RT.ToString() + "',[Discount]=N'" + Discount.ToString() + "',[Amt_Total]=N'" + Amt_Total.ToString() + "',[Ex_VAT]=N'" + Ex_VAT.ToString() + "',[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "',[SerialNum]=N'" + SqlText(SerialNum) + "',[Barcode]=N'" + SqlText(Barcode) + "',[HR_ID]=N'" + HR_ID.ToString() + "',[AccCode]=N'" + SqlText(AccCode) + "',[CreatedOn]=N'" + SqlText(CreatedOn) + "',[CreatedBy]=N'" + SqlText(CreatedBy) + "',[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn) + "',[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy) + "',[SerialNo]=N'" + SqlText(SerialNo) + "',[LotNo]=N'" + SqlText(LotNo) + "',[WhsCode]=N'" + WhsCode.ToString() + "',[FromWhsCode]=N'" + FromWhsCode.ToString() + "',[Packing]=N'" + SqlText(Packing) + "',[BuyDate]=N'" + SqlText(BuyDate) + "',[ProDate]=N'" + SqlText(ProDate) + "',[ExpDate]=N'" + SqlText(ExpDate) + "',[Origin]=N'" + SqlText(Origin) + "'";
+        }
+
+    }
+}

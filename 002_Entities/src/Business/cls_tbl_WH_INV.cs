@@ -1,0 +1,526 @@
+namespace Entities.Business
+{
+    /// <summary>
+    /// One row of a warehouse sales invoice, with one property per column. Besides plain get/set
+    /// storage, it renders itself four ways: parameter names, a "!@#"-delimited line, an insert
+    /// value list and an update assignment list. All four use one fixed property order.
+    /// </summary>
+    public class cls_tbl_WH_INV
+    {
+        /// <summary>
+        /// String fields start as null and nothing here gives them a default. ToString writes a
+        /// null as an empty field, while ToValue and ToUpdate throw on it through Sql. Numeric
+        /// fields start at zero and are always written, so an unset Code comes out as 0 rather than
+        /// as a missing value.
+        /// </summary>
+        private string _OfficeID;
+        private int _Code;
+        /// <summary>
+        /// TrDate, Invoice_Date, ShipDate, DueDate, GL_Date, Debt_DueDate and the audit times are
+        /// held as strings and written out exactly as set. Nothing here parses them or checks their
+        /// format.
+        /// </summary>
+        private string _TrDate;
+        private string _Name;
+        private string _DeptID;
+        private string _Status;
+        private string _TrYear;
+        private string _Dscription;
+        private string _Kian_Title;
+        private string _Owner;
+        private string _CustID;
+        private string _CustName;
+        private string _CustAddress;
+        private string _ContactID;
+        private string _ContactName;
+        private string _ContactMobile;
+        private string _Invoice_No;
+        private string _Invoice_Date;
+        private int _JournID;
+        private string _ShipDate;
+        private string _DueDate;
+        private string _Shipment;
+        private string _Ship_CustID;
+        private string _Ship_CustName;
+        private string _Approval_Level;
+        private string _Approval_Next;
+        private string _CCY;
+        /// <summary>
+        /// ExRate and the Ex_ amounts are stored alongside the base amounts. Nothing here converts
+        /// between them or recomputes totals, so Amt_Total, Amt_Remain, RemainAmt, DebtAmt_Remain
+        /// and the Ex_ values hold exactly what the caller set.
+        /// </summary>
+        private decimal _ExRate;
+        private string _PaymentMethod;
+        private decimal _Amt;
+        private decimal _Discount_RT;
+        private decimal _Discount;
+        private decimal _VAT_RT;
+        private decimal _VAT;
+        private decimal _Amt_Deposit;
+        private decimal _TransportFee;
+        private decimal _OtherFee;
+        private decimal _Amt_Total;
+        private decimal _Amt_Remain;
+        private string _ExCCY;
+        private decimal _Ex_Amt;
+        private decimal _Ex_Amt_Deposit;
+        private decimal _Ex_VAT;
+        private decimal _Ex_Amt_Total;
+        private decimal _Ex_Amt_Remain;
+        private decimal _PaidAmt;
+        private decimal _RemainAmt;
+        private decimal _DebtAmt;
+        private decimal _DebtAmt_Remain;
+        private int _GL_Code;
+        private string _GL_Date;
+        private string _CreatedOn;
+        private string _CreatedBy;
+        private string _LatestUpdatedOn;
+        private string _LatestUpdatedBy;
+        private int _PaymentTerms_Code;
+        private string _Paymentterms_Name;
+        private string _Debt_DueDate;
+        private string _Loading;
+        private decimal _CubicMeter;
+        private string _Incoterm;
+        private string _Request_CustID;
+        private string _Request_CustName;
+        private string _Buyer_CustID;
+        private string _Buyer_Name;
+        private int _Port_Code;
+        private string _Port_Name;
+        private int _WhsCode;
+
+        public string OfficeID
+        {
+            get { return _OfficeID; }
+            set { _OfficeID = value; }
+        }
+        public int Code
+        {
+            get { return _Code; }
+            set { _Code = value; }
+        }
+        public string TrDate
+        {
+            get { return _TrDate; }
+            set { _TrDate = value; }
+        }
+        public string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        public string DeptID
+        {
+            get { return _DeptID; }
+            set { _DeptID = value; }
+        }
+        public string Status
+        {
+            get { return _Status; }
+            set { _Status = value; }
+        }
+        public string TrYear
+        {
+            get { return _TrYear; }
+            set { _TrYear = value; }
+        }
+        public string Dscription
+        {
+            get { return _Dscription; }
+            set { _Dscription = value; }
+        }
+        public string Kian_Title
+        {
+            get { return _Kian_Title; }
+            set { _Kian_Title = value; }
+        }
+        public string Owner
+        {
+            get { return _Owner; }
+            set { _Owner = value; }
+        }
+        public string CustID
+        {
+            get { return _CustID; }
+            set { _CustID = value; }
+        }
+        public string CustName
+        {
+            get { return _CustName; }
+            set { _CustName = value; }
+        }
+        public string CustAddress
+        {
+            get { return _CustAddress; }
+            set { _CustAddress = value; }
+        }
+        public string ContactID
+        {
+            get { return _ContactID; }
+            set { _ContactID = value; }
+        }
+        public string ContactName
+        {
+            get { return _ContactName; }
+            set { _ContactName = value; }
+        }
+        public string ContactMobile
+        {
+            get { return _ContactMobile; }
+            set { _ContactMobile = value; }
+        }
+        public string Invoice_No
+        {
+            get { return _Invoice_No; }
+            set { _Invoice_No = value; }
+        }
+        public string Invoice_Date
+        {
+            get { return _Invoice_Date; }
+            set { _Invoice_Date = value; }
+        }
+        public int JournID
+        {
+            get { return _JournID; }
+            set { _JournID = value; }
+        }
+        public string ShipDate
+        {
+            get { return _ShipDate; }
+            set { _ShipDate = value; }
+        }
+        public string DueDate
+        {
+            get { return _DueDate; }
+            set { _DueDate = value; }
+        }
+        public string Shipment
+        {
+            get { return _Shipment; }
+            set { _Shipment = value; }
+        }
+        public string Ship_CustID
+        {
+            get { return _Ship_CustID; }
+            set { _Ship_CustID = value; }
+        }
+        public string Ship_CustName
+        {
+            get { return _Ship_CustName; }
+            set { _Ship_CustName = value; }
+        }
+        public string Approval_Level
+        {
+            get { return _Approval_Level; }
+            set { _Approval_Level = value; }
+        }
+        public string Approval_Next
+        {
+            get { return _Approval_Next; }
+            set { _Approval_Next = value; }
+        }
+        public string CCY
+        {
+            get { return _CCY; }
+            set { _CCY = value; }
+        }
+        public decimal ExRate
+        {
+            get { return _ExRate; }
+            set { _ExRate = value; }
+        }
+        public string PaymentMethod
+        {
+            get { return _PaymentMethod; }
+            set { _PaymentMethod = value; }
+        }
+        public decimal Amt
+        {
+            get { return _Amt; }
+            set { _Amt = value; }
+        }
+        public decimal Discount_RT
+        {
+            get { return _Discount_RT; }
+            set { _Discount_RT = value; }
+        }
+        public decimal Discount
+        {
+            get { return _Discount; }
+            set { _Discount = value; }
+        }
+        public decimal VAT_RT
+        {
+            get { return _VAT_RT; }
+            set { _VAT_RT = value; }
+        }
+        public decimal VAT
+        {
+            get { return _VAT; }
+            set { _VAT = value; }
+        }
+        public decimal Amt_Deposit
+        {
+            get { return _Amt_Deposit; }
+            set { _Amt_Deposit = value; }
+        }
+        public decimal TransportFee
+        {
+            get { return _TransportFee; }
+            set { _TransportFee = value; }
+        }
+        public decimal OtherFee
+        {
+            get { return _OtherFee; }
+            set { _OtherFee = value; }
+        }
+        public decimal Amt_Total
+        {
+            get { return _Amt_Total; }
+            set { _Amt_Total = value; }
+        }
+        public decimal Amt_Remain
+        {
+            get { return _Amt_Remain; }
+            set { _Amt_Remain = value; }
+        }
+        public string ExCCY
+        {
+            get { return _ExCCY; }
+            set { _ExCCY = value; }
+        }
+        public decimal Ex_Amt
+        {
+            get { return _Ex_Amt; }
+            set { _Ex_Amt = value; }
+        }
+        public decimal Ex_Amt_Deposit
+        {
+            get { return _Ex_Amt_Deposit; }
+            set { _Ex_Amt_Deposit = value; }
+        }
+        public decimal Ex_VAT
+        {
+            get { return _Ex_VAT; }
+            set { _Ex_VAT = value; }
+        }
+        public decimal Ex_Amt_Total
+        {
+            get { return _Ex_Amt_Total; }
+            set { _Ex_Amt_Total = value; }
+        }
+        public decimal Ex_Amt_Remain
+        {
+            get { return _Ex_Amt_Remain; }
+            set { _Ex_Amt_Remain = value; }
+        }
+        public decimal PaidAmt
+        {
+            get { return _PaidAmt; }
+            set { _PaidAmt = value; }
+        }
+        public decimal RemainAmt
+        {
+            get { return _RemainAmt; }
+            set { _RemainAmt = value; }
+        }
+        public decimal DebtAmt
+        {
+            get { return _DebtAmt; }
+            set { _DebtAmt = value; }
+        }
+        public decimal DebtAmt_Remain
+        {
+            get { return _DebtAmt_Remain; }
+            set { _DebtAmt_Remain = value; }
+        }
+        public int GL_Code
+        {
+            get { return _GL_Code; }
+            set { _GL_Code = value; }
+        }
+        public string GL_Date
+        {
+            get { return _GL_Date; }
+            set { _GL_Date = value; }
+        }
+        public string CreatedOn
+        {
+            get { return _CreatedOn; }
+            set { _CreatedOn = value; }
+        }
+        public string CreatedBy
+        {
+            get { return _CreatedBy; }
+            set { _CreatedBy = value; }
+        }
+        public string LatestUpdatedOn
+        {
+            get { return _LatestUpdatedOn; }
+            set { _LatestUpdatedOn = value; }
+        }
+        public string LatestUpdatedBy
+        {
+            get { return _LatestUpdatedBy; }
+            set { _LatestUpdatedBy = value; }
+        }
+        public int PaymentTerms_Code
+        {
+            get { return _PaymentTerms_Code; }
+            set { _PaymentTerms_Code = value; }
+        }
+        public string Paymentterms_Name
+        {
+            get { return _Paymentterms_Name; }
+            set { _Paymentterms_Name = value; }
+        }
+        public string Debt_DueDate
+        {
+            get { return _Debt_DueDate; }
+            set { _Debt_DueDate = value; }
+        }
+        public string Loading
+        {
+            get { return _Loading; }
+            set { _Loading = value; }
+        }
+        public decimal CubicMeter
+        {
+            get { return _CubicMeter; }
+            set { _CubicMeter = value; }
+        }
+        public string Incoterm
+        {
+            get { return _Incoterm; }
+            set { _Incoterm = value; }
+        }
+        public string Request_CustID
+        {
+            get { return _Request_CustID; }
+            set { _Request_CustID = value; }
+        }
+        public string Request_CustName
+        {
+            get { return _Request_CustName; }
+            set { _Request_CustName = value; }
+        }
+        public string Buyer_CustID
+        {
+            get { return _Buyer_CustID; }
+            set { _Buyer_CustID = value; }
+        }
+        public string Buyer_Name
+        {
+            get { return _Buyer_Name; }
+            set { _Buyer_Name = value; }
+        }
+        public int Port_Code
+        {
+            get { return _Port_Code; }
+            set { _Port_Code = value; }
+        }
+        public string Port_Name
+        {
+            get { return _Port_Name; }
+            set { _Port_Name = value; }
+        }
+        public int WhsCode
+        {
+            get { return _WhsCode; }
+            set { _WhsCode = value; }
+        }
+
+        /// <summary>
+        /// Doubles each single quote so the text can sit inside a quoted SQL literal, e.g. O'Brien
+        /// becomes O''Brien. It calls Replace on the argument, so a null string throws
+        /// NullReferenceException. Every string property passed here must be set, even to an empty
+        /// string, before ToValue or ToUpdate is called.
+        /// </summary>
+        private static string Sql(string value)
+        {
+            return value.Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Returns the parameter names, each with an @ prefix, joined by "!@#". The order is shared
+        /// with ToString, ToValue and ToUpdate. A new property must go in at the same position in
+        /// all four, or the Nth name here no longer matches the Nth value there.
+        /// </summary>
+        public string sqlParaList()
+        {
+            return "@OfficeID!@#@Code!@#@TrDate!@#@Name!@#@DeptID!@#@Status!@#@TrYear!@#@Dscription!@#@Kian_Title!@#@Owner!@#@CustID!@#@CustName!@#@CustAddress!@#@ContactID!@#" +
+                   "@ContactName!@#@ContactMobile!@#@Invoice_No!@#@Invoice_Date!@#@JournID!@#@ShipDate!@#@DueDate!@#@Shipment!@#@Ship_CustID!@#@Ship_CustName!@#@Approval_Level!@#" +
+                   "@Approval_Next!@#@CCY!@#@ExRate!@#@PaymentMethod!@#@Amt!@#@Discount_RT!@#@Discount!@#@VAT_RT!@#@VAT!@#@Amt_Deposit!@#@TransportFee!@#@OtherFee!@#" +
+                   "@Amt_Total!@#@Amt_Remain!@#@ExCCY!@#@Ex_Amt!@#@Ex_Amt_Deposit!@#@Ex_VAT!@#@Ex_Amt_Total!@#@Ex_Amt_Remain!@#@PaidAmt!@#@RemainAmt!@#@DebtAmt!@#" +
+                   "@DebtAmt_Remain!@#@GL_Code!@#@GL_Date!@#@CreatedOn!@#@CreatedBy!@#@LatestUpdatedOn!@#@LatestUpdatedBy!@#@PaymentTerms_Code!@#@Paymentterms_Name!@#" +
+                   "@Debt_DueDate!@#@Loading!@#@CubicMeter!@#@Incoterm!@#@Request_CustID!@#@Request_CustName!@#@Buyer_CustID!@#@Buyer_Name!@#@Port_Code!@#@Port_Name!@#@WhsCode";
+        }
+
+        /// <summary>
+        /// Joins every property value with "!@#" in the sqlParaList order. Values are not escaped,
+        /// so text that itself contains "!@#" produces extra fields for anything splitting the line
+        /// on that separator. A null string becomes an empty field.
+        /// </summary>
+        public override string ToString()
+        {
+            return OfficeID + "!@#" + Code.ToString() + "!@#" + TrDate + "!@#" + Name + "!@#" + DeptID + "!@#" + Status + "!@#" + TrYear + "!@#" + Dscription + "!@#" + Kian_Title + "!@#" + Owner + "!@#" + CustID + "!@#" + CustName + "!@#" + CustAddress + "!@#" + ContactID + "!@#" + ContactName + "!@#" + ContactMobile + "!@#" + Invoice_No + "!@#" +
+                   Invoice_Date + "!@#" + JournID.ToString() + "!@#" + ShipDate + "!@#" + DueDate + "!@#" + Shipment + "!@#" + Ship_CustID + "!@#" + Ship_CustName + "!@#" + Approval_Level + "!@#" + Approval_Next + "!@#" + CCY + "!@#" + ExRate.ToString() + "!@#" +
+                   PaymentMethod + "!@#" + Amt.ToString() + "!@#" + Discount_RT.ToString() + "!@#" + Discount.ToString() + "!@#" + VAT_RT.ToString() + "!@#" + VAT.ToString() + "!@#" + Amt_Deposit.ToString() + "!@#" + TransportFee.ToString() + "!@#" + OtherFee.ToString() + "!@#" + Amt_Total.ToString() + "!@#" +
+                   Amt_Remain.ToString() + "!@#" + ExCCY + "!@#" + Ex_Amt.ToString() + "!@#" + Ex_Amt_Deposit.ToString() + "!@#" + Ex_VAT.ToString() + "!@#" + Ex_Amt_Total.ToString() + "!@#" + Ex_Amt_Remain.ToString() + "!@#" + PaidAmt.ToString() + "!@#" + RemainAmt.ToString() + "!@#" +
+                   DebtAmt.ToString() + "!@#" + DebtAmt_Remain.ToString() + "!@#" + GL_Code.ToString() + "!@#" + GL_Date + "!@#" + CreatedOn + "!@#" + CreatedBy + "!@#" + LatestUpdatedOn + "!@#" + LatestUpdatedBy + "!@#" + PaymentTerms_Code.ToString() + "!@#" +
+                   Paymentterms_Name + "!@#" + Debt_DueDate + "!@#" + Loading + "!@#" + CubicMeter.ToString() + "!@#" + Incoterm + "!@#" + Request_CustID + "!@#" + Request_CustName + "!@#" + Buyer_CustID + "!@#" + Buyer_Name + "!@#" + Port_Code.ToString() + "!@#" +
+                   Port_Name + "!@#" + WhsCode.ToString();
+        }
+
+        /// <summary>
+        /// Builds the value list for an insert: one quoted literal per property, numbers included,
+        /// separated by commas, in the sqlParaList order. No column names are emitted, so the
+        /// statement that receives this list decides which column each position fills. With
+        /// OfficeID "A", Code 5, TrDate "d" and Name O'Brien, the text begins
+        /// 'A',N'5',N'd',N'O''Brien'.
+        /// </summary>
+        public string ToValue()
+        {
+            // Strings go through Sql, while int and decimal values are written directly because
+            // their text holds no quote. The N prefix makes SQL Server read a literal as Unicode,
+            // so non-Latin names and addresses keep their characters. int and decimal ToString()
+            // follow the current thread culture, and the decimal separator written for ExRate, Amt
+            // and the other decimals, here, in ToUpdate and in ToString, depends on that culture.
+            return "'" + Sql(OfficeID) + "',N'" + Code.ToString() + "',N'" + Sql(TrDate) + "',N'" + Sql(Name) + "',N'" + Sql(DeptID) + "',N'" + Sql(Status) + "',N'" + Sql(TrYear) + "',N'" + Sql(Dscription) + "',N'" + Sql(Kian_Title) + "',N'" + Sql(Owner) +
+                   "',N'" + Sql(CustID) + "',N'" + Sql(CustName) + "',N'" + Sql(CustAddress) + "',N'" + Sql(ContactID) + "',N'" + Sql(ContactName) + "',N'" + Sql(ContactMobile) + "',N'" + Sql(Invoice_No) + "',N'" + Sql(Invoice_Date) +
+                   "',N'" + JournID.ToString() + "',N'" + Sql(ShipDate) + "',N'" + Sql(DueDate) + "',N'" + Sql(Shipment) + "',N'" + Sql(Ship_CustID) + "',N'" + Sql(Ship_CustName) + "',N'" + Sql(Approval_Level) + "',N'" + Sql(Approval_Next) + "',N'" + Sql(CCY) +
+                   "',N'" + ExRate.ToString() + "',N'" + Sql(PaymentMethod) + "',N'" + Amt.ToString() + "',N'" + Discount_RT.ToString() + "',N'" + Discount.ToString() + "',N'" + VAT_RT.ToString() + "',N'" + VAT.ToString() + "',N'" + Amt_Deposit.ToString() + "',N'" +
+                   TransportFee.ToString() + "',N'" + OtherFee.ToString() + "',N'" + Amt_Total.ToString() + "',N'" + Amt_Remain.ToString() + "',N'" + Sql(ExCCY) + "',N'" + Ex_Amt.ToString() + "',N'" + Ex_Amt_Deposit.ToString() + "',N'" + Ex_VAT.ToString() + "',N'" + Ex_Amt_Total.ToString() + "',N'" + Ex_Amt_Remain.ToString() +
+                   "',N'" + PaidAmt.ToString() + "',N'" + RemainAmt.ToString() + "',N'" + DebtAmt.ToString() + "',N'" + DebtAmt_Remain.ToString() + "',N'" + GL_Code.ToString() + "',N'" + Sql(GL_Date) + "',N'" + Sql(CreatedOn) + "',N'" + Sql(CreatedBy) + "',N'" + Sql(LatestUpdatedOn) + "',N'" +
+                   Sql(LatestUpdatedBy) + "',N'" + PaymentTerms_Code.ToString() + "',N'" + Sql(Paymentterms_Name) + "',N'" + Sql(Debt_DueDate) + "',N'" + Sql(Loading) + "',N'" + CubicMeter.ToString() + "',N'" + Sql(Incoterm) + "',N'" + Sql(Request_CustID) + "',N'" + Sql(Request_CustName) +
+                   "',N'" + Sql(Buyer_CustID) + "',N'" + Sql(Buyer_Name) + "',N'" + Port_Code.ToString() + "',N'" + Sql(Port_Name) + "',N'" + WhsCode.ToString() + "'";
+        }
+
+        /// <summary>
+        /// Builds the SET part of an update as [Column]=N'value' pairs joined by commas, with no
+        /// WHERE clause, so the caller has to supply the row filter. Every column is assigned,
+        /// including Code, OfficeID, CreatedOn and CreatedBy. An update therefore writes back
+        /// whatever this object holds for them, zeros and empty strings included.
+        /// </summary>
+        public string ToUpdate()
+        {
+            return "[OfficeID]=N'" + Sql(OfficeID) + "',[Code]=N'" + Code.ToString() + "',[TrDate]=N'" + Sql(TrDate) + "',[Name]=N'" + Sql(Name) + "',[DeptID]=N'" + Sql(DeptID) + "',[Status]=N'" + Sql(Status) + "',[TrYear]=N'" + Sql(TrYear) +
+                   "',[Dscription]=N'" + Sql(Dscription) + "',[Kian_Title]=N'" + Sql(Kian_Title) + "',[Owner]=N'" + Sql(Owner) + "',[CustID]=N'" + Sql(CustID) + "',[CustName]=N'" + Sql(CustName) + "',[CustAddress]=N'" + Sql(CustAddress) +
+                   "',[ContactID]=N'" + Sql(ContactID) + "',[ContactName]=N'" + Sql(ContactName) + "',[ContactMobile]=N'" + Sql(ContactMobile) + "',[Invoice_No]=N'" + Sql(Invoice_No) + "',[Invoice_Date]=N'" + Sql(Invoice_Date) + "',[JournID]=N'" +
+                   JournID.ToString() + "',[ShipDate]=N'" + Sql(ShipDate) + "',[DueDate]=N'" + Sql(DueDate) + "',[Shipment]=N'" + Sql(Shipment) + "',[Ship_CustID]=N'" + Sql(Ship_CustID) + "',[Ship_CustName]=N'" +
+                   Sql(Ship_CustName) + "',[Approval_Level]=N'" + Sql(Approval_Level) + "',[Approval_Next]=N'" + Sql(Approval_Next) + "',[CCY]=N'" + Sql(CCY) + "',[ExRate]=N'" + ExRate.ToString() + "',[PaymentMethod]=N'" +
+                   Sql(PaymentMethod) + "',[Amt]=N'" + Amt.ToString() + "',[Discount_RT]=N'" + Discount_RT.ToString() + "',[Discount]=N'" + Discount.ToString() + "',[VAT_RT]=N'" + VAT_RT.ToString() + "',[VAT]=N'" + VAT.ToString() + "',[Amt_Deposit]=N'" +
+                   Amt_Deposit.ToString() + "',[TransportFee]=N'" + TransportFee.ToString() + "',[OtherFee]=N'" + OtherFee.ToString() + "',[Amt_Total]=N'" + Amt_Total.ToString() + "',[Amt_Remain]=N'" + Amt_Remain.ToString() + "',[ExCCY]=N'" +
+                   Sql(ExCCY) + "',[Ex_Amt]=N'" + Ex_Amt.ToString() + "',[Ex_Amt_Deposit]=N'" + Ex_Amt_Deposit.ToString() + "',[Ex_VAT]=N'" + Ex_VAT.ToString() + "',[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "',[Ex_Amt_Remain]=N'" +
+                   Ex_Amt_Remain.ToString() + "',[PaidAmt]=N'" + PaidAmt.ToString() + "',[RemainAmt]=N'" + RemainAmt.ToString() + "',[DebtAmt]=N'" + DebtAmt.ToString() + "',[DebtAmt_Remain]=N'" + DebtAmt_Remain.ToString() + "',[GL_Code]=N'" +
+                   GL_Code.ToString() + "',[GL_Date]=N'" + Sql(GL_Date) + "',[CreatedOn]=N'" + Sql(CreatedOn) + "',[CreatedBy]=N'" + Sql(CreatedBy) + "',[LatestUpdatedOn]=N'" + Sql(LatestUpdatedOn) + "',[LatestUpdatedBy]=N'" +
+                   Sql(LatestUpdatedBy) + "',[PaymentTerms_Code]=N'" + PaymentTerms_Code.ToString() + "',[Paymentterms_Name]=N'" + Sql(Paymentterms_Name) + "',[Debt_DueDate]=N'" + Sql(Debt_DueDate) + "',[Loading]=N'" + Sql(Loading) +
+                   "',[CubicMeter]=N'" + CubicMeter.ToString() + "',[Incoterm]=N'" + Sql(Incoterm) + "',[Request_CustID]=N'" + Sql(Request_CustID) + "',[Request_CustName]=N'" + Sql(Request_CustName) + "',[Buyer_CustID]=N'" + Sql(Buyer_CustID) +
+                   "',[Buyer_Name]=N'" + Sql(Buyer_Name) + "',[Port_Code]=N'" + Port_Code.ToString() + "',[Port_Name]=N'" + Sql(Port_Name) + "',[WhsCode]=N'" + WhsCode.ToString() + "'";
+        }
+    }
+
+}

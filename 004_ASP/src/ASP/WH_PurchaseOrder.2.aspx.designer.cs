@@ -1,0 +1,6 @@
+namespace ASP {
+    
+    
+    public partial class pages_wh_purchaseorder_aspx {
+    }
+}

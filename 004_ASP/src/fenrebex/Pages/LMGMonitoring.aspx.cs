@@ -1,0 +1,70 @@
+using System;
+using System.Data;
+using ExportLib;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+namespace fenrebex.Pages
+{
+    public partial class LMGMonitoring : System.Web.UI.Page
+    {
+        #region "Properties"
+        DataSet dsWriteable = null;
+        string strDateNow_yyyyMMdd = "";
+        string strTimeNow = "";
+
+
+
+        #endregion
+
+        #region Event
+        /// <summary>
+        /// Runs when the hidden btGetData is clicked by the visible search button's script, inside
+        /// udpMain.
+        /// </summary>
+        protected void btGetData_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Date and time are read once, so both strings come from the same instant.
+                DateTime dDate = DateTime.Now;
+                strDateNow_yyyyMMdd = dDate.ToString("yyyy-MM-dd");
+                strTimeNow = dDate.ToString("HH:mm:ss");
+
+                GetData_MonitorList();
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+        #endregion
+        #region "Methods"
+        void GetData_MonitorList()
+        {
+            try
+            {
+                DataAccess.Lab_ReportTemplate DB = new DataAccess.Lab_ReportTemplate();
+                // Session["User"] must be set before a search; if it is missing, ToString throws
+                // and the catch leaves the grid as it was. Both filters are trimmed and may be
+                // empty.
+                dsWriteable = DB.GetData_LMGMonitor(Session["User"].ToString(),txtIHNo.Text.Trim(),txtLabDueDate.Text.Trim());
+              
+                DataSetHelper dsHelper = new DataSetHelper(dsWriteable);
+                gvMonitor.DataSource = dsHelper.dsClone;
+                gvMonitor.DataBind();
+
+
+
+
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+        #endregion
+
+       
+    }
+}

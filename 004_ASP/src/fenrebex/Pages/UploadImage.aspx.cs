@@ -1,0 +1,100 @@
+using System;
+using System.IO;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DataAccess.ExceptionManagement;
+using fenrebex.Systems.General;
+using DataAccess.DAO;
+using fenrebex.Systems.App;
+using DataAccess;
+
+namespace fenrebex.Pages
+{
+    public partial class UploadImage : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+                BindData();
+            }
+        }
+        #region Method
+        void BindData()
+        {
+            
+            pnUpload.Visible = true;
+
+            ImageDAO ImgAccess = new ImageDAO();
+            gvImage.DataSource = ImgAccess.GetImageBy(lblWorksheetNo.Text);
+            gvImage.DataBind();
+
+            btSave.Enabled = true;
+            rdWorkSheet.Checked = true;
+            ddlReceiptNo.Visible = false;
+            fUpload.Visible = false;
+            btAddFile.Visible = false;
+            lblReceipNo.Visible = false;
+            lblSelect.Visible = false;
+            rdSample.Checked = false;
+        }
+        #endregion
+
+        #region Control Event
+
+        protected void Close_Click(object sender, EventArgs e)
+        {
+            string sScript_ = string.Empty;
+            sScript_ = "<script type=\"text/javascript\">window.parent.RefeshGrid();window.parent.hidediv();</script>";
+            ScriptManager.RegisterClientScriptBlock(this, GetType(), "Order_Details", sScript_, false);
+        }
+
+        protected void btAddFile_Click(object sender, EventArgs e)
+        {
+        }
+
+        protected void btSave_Click(object sender, EventArgs e)
+        {
+            string filePath = string.Empty;
+            WorksheetDAO wkAccess = new WorksheetDAO();
+            Worksheet wk = wkAccess.GetWorksheetBy_(lblWorksheetNo.Text);
+            for (int i = 0; i < FileUpload1.PostedFiles.Count; i++)
+            {
+                HttpPostedFile postedObj = FileUpload1.PostedFiles[i];
+                string fileName = Path.GetFileName(postedObj.FileName);
+                if (postedObj.ContentLength > 0 && !string.IsNullOrEmpty(fileName) && File.Exists(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName) == false)
+                {
+                    filePath = @"ImagesUpload\" + fileName;
+                    postedObj.SaveAs(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName);
+                    postedObj.SaveAs(Request.PhysicalApplicationPath + @"Image\TestingAttachment\" + fileName);
+                    ImageDAO.InsertIMageByWS(lblWorksheetNo.Text, txtFile1.Text + "_" + fileName, filePath);
+                }
+            }
+            BindData();
+        }
+
+        protected void gvImage_RowCommand(object sender, GridViewCommandEventArgs e)
+        {
+            if (e.CommandName == "Del")
+            {
+                string filename = e.CommandArgument.ToString();
+                string fileDel = Server.MapPath(@"ImagesUpload\") + filename;
+                if (File.Exists(fileDel) == true)
+                {
+                    File.Delete(fileDel);
+                }
+                ImageDAO ImgAccess = new ImageDAO();
+                ImgAccess.DeleteImageBy(filename);
+            }
+            BindData();
+        }
+
+        protected void gvImage_RowDeleting(object sender, GridViewDeleteEventArgs e)
+        {
+        }
+
+       
+        #endregion
+    }
+}

@@ -1,0 +1,10 @@
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DataAccess;
+
+namespace fenrebex.Pages
+{
+    public partial class WH_SaleOrder : System.Web.UI.Page
+    {
+    }
+}

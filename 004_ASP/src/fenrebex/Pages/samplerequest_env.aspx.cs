@@ -1,0 +1,14 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using DataAccess;
+using ExportLib;
+using System.Web.Security;
+
+namespace fenrebex.Pages
+{
+    public partial class SampleRequest_Env : System.Web.UI.Page
+    {
+
+    }
+}

@@ -1,0 +1,10 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace fenrebex
+{
+    public partial class iContent : System.Web.UI.MasterPage
+    {
+    }
+}
