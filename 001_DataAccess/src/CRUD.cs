@@ -172,12 +172,12 @@ namespace DataAccess
 
         public string f_encrypt(string st_encrypt, bool Hash)
         {
-            return ExportLib.Extension.Encrypt(st_encrypt, Hash);
+            return new fenreBex_Sys().Encrypt(st_encrypt, Hash);
         }
         public string f_decrypt(string st_encrypt, bool Hash)
         {
 
-            return ExportLib.Extension.Decrypt(st_encrypt, Hash);
+            return new fenreBex_Sys().Decrypt(st_encrypt, Hash);
         }
         /// <summary>
         /// This method has an empty body, so calling it has no effect.

@@ -19,7 +19,7 @@ using fenrebex;
 using System.Security.Cryptography;
 using System.Security;
 
-public class global_asax : System.Web.HttpApplication
+public partial class global_asax : System.Web.HttpApplication
 {
     #region ApplicationUtility
     public static void InitialApplication(HttpApplication application)

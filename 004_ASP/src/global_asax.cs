@@ -13,7 +13,7 @@ using fenrebex;
 using fenrebex.Pages;
 
 
-public class global_asax: System.Web.HttpApplication
+public partial class global_asax: System.Web.HttpApplication
 {
     // Properties in Application scope of all Pages
     #region Properties in Application scope of all Pages

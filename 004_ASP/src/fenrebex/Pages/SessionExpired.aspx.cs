@@ -1,4 +1,3 @@
-using fenrebex.Classes;
 using System;
 using System.Data.SqlClient;
 using System.Web;
