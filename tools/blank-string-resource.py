@@ -1,8 +1,8 @@
 #!/usr/bin/env python3
 """Writes a Win32 .res file holding a blank string resource for the site's generated page classes.
 
-Generated pages write their static markup from an unmanaged string resource (Mono reads resource
-type 101) at fixed offsets; the first commit does not hold that resource. This writes one of the
+Generated pages write their static markup from an unmanaged string resource (Mono looks it up by
+resource name 101) at fixed offsets; the first commit does not hold that resource. This writes one of the
 size the largest offset needs, filled with spaces, so the pages render without those chunks.
 Usage: blank-string-resource.py SOURCE_DIR OUTPUT.res
 """
@@ -26,7 +26,7 @@ def entry(type_id, name_id, data):
 
 def main():
     root, output = sys.argv[1], sys.argv[2]
-    data = entry(0, 0, b"") + entry(101, 1, b" " * needed_size(root))
+    data = entry(0, 0, b"") + entry(101, 101, b" " * needed_size(root))
     if os.path.exists(output):
         with open(output, "rb") as f:
             if f.read() == data:

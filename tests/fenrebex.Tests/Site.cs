@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>Starts the site once for the tests, as the README does, and stops it after.</summary>
+    public class Site : IDisposable
+    {
+        public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        public const string Address = "http://127.0.0.1:8080";
+
+        public Site()
+        {
+            Run("start");
+        }
+
+        public void Dispose()
+        {
+            Run("start", "stop");
+        }
+
+        static void Run(string tool, string argument = "")
+        {
+            ProcessStartInfo info = new ProcessStartInfo("bash", Path.Combine(Root, "tools", tool) + " " + argument) { UseShellExecute = false };
+            info.EnvironmentVariables["SKIP_BUILD"] = "1";
+            using (Process process = Process.Start(info))
+            {
+                process.WaitForExit();
+                if (process.ExitCode != 0)
+                    throw new Exception("tools/" + tool + " " + argument + " failed: " + process.ExitCode);
+            }
+        }
+
+        /// <summary>A browser session: keeps cookies and posts forms back with their hidden fields.</summary>
+        public class Browser
+        {
+            readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true });
+            public string Url { get; private set; }
+            public string Html { get; private set; }
+
+            public async Task<string> Get(string path)
+            {
+                HttpResponseMessage response = await client.GetAsync(Address + path);
+                Url = response.RequestMessage.RequestUri.AbsolutePath;
+                return Html = await response.Content.ReadAsStringAsync();
+            }
+
+            /// <summary>Posts the page's form with the fields it carries and the given ones.</summary>
+            public async Task<string> Post(string path, params string[] fields)
+            {
+                var form = new System.Collections.Generic.Dictionary<string, string>();
+                foreach (Match hidden in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\""))
+                    form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
+                for (int i = 0; i + 1 < fields.Length; i += 2)
+                    form[fields[i]] = fields[i + 1];
+                HttpResponseMessage response = await client.PostAsync(Address + path, new FormUrlEncodedContent(form));
+                Url = response.RequestMessage.RequestUri.AbsolutePath;
+                return Html = await response.Content.ReadAsStringAsync();
+            }
+        }
+    }
+
+    [CollectionDefinition("site")]
+    public class SiteCollection : ICollectionFixture<Site>
+    {
+    }
+}
