@@ -12,7 +12,7 @@ using System.Net.NetworkInformation;
 using static CKEditor.NET.CKEditorControl;
 namespace fenrebex
 {
-    public partial class Pages
+    namespace Pages
     {
         #region LIMS_Services
         public class LIMS_Services : CYRITRAMasterPageIContentBaseClass
