@@ -6,13 +6,9 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using fenrebex.Base;
-using fenrebex.BaseBLL.BusinessLogicLayer;
-using fenrebex.BaseClass;
-using fenrebex.SysAdminPM.BusinessLogicLayer;
 using System.Web.Profile;
 using fenrebex.SysAdminPM.Common;
 using System.EnterpriseServices;
-using fenrebex.SysAdminPM.Common.Method.Helpers;
 using System.Web.Services;
 using System.Web.Script.Serialization;
 

@@ -1,0 +1,114 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace fenrebex.Base
+{
+    /// <summary>
+    /// The base of the site's pages. The pieces name it under many names (PageBase, BasePage,
+    /// fenrebex.Base.BasePage ...); it holds what more than one page calls on its base: the session
+    /// user, messages, paging and list binding, and the number format of the generated pages.
+    /// </summary>
+    public class BasePage : Page
+    {
+        /// <summary>Format the generated pages pass to ToString and fn_S_FormatDate.</summary>
+        protected NumberFormatInfo us = new CultureInfo("en-US", false).NumberFormat;
+
+        /// <summary>Names under which the pages keep things in the session.</summary>
+        public static class SessionKey
+        {
+            public const string CONTROLREFRESH = "CONTROLREFRESH";
+            public const string SC_WorkSheetNo = "SC_WorkSheetNo";
+            public const string UPDFCODE = "UPDFCODE";
+            public const string UPDLCODE = "UPDLCODE";
+            public const string UserLoggedDefaultCustomerID = "UserLoggedDefaultCustomerID";
+        }
+
+        protected string SQLString;
+        protected DataSet ds;
+        protected SqlConnection conn;
+
+        #region The session user
+        /// <summary>The logged-in user, or null.</summary>
+        public UserInfo UserInfo
+        {
+            get { return fenrebex.UserInfo.FromSession(Session); }
+        }
+
+        public UserInfo CurrentUser
+        {
+            get { return UserInfo; }
+        }
+
+        public string SessionUserID
+        {
+            get { return Session["UserID"] == null ? null : Session["UserID"].ToString(); }
+        }
+
+        public string CurrentOfficeID
+        {
+            get { return Session["OfficeID"] == null ? null : Session["OfficeID"].ToString(); }
+        }
+        #endregion
+
+        #region Messages
+        /// <summary>Shows the text to the user in a browser alert, on full and partial postbacks.</summary>
+        public void ShowMessage(string message)
+        {
+            ScriptManager.RegisterStartupScript(this, GetType(), "ShowMessage", "alert(" + HttpUtility.JavaScriptStringEncode(message ?? "", true) + ");", true);
+        }
+
+        public void ShowMessage(Page page, string message)
+        {
+            ScriptManager.RegisterStartupScript(page, page.GetType(), "ShowMessage", "alert(" + HttpUtility.JavaScriptStringEncode(message ?? "", true) + ");", true);
+        }
+
+        public void ShowMessage(string message, object type)
+        {
+            ShowMessage(message);
+        }
+
+        public void MessageBox(string message)
+        {
+            ShowMessage(message);
+        }
+
+        /// <summary>Shows the text; the second argument names the alert (a string) or the control to focus.</summary>
+        public void MessageBox(string message, object target)
+        {
+            ShowMessage(message);
+            Control control = target as Control;
+            if (control != null)
+                control.Focus();
+        }
+        #endregion
+
+        #region Paging and list binding
+        /// <summary>Binds the page's grid again; pages with a grid override it.</summary>
+        protected virtual void BindGrid()
+        {
+        }
+
+        /// <summary>Moves the grid that raised the event to the new page and binds it again.</summary>
+        protected virtual void OnPaging(object sender, GridViewPageEventArgs e)
+        {
+            GridView grid = sender as GridView;
+            if (grid != null)
+                grid.PageIndex = e.NewPageIndex;
+            BindGrid();
+        }
+
+        /// <summary>After a drop-down list is bound, puts an empty first item ("all / none") in it.</summary>
+        protected virtual void DropDataBound(object sender, EventArgs e)
+        {
+            DropDownList list = sender as DropDownList;
+            if (list != null && list.Items.FindByValue("") == null)
+                list.Items.Insert(0, new ListItem("", ""));
+        }
+        #endregion
+    }
+}
