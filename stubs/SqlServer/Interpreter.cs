@@ -60,7 +60,7 @@ class Session : IDisposable
             "sys_procedures AS SELECT name, id AS object_id FROM sysobjects WHERE type = 'P'",
             "INFORMATION_SCHEMA_TABLES AS SELECT 'labdb' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, CASE type WHEN 'U' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM sysobjects WHERE type IN ('U','V')",
             "INFORMATION_SCHEMA_ROUTINES AS SELECT 'dbo' AS ROUTINE_SCHEMA, name AS ROUTINE_NAME, 'PROCEDURE' AS ROUTINE_TYPE FROM __procs",
-            "INFORMATION_SCHEMA_COLUMNS AS SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, substr(p.type, 1, instr(p.type || ' ', ' ') - 1) AS DATA_TYPE, CASE p.\"notnull\" WHEN 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table'" })
+            "INFORMATION_SCHEMA_COLUMNS AS SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, substr(p.type, 1, instr(p.type || ' ', ' ') - 1) AS DATA_TYPE, CASE p.`notnull` WHEN 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table'" })
             s.Run("CREATE VIEW IF NOT EXISTS " + v);
     }
 
@@ -258,7 +258,11 @@ class Session : IDisposable
         var m = e.Message;
         if (e is SqliteException se)
         {
-            m = se.Message.Replace("SQLite Error " + se.SqliteErrorCode + ": ", "").Trim('\'', ' ', '.');
+            m = se.Message.Replace("SQLite Error " + se.SqliteErrorCode + ": ", "").Trim();
+            if (m.Length > 1 && m[0] == '\'' && m[^1] == '\'') m = m.Substring(1, m.Length - 2);
+            if (m.StartsWith("Divide by zero")) return new TsqlException(m, 8134);
+            if (m.StartsWith("Conversion failed") || m.StartsWith("Error converting")) return new TsqlException(m, 245);
+            m = m.TrimEnd('.');
             if (m.StartsWith("no such table: ")) return new TsqlException($"Invalid object name '{m.Substring(15)}'.", 208);
             if (m.StartsWith("no such column: ")) return new TsqlException($"Invalid column name '{m.Substring(16)}'.", 207);
             if (m.StartsWith("UNIQUE constraint failed: ")) return new TsqlException($"Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key ({m.Substring(26)}).", 2627, 14);
@@ -880,10 +884,10 @@ class Session : IDisposable
             var alias = FromAlias(u.Target, u.FromClause, table);
             var from = string.Join(", ", u.FromClause.TableReferences.Select(tx.TableRef));
             var where = u.WhereClause?.SearchCondition != null ? " AND (" + tx.Bool(u.WhereClause.SearchCondition) + ")" : "";
-            var key = Translator.Q(alias) + ".rowid = \"__tgt\".rowid";
-            sql = head + "UPDATE " + Translator.Q(table) + " AS \"__tgt\" SET " +
+            var key = Translator.Q(alias) + ".rowid = `__tgt`.rowid";
+            sql = head + "UPDATE " + Translator.Q(table) + " AS `__tgt` SET " +
                 string.Join(", ", sets.Select(x => Translator.Q(x.col) + " = (SELECT " + SetExpr(x, Translator.Q(alias) + ".") + " FROM " + from + " WHERE " + key + where + " LIMIT 1)")) +
-                " WHERE \"__tgt\".rowid IN (SELECT " + Translator.Q(alias) + ".rowid FROM " + from + " WHERE 1=1" + where + ")";
+                " WHERE `__tgt`.rowid IN (SELECT " + Translator.Q(alias) + ".rowid FROM " + from + " WHERE 1=1" + where + ")";
         }
         RunDml(sql + Output(u.OutputClause, tx, table), tx, 0xC5, u.OutputClause, table, false);
     }

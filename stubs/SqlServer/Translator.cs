@@ -17,7 +17,7 @@ class Translator
     public Translator(Session session) { s = session; }
 
     public const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
-    public static string Q(string id) => "\"" + id.Replace("\"", "\"\"") + "\"";
+    public static string Q(string id) => "`" + id.Replace("`", "``") + "`";
     static string Lit(string v) => "'" + v.Replace("'", "''") + "'";
     static TsqlException NotSupported(TSqlFragment f) => new($"The stand-in server does not support {f.GetType().Name} here.", 50000);
 
@@ -279,7 +279,7 @@ class Translator
                             {
                                 var tx = TypeOf(b.FirstExpression); var ty = TypeOf(b.SecondExpression);
                                 bool intDiv = tx != null && ty != null && tx.IsInt && ty.IsInt;
-                                return intDiv ? "(" + x + " / " + y + ")" : "(CAST(" + x + " AS REAL) / " + y + ")";
+                                return "tsql_div(" + x + ", " + y + ", " + (intDiv ? "1" : "0") + ")";
                             }
                         case BinaryExpressionType.Modulo: return "(" + x + " % " + y + ")";
                         case BinaryExpressionType.BitwiseAnd: return "(" + x + " & " + y + ")";
@@ -309,7 +309,7 @@ class Translator
 
     bool IsAlias(string name) => scopes.Any(sc => sc.ContainsKey(name));
 
-    static string PartName(ScalarExpression e) => e switch { ColumnReferenceExpression c => c.MultiPartIdentifier.Identifiers.Last().Value, StringLiteral s => s.Value, _ => "day" };
+    static string PartName(ScalarExpression e) => e switch { ColumnReferenceExpression c => c.MultiPartIdentifier.Identifiers.Last().Value, Literal s => s.Value, _ => throw new TsqlException("Unknown datepart " + e.GetType().Name) };
 
     string Func(FunctionCall f)
     {
@@ -483,7 +483,7 @@ class Translator
                         case "ROUND": return TypeOf(a[0]);
                         case "POWER": case "SQRT": case "RAND": return SqlType.Float;
                         case "NEWID": return SqlType.Guid;
-                        case "OBJECT_ID": return SqlType.Int;
+                        case "OBJECT_ID": case "ERROR_NUMBER": case "ERROR_SEVERITY": case "ERROR_STATE": case "ERROR_LINE": case "XACT_STATE": return SqlType.Int;
                         default: return SqlType.NVarChar;
                     }
                 }

@@ -318,6 +318,14 @@ static class Conv
         c.CreateFunction("tsql_add", (object a, object b) => Add(a, b), isDeterministic: true);
         c.CreateFunction("tsql_convert", (string t, object v, object style) => Coerce(v, SqlType.Decode(t), style == null ? null : (int)ToLong(style)), isDeterministic: true);
         c.CreateFunction("tsql_tryconvert", (string t, object v, object style) => { try { return Coerce(v, SqlType.Decode(t), style == null ? null : (int)ToLong(style)); } catch { return null; } });
+        c.CreateFunction("tsql_div", (object a, object b, long intDiv) =>
+        {
+            if (a == null || b == null) return null;
+            var x = Num(a); var y = Num(b);
+            if (Conv.ToDouble(y) == 0) throw new TsqlException("Divide by zero error encountered.", 8134);
+            if (x is long lx && y is long ly && intDiv == 1) return lx / ly;
+            return (object)(ToDouble(x) / ToDouble(y));
+        });
         c.CreateFunction("tsql_len", (object v) => v == null ? null : (object)(long)ToStr(v).TrimEnd(' ').Length);
         c.CreateFunction("tsql_datalength", (object v) => v == null ? null : (object)(long)(v is byte[] b ? b.Length : v is string s ? s.Length * 2 : 8));
         c.CreateFunction("tsql_left", (object v, object n) => v == null || n == null ? null : ToStr(v) is var s && ToLong(n) is var k && k < s.Length ? s.Substring(0, (int)Math.Max(0, k)) : ToStr(v));
