@@ -159,6 +159,8 @@
         (document.head || document.getElementsByTagName('head')[0] || document.body).appendChild(st);
     }
 
+    addStyles();
+
     /* ---------- CalendarExtender ---------- */
     A.calendar = function (cfg) {
         var tb = document.getElementById(cfg.target);
