@@ -6,7 +6,6 @@ namespace ASP {
     using System.Linq;
     using System.Web;
     using System.Web.Configuration;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;

@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex
 {
-    public partial class iContent : System.Web.UI.MasterPage
+    public partial class iContent : fenrebex.Base.BaseMaster
     {
     }
 }
