@@ -6,12 +6,33 @@ namespace fenrebex.Tests
     [Collection("site")]
     public class StartTests
     {
+        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
+
         [Fact]
         public async Task LogOnPageShowsTheForm()
         {
             string html = await new Site.Browser().Get("/Pages/Login_BK.aspx");
-            Assert.Contains("name=\"Login1$UserName\"", html);
-            Assert.Contains("name=\"Login1$Password\"", html);
+            Assert.Contains("name=\"" + LogOn + "UserName\"", html);
+            Assert.Contains("name=\"" + LogOn + "Password\"", html);
+        }
+
+        [Fact]
+        public async Task RightPasswordLandsOnTheLandingPage()
+        {
+            Site.Browser browser = new Site.Browser();
+            await browser.Get("/Pages/Login_BK.aspx");
+            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", "admin", LogOn + "Password", "admin123", LogOn + "LoginButton", "Đăng nhập");
+            Assert.Equal("/Default.aspx", browser.Url);
+        }
+
+        [Fact]
+        public async Task WrongPasswordIsRefused()
+        {
+            Site.Browser browser = new Site.Browser();
+            await browser.Get("/Pages/Login_BK.aspx");
+            string html = await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", "admin", LogOn + "Password", "wrong", LogOn + "LoginButton", "Đăng nhập");
+            Assert.Equal("/Pages/Login_BK.aspx", browser.Url);
+            Assert.Contains("Your login attempt was not successful", html);
         }
     }
 }
