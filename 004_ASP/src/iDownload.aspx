@@ -9,6 +9,11 @@
                         <h5><%= Title %></h5>
                     </div>
                 </div>
+                <asp:UpdatePanel ID="upMainText" runat="server" UpdateMode="Conditional">
+                    <ContentTemplate>
+                        <asp:Literal ID="ltrClientMsg" runat="server" />
+                    </ContentTemplate>
+                </asp:UpdatePanel>
                 <div class="row">
                     <div class="col-2 pr-0">
                                     <asp:Button ID="btApproval" runat="server" CssClass="btn btn-sm btn-primary w-100 d-none" Text="Aprroval" OnClick="btApproval_Click" />
@@ -29,6 +34,8 @@
                         <asp:TextBox ID="txtTokenExpired" runat="server" CssClass="form-control form-control-sm" />
                     </div>
                 </div>
+                <asp:UpdatePanel ID="updSearch" runat="server" UpdateMode="Conditional">
+                    <ContentTemplate>
                 <div class="row">
                     <div class="col-8">
                             <iframe id="ifrPDF" runat="server" style="width:100%;margin:0px;border:none;">
@@ -40,6 +47,8 @@
                         <asp:TextBox ID="txtSO_Remark" runat="server" CssClass="form-control form-control-sm" TextMode="MultiLine" Style="height: 30vh!important;" />
                     </div>
                 </div>
+                    </ContentTemplate>
+                </asp:UpdatePanel>
             </div>
         </ContentTemplate>
     </asp:UpdatePanel>

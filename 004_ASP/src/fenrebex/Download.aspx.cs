@@ -10,7 +10,7 @@ using System.Net.Mail;
 
 namespace fenrebex
 {
-    public partial class iDownload : iTranslator_v3_2
+    public partial class iDownload : fenrebex.Base.BasePage
     {
         #region [ Private methods ]
         private void doSearch(string ID)
@@ -453,7 +453,8 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
             using (MailMessage email = new MailMessage())
             {
                 email.From = new MailAddress(EmailAddessFrom, CompanyName);
-                email.To.Add(new MailAddress(EmailAddress));
+                foreach (string address in EmailAddress.Split(new string[] { ";}" }, StringSplitOptions.RemoveEmptyEntries))
+                    email.To.Add(new MailAddress(address));
                 email.Subject = Subject;
                 email.Body =
                        @"Dear Customer," + "\n" +
@@ -471,7 +472,7 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
 
                 SmtpClient smtp = new SmtpClient();
                 smtp.Host = ServerName;
-                smtp.Port = 25;
+                smtp.Port = Convert.ToInt32(WebConfigurationManager.AppSettings["SmtpPort"]);
 
                 smtp.Send(email);
             }
@@ -482,7 +483,7 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
         {
             ltrClientMsg.Text = "";
 
-            doSearch(ddlOfficeID.SelectedValue);
+            doSearch(txtWorkSheetNo.Text);
         }
     }
 }

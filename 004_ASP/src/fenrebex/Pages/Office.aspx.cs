@@ -6,13 +6,11 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DataAccess;
 using System.Web.Configuration;
-using fenrebex.SyntaxMaster;
-using fenrebex.UserPortal;
 using System.Web.Script.Serialization;
 
 namespace fenrebex.Pages
 {
-    public partial class Office : fenrebex.Utilities.PageHelpers
+    public partial class Office : fenrebex.Base.BasePage
     {
       
         protected override void FrameworkInitialize()
