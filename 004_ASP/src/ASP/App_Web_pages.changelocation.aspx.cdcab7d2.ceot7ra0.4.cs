@@ -12,12 +12,8 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using AjaxControlToolkit;
-    using fenrebex.App_Code;
-    using fenrebex.AppCode;
     using fenrebex.Pages;
     using CKEditor.NET;
-    using Microsoft.ReportViewer.WebForms;
-    using ExportPDF;
     
     
     /// <summary>

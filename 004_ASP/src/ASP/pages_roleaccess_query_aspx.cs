@@ -10,7 +10,6 @@ namespace ASP {
     using System.Web.Caching;
     using fenrebex.Pages;
     using System.Data.SqlClient;
-    using fenrebex.utils;
     using System.Web.UI.DataVisualization.Charting;
     using System.Web.Configuration;
     using System.Web.SessionState;

@@ -29,7 +29,7 @@ namespace fenrebex.Pages
             }
         }
 
-        protected new fenrebex.global_asax ApplicationInstance
+        protected new global_asax ApplicationInstance
         {
             get
             {
@@ -67,6 +67,7 @@ namespace fenrebex.Pages
             // The office list is filled before the user list, so the office dropdown already holds
             // its items when the users are loaded.
             GetListofOffice();
+            GetListOfDept();
 
             GetListOfUser();
 
@@ -100,9 +101,7 @@ namespace fenrebex.Pages
         #region Get User's profile infor
 
         /// <summary>
-        /// This method is not called from the first-load path, so ddlDept stays empty until
-        /// something else calls it. Like the office list, it is filtered by the signed-in user's
-        /// name.
+        /// Like the office list, it is filtered by the signed-in user's name.
         /// </summary>
         protected void GetListOfDept()
         {

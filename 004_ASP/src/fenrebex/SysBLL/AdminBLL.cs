@@ -1,0 +1,103 @@
+using System.Data;
+using System.Data.SqlClient;
+using System.Web.UI.WebControls;
+using DataAccess;
+
+namespace fenrebex.SysBLL
+{
+    /// <summary>
+    /// The office and department lists of the user administration page, one stored procedure each.
+    /// </summary>
+    public static class AdminBLL
+    {
+        public static DataTable GetListOfOffice(string UserName)
+        {
+            return GetList("GetListOfOffice", UserName);
+        }
+
+        public static DataTable GetListOfDept(string UserName)
+        {
+            return GetList("GetListOfDept", UserName);
+        }
+
+        /// <summary>Runs a stored procedure with name/value parameter pairs and returns its rows.</summary>
+        public static DataTable GetTable(string procedure, params object[] parameters)
+        {
+            DataTable dt = new DataTable();
+            ConnectionDB objConDB = new ConnectionDB();
+            objConDB.ConnectDB();
+            using (SqlCommand objCmd = Command(procedure, objConDB, parameters))
+            {
+                dt.Load(objCmd.ExecuteReader());
+            }
+            objConDB.CloseConnectDB();
+            return dt;
+        }
+
+        /// <summary>Runs a stored procedure with name/value parameter pairs; returns the rows it touched.</summary>
+        public static int Execute(string procedure, params object[] parameters)
+        {
+            int result;
+            ConnectionDB objConDB = new ConnectionDB();
+            objConDB.ConnectDB();
+            using (SqlCommand objCmd = Command(procedure, objConDB, parameters))
+            {
+                result = objCmd.ExecuteNonQuery();
+            }
+            objConDB.CloseConnectDB();
+            return result;
+        }
+
+        private static SqlCommand Command(string procedure, ConnectionDB objConDB, object[] parameters)
+        {
+            SqlCommand objCmd = new SqlCommand(procedure, objConDB.objSqlCon);
+            objCmd.CommandType = CommandType.StoredProcedure;
+            for (int i = 0; i + 1 < parameters.Length; i += 2)
+                objCmd.Parameters.Add(new SqlParameter((string)parameters[i], parameters[i + 1] ?? string.Empty));
+            return objCmd;
+        }
+
+        private static DataTable GetList(string procedure, string UserName)
+        {
+            DataTable dt = new DataTable();
+            ConnectionDB objConDB = new ConnectionDB();
+            objConDB.ConnectDB();
+            using (SqlCommand objCmd = new SqlCommand(procedure, objConDB.objSqlCon))
+            {
+                objCmd.CommandType = CommandType.StoredProcedure;
+                objCmd.Parameters.Add(new SqlParameter("@UserName", UserName ?? string.Empty));
+                dt.Load(objCmd.ExecuteReader());
+            }
+            objConDB.CloseConnectDB();
+            return dt;
+        }
+    }
+}
+
+namespace fenrebex
+{
+    public static class SysMessage
+    {
+        /// <summary>The first item a dropdown list gets before its data.</summary>
+        public enum DropDetaultItem
+        {
+            ALL
+        }
+    }
+
+    public static class App_Control_v2
+    {
+        /// <summary>
+        /// Binds a dropdown list to a table and puts the default item (an empty value: no filter) first.
+        /// </summary>
+        public static void SetUpDropdownList(DropDownList ddl, DataTable dtb, string TextField, string ValueField, SysMessage.DropDetaultItem DefaultItem)
+        {
+            ddl.Items.Clear();
+            ddl.DataSource = dtb;
+            ddl.DataTextField = TextField;
+            ddl.DataValueField = ValueField;
+            ddl.DataBind();
+            ddl.Items.Insert(0, new ListItem("--" + DefaultItem.ToString() + "--", string.Empty));
+        }
+    }
+}
