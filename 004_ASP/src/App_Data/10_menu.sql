@@ -74,7 +74,7 @@ CREATE PROCEDURE dbo.GetRoles
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT RoleID, RoleNm FROM tbl_Roles ORDER BY RoleID;
+    SELECT RoleID, RoleNm AS RoleName FROM tbl_Roles ORDER BY RoleID;
 END
 GO
 -- Each menu under the parent with the role's rights on it ('N' where none is set).
