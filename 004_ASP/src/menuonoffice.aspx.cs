@@ -2,7 +2,7 @@ using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-public class pages_menuonoffice : fenrebex.Pages.MenuOnOffice
+public class pages_menuonoffice : fenrebex.Pages.MenuOnOfficeSetting
 {
     protected override void FrameworkInitialize()
     {

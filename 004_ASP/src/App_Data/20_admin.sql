@@ -218,14 +218,39 @@ BEGIN
     ORDER BY m.MenuID;
 END
 GO
--- Gives the menu to the office, or takes it away (@Deleted 1).
-CREATE PROCEDURE dbo.SaveMenuOnOffice @OfficeID nvarchar(50), @MenuID nvarchar(20), @Deleted bit
+-- Gives the menu to the office, or takes it away (@Deleted 1). MenuOnOfficeSetting passes the menu's
+-- number (TryParseInt of its code), so the menu is found by its value.
+CREATE PROCEDURE dbo.SaveMenuOnOffice @OfficeID int, @MenuID int, @Deleted bit
 AS
 BEGIN
     IF @Deleted = 1
-        DELETE FROM tbl_menu_office WHERE OfficeID = @OfficeID AND MenuID = @MenuID;
-    ELSE IF NOT EXISTS (SELECT 1 FROM tbl_menu_office WHERE OfficeID = @OfficeID AND MenuID = @MenuID)
-        INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (@OfficeID, @MenuID);
+        DELETE FROM tbl_menu_office WHERE OfficeID = @OfficeID AND CAST(MenuID AS int) = @MenuID;
+    ELSE
+        INSERT INTO tbl_menu_office (OfficeID, MenuID)
+        SELECT @OfficeID, m.MenuID FROM tbl_menu m
+        WHERE CAST(m.MenuID AS int) = @MenuID
+          AND NOT EXISTS (SELECT 1 FROM tbl_menu_office mo WHERE mo.OfficeID = @OfficeID AND mo.MenuID = m.MenuID);
+END
+GO
+-- What the user's role may do on a menu (MenuOnOfficeSetting's buttons): 1 view where readable, 2 save
+-- where writeable.
+CREATE PROCEDURE dbo.GetActionTypes @MenuID nvarchar(20), @UserID nvarchar(50), @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT 1 AS ActionCode FROM tbl_RoleAccess ra JOIN tbl_User u ON u.Role = ra.RoleID
+    WHERE u.UserID = @UserID AND ra.MenuID = @MenuID AND ra.Readable = 'Y'
+    UNION ALL
+    SELECT 2 AS ActionCode FROM tbl_RoleAccess ra JOIN tbl_User u ON u.Role = ra.RoleID
+    WHERE u.UserID = @UserID AND ra.MenuID = @MenuID AND ra.Writeable = 'Y';
+END
+GO
+-- The menu entry of a page, found by the end of its address.
+CREATE PROCEDURE dbo.GetMenuByPage @Page nvarchar(300)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT MenuID, MenuNm FROM tbl_menu WHERE MenuPage LIKE '%' + @Page;
 END
 GO
 -- RoleAccess_Query: the query reports, and the copy of each report a role of an office is given.

@@ -3,19 +3,14 @@ namespace fenrebex.Pages {
     using DataAccess.Models;
     using fenrebex.Class;
     using fenrebex.Class.ApiResult;
-    using fenrebex.Class.Classes;
     using fenrebex.Class.Filter;
-    using fenrebex.Class.Plugins;
-    using fenrebex.Class.QueryHelper;
-    using fenrebex.Class.Response;
-    using fenrebex.Class.Response.Api;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.UI;
     using System.Web.UI.WebControls;
 
-    public partial class MenuOnOfficeSetting : BasePage {
+    public partial class MenuOnOfficeSetting : fenrebex.Base.BasePage {
 
         protected void Page_Load(object sender, EventArgs e) {
             // hiển thị page
@@ -131,9 +126,16 @@ namespace fenrebex.Pages {
             else {
                 List<MenuOnOfficeEntity> lstMenuOnOfficeEntities = new MenuOnOfficeModel().GetMenuOnOffices(new MenuOnOfficeFilter {  OfficeID = ddlOfficeID.SelectedValue});
 
+                foreach (GridViewRow gvr in gvMenu.Rows) {
+                    (gvr.FindControl("ckSelect") as CheckBox).Checked = false;
+                }
+
                 foreach (MenuOnOfficeEntity menuOnOfficeEntity in lstMenuOnOfficeEntities) {
                     foreach(GridViewRow gvr in gvMenu.Rows) {
-
+                        Label lblMenuID = gvr.FindControl("lblMenuID") as Label;
+                        if (this.TryParseInt(lblMenuID.Text) == menuOnOfficeEntity.MenuID) {
+                            (gvr.FindControl("ckSelect") as CheckBox).Checked = !menuOnOfficeEntity.deleted_flag;
+                        }
                     }
                 }
             }
@@ -146,7 +148,7 @@ namespace fenrebex.Pages {
                 CheckBox ckSelect = gvr.FindControl("ckSelect") as CheckBox;
 
 
-                if (ckSelect.Checked) {
+                if (!ckSelect.Checked) {
                     continue;
                 }
 
