@@ -1,4 +1,4 @@
-<%@ Page Title="Downloading Report" Language="C#" MasterPageFile="~/iContent_v3_2.Master" AutoEventWireup="true" Inherits="fenrebex.iDownload" %>
+<%@ Page Title="Downloading Report" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" Inherits="fenrebex.iDownload" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:UpdatePanel ID="updMain" runat="server">

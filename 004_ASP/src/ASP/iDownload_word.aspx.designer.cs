@@ -208,9 +208,9 @@ namespace ASP {
         /// The __BuildControlifrPDF method.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlIframe __BuildControlifrPDF() {
-            global::System.Web.UI.HtmlControls.HtmlIframe @__ctrl;
-            @__ctrl = new System.Web.UI.HtmlControls.HtmlIframe();
+        private global::System.Web.UI.HtmlControls.HtmlGenericControl __BuildControlifrPDF() {
+            global::System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("iframe");
             this.ifrPDF = @__ctrl;
             @__ctrl.TemplateControl = this;
             @__ctrl.ID = "ifrPDF";
@@ -315,7 +315,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(__ctrl7);
             global::System.Web.UI.WebControls.TextBox __ctrl8 = this.__BuildControltxtTokenExpired();
             @__parser.AddParsedSubObject(__ctrl8);
-            global::System.Web.UI.HtmlControls.HtmlIframe __ctrl9 = this.__BuildControlifrPDF();
+            global::System.Web.UI.HtmlControls.HtmlGenericControl __ctrl9 = this.__BuildControlifrPDF();
             @__parser.AddParsedSubObject(__ctrl9);
             global::System.Web.UI.WebControls.TextBox __ctrl10 = this.__BuildControltxtSO();
             @__parser.AddParsedSubObject(__ctrl10);
@@ -566,7 +566,7 @@ namespace ASP {
             
             __ctrl.Title = "Downloading Report";
             
-            __ctrl.MasterPageFile = "~/iContent_v3_2.Master";
+            __ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             
             this.InitializeCulture();
             this.AddContentTemplate("ContentPlaceHolderHome", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));

@@ -20,7 +20,7 @@ namespace fenrebex
 
         protected global::System.Web.UI.WebControls.TextBox txtTokenExpired;
 
-        protected global::System.Web.UI.HtmlControls.HtmlIframe ifrPDF;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl ifrPDF;
 
         protected global::System.Web.UI.WebControls.TextBox txtSO;
 

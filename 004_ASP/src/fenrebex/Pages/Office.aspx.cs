@@ -21,8 +21,8 @@ namespace fenrebex.Pages
             // earlier, so this is allowed.
             MasterPageFile = "~/iContent_v3_1_1.Master";
             // Posted markup such as template HTML reaches this page's controls without
-            // request-validation rejection.
-            ValidateRequestMode = ValidateRequestMode.Disabled;
+            // request-validation rejection: web.config turns request validation off (Mono's
+            // System.Web has no ValidateRequestMode).
         }
     }
 }
