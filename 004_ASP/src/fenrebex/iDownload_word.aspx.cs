@@ -11,6 +11,15 @@ namespace fenrebex
     /// </summary>
     public partial class iDownload_word : iDownload
     {
+        /// <summary>
+        /// web.config turns event validation off for the site's pages; the generated class, built
+        /// ahead of the site, does not read it, so it is set here as the markup pages get it.
+        /// </summary>
+        public iDownload_word()
+        {
+            EnableEventValidation = false;
+        }
+
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
