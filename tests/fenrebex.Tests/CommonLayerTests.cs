@@ -1,0 +1,62 @@
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>The content master: its log-on check and the menu it reads from the database.</summary>
+    [Collection("site")]
+    public class CommonLayerTests
+    {
+        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
+        const string ContentPage = "/Pages/UserManagement.aspx";
+
+        static async Task<string> LogIn(Site.Browser browser, string user, string password)
+        {
+            await browser.Get("/Pages/Login_BK.aspx");
+            return await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", user, LogOn + "Password", password, LogOn + "LoginButton", "Đăng nhập");
+        }
+
+        [Fact]
+        public async Task VisitorWhoHasNotLoggedInIsSentToTheLogOnPageAndBack()
+        {
+            Site.Browser browser = new Site.Browser();
+            string html = await browser.Get(ContentPage);
+            Assert.Equal("/Pages/Login_BK.aspx", browser.Url);
+            Assert.Contains("name=\"" + LogOn + "UserName\"", html);
+
+            html = await browser.Post("/Pages/Login_BK.aspx?ReturnUrl=" + System.Uri.EscapeDataString(ContentPage),
+                LogOn + "UserName", "admin", LogOn + "Password", "admin123", LogOn + "LoginButton", "Đăng nhập");
+            Assert.Equal(ContentPage, browser.Url);
+            Assert.Contains("<ul class=\"menu\">", html);
+        }
+
+        [Fact]
+        public async Task MenuShowsTheEntriesTheUsersRoleMayRead()
+        {
+            // A second user whose role may read one entry only (and its group).
+            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString))
+            {
+                connection.Open();
+                new SqlCommand(@"IF NOT EXISTS (SELECT 1 FROM tbl_User WHERE UserID = N'menutest')
+    INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (N'menutest', N'Menu Test', N'menu123', 1, N'9', N'Y');
+IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
+    INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'9', N'02', N'Y', N'N'), (N'9', N'0202', N'Y', N'N');", connection).ExecuteNonQuery();
+            }
+
+            Site.Browser user = new Site.Browser();
+            await LogIn(user, "menutest", "menu123");
+            string html = System.Net.WebUtility.HtmlDecode(await user.Get(ContentPage));
+            Assert.Equal(ContentPage, user.Url);
+            Assert.Contains("<a href=\"/Pages/UserInformation.aspx\">Thông tin Người sử dụng</a>", html);
+            Assert.DoesNotContain("/Pages/RoleAccess.aspx", html);
+
+            Site.Browser admin = new Site.Browser();
+            await LogIn(admin, "admin", "admin123");
+            html = System.Net.WebUtility.HtmlDecode(await admin.Get(ContentPage));
+            Assert.Contains("<a href=\"/Pages/UserInformation.aspx\">Thông tin Người sử dụng</a>", html);
+            Assert.Contains("<a href=\"/Pages/RoleAccess.aspx\">Gán quyền cho người dùng</a>", html);
+        }
+    }
+}
