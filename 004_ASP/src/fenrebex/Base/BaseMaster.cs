@@ -8,8 +8,8 @@ namespace fenrebex.Base
 {
     /// <summary>
     /// The base of the content masters. A visitor who has not logged in is sent to the log-on page;
-    /// for a logged-in user the menu is built from the database (DataAccess.Menu) once per session
-    /// and kept in Session["MENUHTML"], where the master reads it.
+    /// for a logged-in user the menu is built from the database (DataAccess.Menu) once per session and
+    /// user and kept in Session["MENUHTML"], where the master reads it.
     /// </summary>
     public class BaseMaster : MasterPage
     {
@@ -19,8 +19,12 @@ namespace fenrebex.Base
         {
             if (Session["UserID"] == null)
                 Response.Redirect(LogOnPage + "?ReturnUrl=" + HttpUtility.UrlEncode(Request.RawUrl), true);
-            if (Session["MENUHTML"] == null)
+            // Built again when another user has logged on in the same session.
+            if (Session["MENUHTML"] == null || !Session["UserID"].Equals(Session["MENUUSER"]))
+            {
                 Session["MENUHTML"] = BuildMenu(Session["UserID"].ToString());
+                Session["MENUUSER"] = Session["UserID"];
+            }
             base.OnInit(e);
         }
 
