@@ -311,16 +311,14 @@ namespace ASP {
         }
 
         /// <summary>
-        /// Content for ContentPlaceHolder1; the ScriptManager is added before updMain because an
-        /// UpdatePanel needs a ScriptManager on the page by the time it initialises.
+        /// Content for ContentPlaceHolder1. The page's ScriptManager is EmptyPage.Master's
+        /// (a second one is refused), so the page's own ToolKitManager stays out of the tree.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlContent1(System.Web.UI.Control @__ctrl) {
             System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control2();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__ctrl1);
-            System.Web.UI.ScriptManager @__ctrl2 = this.@__BuildControlToolKitManager();
-            @__parser.AddParsedSubObject(@__ctrl2);
             System.Web.UI.LiteralControl @__ctrl3 = this.@__BuildControl__control3();
             @__parser.AddParsedSubObject(@__ctrl3);
             System.Web.UI.UpdatePanel @__ctrl4 = this.@__BuildControlupdMain();
