@@ -563,10 +563,7 @@ namespace ASP {
             // can reach the script manager by this member.
             this.ToolkitScriptManager1 = @__ctrl;
             @__ctrl.ID = "ToolkitScriptManager1";
-            // With EnableCdn on, framework and AJAX scripts are requested from the public CDN
-            // rather than served from the application, so pages need outbound access to it from
-            // the browser.
-            @__ctrl.EnableCdn = true;
+            // EnableCdn is not set: Mono's ScriptManager has no such property, and the site serves its own scripts.
             
             this.__PageInspector_SetTraceData(new object[] {
                         @__ctrl, 

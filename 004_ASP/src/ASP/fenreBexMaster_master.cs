@@ -394,9 +394,7 @@ namespace ASP {
             @__ctrl.ID = "ToolkitScriptManager1";
             
             #line 135 "fenreBexMaster.Master"
-            // EnableCdn makes the script manager ask for its framework scripts from the public CDN
-            // instead of serving them from this site.
-            @__ctrl.EnableCdn = true;
+            // EnableCdn is not set: Mono's ScriptManager has no such property, and the site serves its own scripts.
             
             #line default
             #line hidden

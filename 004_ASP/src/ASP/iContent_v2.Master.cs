@@ -559,9 +559,7 @@ namespace ASP {
             // manager through ToolkitScriptManager1.
             this.ToolkitScriptManager1 = @__ctrl;
             @__ctrl.ID = "ToolkitScriptManager1";
-            // With EnableCdn set, framework scripts are requested from the Microsoft Ajax CDN
-            // instead of being served by the application.
-            @__ctrl.EnableCdn = true;
+            // EnableCdn is not set: Mono's ScriptManager has no such property, and the site serves its own scripts.
             object[] parameters = new object[] {
                     @__ctrl,
                     null,

@@ -401,9 +401,7 @@ namespace ASP {
             this.ToolkitScriptManager1 = @__ctrl;
 
             @__ctrl.ID = "ToolkitScriptManager1";
-            // With EnableCdn on, the framework's own scripts are requested from the CDN rather
-            // than served by the application.
-            @__ctrl.EnableCdn = true;
+            // EnableCdn is not set: Mono's ScriptManager has no such property, and the site serves its own scripts.
             __PageInspector_SetTraceData(new object[] {
                     ((object)(@__ctrl)),
                     null,
