@@ -3,11 +3,10 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Data.OleDb;
-using fenrebex.Extension;
 
 namespace fenrebex.Pages
 {
-    public partial class UserInformation : PageBase
+    public partial class UserInformation : fenrebex.Base.BasePage
     {
         /// <summary>
         /// The message is placed inside a single-quoted JavaScript string, so it must not contain
