@@ -1,4 +1,4 @@
-<%@ Page Title="Kiểm tra thông tin mẫu" Language="C#" MasterPageFile="~/iPopup.Master" AutoEventWireup="true" CodeBehind="CheckingPopup.aspx.cs" Inherits="fenrebex.Pages.CheckingPopup" EnableEventValidation="false" %>
+<%@ Page Title="Kiểm tra thông tin mẫu" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="CheckingPopup.aspx.cs" Inherits="fenrebex.Pages.CheckingPopup" EnableEventValidation="false" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
 

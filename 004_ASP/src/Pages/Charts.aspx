@@ -1,4 +1,5 @@
 <%@ Page MasterPageFile="~/iContent.Master" Title="" Language="C#" AutoEventWireup="true" CodeBehind="Charts.aspx.cs" Inherits="fenrebex.Pages.Charts" %>
+<%@ Register Assembly="System.Web.DataVisualization" Namespace="System.Web.UI.DataVisualization.Charting" TagPrefix="asp" %>
 
 <asp:Content ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:UpdatePanel ID="upMain" runat="server">
@@ -249,6 +250,9 @@
                 </div>
             </div>
         </ContentTemplate>
+        <Triggers>
+            <asp:PostBackTrigger ControlID="btExport" />
+        </Triggers>
     </asp:UpdatePanel>
 
 </asp:Content>

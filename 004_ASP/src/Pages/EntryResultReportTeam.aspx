@@ -1,4 +1,4 @@
-<%@ Page Title="Entry Sub-Contract" Language="C#" MasterPageFile="~/iPopup.Master" AutoEventWireup="true" CodeBehind="EntryResultReportTeam.aspx.cs" Inherits="fenrebex.Pages.EntryResultReportTeam" %>
+<%@ Page Title="Entry Sub-Contract" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="EntryResultReportTeam.aspx.cs" Inherits="fenrebex.Pages.EntryResultReportTeam" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:UpdatePanel ID="udpMain" runat="server">
         <ContentTemplate>
