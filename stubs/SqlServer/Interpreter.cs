@@ -16,6 +16,9 @@ class Frame
     public bool InProc;
     public int ReturnValue;
     public string Proc = "";
+    public string TvPrefix = "";             // table variables of a function get their own temp tables
+    public readonly Dictionary<string, string> Tables = new(StringComparer.OrdinalIgnoreCase);
+    public bool Func; public object Result;  // user-defined function: RETURN value
 }
 
 enum Flow { Normal, Break, Continue, Return }
@@ -24,6 +27,7 @@ class Session : IDisposable
 {
     public static string DbPath;
     static readonly ConcurrentDictionary<string, ProcedureStatementBody> procCache = new(StringComparer.OrdinalIgnoreCase);
+    static readonly ConcurrentDictionary<string, FunctionStatementBody> funcCache = new(StringComparer.OrdinalIgnoreCase);
     static long nextTranId;
 
     public readonly SqliteConnection Db;
@@ -44,6 +48,8 @@ class Session : IDisposable
         Db = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = DbPath, Pooling = false, DefaultTimeout = 60 }.ToString());
         Db.Open();
         Conv.Register(Db);
+        Db.CreateFunction("tsql_udf", (object[] a) => ScalarUdf(a), isDeterministic: false);
+        Db.CreateFunction("tsql_tvf", (object[] a) => TableUdf(a), isDeterministic: false);
         Run("PRAGMA busy_timeout = 30000");
         Run("PRAGMA journal_mode = WAL");
     }
@@ -52,16 +58,19 @@ class Session : IDisposable
     {
         using var s = new Session();
         s.Run("CREATE TABLE IF NOT EXISTS __procs (name TEXT PRIMARY KEY COLLATE NOCASE, def TEXT)");
-        foreach (var v in new[] {
-            "sysobjects AS SELECT name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS xtype, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS type, rowid AS id FROM sqlite_master WHERE type IN ('table','view') UNION ALL SELECT name, 'P', 'P', rowid + 1000000 FROM __procs",
-            "sys_objects AS SELECT name, id AS object_id, type, CASE type WHEN 'U' THEN 'USER_TABLE' WHEN 'V' THEN 'VIEW' ELSE 'SQL_STORED_PROCEDURE' END AS type_desc FROM sysobjects",
+        s.Run("CREATE TABLE IF NOT EXISTS __funcs (name TEXT PRIMARY KEY COLLATE NOCASE, type TEXT, def TEXT)");
+        var views = new[] {
+            "sysobjects AS SELECT name, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS xtype, CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' ELSE 'X' END AS type, rowid AS id FROM sqlite_master WHERE type IN ('table','view') UNION ALL SELECT name, 'P', 'P', rowid + 1000000 FROM __procs UNION ALL SELECT name, type, type, rowid + 2000000 FROM __funcs",
+            "sys_objects AS SELECT name, id AS object_id, type, CASE type WHEN 'U' THEN 'USER_TABLE' WHEN 'V' THEN 'VIEW' WHEN 'FN' THEN 'SQL_SCALAR_FUNCTION' WHEN 'IF' THEN 'SQL_INLINE_TABLE_VALUED_FUNCTION' WHEN 'TF' THEN 'SQL_TABLE_VALUED_FUNCTION' ELSE 'SQL_STORED_PROCEDURE' END AS type_desc FROM sysobjects",
             "sys_tables AS SELECT name, id AS object_id FROM sysobjects WHERE type = 'U'",
             "sys_views AS SELECT name, id AS object_id FROM sysobjects WHERE type = 'V'",
             "sys_procedures AS SELECT name, id AS object_id FROM sysobjects WHERE type = 'P'",
             "INFORMATION_SCHEMA_TABLES AS SELECT 'labdb' AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME, CASE type WHEN 'U' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM sysobjects WHERE type IN ('U','V')",
-            "INFORMATION_SCHEMA_ROUTINES AS SELECT 'dbo' AS ROUTINE_SCHEMA, name AS ROUTINE_NAME, 'PROCEDURE' AS ROUTINE_TYPE FROM __procs",
-            "INFORMATION_SCHEMA_COLUMNS AS SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, substr(p.type, 1, instr(p.type || ' ', ' ') - 1) AS DATA_TYPE, CASE p.`notnull` WHEN 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table'" })
-            s.Run("CREATE VIEW IF NOT EXISTS " + v);
+            "INFORMATION_SCHEMA_ROUTINES AS SELECT 'dbo' AS ROUTINE_SCHEMA, name AS ROUTINE_NAME, 'PROCEDURE' AS ROUTINE_TYPE FROM __procs UNION ALL SELECT 'dbo', name, 'FUNCTION' FROM __funcs",
+            "INFORMATION_SCHEMA_COLUMNS AS SELECT 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, substr(p.type, 1, instr(p.type || ' ', ' ') - 1) AS DATA_TYPE, CASE p.`notnull` WHEN 1 THEN 'NO' ELSE 'YES' END AS IS_NULLABLE FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type = 'table'" };
+        foreach (var v in Enumerable.Reverse(views))
+            s.Run("DROP VIEW IF EXISTS " + v.Substring(0, v.IndexOf(' ')));
+        foreach (var v in views) s.Run("CREATE VIEW " + v);
     }
 
     public void Dispose() { try { Db.Dispose(); } catch { } }
@@ -72,7 +81,7 @@ class Session : IDisposable
     public bool ObjectExists(string name)
     {
         using var c = Db.CreateCommand();
-        c.CommandText = "SELECT 1 FROM sqlite_master WHERE name = $n COLLATE NOCASE UNION ALL SELECT 1 FROM sqlite_temp_master WHERE name = $n COLLATE NOCASE UNION ALL SELECT 1 FROM __procs WHERE name = $n";
+        c.CommandText = "SELECT 1 FROM sqlite_master WHERE name = $n COLLATE NOCASE UNION ALL SELECT 1 FROM sqlite_temp_master WHERE name = $n COLLATE NOCASE UNION ALL SELECT 1 FROM __procs WHERE name = $n UNION ALL SELECT 1 FROM __funcs WHERE name = $n";
         c.Parameters.AddWithValue("$n", name);
         return c.ExecuteScalar() != null;
     }
@@ -90,6 +99,14 @@ class Session : IDisposable
                 var decl = r.GetString(1);
                 d[r.GetString(0)] = new ColInfo { Name = r.GetString(0), Type = SqlType.Decode(decl), Identity = decl == "INTEGER" && r.GetInt64(2) > 0, Pk = r.GetInt64(2) > 0 };
             }
+        // an IDENTITY column is INTEGER PRIMARY KEY; its T-SQL type is kept in a comment after it
+        var ident = d.Values.FirstOrDefault(x => x.Identity);
+        if (ident != null)
+        {
+            c.CommandText = "SELECT sql FROM sqlite_temp_master WHERE name = $t COLLATE NOCASE UNION ALL SELECT sql FROM sqlite_master WHERE name = $t COLLATE NOCASE";
+            var m = System.Text.RegularExpressions.Regex.Match(c.ExecuteScalar() as string ?? "", "AUTOINCREMENT /\\*(\\S+)\\*/");
+            if (m.Success) ident.Type = SqlType.Decode(m.Groups[1].Value);
+        }
         if (d.Count > 0) catalog[table] = d;
         return d;
     }
@@ -395,6 +412,53 @@ class Session : IDisposable
         return (frame.ReturnValue, outs);
     }
 
+    // ---------- user-defined functions ----------
+    public FunctionStatementBody GetFunc(string name)
+    {
+        using var c = Db.CreateCommand();
+        c.CommandText = "SELECT def FROM __funcs WHERE name = $n";
+        c.Parameters.AddWithValue("$n", name);
+        return c.ExecuteScalar() is string def ? funcCache.GetOrAdd(def, d => ((TSqlScript)Parse(d)).Batches.SelectMany(b => b.Statements).OfType<FunctionStatementBody>().First()) : null;
+    }
+
+    public string TableVar(string name) => frames.Count > 0 && F.Tables.TryGetValue(name, out var t) ? t : ((frames.Count > 0 ? F.TvPrefix : "") + name).ToLowerInvariant();
+
+    /// <summary>Runs a function body (called from SQLite: a[0] is the name, then the arguments) in a frame of its own.</summary>
+    Frame RunFunction(object[] a, out FunctionStatementBody def)
+    {
+        var name = (string)a[0];
+        def = GetFunc(name) ?? throw new TsqlException($"Cannot find the user-defined function '{name}'.", 4121);
+        var frame = new Frame { InProc = true, Proc = name, Func = true, TvPrefix = $"__f{frames.Count}_" };
+        for (int i = 0; i < def.Parameters.Count; i++)
+        {
+            var t = SqlType.From(def.Parameters[i].DataType);
+            frame.Vars[def.Parameters[i].VariableName.Value] = new Var { Type = t, Value = Conv.Coerce(i + 1 < a.Length ? a[i + 1] : null, t) };
+        }
+        bool saveQuiet = Quiet; long saveRows = rowCount; var saveIdentity = identity;
+        frames.Add(frame); Quiet = true;
+        try
+        {
+            if (def.ReturnType is TableValuedFunctionReturnType tv) Exec(new DeclareTableVariableStatement { Body = tv.DeclareTableVariableBody });
+            ExecList(def.StatementList?.Statements ?? new List<TSqlStatement>(), null);
+        }
+        finally { frames.RemoveAt(frames.Count - 1); Quiet = saveQuiet; rowCount = saveRows; identity = saveIdentity; }
+        return frame;
+    }
+
+    object ScalarUdf(object[] a)
+    {
+        var f = RunFunction(a, out var def);
+        return Conv.Coerce(f.Result, SqlType.From(((ScalarFunctionReturnType)def.ReturnType).DataType));
+    }
+
+    /// <summary>A multi-statement table-valued function's rows as a JSON array of arrays.</summary>
+    string TableUdf(object[] a)
+    {
+        var f = RunFunction(a, out var def);
+        var rows = Query("SELECT * FROM temp." + Translator.Q(f.Tables[((TableValuedFunctionReturnType)def.ReturnType).DeclareTableVariableBody.VariableName.Value]), null).rows;
+        return System.Text.Json.JsonSerializer.Serialize(rows);
+    }
+
     // ---------- statements ----------
     string curSql;
 
@@ -426,9 +490,20 @@ class Session : IDisposable
                 break;
             case DeclareTableVariableStatement dt:
                 {
-                    var name = Translator.TableVar(dt.Body.VariableName.Value);
+                    var name = TableVar(dt.Body.VariableName.Value);
+                    var sql = CreateTableSql(name, dt.Body.Definition, true);
+                    if (F.Func)
+                    {
+                        // called from SQLite while a statement runs, where a table cannot be dropped: one table per definition, emptied
+                        F.Tables[dt.Body.VariableName.Value] = name += "_" + (sql.GetHashCode() & 0xFFFFFF);
+                        Run(CreateTableSql(name, dt.Body.Definition, true).Replace("CREATE TEMP TABLE", "CREATE TEMP TABLE IF NOT EXISTS"));
+                        Run("DELETE FROM temp." + Translator.Q(name));
+                        if (sql.Contains("AUTOINCREMENT")) Run("DELETE FROM temp.sqlite_sequence WHERE name = '" + name.Replace("'", "''") + "'");
+                        catalog.Remove(name);
+                        break;
+                    }
                     Run("DROP TABLE IF EXISTS temp." + Translator.Q(name));
-                    Run(CreateTableSql(name, dt.Body.Definition, true));
+                    Run(sql);
                     catalog.Remove(name);
                     break;
                 }
@@ -462,6 +537,9 @@ class Session : IDisposable
                 }
                 break;
             case BeginEndBlockStatement b: return ExecList(b.StatementList.Statements, null);
+            case ReturnStatement r when F.Func:
+                F.Result = Eval(r.Expression);
+                return Flow.Return;
             case ReturnStatement r:
                 F.ReturnValue = r.Expression != null ? (int)Conv.ToLong(Eval(r.Expression) ?? 0L) : 0;
                 return Flow.Return;
@@ -558,6 +636,25 @@ class Session : IDisposable
                 foreach (var o in d.Objects) Run("DROP VIEW " + (d.IsIfExists ? "IF EXISTS " : "") + Translator.Q(Translator.TableName(o)));
                 catalog.Clear();
                 break;
+            case FunctionStatementBody fn:
+                {
+                    var name = Translator.TableName(fn.Name);
+                    if (fn is CreateFunctionStatement && ObjectExists(name)) throw new TsqlException($"There is already an object named '{name}' in the database.", 2714);
+                    using var c = Db.CreateCommand();
+                    c.CommandText = "INSERT OR REPLACE INTO __funcs(name, type, def) VALUES ($n, $t, $d)";
+                    c.Parameters.AddWithValue("$n", name); c.Parameters.AddWithValue("$t", fn.ReturnType switch { ScalarFunctionReturnType => "FN", SelectFunctionReturnType => "IF", _ => "TF" });
+                    c.Parameters.AddWithValue("$d", curSql.Substring(fn.StartOffset, fn.FragmentLength));
+                    c.ExecuteNonQuery();
+                    break;
+                }
+            case DropFunctionStatement d:
+                foreach (var o in d.Objects)
+                {
+                    using var c = Db.CreateCommand();
+                    c.CommandText = "DELETE FROM __funcs WHERE name = $n"; c.Parameters.AddWithValue("$n", Translator.TableName(o));
+                    if (c.ExecuteNonQuery() == 0 && !d.IsIfExists) throw new TsqlException($"Cannot drop the function '{Translator.TableName(o)}', because it does not exist or you do not have permission.", 3701);
+                }
+                break;
             case DropProcedureStatement d:
                 foreach (var o in d.Objects)
                 {
@@ -603,8 +700,8 @@ class Session : IDisposable
         isIdentity = cd.IdentityOptions != null;
         var name = Translator.Q(cd.ColumnIdentifier.Value);
         if (cd.ComputedColumnExpression != null) return name + " AS (" + new Translator(this).Expr(cd.ComputedColumnExpression) + ")";
-        if (isIdentity && identityPk) return name + " INTEGER PRIMARY KEY AUTOINCREMENT";
         var t = SqlType.From(cd.DataType);
+        if (isIdentity && identityPk) return name + " INTEGER PRIMARY KEY AUTOINCREMENT /*" + t.Encode().Split(' ')[0] + "*/";
         var sb = new StringBuilder(name + " " + t.Encode());
         bool notNull = cd.Constraints.OfType<NullableConstraintDefinition>().Any(n => !n.Nullable) || pkHere;
         if (notNull) sb.Append(" NOT NULL");
@@ -722,7 +819,7 @@ class Session : IDisposable
         switch (t)
         {
             case NamedTableReference n: alias = n.Alias?.Value; var name = Translator.TableName(n.SchemaObject); return name.StartsWith("tempdb_") ? name.Substring(7) : name;
-            case VariableTableReference v: alias = v.Alias?.Value; return Translator.TableVar(v.Variable.Name);
+            case VariableTableReference v: alias = v.Alias?.Value; return TableVar(v.Variable.Name);
             default: throw new TsqlException("Unsupported DML target.");
         }
     }

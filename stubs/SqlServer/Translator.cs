@@ -13,6 +13,8 @@ class Translator
     public readonly HashSet<string> Vars = new(StringComparer.OrdinalIgnoreCase);   // T-SQL variables to bind
     public List<ElemMeta> TopMeta;                                                   // select list of the outermost query
     readonly List<Dictionary<string, string>> scopes = new();                       // alias -> table, per query level
+    readonly List<Dictionary<string, (List<ElemMeta> cols, bool json)>> derived = new(); // alias -> columns of a subquery/function (json: an APPLY, read from json_each)
+    readonly List<Dictionary<string, (string sql, SqlType type)>> subst = new();     // parameters of the inline function being expanded
     int depth;
     public Translator(Session session) { s = session; }
 
@@ -28,7 +30,6 @@ class Translator
         if (!string.IsNullOrEmpty(sch) && !sch.Equals("dbo", StringComparison.OrdinalIgnoreCase)) b = sch + "_" + b;
         return b;
     }
-    public static string TableVar(string name) => name.ToLowerInvariant();
 
     public static string PName(string var)
     {
@@ -94,6 +95,7 @@ class Translator
     {
         bool top = depth == 0; depth++;
         scopes.Add(new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase));
+        derived.Add(new(StringComparer.OrdinalIgnoreCase));
         try
         {
             var sb = new StringBuilder();
@@ -107,9 +109,15 @@ class Translator
                 switch (el)
                 {
                     case SelectStarExpression star:
-                        items.Add(star.Qualifier != null ? Q(star.Qualifier.Identifiers.Last().Value) + ".*" : "*");
-                        meta.Add(new ElemMeta { Star = true });
-                        break;
+                        {
+                            var q = star.Qualifier?.Identifiers.Last().Value;
+                            var parts = scopes[^1].Keys.Where(k => q == null || k.Equals(q, StringComparison.OrdinalIgnoreCase)).ToList();
+                            if (parts.Any(k => derived[^1].TryGetValue(k, out var d) && d.json))   // APPLY columns are spelled out
+                                items.AddRange(parts.Select(k => derived[^1].TryGetValue(k, out var d) && d.json ? JsonCols(k, d.cols) : Q(k) + ".*"));
+                            else items.Add(q != null ? Q(q) + ".*" : "*");
+                            meta.AddRange(StarMeta(q));
+                            break;
+                        }
                     case SelectScalarExpression se:
                         {
                             var alias = se.ColumnName?.Value;
@@ -139,10 +147,88 @@ class Translator
             else if (qs.TopRowFilter != null) sb.Append(" LIMIT ").Append(Expr(qs.TopRowFilter.Expression));
             return sb.ToString();
         }
-        finally { scopes.RemoveAt(scopes.Count - 1); depth--; }
+        finally { scopes.RemoveAt(scopes.Count - 1); derived.RemoveAt(derived.Count - 1); depth--; }
     }
 
     void AddScope(string alias, string table) { if (scopes.Count > 0) scopes[^1][alias] = table; }
+    void AddDerived(string alias, List<ElemMeta> cols, bool json) { if (derived.Count > 0) derived[^1][alias] = (cols, json); }
+
+    /// <summary>Translates a query as if outermost, to learn its select list; the outer state is kept.</summary>
+    (string sql, List<ElemMeta> meta) Inner(Func<string> translate)
+    {
+        var saveTop = TopMeta; var saveDepth = depth; depth = 0; TopMeta = null;
+        try { var q = translate(); return (q, TopMeta ?? new List<ElemMeta>()); }
+        finally { depth = saveDepth; TopMeta = saveTop; }
+    }
+
+    /// <summary>Names and types behind a * (one Star element when unknown).</summary>
+    List<ElemMeta> StarMeta(string q)
+    {
+        var res = new List<ElemMeta>();
+        foreach (var (alias, table) in scopes[^1])
+        {
+            if (q != null && !alias.Equals(q, StringComparison.OrdinalIgnoreCase)) continue;
+            if (derived[^1].TryGetValue(alias, out var d) && d.cols.Count > 0 && !d.cols.Any(c => c.Star)) res.AddRange(d.cols);
+            else if (table != null && s.Columns(table) is var cs && cs.Count > 0) res.AddRange(cs.Values.Select(c => new ElemMeta { Name = c.Name, Type = c.Type }));
+            else return new List<ElemMeta> { new() { Star = true } };
+        }
+        return res.Count > 0 ? res : new List<ElemMeta> { new() { Star = true } };
+    }
+
+    static string FuncName(TableReference t) => (t as SchemaObjectFunctionTableReference)?.SchemaObject.BaseIdentifier.Value ?? (t as GlobalFunctionTableReference)?.Name.Value;
+
+    string JsonCols(string alias, List<ElemMeta> cols) => string.Join(", ", cols.Select((c, i) => $"json_extract({Q(alias)}.value, '$[{i}]') AS {Q(c.Name)}"));
+
+    /// <summary>A column of an APPLY, read from its JSON row (null: not one).</summary>
+    string ApplyCol(IList<Identifier> ids)
+    {
+        var col = ids[ids.Count - 1].Value;
+        for (int i = derived.Count - 1; i >= 0; i--)
+            foreach (var (alias, d) in derived[i])
+                if (d.json && (ids.Count == 1 || ids[ids.Count - 2].Value.Equals(alias, StringComparison.OrdinalIgnoreCase)))
+                {
+                    int k = d.cols.FindIndex(c => col.Equals(c.Name, StringComparison.OrdinalIgnoreCase));
+                    if (k >= 0 && (ids.Count > 1 || !scopes.Any(sc => sc.Values.Any(t => t != null && s.ColumnInfo(t, col) != null)))) return $"json_extract({Q(alias)}.value, '$[{k}]')";
+                }
+        return null;
+    }
+
+    List<string> Args(FunctionStatementBody def, IList<ScalarExpression> a, string name)
+    {
+        if (a.Count > def.Parameters.Count) throw new TsqlException($"Procedure or function {name} has too many arguments specified.", 8144);
+        return def.Parameters.Select((p, i) => i < a.Count && a[i] is not DefaultLiteral ? Expr(a[i]) : p.Value != null ? Expr(p.Value)
+            : throw new TsqlException($"An insufficient number of arguments were supplied for the procedure or function {name}.", 313)).ToList();
+    }
+
+    /// <summary>A subquery or table-valued function: its SQL and columns; json: the SQL gives its rows as a JSON array of arrays (multi-statement functions).</summary>
+    (string sql, List<ElemMeta> cols, bool json) Source(TableReference t)
+    {
+        switch (t)
+        {
+            case QueryDerivedTable d: { var (q, m) = Inner(() => Query(d.QueryExpression)); return (q, m, false); }
+            case GlobalFunctionTableReference f when f.Name.Value.Equals("STRING_SPLIT", StringComparison.OrdinalIgnoreCase):
+                return ("SELECT value FROM json_each(tsql_split(" + Expr(f.Parameters[0]) + ", " + Expr(f.Parameters[1]) + "))", new List<ElemMeta> { new() { Name = "value", Type = SqlType.NVarChar } }, false);
+            case SchemaObjectFunctionTableReference f:
+                {
+                    var name = TableName(f.SchemaObject);
+                    var def = s.GetFunc(name) ?? throw new TsqlException($"Invalid object name '{name}'.", 208);
+                    var args = Args(def, f.Parameters, name);
+                    if (def.ReturnType is TableValuedFunctionReturnType tv)
+                        return ("tsql_tvf(" + string.Join(", ", args.Prepend(Lit(name))) + ")", tv.DeclareTableVariableBody.Definition.ColumnDefinitions.Select(c => new ElemMeta { Name = c.ColumnIdentifier.Value, Type = SqlType.From(c.DataType) }).ToList(), true);
+                    if (def.ReturnType is not SelectFunctionReturnType sel) throw new TsqlException($"'{name}' is not a table-valued function.", 215);
+                    // inline function: its query, with each parameter replaced by the argument converted to the parameter's type
+                    subst.Add(new(StringComparer.OrdinalIgnoreCase));
+                    for (int i = 0; i < args.Count; i++)
+                    {
+                        var pt = SqlType.From(def.Parameters[i].DataType);
+                        subst[^1][def.Parameters[i].VariableName.Value] = ("tsql_convert(" + Lit(pt.Encode()) + ", " + args[i] + ", NULL)", pt);
+                    }
+                    try { var (q, m) = Inner(() => Select(sel.SelectStatement)); return (q, m, false); }
+                    finally { subst.RemoveAt(subst.Count - 1); }
+                }
+            default: throw NotSupported(t);
+        }
+    }
 
     public string TableRef(TableReference t)
     {
@@ -158,7 +244,7 @@ class Translator
                 }
             case VariableTableReference v:
                 {
-                    var name = TableVar(v.Variable.Name); var alias = v.Alias?.Value;
+                    var name = s.TableVar(v.Variable.Name); var alias = v.Alias?.Value;
                     AddScope(alias ?? v.Variable.Name, name);
                     return Q(name) + (alias != null ? " AS " + Q(alias) : "");
                 }
@@ -168,23 +254,31 @@ class Translator
                     var kind = j.QualifiedJoinType switch { QualifiedJoinType.Inner => " JOIN ", QualifiedJoinType.LeftOuter => " LEFT JOIN ", QualifiedJoinType.RightOuter => " RIGHT JOIN ", _ => " FULL JOIN " };
                     return a + kind + b + " ON " + Bool(j.SearchCondition);
                 }
-            case UnqualifiedJoin u:
-                if (u.UnqualifiedJoinType != UnqualifiedJoinType.CrossJoin) throw new TsqlException("CROSS/OUTER APPLY is not supported by the stand-in server.");
+            case UnqualifiedJoin u when u.UnqualifiedJoinType == UnqualifiedJoinType.CrossJoin:
                 return TableRef(u.FirstTableReference) + " CROSS JOIN " + TableRef(u.SecondTableReference);
-            case JoinParenthesisTableReference p: return "(" + TableRef(p.Join) + ")";
-            case QueryDerivedTable d:
+            case UnqualifiedJoin u:
                 {
-                    var saveTop = TopMeta; depth++;
-                    var scopesSave = scopes.Count;
-                    var q = Query(d.QueryExpression); depth--; TopMeta = saveTop;
-                    AddScope(d.Alias.Value, null);
-                    return "(" + q + ") AS " + Q(d.Alias.Value);
+                    // CROSS/OUTER APPLY: SQLite has no LATERAL, but a table-valued function may take columns of the tables before it;
+                    // the right side's rows go through json_each as JSON arrays, and its columns are read with json_extract.
+                    var left = TableRef(u.FirstTableReference);
+                    var alias = (u.SecondTableReference as TableReferenceWithAlias)?.Alias?.Value ?? FuncName(u.SecondTableReference) ?? "__apply";
+                    var (sql, cols, json) = Source(u.SecondTableReference);
+                    if (!json)
+                    {
+                        if (cols.Count == 0 || cols.Any(c => c.Star)) throw new TsqlException("The stand-in server needs named columns (not *) on the right side of CROSS/OUTER APPLY.");
+                        sql = "(SELECT json_group_array(json_array(" + string.Join(", ", cols.Select(c => "`__q`." + Q(c.Name))) + ")) FROM (" + sql + ") AS `__q`)";
+                    }
+                    AddScope(alias, null); AddDerived(alias, cols, true);
+                    return left + (u.UnqualifiedJoinType == UnqualifiedJoinType.OuterApply ? " LEFT JOIN " : " JOIN ") + "json_each(" + sql + ") AS " + Q(alias) + " ON 1";
                 }
-            case SchemaObjectFunctionTableReference f when f.SchemaObject.BaseIdentifier.Value.Equals("STRING_SPLIT", StringComparison.OrdinalIgnoreCase):
+            case JoinParenthesisTableReference p: return "(" + TableRef(p.Join) + ")";
+            case QueryDerivedTable or SchemaObjectFunctionTableReference or GlobalFunctionTableReference:
                 {
-                    var alias = f.Alias?.Value ?? "STRING_SPLIT";
-                    AddScope(alias, null);
-                    return "(SELECT value FROM json_each(tsql_split(" + Expr(f.Parameters[0]) + ", " + Expr(f.Parameters[1]) + "))) AS " + Q(alias);
+                    var alias = ((TableReferenceWithAlias)t).Alias?.Value ?? FuncName(t);
+                    var (sql, cols, json) = Source(t);
+                    if (json) sql = "SELECT " + JsonCols("__j", cols) + " FROM json_each(" + sql + ") AS `__j`";
+                    AddScope(alias, null); AddDerived(alias, cols, false);
+                    return "(" + sql + ") AS " + Q(alias);
                 }
             case InlineDerivedTable idt:
                 {
@@ -239,6 +333,7 @@ class Translator
                 {
                     if (c.ColumnType == Microsoft.SqlServer.TransactSql.ScriptDom.ColumnType.Wildcard) return "*";
                     var ids = c.MultiPartIdentifier.Identifiers;
+                    if (ApplyCol(ids) is string ac) return ac;
                     if (ids.Count == 1) return Q(ids[0].Value);
                     var tbl = ids[ids.Count - 2].Value;
                     if (ids.Count >= 3 && !ids[ids.Count - 3].Value.Equals("dbo", StringComparison.OrdinalIgnoreCase) && !IsAlias(tbl)) tbl = ids[ids.Count - 3].Value + "_" + tbl;
@@ -252,6 +347,7 @@ class Translator
             case NullLiteral: return "NULL";
             case BinaryLiteral bl: { var h = bl.Value.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? bl.Value.Substring(2) : bl.Value; return "X'" + (h.Length % 2 == 1 ? "0" + h : h) + "'"; }
             case DefaultLiteral: return "NULL";
+            case VariableReference v when subst.Count > 0 && subst[^1].TryGetValue(v.Name, out var p): return "(" + p.sql + ")";
             case VariableReference v: return Var(v.Name);
             case GlobalVariableExpression g:
                 return g.Name.ToUpperInvariant() switch
@@ -309,6 +405,16 @@ class Translator
 
     bool IsAlias(string name) => scopes.Any(sc => sc.ContainsKey(name));
 
+    /// <summary>The scalar user-defined function schema.f(...) calls (null: none such).</summary>
+    FunctionStatementBody Udf(FunctionCall f, out string name)
+    {
+        var sch = (f.CallTarget as MultiPartIdentifierCallTarget)?.MultiPartIdentifier.Identifiers.Last().Value ?? "?";
+        name = sch.Equals("dbo", StringComparison.OrdinalIgnoreCase) ? f.FunctionName.Value : sch + "_" + f.FunctionName.Value;
+        var def = sch == "?" ? null : s.GetFunc(name);
+        if (def == null) name = sch + "." + f.FunctionName.Value;
+        return def?.ReturnType is ScalarFunctionReturnType ? def : null;
+    }
+
     static string PartName(ScalarExpression e) => e switch { ColumnReferenceExpression c => c.MultiPartIdentifier.Identifiers.Last().Value, Literal s => s.Value, _ => throw new TsqlException("Unknown datepart " + e.GetType().Name) };
 
     string Func(FunctionCall f)
@@ -317,8 +423,12 @@ class Translator
         var a = f.Parameters;
         string A(int i) => i < a.Count ? Expr(a[i]) : "NULL";
         string All() => string.Join(", ", a.Select(Expr));
-        if (f.CallTarget != null && !(f.CallTarget is MultiPartIdentifierCallTarget mt && mt.MultiPartIdentifier.Identifiers.Last().Value.Equals("dbo", StringComparison.OrdinalIgnoreCase)))
-            throw new TsqlException($"Cannot find either column \"{f.CallTarget}\" or the user-defined function \"{f.FunctionName.Value}\" (user functions are not supported by the stand-in server).", 4121);
+        if (f.CallTarget != null)
+        {
+            var def = Udf(f, out var fname);
+            if (def == null) throw new TsqlException($"Cannot find either column \"{fname.Split('.')[0]}\" or the user-defined function or aggregate \"{fname}\", or the name is ambiguous.", 4121);
+            return "tsql_udf(" + string.Join(", ", Args(def, a, fname).Prepend(Lit(fname))) + ")";
+        }
         string over = "";
         if (f.OverClause != null)
         {
@@ -337,7 +447,7 @@ class Translator
             case "DATALENGTH": return "tsql_datalength(" + A(0) + ")";
             case "SUBSTRING": return "substr(" + All() + ")";
             case "CHARINDEX": return "tsql_charindex(" + All() + ")";
-            case "PATINDEX": return "(CASE WHEN " + A(1) + " LIKE " + A(0) + " THEN 1 ELSE 0 END)";
+            case "PATINDEX": return "tsql_patindex(" + A(0) + ", " + A(1) + ")";
             case "REPLACE": return "tsql_replace(" + All() + ")";
             case "LTRIM": case "RTRIM": case "TRIM": return name.ToLowerInvariant() + "(" + A(0) + ")";
             case "UPPER": return "tsql_upper(" + A(0) + ")";
@@ -407,11 +517,16 @@ class Translator
             if (ids.Count >= 2)
             {
                 var q = ids[ids.Count - 2].Value;
+                if (derived[i].TryGetValue(q, out var d)) return d.cols.FirstOrDefault(m => col.Equals(m.Name, StringComparison.OrdinalIgnoreCase))?.Type;
                 if (scopes[i].TryGetValue(q, out var t)) return t == null ? null : s.ColumnInfo(t, col)?.Type;
             }
             else
+            {
                 foreach (var t in scopes[i].Values)
                     if (t != null && s.ColumnInfo(t, col) is ColInfo ci) return ci.Type;
+                foreach (var d in derived[i].Values)
+                    if (d.cols.FirstOrDefault(m => col.Equals(m.Name, StringComparison.OrdinalIgnoreCase)) is ElemMeta em) return em.Type;
+            }
         }
         return null;
     }
@@ -433,7 +548,7 @@ class Translator
             case RealLiteral: return SqlType.Float;
             case MoneyLiteral: return new SqlType("money", 0, 19, 4);
             case StringLiteral: return SqlType.NVarChar;
-            case VariableReference v: return s.VarType(v.Name);
+            case VariableReference v: return subst.Count > 0 && subst[^1].TryGetValue(v.Name, out var sp) ? sp.type : s.VarType(v.Name);
             case GlobalVariableExpression g: return g.Name.ToUpperInvariant() is "@@IDENTITY" ? new SqlType("decimal", 0, 38, 0) : g.Name.ToUpperInvariant() is "@@VERSION" or "@@SERVERNAME" or "@@LANGUAGE" ? SqlType.NVarChar : SqlType.Int;
             case ParenthesisExpression p: return TypeOf(p.Expression);
             case UnaryExpression u: return TypeOf(u.Expression);
@@ -456,14 +571,11 @@ class Translator
             case SearchedCaseExpression sc: return sc.WhenClauses.Select(w => TypeOf(w.ThenExpression)).Append(TypeOf(sc.ElseExpression)).Aggregate((SqlType)null, (acc, t) => acc == null ? t : t == null || acc.IsString == t.IsString ? Wider(acc, t) : acc);
             case SimpleCaseExpression sc: return sc.WhenClauses.Select(w => TypeOf(w.ThenExpression)).Append(TypeOf(sc.ElseExpression)).Aggregate((SqlType)null, (acc, t) => acc == null ? t : t == null || acc.IsString == t.IsString ? Wider(acc, t) : acc);
             case ScalarSubquery sq:
-                {
-                    var save = TopMeta; depth = 0; TopMeta = null;
-                    try { Query(sq.QueryExpression); return TopMeta?.FirstOrDefault()?.Type; }
-                    catch { return null; }
-                    finally { TopMeta = save; }
-                }
+                try { return Inner(() => Query(sq.QueryExpression)).meta.FirstOrDefault()?.Type; }
+                catch { return null; }
             case LeftFunctionCall: case RightFunctionCall: return SqlType.NVarChar;
             case ParameterlessCall pc: return pc.ParameterlessCallType == ParameterlessCallType.CurrentTimestamp ? SqlType.DateTime : SqlType.NVarChar;
+            case FunctionCall f when f.CallTarget != null: return Udf(f, out _)?.ReturnType is ScalarFunctionReturnType sr ? SqlType.From(sr.DataType) : null;
             case FunctionCall f:
                 {
                     var a = f.Parameters;

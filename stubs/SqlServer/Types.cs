@@ -374,6 +374,14 @@ static class Conv
         c.CreateFunction("tsql_round", (object a, object n) => a == null ? null : a is long l && ToLong(n ?? 0L) >= 0 ? l : (object)(ToLong(n ?? 0L) is var k && k >= 0 ? Math.Round(ToDouble(a), (int)Math.Min(15, k), MidpointRounding.AwayFromZero) : Math.Round(ToDouble(a) / Math.Pow(10, -k), MidpointRounding.AwayFromZero) * Math.Pow(10, -k)));
         c.CreateFunction("sign", (object a) => a == null ? null : (object)(long)Math.Sign(ToDouble(a)));
         c.CreateFunction("rand", () => Random.Shared.NextDouble(), isDeterministic: false);
+        c.CreateFunction("tsql_patindex", (string p, object v) =>
+        {
+            if (p == null || v == null) return null;
+            var core = p.Trim('%'); if (core == "") return p == "" ? 0L : 1L;
+            var body = LikeRegex(core, null).ToString();
+            var m = new Regex((p.StartsWith("%") ? "" : "^") + body.Substring(1, body.Length - 2) + (p.EndsWith("%") ? "" : "$"), RegexOptions.IgnoreCase | RegexOptions.Singleline).Match(ToStr(v));
+            return m.Success ? (object)(long)(m.Index + 1) : 0L;
+        });
         c.CreateFunction("tsql_split", (string s, string sep) => s == null ? "[]" : System.Text.Json.JsonSerializer.Serialize(s.Split(sep ?? ",")));
     }
 }
