@@ -166,6 +166,10 @@ INSERT INTO tbl_Roles (RoleID, RoleNm) VALUES (N'3', N'Khách hàng')
 GO
 INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'1', N'~/Default.aspx')
 GO
+INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'2', N'~/Default.aspx')
+GO
+INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'3', N'~/Default.aspx')
+GO
 -- Every role, with whether the office uses it (Checked 'Y'/'N') and its home page there.
 CREATE PROCEDURE dbo.GetRolesOnOffice @OfficeID nvarchar(50)
 AS
