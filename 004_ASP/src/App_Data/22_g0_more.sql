@@ -191,3 +191,93 @@ BEGIN
     SELECT N'~/Default.aspx' AS ErrorPage;
 END
 GO
+
+-- EntryResultReportTeam: the LIMS result tables its inline SQL reads. The classifications of a
+-- department (AnalysisCategory), the results of a customer sample's tests (TestResult, with the
+-- channels of multi-channel methods in TestResult_Detail), the worksheets (Worksheet and their
+-- classification WorksheetNoTypeRelationship), the samples priced on an order (L1_PriceItem)
+-- and the test/method pairs each classification takes (AnalysisTyperelationship).
+CREATE TABLE dbo.AnalysisCategory (
+    CALID nvarchar(50) NOT NULL PRIMARY KEY,
+    CALName nvarchar(200) NULL,
+    DepartmentID nvarchar(50) NULL,
+    DisplayIndex int NULL,
+    CALPassYN nvarchar(1) NULL
+)
+GO
+CREATE TABLE dbo.TestResult (
+    CustomerSampleID nvarchar(50) NOT NULL,
+    WorksheetNo nvarchar(50) NOT NULL,
+    CALID nvarchar(50) NULL,
+    TestID nvarchar(50) NOT NULL,
+    MethodID nvarchar(50) NOT NULL,
+    TestName nvarchar(500) NULL,
+    MethodName nvarchar(200) NULL,
+    Result nvarchar(200) NULL,
+    LOD nvarchar(50) NULL,
+    PassYN nvarchar(1) NULL,
+    Unit nvarchar(50) NULL,
+    Requirement nvarchar(500) NULL,
+    Note nvarchar(50) NULL,
+    JobTitle nvarchar(100) NULL,
+    MonitorCode nvarchar(50) NULL,
+    SubConfirmYN nvarchar(1) NULL DEFAULT 'N',
+    FinalConfirmYN nvarchar(1) NULL DEFAULT 'N',
+    PRIMARY KEY (CustomerSampleID, WorksheetNo, TestID, MethodID)
+)
+GO
+CREATE TABLE dbo.TestResult_Detail (
+    CustomerSampleID nvarchar(50) NOT NULL,
+    MethodID nvarchar(50) NOT NULL,
+    Channel nvarchar(100) NOT NULL,
+    Value nvarchar(100) NULL,
+    PRIMARY KEY (CustomerSampleID, MethodID, Channel)
+)
+GO
+CREATE TABLE dbo.Worksheet (
+    WorksheetNo nvarchar(50) NOT NULL,
+    CustomerSampleID nvarchar(50) NOT NULL,
+    CALID nvarchar(50) NULL,
+    PRIMARY KEY (WorksheetNo, CustomerSampleID)
+)
+GO
+CREATE TABLE dbo.WorksheetNoTypeRelationship (
+    WorksheetNo nvarchar(50) NOT NULL,
+    CALID nvarchar(50) NOT NULL,
+    PRIMARY KEY (WorksheetNo, CALID)
+)
+GO
+CREATE TABLE dbo.L1_PriceItem (
+    CustomerSampleID nvarchar(50) NOT NULL PRIMARY KEY,
+    ReceivingNo nvarchar(50) NULL,
+    OrderNo nvarchar(50) NULL,
+    SampleDes nvarchar(500) NULL
+)
+GO
+CREATE TABLE dbo.AnalysisTyperelationship (
+    CALID nvarchar(50) NOT NULL,
+    TestID nvarchar(50) NOT NULL,
+    MethodID nvarchar(50) NOT NULL,
+    confirmYN nvarchar(1) NULL DEFAULT 'N',
+    PRIMARY KEY (CALID, TestID, MethodID)
+)
+GO
+-- The test/method pairs of the samples' results by classification; the NoCross views hold the
+-- pairs that their classification does not take (AnalysisTyperelationship has no row for them).
+-- vw*: by the results' classification; v_*: by the classification of the sample's worksheet (B*).
+CREATE VIEW dbo.vwSampleReceiving AS
+    SELECT r.CALID, r.TestID, r.MethodID FROM TestResult r
+GO
+CREATE VIEW dbo.vwSampleReceivingNoCross AS
+    SELECT r.CALID, r.TestID, r.MethodID FROM TestResult r
+    WHERE NOT EXISTS (SELECT 1 FROM AnalysisTyperelationship a WHERE a.CALID = r.CALID AND a.TestID = r.TestID AND a.MethodID = r.MethodID)
+GO
+CREATE VIEW dbo.v_SampleReceiving AS
+    SELECT w.CALID AS BCALID, r.TestID AS BTestID, r.MethodID AS BMethodID
+    FROM Worksheet w INNER JOIN TestResult r ON r.CustomerSampleID = w.CustomerSampleID AND r.WorksheetNo = w.WorksheetNo
+GO
+CREATE VIEW dbo.v_SampleReceivingNoCross AS
+    SELECT w.CALID AS BCALID, r.TestID AS BTestID, r.MethodID AS BMethodID
+    FROM Worksheet w INNER JOIN TestResult r ON r.CustomerSampleID = w.CustomerSampleID AND r.WorksheetNo = w.WorksheetNo
+    WHERE NOT EXISTS (SELECT 1 FROM AnalysisTyperelationship a WHERE a.CALID = w.CALID AND a.TestID = r.TestID AND a.MethodID = r.MethodID)
+GO

@@ -9,13 +9,12 @@ using System.Data.SqlClient;
 using ExportLib;
 using DataAccess;
 using fenrebex.BO;
-using fenrebex.BO.Entities;
 using System.Web.UI.WebControls;
 using System.Net.Mail;
 
 namespace fenrebex.Pages
 {
-    public class EntryResultReportTeam : BasePage
+    public partial class EntryResultReportTeam : fenrebex.Base.BasePage
     {
         protected UpdatePanel udpMain;
         protected DropDownList ddlDepartment;
