@@ -276,6 +276,7 @@ class Session : IDisposable
         if (e is SqliteException se)
         {
             m = se.Message.Replace("SQLite Error " + se.SqliteErrorCode + ": ", "").Trim();
+            if (m.EndsWith("'.")) m = m.Substring(0, m.Length - 1);   // an error raised in a function: 'message'.
             if (m.Length > 1 && m[0] == '\'' && m[^1] == '\'') m = m.Substring(1, m.Length - 2);
             if (m.StartsWith("Divide by zero")) return new TsqlException(m, 8134);
             if (m.StartsWith("Conversion failed") || m.StartsWith("Error converting")) return new TsqlException(m, 245);
@@ -441,6 +442,7 @@ class Session : IDisposable
             if (def.ReturnType is TableValuedFunctionReturnType tv) Exec(new DeclareTableVariableStatement { Body = tv.DeclareTableVariableBody });
             ExecList(def.StatementList?.Statements ?? new List<TSqlStatement>(), null);
         }
+        catch (Exception e) { throw Map(e); }   // SQLite passes on only the message
         finally { frames.RemoveAt(frames.Count - 1); Quiet = saveQuiet; rowCount = saveRows; identity = saveIdentity; }
         return frame;
     }

@@ -15,6 +15,7 @@ class Translator
     readonly List<Dictionary<string, string>> scopes = new();                       // alias -> table, per query level
     readonly List<Dictionary<string, (List<ElemMeta> cols, bool json)>> derived = new(); // alias -> columns of a subquery/function (json: an APPLY, read from json_each)
     readonly List<Dictionary<string, (string sql, SqlType type)>> subst = new();     // parameters of the inline function being expanded
+    readonly Dictionary<string, List<ElemMeta>> cteCols = new(StringComparer.OrdinalIgnoreCase);
     int depth;
     public Translator(Session session) { s = session; }
 
@@ -52,8 +53,8 @@ class Translator
     {
         var parts = w.CommonTableExpressions.Select(c =>
         {
-            var saveTop = TopMeta; depth++;
-            var q = Query(c.QueryExpression); depth--; TopMeta = saveTop;
+            var (q, m) = Inner(() => Query(c.QueryExpression));
+            cteCols[c.ExpressionName.Value] = c.Columns.Count == 0 ? m : c.Columns.Select((x, i) => new ElemMeta { Name = x.Value, Type = m.Count == c.Columns.Count && !m.Any(e => e.Star) ? m[i].Type : null }).ToList();
             return Q(c.ExpressionName.Value) + (c.Columns.Count > 0 ? "(" + string.Join(", ", c.Columns.Select(x => Q(x.Value))) + ")" : "") + " AS (" + q + ")";
         });
         return "WITH RECURSIVE " + string.Join(", ", parts) + " ";
@@ -169,13 +170,16 @@ class Translator
         {
             if (q != null && !alias.Equals(q, StringComparison.OrdinalIgnoreCase)) continue;
             if (derived[^1].TryGetValue(alias, out var d) && d.cols.Count > 0 && !d.cols.Any(c => c.Star)) res.AddRange(d.cols);
-            else if (table != null && s.Columns(table) is var cs && cs.Count > 0) res.AddRange(cs.Values.Select(c => new ElemMeta { Name = c.Name, Type = c.Type }));
+            else if (table != null && TableCols(table) is var cs && cs.Count > 0 && !cs.Any(c => c.Star)) res.AddRange(cs);
             else return new List<ElemMeta> { new() { Star = true } };
         }
         return res.Count > 0 ? res : new List<ElemMeta> { new() { Star = true } };
     }
 
     static string FuncName(TableReference t) => (t as SchemaObjectFunctionTableReference)?.SchemaObject.BaseIdentifier.Value ?? (t as GlobalFunctionTableReference)?.Name.Value;
+
+    List<ElemMeta> TableCols(string t) => cteCols.TryGetValue(t, out var m) ? m : s.Columns(t).Values.Select(c => new ElemMeta { Name = c.Name, Type = c.Type }).ToList();
+    ElemMeta ColOf(string t, string col) => TableCols(t).FirstOrDefault(m => col.Equals(m.Name, StringComparison.OrdinalIgnoreCase));
 
     string JsonCols(string alias, List<ElemMeta> cols) => string.Join(", ", cols.Select((c, i) => $"json_extract({Q(alias)}.value, '$[{i}]') AS {Q(c.Name)}"));
 
@@ -188,7 +192,7 @@ class Translator
                 if (d.json && (ids.Count == 1 || ids[ids.Count - 2].Value.Equals(alias, StringComparison.OrdinalIgnoreCase)))
                 {
                     int k = d.cols.FindIndex(c => col.Equals(c.Name, StringComparison.OrdinalIgnoreCase));
-                    if (k >= 0 && (ids.Count > 1 || !scopes.Any(sc => sc.Values.Any(t => t != null && s.ColumnInfo(t, col) != null)))) return $"json_extract({Q(alias)}.value, '$[{k}]')";
+                    if (k >= 0 && (ids.Count > 1 || !scopes.Any(sc => sc.Values.Any(t => t != null && ColOf(t, col) != null)))) return $"json_extract({Q(alias)}.value, '$[{k}]')";
                 }
         return null;
     }
@@ -518,12 +522,12 @@ class Translator
             {
                 var q = ids[ids.Count - 2].Value;
                 if (derived[i].TryGetValue(q, out var d)) return d.cols.FirstOrDefault(m => col.Equals(m.Name, StringComparison.OrdinalIgnoreCase))?.Type;
-                if (scopes[i].TryGetValue(q, out var t)) return t == null ? null : s.ColumnInfo(t, col)?.Type;
+                if (scopes[i].TryGetValue(q, out var t)) return t == null ? null : ColOf(t, col)?.Type;
             }
             else
             {
                 foreach (var t in scopes[i].Values)
-                    if (t != null && s.ColumnInfo(t, col) is ColInfo ci) return ci.Type;
+                    if (t != null && ColOf(t, col) is ElemMeta ci) return ci.Type;
                 foreach (var d in derived[i].Values)
                     if (d.cols.FirstOrDefault(m => col.Equals(m.Name, StringComparison.OrdinalIgnoreCase)) is ElemMeta em) return em.Type;
             }
