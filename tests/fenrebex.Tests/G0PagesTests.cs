@@ -77,11 +77,12 @@ namespace fenrebex.Tests
 
             Site.Browser browser = await LoggedIn();
             await browser.Get("/iDownload.aspx");
-            string html = await browser.Post("/iDownload.aspx", f + "hdnCode", ws, f + "btApproval", "Aprroval");
+            await browser.Post("/iDownload.aspx", f + "txtWorkSheetNo", ws, f + "btSearch", "Search");
+            string html = await browser.Post("/iDownload.aspx", f + "btApproval", "Aprroval");
             Assert.Contains("thiếu Trang PAGE2", html);
             Assert.Equal("new", Sql("SELECT ReportStatus FROM t_WorkSheet_Detail WHERE WorkSheetNo = @p0", ws));
 
-            await browser.Post("/iDownload.aspx", f + "hdnCode", ws, f + "txtSO_Remark", "Sai tiêu đề", f + "btReject", "Reject");
+            await browser.Post("/iDownload.aspx", f + "txtSO_Remark", "Sai tiêu đề", f + "btReject", "Reject");
             string log = Path.Combine(Site.Root, ".run", "smtp.log");
             for (int i = 0; i < 20 && !File.ReadAllText(log).Contains(ws.ToLower() + "@client.test"); i++)
                 Thread.Sleep(250);

@@ -129,6 +129,15 @@ CREATE TABLE dbo.t_WorkSheet_Scan_Comm (
     PathFileName nvarchar(500) NULL
 )
 GO
+-- The PDF pages of a worksheet, each with the file name of its PDF (File_Slab), which iDownload's
+-- search matches against the scanned files.
+CREATE FUNCTION dbo.u_Table(@WorkSheetNo varchar(50), @Kind int)
+RETURNS TABLE
+AS
+RETURN (SELECT WorkSheetNo, PageNo, PageTitle,
+               SUBSTRING(PDFpath, LEN(PDFpath) - PATINDEX('%/%', REVERSE(PDFpath)) + 2, LEN(PDFpath)) AS File_Slab
+        FROM dbo.t_WorkSheet_Detail_PDF WHERE WorkSheetNo = @WorkSheetNo)
+GO
 CREATE TABLE dbo.t_Admin_UserInfo (
     UserId nvarchar(50) NOT NULL PRIMARY KEY,
     WebMail nvarchar(200) NULL,
