@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -11,28 +9,7 @@ namespace fenrebex.Tests
     [Collection("site")]
     public class AdminPagesTests
     {
-        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
         const string F = "ctl00$ContentPlaceHolderHome$";
-
-        static async Task<Site.Browser> LoggedIn(string user = "admin", string password = "admin123")
-        {
-            Site.Browser browser = new Site.Browser();
-            await browser.Get("/Pages/Login_BK.aspx");
-            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", user, LogOn + "Password", password, LogOn + "LoginButton", "Đăng nhập");
-            return browser;
-        }
-
-        static object Sql(string sql, params object[] parameters)
-        {
-            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString))
-            {
-                connection.Open();
-                SqlCommand command = new SqlCommand(sql, connection);
-                for (int i = 0; i < parameters.Length; i++)
-                    command.Parameters.AddWithValue("@p" + i, parameters[i]);
-                return command.ExecuteScalar();
-            }
-        }
 
         /// <summary>The name prefix (grid$ctlNN$) of the grid row whose label shows the text.</summary>
         static string Row(string html, string grid, string label, string text)
@@ -49,8 +26,8 @@ namespace fenrebex.Tests
 
         static int NewOffice()
         {
-            int id = Convert.ToInt32(Sql("SELECT ISNULL(MAX(OfficeID), 0) + 1 FROM tbl_office"));
-            Sql("INSERT INTO tbl_office (OfficeID, OfficeNm) VALUES (@p0, @p1)", id, NewName("VP "));
+            int id = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(OfficeID), 0) + 1 FROM tbl_office"));
+            Site.Sql("INSERT INTO tbl_office (OfficeID, OfficeNm) VALUES (@p0, @p1)", id, NewName("VP "));
             return id;
         }
 
@@ -68,17 +45,17 @@ namespace fenrebex.Tests
         public async Task UserIsAddedListedAndAnEmptyNameRefused()
         {
             string userID = NewName("u");
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/UserManagement.aspx");
             string html = await AddUser(browser, userID, "");
             Assert.Contains("Vui lòng nhập", html);
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_User WHERE UserID = @p0", userID)));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_User WHERE UserID = @p0", userID)));
 
             await browser.Get("/Pages/UserManagement.aspx");
             html = await AddUser(browser, userID, "Nguyen Thi Test");
             Assert.Contains("Đã lưu người dùng " + userID, html);
             Assert.Contains(">" + userID + "<", html);
-            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_User WHERE UserID = @p0 AND Role = '2'", userID)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_User WHERE UserID = @p0 AND Role = '2'", userID)));
 
             await browser.Get("/Pages/UserManagement.aspx");
             html = await AddUser(browser, userID, "Someone else");
@@ -89,7 +66,7 @@ namespace fenrebex.Tests
         public async Task UserIsEditedAndDeleted()
         {
             string userID = NewName("e");
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/UserManagement.aspx");
             await AddUser(browser, userID, "Tran Van Edit");
             await browser.Get("/Pages/UserManagement.aspx");
@@ -97,12 +74,12 @@ namespace fenrebex.Tests
             Assert.Contains("Tran Van Edit", html);
             await browser.Post("/Pages/UserManagement.aspx", F + "txtUserID", userID, F + "txtFullName", "Tran Van Edit", F + "txtPosition", "Chemist",
                 F + "ddlOffice", "1", F + "btAccept", "Lưu");
-            Assert.Equal("Chemist", Sql("SELECT Position FROM tbl_User WHERE UserID = @p0", userID));
-            Assert.Equal("pw-" + userID, Sql("SELECT Password FROM tbl_User WHERE UserID = @p0", userID));
+            Assert.Equal("Chemist", Site.Sql("SELECT Position FROM tbl_User WHERE UserID = @p0", userID));
+            Assert.Equal("pw-" + userID, Site.Sql("SELECT Password FROM tbl_User WHERE UserID = @p0", userID));
 
             html = await browser.Post("/Pages/UserManagement.aspx", F + "ddlOffice", "1", F + "btDelete", "Xoá");
             Assert.Contains("Đã xoá người dùng " + userID, html);
-            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_User WHERE UserID = @p0", userID)));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_User WHERE UserID = @p0", userID)));
         }
 
         [Fact]
@@ -110,12 +87,12 @@ namespace fenrebex.Tests
         {
             string userID = NewName("l");
             int office = NewOffice();
-            Site.Browser admin = await LoggedIn();
+            Site.Browser admin = await Site.LoggedIn();
             await admin.Get("/Pages/UserManagement.aspx");
             await AddUser(admin, userID, "Le Thi Location", F + "lstLocation", office.ToString());
-            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_UserLocation WHERE UserID = @p0 AND OfficeID = @p1", userID, office)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_UserLocation WHERE UserID = @p0 AND OfficeID = @p1", userID, office)));
 
-            Site.Browser user = await LoggedIn(userID, "pw-" + userID);
+            Site.Browser user = await Site.LoggedIn(userID, "pw-" + userID);
             string html = await user.Get("/Pages/Changelocation.aspx");
             Assert.Contains("value=\"" + office + "\"", html);
             html = await user.Post("/Pages/Changelocation.aspx", "ctl00$ContentPlaceHolder1$ddlLocation", office.ToString(),
@@ -129,15 +106,15 @@ namespace fenrebex.Tests
         public async Task RoleOnOfficeGivesRolesToAnOffice()
         {
             int office = NewOffice();
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/RoleOnOffice.aspx");
             string html = await browser.Post("/Pages/RoleOnOffice.aspx", F + "ddlOfficeID", office.ToString(), "__EVENTTARGET", F + "ddlOfficeID");
             string role2 = Row(html, "gvMenu", "lblRoleID", "2"), role3 = Row(html, "gvMenu", "lblRoleID", "3");
             html = await browser.Post("/Pages/RoleOnOffice.aspx", F + "ddlOfficeID", office.ToString(),
                 role2 + "ckSelect", "on", role2 + "txtHomePage", "~/Pages/UserInformation.aspx", role3 + "ckSelect", "on", F + "btSave", "Save");
             Assert.Contains("công ty dùng 2 quyền", html);
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_RoleOnOffice WHERE OfficeID = @p0", office)));
-            Assert.Equal("~/Pages/UserInformation.aspx", Sql("SELECT HomePage FROM tbl_RoleOnOffice WHERE OfficeID = @p0 AND RoleID = '2'", office));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_RoleOnOffice WHERE OfficeID = @p0", office)));
+            Assert.Equal("~/Pages/UserInformation.aspx", Site.Sql("SELECT HomePage FROM tbl_RoleOnOffice WHERE OfficeID = @p0 AND RoleID = '2'", office));
 
             html = await browser.Post("/Pages/RoleOnOffice.aspx", F + "ddlOfficeID", "", F + "btSave", "Save");
             Assert.Contains("Chọn công ty trước khi lưu", html);
@@ -147,16 +124,16 @@ namespace fenrebex.Tests
         public async Task RoleAccessSetsTheRightsOfARole()
         {
             int office = NewOffice();
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/RoleAccess.aspx");
             string html = await browser.Post("/Pages/RoleAccess.aspx", F + "ddlOfficeID", "1", F + "ddRole", "3", F + "ddScreenType", "02", "__EVENTTARGET", F + "ddScreenType");
             string users = Row(html, "gvRoles", "lblMenuID", "0201"), information = Row(html, "gvRoles", "lblMenuID", "0202");
             html = await browser.Post("/Pages/RoleAccess.aspx", F + "ddlOfficeID", "1", F + "ddRole", "3", F + "ddScreenType", "02",
                 users + "ckbRead", "on", users + "ckbWrite", "on", information + "ckbRead", "on", F + "btSave", "Save");
             Assert.Contains("Đã lưu quyền", html);
-            Assert.Equal("Y", Sql("SELECT Writeable FROM tbl_RoleAccess WHERE RoleID = '3' AND MenuID = '0201'"));
-            Assert.Equal("Y", Sql("SELECT Readable FROM tbl_RoleAccess WHERE RoleID = '3' AND MenuID = '0202'"));
-            Assert.Equal("N", Sql("SELECT Writeable FROM tbl_RoleAccess WHERE RoleID = '3' AND MenuID = '0202'"));
+            Assert.Equal("Y", Site.Sql("SELECT Writeable FROM tbl_RoleAccess WHERE RoleID = '3' AND MenuID = '0201'"));
+            Assert.Equal("Y", Site.Sql("SELECT Readable FROM tbl_RoleAccess WHERE RoleID = '3' AND MenuID = '0202'"));
+            Assert.Equal("N", Site.Sql("SELECT Writeable FROM tbl_RoleAccess WHERE RoleID = '3' AND MenuID = '0202'"));
 
             await browser.Post("/Pages/RoleAccess.aspx", F + "ddlOfficeID", office.ToString(), "__EVENTTARGET", F + "ddlOfficeID");
             html = await browser.Post("/Pages/RoleAccess.aspx", F + "ddlOfficeID", office.ToString(), F + "btSave", "Save");
@@ -166,30 +143,30 @@ namespace fenrebex.Tests
         [Fact]
         public async Task RoleAccessQueryGivesReportsToARole()
         {
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/RoleAccess_Query.aspx");
             string html = await browser.Post("/Pages/RoleAccess_Query.aspx", F + "ddlOfficeID", "1", F + "ddRole", "2", "__EVENTTARGET", F + "ddRole");
             string users = Row(html, "gvRoles", "lblCode", "1"), offices = Row(html, "gvRoles", "lblCode", "2");
             html = await browser.Post("/Pages/RoleAccess_Query.aspx", F + "ddlOfficeID", "1", F + "ddRole", "2",
                 users + "ckOK", "on", offices + "ckOK", "on", F + "btSave", "Save");
             Assert.Contains("Đã gán 2 báo cáo", html);
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_QueryRoles WHERE OfficeID = '1' AND RoleID = '2'")));
-            Assert.Equal("Danh sách văn phòng", Sql("SELECT NameOnReportVN FROM tbl_QueryRoles WHERE OfficeID = '1' AND RoleID = '2' AND Code = 2"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_QueryRoles WHERE OfficeID = '1' AND RoleID = '2'")));
+            Assert.Equal("Danh sách văn phòng", Site.Sql("SELECT NameOnReportVN FROM tbl_QueryRoles WHERE OfficeID = '1' AND RoleID = '2' AND Code = 2"));
         }
 
         [Fact]
         public async Task MenuOnOfficeSettingGrantsMenusToAnOffice()
         {
             int office = NewOffice();
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/MenuOnOfficeSetting.aspx");
             string html = await browser.Post("/Pages/MenuOnOfficeSetting.aspx", F + "ddlOfficeID", office.ToString(), "__EVENTTARGET", F + "ddlOfficeID");
             Assert.DoesNotMatch("checked=\"checked\"[^>]*ckSelect", html);
             string administration = Row(html, "gvMenu", "lblMenuID", "02"), users = Row(html, "gvMenu", "lblMenuID", "0201");
             await browser.Post("/Pages/MenuOnOfficeSetting.aspx", F + "ddlOfficeID", office.ToString(),
                 administration + "ckSelect", "on", users + "ckSelect", "on", F + "btSave", "Lưu");
-            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_menu_office WHERE OfficeID = @p0", office)));
-            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_menu_office WHERE OfficeID = @p0 AND MenuID = '0201'", office)));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_menu_office WHERE OfficeID = @p0", office)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_menu_office WHERE OfficeID = @p0 AND MenuID = '0201'", office)));
         }
     }
 }

@@ -1,5 +1,3 @@
-using System.Configuration;
-using System.Data.SqlClient;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -9,14 +7,7 @@ namespace fenrebex.Tests
     [Collection("site")]
     public class CommonLayerTests
     {
-        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
         const string ContentPage = "/Pages/UserManagement.aspx";
-
-        static async Task<string> LogIn(Site.Browser browser, string user, string password)
-        {
-            await browser.Get("/Pages/Login_BK.aspx");
-            return await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", user, LogOn + "Password", password, LogOn + "LoginButton", "Đăng nhập");
-        }
 
         [Fact]
         public async Task VisitorWhoHasNotLoggedInIsSentToTheLogOnPageAndBack()
@@ -24,10 +15,10 @@ namespace fenrebex.Tests
             Site.Browser browser = new Site.Browser();
             string html = await browser.Get(ContentPage);
             Assert.Equal("/Pages/Login_BK.aspx", browser.Url);
-            Assert.Contains("name=\"" + LogOn + "UserName\"", html);
+            Assert.Contains("name=\"" + Site.LogOn + "UserName\"", html);
 
             html = await browser.Post("/Pages/Login_BK.aspx?ReturnUrl=" + System.Uri.EscapeDataString(ContentPage),
-                LogOn + "UserName", "admin", LogOn + "Password", "admin123", LogOn + "LoginButton", "Đăng nhập");
+                Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "admin123", Site.LogOn + "LoginButton", "Đăng nhập");
             Assert.Equal(ContentPage, browser.Url);
             Assert.Contains("<ul class=\"menu\">", html);
         }
@@ -36,24 +27,18 @@ namespace fenrebex.Tests
         public async Task MenuShowsTheEntriesTheUsersRoleMayRead()
         {
             // A second user whose role may read one entry only (and its group).
-            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString))
-            {
-                connection.Open();
-                new SqlCommand(@"IF NOT EXISTS (SELECT 1 FROM tbl_User WHERE UserID = N'menutest')
+            Site.Sql(@"IF NOT EXISTS (SELECT 1 FROM tbl_User WHERE UserID = N'menutest')
     INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (N'menutest', N'Menu Test', N'menu123', 1, N'9', N'Y');
 IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
-    INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'9', N'02', N'Y', N'N'), (N'9', N'0202', N'Y', N'N');", connection).ExecuteNonQuery();
-            }
+    INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'9', N'02', N'Y', N'N'), (N'9', N'0202', N'Y', N'N');");
 
-            Site.Browser user = new Site.Browser();
-            await LogIn(user, "menutest", "menu123");
+            Site.Browser user = await Site.LoggedIn("menutest", "menu123");
             string html = System.Net.WebUtility.HtmlDecode(await user.Get(ContentPage));
             Assert.Equal(ContentPage, user.Url);
             Assert.Contains("<a href=\"/Pages/UserInformation.aspx\">Thông tin Người sử dụng</a>", html);
             Assert.DoesNotContain("/Pages/RoleAccess.aspx", html);
 
-            Site.Browser admin = new Site.Browser();
-            await LogIn(admin, "admin", "admin123");
+            Site.Browser admin = await Site.LoggedIn();
             html = System.Net.WebUtility.HtmlDecode(await admin.Get(ContentPage));
             Assert.Contains("<a href=\"/Pages/UserInformation.aspx\">Thông tin Người sử dụng</a>", html);
             Assert.Contains("<a href=\"/Pages/RoleAccess.aspx\">Gán quyền cho người dùng</a>", html);

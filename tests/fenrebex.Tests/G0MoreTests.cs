@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.Data.SqlClient;
 using System.Net;
 using System.Threading.Tasks;
 using Xunit;
@@ -11,28 +9,7 @@ namespace fenrebex.Tests
     [Collection("site")]
     public class G0MoreTests
     {
-        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
         const string Content = "ctl00$ContentPlaceHolderHome$";
-
-        static async Task<Site.Browser> LoggedIn()
-        {
-            Site.Browser browser = new Site.Browser();
-            await browser.Get("/Pages/Login_BK.aspx");
-            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", "admin", LogOn + "Password", "admin123", LogOn + "LoginButton", "Đăng nhập");
-            return browser;
-        }
-
-        static object Sql(string sql, params object[] parameters)
-        {
-            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString))
-            {
-                connection.Open();
-                SqlCommand command = new SqlCommand(sql, connection);
-                for (int i = 0; i < parameters.Length; i++)
-                    command.Parameters.AddWithValue("@p" + i, parameters[i]);
-                return command.ExecuteScalar();
-            }
-        }
 
         static string[] Concat(string[] fields, params string[] more)
         {
@@ -51,13 +28,13 @@ namespace fenrebex.Tests
         public async Task CheckingPopupShowsTheTestsOfTheLinkedWorksheetAndReceipt()
         {
             string ws = "WS" + Unique(), r = "R" + Unique();
-            Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department) VALUES ('1', @p0, N'Chì (Pb)', 'LAB')", ws + "PB");
-            Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description) VALUES ('1', @p0, @p1, N'Gạo trắng')", r, "IH" + r);
-            Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabMngConfirmYN) VALUES ('1', @p0, @p1, @p2, 'M1', '0.12', 'Y', 'N')", ws, r, ws + "PB");
-            Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabMngConfirmYN) VALUES ('1', @p0, 'OTHER', @p1, 'M1', '9.99', 'N', 'N')", ws, ws + "PB");
+            Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department) VALUES ('1', @p0, N'Chì (Pb)', 'LAB')", ws + "PB");
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description) VALUES ('1', @p0, @p1, N'Gạo trắng')", r, "IH" + r);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabMngConfirmYN) VALUES ('1', @p0, @p1, @p2, 'M1', '0.12', 'Y', 'N')", ws, r, ws + "PB");
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabMngConfirmYN) VALUES ('1', @p0, 'OTHER', @p1, 'M1', '9.99', 'N', 'N')", ws, ws + "PB");
             string id = WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#" + r, true));
 
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get("/CheckingPopup.aspx?id=" + id);
             Assert.Contains("IH" + r, html);
             Assert.Contains("value=\"0.12\"", html);
@@ -71,11 +48,11 @@ namespace fenrebex.Tests
             string client = "C" + Unique();
             DateTime today = DateTime.Today;
             for (int i = 0; i < 3; i++)
-                Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, ReceivingTime) VALUES ('1', @p0, @p1, @p2, GETDATE())", today.Year.ToString(), client + i, client);
-            Sql("DELETE FROM tbl_KPIReport_File WHERE ReportType = 'Client' AND TMonth = @p0 AND TYear = @p1 AND Lang = 'vi-VN'", today.Month.ToString("00"), today.Year.ToString());
-            Sql("INSERT INTO tbl_KPIReport_File (ReportType, TMonth, TYear, Lang, FileContent) VALUES ('Client', @p0, @p1, 'vi-VN', 0x255044462D312E340A2525454F460A)", today.Month.ToString("00"), today.Year.ToString());
+                Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, ReceivingTime) VALUES ('1', @p0, @p1, @p2, GETDATE())", today.Year.ToString(), client + i, client);
+            Site.Sql("DELETE FROM tbl_KPIReport_File WHERE ReportType = 'Client' AND TMonth = @p0 AND TYear = @p1 AND Lang = 'vi-VN'", today.Month.ToString("00"), today.Year.ToString());
+            Site.Sql("INSERT INTO tbl_KPIReport_File (ReportType, TMonth, TYear, Lang, FileContent) VALUES ('Client', @p0, @p1, 'vi-VN', 0x255044462D312E340A2525454F460A)", today.Month.ToString("00"), today.Year.ToString());
 
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/Charts.aspx");
             string html = await browser.Post("/Pages/Charts.aspx", Content + "ddlReportOption", "02", Content + "btChart", "Tạo biểu đồ");
             Assert.Contains("<td>" + client + "</td><td>3</td>", html);
@@ -88,17 +65,17 @@ namespace fenrebex.Tests
         public async Task EntryResultReportTeamAsksForResultsAndSavesNegativeResults()
         {
             string cal = "K" + Unique();
-            Sql("INSERT INTO AnalysisCategory (CALID, CALName, DepartmentID, DisplayIndex) VALUES (@p0, @p0, 'LAB', 0)", cal);
+            Site.Sql("INSERT INTO AnalysisCategory (CALID, CALName, DepartmentID, DisplayIndex) VALUES (@p0, @p0, 'LAB', 0)", cal);
             // The page reads the results of the customer sample its hidden lblCustID names, which nothing sets: those of ''.
-            Sql("DELETE FROM TestResult WHERE CustomerSampleID = ''");
-            Sql("INSERT INTO TestResult (CustomerSampleID, WorksheetNo, CALID, TestID, MethodID, TestName, MethodName, LOD, PassYN, Note, JobTitle, FinalConfirmYN) VALUES ('', @p0, @p0, 'T-PB', 'M-AAS', N'Chì (Pb)', N'AAS - TCVN 7929', '0.01', 'N', 'N', N'Pháp tắc', 'N')", cal);
-            Sql("INSERT INTO Worksheet (WorksheetNo, CustomerSampleID, CALID) VALUES (@p0, '', @p0)", cal);
-            Sql("DELETE FROM L1_PriceItem WHERE CustomerSampleID = ''");
-            Sql("INSERT INTO L1_PriceItem (CustomerSampleID, ReceivingNo, SampleDes) VALUES ('', 'R1', N'Gạo trắng')");
-            Sql("INSERT INTO AnalysisTyperelationship (CALID, TestID, MethodID, confirmYN) VALUES (@p0, 'T-PB', 'M-AAS', 'N')", cal);
+            Site.Sql("DELETE FROM TestResult WHERE CustomerSampleID = ''");
+            Site.Sql("INSERT INTO TestResult (CustomerSampleID, WorksheetNo, CALID, TestID, MethodID, TestName, MethodName, LOD, PassYN, Note, JobTitle, FinalConfirmYN) VALUES ('', @p0, @p0, 'T-PB', 'M-AAS', N'Chì (Pb)', N'AAS - TCVN 7929', '0.01', 'N', 'N', N'Pháp tắc', 'N')", cal);
+            Site.Sql("INSERT INTO Worksheet (WorksheetNo, CustomerSampleID, CALID) VALUES (@p0, '', @p0)", cal);
+            Site.Sql("DELETE FROM L1_PriceItem WHERE CustomerSampleID = ''");
+            Site.Sql("INSERT INTO L1_PriceItem (CustomerSampleID, ReceivingNo, SampleDes) VALUES ('', 'R1', N'Gạo trắng')");
+            Site.Sql("INSERT INTO AnalysisTyperelationship (CALID, TestID, MethodID, confirmYN) VALUES (@p0, 'T-PB', 'M-AAS', 'N')", cal);
 
             const string page = "/Pages/EntryResultReportTeam.aspx";
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get(page);
             await browser.Post(page, "__EVENTTARGET", Content + "ddlDepartment", Content + "ddlDepartment", "LAB");
             await browser.Post(page, "__EVENTTARGET", Content + "ddlClassification", Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal);

@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.Data.SqlClient;
 using System.IO;
 using System.Threading;
 using System.Threading.Tasks;
@@ -12,40 +10,19 @@ namespace fenrebex.Tests
     [Collection("site")]
     public class G0PagesTests
     {
-        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
-
-        static async Task<Site.Browser> LoggedIn()
-        {
-            Site.Browser browser = new Site.Browser();
-            await browser.Get("/Pages/Login_BK.aspx");
-            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", "admin", LogOn + "Password", "admin123", LogOn + "LoginButton", "Đăng nhập");
-            return browser;
-        }
-
-        static object Sql(string sql, params object[] parameters)
-        {
-            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString))
-            {
-                connection.Open();
-                SqlCommand command = new SqlCommand(sql, connection);
-                for (int i = 0; i < parameters.Length; i++)
-                    command.Parameters.AddWithValue("@p" + i, parameters[i]);
-                return command.ExecuteScalar();
-            }
-        }
 
         [Fact]
         public async Task OfficeIsAddedListedAndAnEmptyNameRefused()
         {
             const string f = "ctl00$contents$";
             string name = "Công ty thử " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/Office.aspx");
             string html = await browser.Post("/Pages/Office.aspx", f + "txtOfficeNm", name, f + "txtOfficeNmEN", "Test company", f + "txtAddress", "1 Test road",
                 f + "txtAbbreviate", "TST", f + "txtTaxCode", "0101", f + "txtAttn", "Anh Test", f + "btSave", "Save");
             Assert.Contains("Lưu thành công", html);
             Assert.Contains(name, html);
-            Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_office WHERE OfficeNm = @p0", name)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_office WHERE OfficeNm = @p0", name)));
 
             html = await browser.Post("/Pages/Office.aspx", f + "hdnCode", "", f + "txtOfficeNm", "", f + "btSave", "Save");
             Assert.Contains("Vui lòng nhập đủ thông tin bắt buộc", html);
@@ -56,11 +33,11 @@ namespace fenrebex.Tests
         {
             string year = DateTime.Today.Year.ToString();
             string no = Guid.NewGuid().ToString("N").Substring(0, 8);
-            Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, ReceivingTime, SampleStatus) VALUES ('1', @p0, @p1, GETDATE(), 'H')", year, no + "A");
-            Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, ReceivingTime, SampleStatus) VALUES ('1', @p0, @p1, GETDATE(), 'R')", year, no + "B");
-            int onHold = Convert.ToInt32(Sql("SELECT COUNT(*) FROM tbl_ReceivingSample WHERE Location = '1' AND TYear = @p0 AND SampleStatus = 'H'", year));
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, ReceivingTime, SampleStatus) VALUES ('1', @p0, @p1, GETDATE(), 'H')", year, no + "A");
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, ReceivingTime, SampleStatus) VALUES ('1', @p0, @p1, GETDATE(), 'R')", year, no + "B");
+            int onHold = Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_ReceivingSample WHERE Location = '1' AND TYear = @p0 AND SampleStatus = 'H'", year));
 
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get("/Pages/DashBoard.aspx");
             Assert.Matches("id=\"[^\"]*lblOnHoldValue\"[^>]*>" + onHold + "<", html);
         }
@@ -70,17 +47,17 @@ namespace fenrebex.Tests
         {
             const string f = "ctl00$ContentPlaceHolderHome$";
             string ws = "WS" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            Sql("INSERT INTO t_Admin_UserInfo (UserId, WebMail, Mail2) VALUES (@p0, @p1, '')", ws, ws.ToLower() + "@client.test");
-            Sql("INSERT INTO t_workSheet (WorkSheetNo, RegUserid) VALUES (@p0, @p0)", ws);
-            Sql("INSERT INTO t_WorkSheet_Detail (WorkSheetNo, ReportStatus) VALUES (@p0, 'new')", ws);
-            Sql("INSERT INTO t_WorkSheet_Detail_PDF (WorkSheetNo, PageNo, PageTitle, tiltOk, PDFpath) VALUES (@p0, 1, 'PAGE1', 'OK', '/r/1.pdf')", ws);
+            Site.Sql("INSERT INTO t_Admin_UserInfo (UserId, WebMail, Mail2) VALUES (@p0, @p1, '')", ws, ws.ToLower() + "@client.test");
+            Site.Sql("INSERT INTO t_workSheet (WorkSheetNo, RegUserid) VALUES (@p0, @p0)", ws);
+            Site.Sql("INSERT INTO t_WorkSheet_Detail (WorkSheetNo, ReportStatus) VALUES (@p0, 'new')", ws);
+            Site.Sql("INSERT INTO t_WorkSheet_Detail_PDF (WorkSheetNo, PageNo, PageTitle, tiltOk, PDFpath) VALUES (@p0, 1, 'PAGE1', 'OK', '/r/1.pdf')", ws);
 
-            Site.Browser browser = await LoggedIn();
+            Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/iDownload.aspx");
             await browser.Post("/iDownload.aspx", f + "txtWorkSheetNo", ws, f + "btSearch", "Search");
             string html = await browser.Post("/iDownload.aspx", f + "btApproval", "Aprroval");
             Assert.Contains("thiếu Trang PAGE2", html);
-            Assert.Equal("new", Sql("SELECT ReportStatus FROM t_WorkSheet_Detail WHERE WorkSheetNo = @p0", ws));
+            Assert.Equal("new", Site.Sql("SELECT ReportStatus FROM t_WorkSheet_Detail WHERE WorkSheetNo = @p0", ws));
 
             await browser.Post("/iDownload.aspx", f + "txtSO_Remark", "Sai tiêu đề", f + "btReject", "Reject");
             string log = Path.Combine(Site.Root, ".run", "smtp.log");

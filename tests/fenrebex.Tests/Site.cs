@@ -1,4 +1,6 @@
 using System;
+using System.Configuration;
+using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -14,6 +16,7 @@ namespace fenrebex.Tests
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
         public const string Address = "http://127.0.0.1:8080";
+        public const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
 
         public Site()
         {
@@ -34,6 +37,28 @@ namespace fenrebex.Tests
                 process.WaitForExit();
                 if (process.ExitCode != 0)
                     throw new Exception("tools/" + tool + " " + argument + " failed: " + process.ExitCode);
+            }
+        }
+
+        /// <summary>A browser session logged on through the log-on page.</summary>
+        public static async Task<Browser> LoggedIn(string user = "admin", string password = "admin123")
+        {
+            Browser browser = new Browser();
+            await browser.Get("/Pages/Login_BK.aspx");
+            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", user, LogOn + "Password", password, LogOn + "LoginButton", "Đăng nhập");
+            return browser;
+        }
+
+        /// <summary>Runs SQL on the site's database, with values as @p0, @p1 ...; returns the first value.</summary>
+        public static object Sql(string sql, params object[] parameters)
+        {
+            using (SqlConnection connection = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString))
+            {
+                connection.Open();
+                SqlCommand command = new SqlCommand(sql, connection);
+                for (int i = 0; i < parameters.Length; i++)
+                    command.Parameters.AddWithValue("@p" + i, parameters[i]);
+                return command.ExecuteScalar();
             }
         }
 

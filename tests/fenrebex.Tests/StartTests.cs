@@ -6,14 +6,13 @@ namespace fenrebex.Tests
     [Collection("site")]
     public class StartTests
     {
-        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
 
         [Fact]
         public async Task LogOnPageShowsTheForm()
         {
             string html = await new Site.Browser().Get("/Pages/Login_BK.aspx");
-            Assert.Contains("name=\"" + LogOn + "UserName\"", html);
-            Assert.Contains("name=\"" + LogOn + "Password\"", html);
+            Assert.Contains("name=\"" + Site.LogOn + "UserName\"", html);
+            Assert.Contains("name=\"" + Site.LogOn + "Password\"", html);
         }
 
         [Fact]
@@ -21,7 +20,7 @@ namespace fenrebex.Tests
         {
             Site.Browser browser = new Site.Browser();
             await browser.Get("/Pages/Login_BK.aspx");
-            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", "admin", LogOn + "Password", "admin123", LogOn + "LoginButton", "Đăng nhập");
+            await browser.Post("/Pages/Login_BK.aspx", Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "admin123", Site.LogOn + "LoginButton", "Đăng nhập");
             Assert.Equal("/Default.aspx", browser.Url);
         }
 
@@ -30,7 +29,7 @@ namespace fenrebex.Tests
         {
             Site.Browser browser = new Site.Browser();
             await browser.Get("/Pages/Login_BK.aspx");
-            string html = await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", "admin", LogOn + "Password", "wrong", LogOn + "LoginButton", "Đăng nhập");
+            string html = await browser.Post("/Pages/Login_BK.aspx", Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "wrong", Site.LogOn + "LoginButton", "Đăng nhập");
             Assert.Equal("/Pages/Login_BK.aspx", browser.Url);
             Assert.Contains("Your login attempt was not successful", html);
         }

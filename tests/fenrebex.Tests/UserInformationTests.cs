@@ -8,7 +8,6 @@ namespace fenrebex.Tests
     [Collection("site")]
     public class UserInformationTests
     {
-        const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
         const string F = "ctl00$ContentPlaceHolderHome$";
 
         static string Value(string html, string textBox)
@@ -20,9 +19,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ProfileShowsTheStaffRecordAndSaveAnswers()
         {
-            Site.Browser browser = new Site.Browser();
-            await browser.Get("/Pages/Login_BK.aspx");
-            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", "admin", LogOn + "Password", "admin123", LogOn + "LoginButton", "Đăng nhập");
+            Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get("/Pages/UserInformation.aspx");
             Assert.Equal("/Pages/UserInformation.aspx", browser.Url);
             Assert.Equal("NV0001", Value(html, "txtUserID"));

@@ -19,16 +19,7 @@ namespace fenrebex.Pages
         {
             if (!IsPostBack)
             {
-                ddlOfficeID.DataSource = AdminBLL.GetListOfOffice(Page.User.Identity.Name);
-                ddlOfficeID.DataTextField = "OfficeNm";
-                ddlOfficeID.DataValueField = "OfficeCode";
-                ddlOfficeID.DataBind();
-                ListItem current = ddlOfficeID.Items.FindByValue(CurrentOfficeID ?? string.Empty);
-                if (current != null)
-                {
-                    ddlOfficeID.ClearSelection();
-                    current.Selected = true;
-                }
+                AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
                 ddScreenType.DataSource = AdminBLL.GetTable("GetScreenTypes");
                 ddScreenType.DataTextField = "ScreenTypeNm";
                 ddScreenType.DataValueField = "ScreenType";

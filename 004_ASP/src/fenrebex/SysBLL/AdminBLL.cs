@@ -15,6 +15,21 @@ namespace fenrebex.SysBLL
             return GetList("GetListOfOffice", UserName);
         }
 
+        /// <summary>Binds the user's offices to the list and selects the office the user works in.</summary>
+        public static void BindOffices(DropDownList ddlOfficeID, string UserName, string currentOfficeID)
+        {
+            ddlOfficeID.DataSource = GetListOfOffice(UserName);
+            ddlOfficeID.DataTextField = "OfficeNm";
+            ddlOfficeID.DataValueField = "OfficeCode";
+            ddlOfficeID.DataBind();
+            ListItem current = ddlOfficeID.Items.FindByValue(currentOfficeID ?? string.Empty);
+            if (current != null)
+            {
+                ddlOfficeID.ClearSelection();
+                current.Selected = true;
+            }
+        }
+
         public static DataTable GetListOfDept(string UserName)
         {
             return GetList("GetListOfDept", UserName);
