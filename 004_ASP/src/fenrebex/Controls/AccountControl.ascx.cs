@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -88,20 +87,8 @@ namespace fenrebex
         /// <summary>The office's accounts whose code starts with, and whose name holds, the given text.</summary>
         DataTable GetAccounts(string accCode, string accName)
         {
-            DataTable dt = new DataTable();
-            DataAccess.ConnectionDB objConDB = new DataAccess.ConnectionDB();
-            objConDB.ConnectDB();
-            using (SqlCommand objCmd = new SqlCommand("GetGLAccount4Control", objConDB.objSqlCon))
-            {
-                objCmd.CommandType = CommandType.StoredProcedure;
-                objCmd.Parameters.Add(new SqlParameter("@AccCode", accCode));
-                objCmd.Parameters.Add(new SqlParameter("@AccName", accName));
-                objCmd.Parameters.Add(new SqlParameter("@OfficeID", (Session["OfficeID"] ?? string.Empty).ToString()));
-                using (SqlDataAdapter da = new SqlDataAdapter(objCmd))
-                    da.Fill(dt);
-            }
-            objConDB.CloseConnectDB();
-            return dt;
+            return SysBLL.AdminBLL.GetTable("GetGLAccount4Control", "@AccCode", accCode, "@AccName", accName,
+                "@OfficeID", (Session["OfficeID"] ?? string.Empty).ToString());
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using DataAccess;
 
@@ -24,18 +23,7 @@ namespace fenrebex.Pages
         /// <summary>The offices (procedure Office_List), filtered by name; an empty name lists them all.</summary>
         private DataTable GetOffices(string OfficeID, string OfficeNm)
         {
-            DataTable dt = new DataTable();
-            ConnectionDB objConDB = new ConnectionDB();
-            objConDB.ConnectDB();
-            using (SqlCommand objCmd = new SqlCommand("Office_List", objConDB.objSqlCon))
-            {
-                objCmd.CommandType = CommandType.StoredProcedure;
-                objCmd.Parameters.Add(new SqlParameter("@OfficeID", OfficeID));
-                objCmd.Parameters.Add(new SqlParameter("@OfficeNm", OfficeNm));
-                dt.Load(objCmd.ExecuteReader());
-            }
-            objConDB.CloseConnectDB();
-            return dt;
+            return SysBLL.AdminBLL.GetTable("Office_List", "@OfficeID", OfficeID, "@OfficeNm", OfficeNm);
         }
 
         protected override void BindGrid()

@@ -6,13 +6,14 @@ using DataAccess;
 namespace fenrebex.SysBLL
 {
     /// <summary>
-    /// The office and department lists of the user administration page, one stored procedure each.
+    /// The office and department lists of the user administration page, and the stored-procedure
+    /// runner the site's own lookups share.
     /// </summary>
     public static class AdminBLL
     {
         public static DataTable GetListOfOffice(string UserName)
         {
-            return GetList("GetListOfOffice", UserName);
+            return GetTable("GetListOfOffice", "@UserName", UserName);
         }
 
         /// <summary>Binds the user's offices to the list and selects the office the user works in.</summary>
@@ -32,7 +33,7 @@ namespace fenrebex.SysBLL
 
         public static DataTable GetListOfDept(string UserName)
         {
-            return GetList("GetListOfDept", UserName);
+            return GetTable("GetListOfDept", "@UserName", UserName);
         }
 
         /// <summary>Runs a stored procedure with name/value parameter pairs and returns its rows.</summary>
@@ -70,21 +71,6 @@ namespace fenrebex.SysBLL
             for (int i = 0; i + 1 < parameters.Length; i += 2)
                 objCmd.Parameters.Add(new SqlParameter((string)parameters[i], parameters[i + 1] ?? string.Empty));
             return objCmd;
-        }
-
-        private static DataTable GetList(string procedure, string UserName)
-        {
-            DataTable dt = new DataTable();
-            ConnectionDB objConDB = new ConnectionDB();
-            objConDB.ConnectDB();
-            using (SqlCommand objCmd = new SqlCommand(procedure, objConDB.objSqlCon))
-            {
-                objCmd.CommandType = CommandType.StoredProcedure;
-                objCmd.Parameters.Add(new SqlParameter("@UserName", UserName ?? string.Empty));
-                dt.Load(objCmd.ExecuteReader());
-            }
-            objConDB.CloseConnectDB();
-            return dt;
         }
     }
 }
