@@ -40,7 +40,7 @@ namespace ASP {
                 // page.
                 dependencies = new string[2];
                 dependencies[0] = "~/Pages/CSR_AuditType.aspx";
-                dependencies[1] = "~/iContent_CSR.Master";
+                dependencies[1] = "~/iContent_v3_1_1.Master";
                 pages_csr_audittype_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 pages_csr_audittype_aspx.__initialized = true;
             }
@@ -2943,10 +2943,7 @@ namespace ASP {
             #line hidden
             
             #line 151 "/Pages/CSR_AuditType.aspx"
-            // With AllowCustomPaging, the grid shows only the rows it is given and takes the page
-            // count from VirtualItemCount. The data code must load one 10-row page at a time and
-            // set that count, or only one page of links appears.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid pages the rows it is given.
             
             #line default
             
@@ -4272,7 +4269,7 @@ namespace ASP {
             #line hidden
             
             #line 1 "/Pages/CSR_AuditType.aspx"
-            __ctrl.MasterPageFile = "~/iContent_CSR.Master";
+            __ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             
             #line default
             
