@@ -40,18 +40,24 @@ CREATE TABLE dbo.tbl_UserMenu (
 )
 GO
 -- The user's menu: the entries the user's office has and the user's role may read, and those
--- given to the user.
+-- given to the user, with the top entries (screen types) they stand under: RoleAccess grants the
+-- entries under a screen type, not the screen type itself.
 CREATE PROCEDURE dbo.GetUserMenu @UserID nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
+    WITH granted AS (
+        SELECT ra.MenuID FROM tbl_RoleAccess ra
+        JOIN tbl_User u ON u.Role = ra.RoleID
+        JOIN tbl_menu_office mo ON mo.OfficeID = u.OfficeID AND mo.MenuID = ra.MenuID
+        WHERE u.UserID = @UserID AND ra.Readable = 'Y'
+        UNION
+        SELECT um.MenuID FROM tbl_UserMenu um WHERE um.UserID = @UserID
+    )
     SELECT m.MenuID, m.MenuNm, m.MenuNmEN, m.ParentID, m.MenuPage, m.PageName, m.OrderBy
     FROM tbl_menu m
-    WHERE m.MenuID IN (SELECT ra.MenuID FROM tbl_RoleAccess ra
-                       JOIN tbl_User u ON u.Role = ra.RoleID
-                       JOIN tbl_menu_office mo ON mo.OfficeID = u.OfficeID AND mo.MenuID = ra.MenuID
-                       WHERE u.UserID = @UserID AND ra.Readable = 'Y')
-       OR m.MenuID IN (SELECT um.MenuID FROM tbl_UserMenu um WHERE um.UserID = @UserID)
+    WHERE m.MenuID IN (SELECT MenuID FROM granted)
+       OR m.MenuID IN (SELECT c.ParentID FROM tbl_menu c WHERE c.MenuID IN (SELECT MenuID FROM granted))
     ORDER BY m.OrderBy, m.MenuID;
 END
 GO

@@ -164,11 +164,11 @@ INSERT INTO tbl_Roles (RoleID, RoleNm) VALUES (N'2', N'Nhân viên')
 GO
 INSERT INTO tbl_Roles (RoleID, RoleNm) VALUES (N'3', N'Khách hàng')
 GO
-INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'1', N'~/Default.aspx')
+INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'1', N'~/Pages/UserInformation.aspx')
 GO
-INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'2', N'~/Default.aspx')
+INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'2', N'~/Pages/UserInformation.aspx')
 GO
-INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'3', N'~/Default.aspx')
+INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'3', N'~/Pages/UserInformation.aspx')
 GO
 -- Every role, with whether the office uses it (Checked 'Y'/'N') and its home page there.
 CREATE PROCEDURE dbo.GetRolesOnOffice @OfficeID nvarchar(50)
