@@ -2106,10 +2106,7 @@ namespace ASP {
             #line hidden
             
             #line 232 "C:\\BaseEMR\\Pages\\iContrack_WEB_40\\Pages\\GroupTest.aspx"
-            // With custom paging, the grid does not slice the data itself. Code-behind must bind
-            // one page of at most 15 rows and set VirtualItemCount, or the pager cannot count
-            // pages. Example: 40 rows gives 3 pages of 15, 15 and 10.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             
             #line default
             #line hidden

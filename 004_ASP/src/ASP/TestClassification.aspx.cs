@@ -1064,10 +1064,7 @@ namespace ASP {
             @__ctrl.ShowHeaderWhenEmpty = true;
             @__ctrl.EmptyDataText = "No Status found.";
             @__ctrl.AllowPaging = true;
-            // With custom paging the grid shows only the rows it is given as the current page. The
-            // page count comes from VirtualItemCount, which must be set on every bind or the pager
-            // shows a single page.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             // Ten rows per page. With 95 records the pager offers 10 pages.
             @__ctrl.PageSize = 10;
             this.@__BuildControl__control23(@__ctrl.PagerStyle);

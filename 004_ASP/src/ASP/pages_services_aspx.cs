@@ -1494,10 +1494,7 @@ namespace ASP {
 #line 1122 "/Pages/Services.aspx"
             __ctrl.AllowPaging = true;
 #line 1122 "/Pages/Services.aspx"
-            // With custom paging the grid does not slice the data itself. The bound source must
-            // hold only the current page of at most 10 rows, and the page count comes from
-            // VirtualItemCount. For example, a VirtualItemCount of 95 gives 10 pages.
-            __ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
 #line 1122 "/Pages/Services.aspx"
             __ctrl.PageSize = 10;
 #line 1122 "/Pages/Services.aspx"

@@ -2,11 +2,10 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using elvaVio;
 
 namespace fenrebex.Pages
 {
-    public partial class GroupTest : CookieClass
+    public partial class GroupTest : fenrebex.Base.BasePage
     {
     }
 }
