@@ -1,0 +1,61 @@
+using System;
+using System.Net;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>The jobs of the G6 pages (CSR audits and the accounting logbook), driven through the site as a logged-in user.</summary>
+    [Collection("site")]
+    public class G6CsrTests
+    {
+        const string Content = "ctl00$ContentPlaceHolderHome$";
+
+        static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        static string Alert(string html)
+        {
+            Match alert = Regex.Match(html, "alert\\(\"([^\"]*)\"\\)");
+            return alert.Success ? Regex.Unescape(alert.Groups[1].Value) : null;
+        }
+
+        static string Value(string html, string id)
+        {
+            Match input = Regex.Match(html, "<input[^>]*value=\"([^\"]*)\"[^>]*id=\"ctl00_ContentPlaceHolderHome_" + id + "\"");
+            return input.Success ? WebUtility.HtmlDecode(input.Groups[1].Value) : null;
+        }
+
+        [Fact]
+        public async Task AuditTypeIsSavedFoundAndPickedIntoTheForm()
+        {
+            const string page = "/Pages/CSR_AuditType.aspx";
+            string name = "Audit " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Equal("Đã lưu.", Alert(await browser.Post(page, Content + "txtName", name, Content + "txtRemark", "SMETA", Content + "ddlStatus", "Active", Content + "btSave", "Save")));
+            string code = Value(browser.Html, "txtCode");
+            Assert.Equal(name, Site.Sql("SELECT Name FROM tbl_CSR_AuditType WHERE OfficeID = '1' AND Code = @p0", int.Parse(code)));
+
+            await browser.Get(page);
+            Assert.Contains("getCode(&#39;" + code + "&#39;);\">" + name + "<", await browser.Post(page, Content + "ddlStatus", "Active", Content + "btSearch", "Search"));
+            await browser.Post(page, Content + "hdnCode", code, Content + "btSearch", "Search");
+            Assert.Equal(name, Value(browser.Html, "txtName"));
+            Assert.Equal("SMETA", Value(browser.Html, "txtRemark"));
+        }
+
+        [Fact]
+        public async Task AuditTypeWithoutANameIsNotSaved()
+        {
+            const string page = "/Pages/CSR_AuditType.aspx";
+            int before = Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CSR_AuditType"));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.StartsWith("Nhập tên loại đánh giá", Alert(await browser.Post(page, Content + "txtName", " ", Content + "btSave", "Save")));
+            Assert.Equal(before, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CSR_AuditType")));
+        }
+    }
+}
