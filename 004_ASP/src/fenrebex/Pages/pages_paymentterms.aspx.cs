@@ -8,7 +8,7 @@ using DataAccess;
 
 namespace fenrebex.Pages
 {
-    public partial class PaymentTerms : fenrebex.BasePageDefault
+    public partial class PaymentTerms : fenrebex.Base.BasePage
     {
         /// <summary>
         /// Declared by hand, not generated; each field must keep the exact ID of its control in

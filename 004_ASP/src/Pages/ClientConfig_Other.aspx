@@ -19,7 +19,8 @@
             $("#hbtSave").on("click", function () {
 
                 $('#<%=btSave.ClientID %>').click();
-        }
+            });
+        });
     </script>
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>

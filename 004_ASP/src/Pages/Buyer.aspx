@@ -1,4 +1,5 @@
 <%@ Page Title="Quản lý TT Khách hàng - Người mua" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" CodeBehind="Buyer.aspx.cs" Inherits="fenrebex.Pages.Buyer" EnableEventValidation="false" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
 
@@ -594,7 +595,7 @@
                     </div>
                     <div class="card-body m-0 p-0">
                         <div class="table-responsive" style="height: 85vh!important;">
-                            <asp:GridView ID="gvListofCust" EnableModelValidation="true" CssClass="table table-sm table-bordered table-hover w-100" HeaderStyle-CssClass="iGridViewHeader" ShowHeaderWhenEmpty="true" EmptyDataText="Không tìm thấy dữ liệu" RowStyle-Wrap="true" runat="server" AutoGenerateColumns="False" AllowCustomPaging="True" AllowPaging="True" PageSize="15" OnPageIndexChanging="OnPaging">
+                            <asp:GridView ID="gvListofCust" EnableModelValidation="true" CssClass="table table-sm table-bordered table-hover w-100" HeaderStyle-CssClass="iGridViewHeader" ShowHeaderWhenEmpty="true" EmptyDataText="Không tìm thấy dữ liệu" RowStyle-Wrap="true" runat="server" AutoGenerateColumns="False" AllowCustomPaging="False" AllowPaging="True" PageSize="15" OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="True" BackColor="#284775" />
                                 <Columns>
                                     <asp:TemplateField HeaderText="#">
@@ -631,7 +632,7 @@
                                     </asp:BoundField>
                                 </Columns>
                             </asp:GridView>
-                            <asp:GridView ID="gvListofUser" EnableModelValidation="true" CssClass="table table-sm table-bordered table-hover w-100" HeaderStyle-CssClass="iGridViewHeader" runat="server" AutoGenerateColumns="False" AllowCustomPaging="True" AllowPaging="True" PageSize="15" OnPageIndexChanging="OnPaging">
+                            <asp:GridView ID="gvListofUser" EnableModelValidation="true" CssClass="table table-sm table-bordered table-hover w-100" HeaderStyle-CssClass="iGridViewHeader" runat="server" AutoGenerateColumns="False" AllowCustomPaging="False" AllowPaging="True" PageSize="15" OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="True" BackColor="#284775" />
                                 <Columns>
                                     <asp:TemplateField HeaderText="Tên đăng nhập">

@@ -1,0 +1,123 @@
+using System;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>The jobs of the G5 pages (customers, quotations and billing), driven through the site as a logged-in user.</summary>
+    [Collection("site")]
+    public class G5CustomersTests
+    {
+        const string Content = "ctl00$ContentPlaceHolderHome$";
+
+        static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        [Fact]
+        public async Task PaymentTermsSavesATermAndRefusesOneWithoutAName()
+        {
+            string name = "Net 30 " + Unique();
+            const string page = "/Pages/PaymentTerms.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Đã lưu quy định thanh toán", await browser.Post(page, Content + "txtName", name, Content + "txtDscription", "Thanh toán trong 30 ngày",
+                Content + "ddlPrepayment", "N", Content + "txtDueDays", "30", Content + "btSave", "Save"));
+            Assert.Equal(30, Convert.ToInt32(Site.Sql("SELECT DueDays FROM tbl_PaymentTerms WHERE Name = @p0", name)));
+            await browser.Get(page);
+            Assert.Contains("Name of Payment Terms is required.", await browser.Post(page, Content + "txtName", "", Content + "txtDscription", "x", Content + "btSave", "Save"));
+        }
+
+        [Fact]
+        public async Task PaymentTermsListsTheTermsAndLoadsThePickedOne()
+        {
+            string name = "COD " + Unique();
+            int code = 900000 + new Random().Next(99999);
+            Site.Sql("INSERT INTO tbl_PaymentTerms (OfficeID, Code, Name, Dscription, Prepayment, DueDays) VALUES ('1', @p0, @p1, N'Trả ngay', 'Y', 7)", code, name);
+            const string page = "/Pages/PaymentTerms.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains(">" + name + "<", await browser.Post(page, Content + "txtName", name, Content + "btSearch", "Search"));
+            string html = await browser.Post(page, Content + "hdnCode", code.ToString(), Content + "btSearch", "Search");
+            Assert.Contains("value=\"" + name + "\"", html);
+            Assert.Contains("value=\"7\"", html);
+        }
+
+        [Fact]
+        public async Task ClientConfigOtherSavesEditsAndDeletesNames()
+        {
+            string name = "Cấu hình " + Unique();
+            const string page = "/Pages/ClientConfig_Other.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Đã lưu.", await browser.Post(page, Content + "txtConfigName", name, Content + "txtDisplayName", "Report " + name, Content + "ckCSTeam", "on", Content + "btSave", "Lưu"));
+            string id = Convert.ToString(Site.Sql("SELECT ConfigID FROM tbl_Client_Config WHERE ConfigName = @p0", name));
+            Assert.Equal("Y", Site.Sql("SELECT CSTeam FROM tbl_Client_Config WHERE ConfigID = @p0", id));
+            await browser.Get(page);
+            Assert.Contains("Tên không được để trống.", await browser.Post(page, Content + "txtConfigName", "", Content + "txtDisplayName", "x", Content + "btSave", "Lưu"));
+            await browser.Get(page);
+            Assert.Contains("value=\"Report " + name + "\"", await browser.Post(page, Content + "hdnID", id, Content + "btSearch", "Tìm kiếm"));
+            Assert.Contains("Đã xóa.", await browser.Post(page, Content + "hdnID", id, Content + "btDel", "Del"));
+            Assert.Null(Site.Sql("SELECT ConfigID FROM tbl_Client_Config WHERE ConfigID = @p0", id));
+        }
+
+        [Fact]
+        public async Task BuyerSavesACustomerAndFindsItInTheList()
+        {
+            string name = "Công ty Gạo " + Unique();
+            const string page = "/Pages/Buyer.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Đã lưu khách hàng", await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "12 Lê Lợi, Sóc Trăng",
+                Content + "txtTaxCode", "2200112233", Content + "ddlCountry", "VN", Content + "ddlCurrency", "VND", Content + "ddlStatus", "Active", Content + "btSave", "Lưu"));
+            string id = Convert.ToString(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustName = @p0", name));
+            await browser.Get(page);
+            Assert.Contains("getCode('" + id + "');", await browser.Post(page, Content + "txtCustName", name, Content + "btSearch", "Tìm kiếm"));
+            string html = await browser.Post(page, Content + "hdnCustID", id, Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("value=\"2200112233\"", html);
+            Assert.Contains("<option selected=\"selected\" value=\"VND\">", html);
+        }
+
+        [Fact]
+        public async Task BuyerGivesANewClientCodeOnlyWithTheFieldsTheFormAsksFor()
+        {
+            string name = "Thủy sản " + Unique();
+            const string page = "/Pages/Buyer.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Vui lòng nhập Mã số thuế.", await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "Cà Mau", Content + "btNewCode", "Tạo mã KH"));
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "Cà Mau", Content + "txtTaxCode", "2000393273", Content + "txtTelNo", "0290",
+                Content + "txtAttn", "Anh Minh", Content + "txtEmail", "mp@example.com", Content + "txtBusiness", "Thủy sản", Content + "txtContact", "Chị Lan",
+                Content + "txtAddr_Rcpt", "Cà Mau", Content + "btNewCode", "Tạo mã KH");
+            Assert.StartsWith("KH", Convert.ToString(Site.Sql("SELECT ClientCode FROM tbl_Customer WHERE CustName = @p0", name)));
+        }
+
+        [Fact]
+        public async Task BuyerNamesTheSalespersonPickedFromTheUsers()
+        {
+            const string page = "/Pages/Buyer.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("getCode('admin');", await browser.Post(page, Content + "btOwnerName", "..."));
+            Assert.Contains("value=\"Administrator\"", await browser.Post(page, Content + "hdnOwnerID", "admin", Content + "btOwnerName", "..."));
+        }
+
+        [Fact]
+        public async Task BuyerExportsTheListAndDeletesACustomer()
+        {
+            string name = "Xóa " + Unique();
+            int id = 800000 + new Random().Next(99999);
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, Location, CustType) VALUES (@p0, @p1, N'Hà Nội', '1', 'BUYER')", id, name);
+            const string page = "/Pages/Buyer.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.StartsWith("PK", await browser.Post(page, Content + "txtCustName", name, Content + "btExport", "Xuất File"));
+            await browser.Get(page);
+            await browser.Post(page, Content + "hdnCustID", id.ToString(), Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("Đã xóa khách hàng " + id + ".", await browser.Post(page, Content + "btDelete", "Xóa"));
+            Assert.Null(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustID = @p0", id));
+        }
+    }
+}
