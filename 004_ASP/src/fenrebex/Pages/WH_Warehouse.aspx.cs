@@ -12,10 +12,9 @@ using fenrebex.PMs;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using ASP;
-using iExcel;
 namespace fenrebex.Pages
 {
-    public partial class WH_Warehouse : fenrebex.PageBase
+    public partial class WH_Warehouse : fenrebex.Base.BasePage
     {
         public String ChuyenSangChuKhongDau(String value)
         {
@@ -73,7 +72,9 @@ namespace fenrebex.Pages
             return result;
         }
         private void pageLoad()
-        { }
+        {
+            LoadForm();
+        }
         void ShowDefault()
         {
             ProcessMethod();
@@ -90,6 +91,7 @@ namespace fenrebex.Pages
 
         protected void btSearch_Click(object sender, EventArgs e)
         {
+            LoadWarehouse();
         }
         protected void OnPaging(object sender, GridViewPageEventArgs e)
         {
