@@ -59,7 +59,7 @@ namespace ASP
         private void BuildControlTree()
         {
             Title = "Allowance Setting";
-            MasterPageFile = "~/iContent_CSR.Master";
+            MasterPageFile = "~/iContent_v3_1_1.Master";
             InitializeCulture();
             // All visible content goes into the master page's ContentPlaceHolderHome slot. Any
             // other slot would need its own template.
@@ -306,10 +306,8 @@ namespace ASP
             grid.AutoGenerateColumns = false;
             grid.Width = new Unit(100d, UnitType.Percentage);
             grid.EnableModelValidation = true;
-            // With custom paging the grid does not slice its data source. Each bind must supply
-            // just the current page of 10 rows and set VirtualItemCount for the pager to show the
-            // right page count.
-            grid.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid is bound to the whole list and pages it
+            // itself, 10 rows a page.
             grid.AllowPaging = true;
             grid.PageSize = 10;
             grid.CssClass = "table table-sm table-bordered table-hover second";

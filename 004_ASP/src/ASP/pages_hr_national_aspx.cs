@@ -7,7 +7,7 @@ namespace ASP
     /// pages_hr_national_aspx
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGlobalScope()]
-    public class pages_hr_national_aspx : HR_National, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
+    public class pages_hr_national_aspx : fenrebex.Pages.HR_National, global::System.Web.SessionState.IRequiresSessionState, global::System.Web.IHttpHandler {
         
         private static bool __initialized;
         
@@ -880,10 +880,8 @@ namespace ASP
             __ctrl.AutoGenerateColumns = false;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
             __ctrl.EnableModelValidation = true;
-            // With custom paging, the grid does not page its own data source. The code behind must
-            // set VirtualItemCount and bind only the current page, 10 rows here. Without
-            // VirtualItemCount, the pager does not show more pages.
-            __ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid is bound to the whole list and pages it
+            // itself, 10 rows here.
             __ctrl.AllowPaging = true;
             __ctrl.PageSize = 10;
             __ctrl.CssClass = "table table-sm table-bordered table-hover second";
@@ -1252,7 +1250,7 @@ namespace ASP
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(global::ASP.pages_hr_national_aspx __ctrl) {
             __ctrl.Title = "National Setting";
-            __ctrl.MasterPageFile = "~/iContent_CSR.Master";
+            __ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             // Culture is set before the content template is added, so the controls it builds see
             // the request culture.
             this.InitializeCulture();

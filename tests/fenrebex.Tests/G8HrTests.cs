@@ -1,0 +1,71 @@
+using System;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>The jobs of the G8 HR and accounting pages, driven through the site as a logged-in user from the menu.</summary>
+    [Collection("site")]
+    public class G8HrTests
+    {
+        const string Content = "ctl00$ContentPlaceHolderHome$";
+
+        static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        /// <summary>Opens the page through its menu link, as a user does after logging on.</summary>
+        static async Task<Site.Browser> FromMenu(string page)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("<a href=\"" + page + "\">", await browser.Get(page));
+            return browser;
+        }
+
+        [Fact]
+        public async Task ContractTypeRefusesAnEmptyNameAndSavesNewTypes()
+        {
+            string name = "CT" + Unique();
+            const string page = "/Pages/HR_Contract_Type.aspx";
+            Site.Browser browser = await FromMenu(page);
+            Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(page, Content + "txtName", "", Content + "btSave", "Save"));
+            string html = await browser.Post(page, Content + "txtCode", "", Content + "txtName", name, Content + "txtTerm", "12", Content + "ddlStatus", "Y", Content + "btSave", "Save");
+            Assert.Contains("alert(\"Saved.\")", html);
+            Assert.Equal(12, Convert.ToInt32(Site.Sql("SELECT Term FROM tbl_hr_contract_type WHERE Name = @p0", name)));
+        }
+
+        [Fact]
+        public async Task ContractTypeSearchListsTheTypesAndLoadsThePickedOne()
+        {
+            string name = "CT" + Unique();
+            Site.Sql("INSERT INTO tbl_hr_contract_type (Code, Name, Term, Status) SELECT ISNULL(MAX(Code), 0) + 1, @p0, 6, 'Y' FROM tbl_hr_contract_type", name);
+            Site.Sql("INSERT INTO tbl_hr_contract_type (Code, Name, Term, Status) SELECT ISNULL(MAX(Code), 0) + 1, @p0, 36, 'Y' FROM tbl_hr_contract_type", name + "B");
+            string code = Site.Sql("SELECT Code FROM tbl_hr_contract_type WHERE Name = @p0", name + "B").ToString();
+            const string page = "/Pages/HR_Contract_Type.aspx";
+            Site.Browser browser = await FromMenu(page);
+            string list = await browser.Post(page, Content + "txtName", name, Content + "btSearch", "Search");
+            Assert.Contains(">" + name + "<", list);
+            Assert.Contains(">" + name + "B<", list);
+            string form = await browser.Post(page, Content + "hdnCode", code, Content + "btSearch", "Search");
+            Assert.Contains("value=\"36\"", form);
+            Assert.Contains("value=\"" + code + "\"", form);
+        }
+
+        [Fact]
+        public async Task NationalRefusesAnEmptyNameAndUpdatesThePickedNationality()
+        {
+            string name = "NA" + Unique();
+            const string page = "/Pages/HR_National.aspx";
+            Site.Browser browser = await FromMenu(page);
+            Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(page, Content + "txtName", "", Content + "btSave", "Save"));
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name, Content + "txtOrder", "3", Content + "ddlStatus", "Y", Content + "btSave", "Save"));
+            string code = Site.Sql("SELECT Code FROM tbl_hr_national WHERE Name = @p0", name).ToString();
+            Assert.Contains(">" + name + "<", await browser.Post(page, Content + "txtName", name, Content + "btSearch", "Search"));
+            await browser.Post(page, Content + "hdnCode", code, Content + "btSearch", "Search");
+            await browser.Post(page, Content + "txtCode", code, Content + "txtName", name + "X", Content + "txtOrder", "4", Content + "ddlStatus", "N", Content + "btSave", "Save");
+            Assert.Equal("N", Site.Sql("SELECT Status FROM tbl_hr_national WHERE Code = @p0", int.Parse(code)));
+            Assert.Equal(name + "X", Site.Sql("SELECT Name FROM tbl_hr_national WHERE Code = @p0", int.Parse(code)));
+        }
+    }
+}
