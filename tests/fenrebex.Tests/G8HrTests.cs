@@ -15,11 +15,12 @@ namespace fenrebex.Tests
             return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         }
 
-        /// <summary>Opens the page through its menu link, as a user does after logging on.</summary>
+        /// <summary>Opens the page through its menu link on the page the log-on lands on, as a user does.</summary>
         static async Task<Site.Browser> FromMenu(string page)
         {
             Site.Browser browser = await Site.LoggedIn();
-            Assert.Contains("<a href=\"" + page + "\">", await browser.Get(page));
+            Assert.Contains("<a href=\"" + page + "\">", browser.Html);
+            await browser.Get(page);
             return browser;
         }
 

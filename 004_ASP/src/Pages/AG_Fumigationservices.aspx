@@ -1,5 +1,6 @@
 <%@ Page Title="Fumigation Services Setting" Language="C#" AutoEventWireup="True" EnableEventValidation="false"
     EnableViewState="True" Inherits="fenrebex.Pages.AG_Fumigationservices" MasterPageFile="~/iContent_v2.Master" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="Server">
     <script type="text/javascript">
@@ -153,7 +154,7 @@
                             <asp:GridView ID="gvFumigation_Services" runat="server" EnableModelValidation="True" OnPageIndexChanging="OnPaging"
                                 AutoGenerateColumns="False" CssClass="table table-bordered table-hover small"
                                 ShowHeaderWhenEmpty="True" EmptyDataText="No Lighter Infor Found."
-                                AllowPaging="True" AllowCustomPaging="True" PageSize="10">
+                                AllowPaging="True" PageSize="10">
                                 <Columns>
                                     <asp:TemplateField HeaderText="Code" ItemStyle-HorizontalAlign="Center" ItemStyle-Width="10%">
                                         <ItemTemplate>

@@ -5,10 +5,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Linq;
-using fenrebex.SLL;
 using DataAccess;
-using DataAccess.InformationCatalog;
-using DataAccess.AgriCultural;
 using System.Data.SqlClient;
 using System.Configuration;
 using AjaxControlToolkit;
@@ -257,7 +254,6 @@ namespace fenrebex.Pages
                 ShowHeaderWhenEmpty = true,
                 EmptyDataText = "No Lighter Infor Found.",
                 AllowPaging = true,
-                AllowCustomPaging = true,
                 PageSize = 10
             };
 

@@ -1,0 +1,105 @@
+-- G7 agriculture inspection: lighters, fumigation services, client BSFs and their values, the
+-- agricultural document list; their menu entries.
+
+-- AG_Lighter: the lighters (barges) that carry the goods (cls_tbl_AG_Lighter).
+CREATE TABLE dbo.tbl_AG_Lighter (
+    Code int NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    [Group] nvarchar(100) NULL,
+    Remark nvarchar(500) NULL,
+    OrderNo int NULL,
+    OtherYN nvarchar(1) NULL,
+    ControlID nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+-- One row by its code, or those whose name holds the text.
+CREATE PROCEDURE dbo.AG_Lighter_List @Code nvarchar(20), @Name nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name, OfficeID, [Group], Remark, OrderNo, OtherYN, ControlID, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn
+    FROM tbl_AG_Lighter
+    WHERE (@Code = '' OR Code = CAST(@Code AS int))
+      AND (@Name = '' OR Name LIKE '%' + @Name + '%')
+    ORDER BY Code;
+END
+GO
+-- Saves a row: code 0 adds one under the next code, another code updates that one.
+CREATE PROCEDURE dbo.AG_Lighter_Save @Code nvarchar(20), @Name nvarchar(200), @OfficeID nvarchar(50), @Group nvarchar(100),
+    @Remark nvarchar(500), @OrderNo nvarchar(20), @OtherYN nvarchar(1), @ControlID nvarchar(50), @CreatedBy nvarchar(50),
+    @CreatedOn nvarchar(30), @LatestUpdatedBy nvarchar(50), @LatestUpdatedOn nvarchar(30)
+AS
+BEGIN
+    IF CAST(@Code AS int) = 0
+        INSERT INTO tbl_AG_Lighter (Code, Name, OfficeID, [Group], Remark, OrderNo, OtherYN, ControlID, CreatedBy, CreatedOn)
+        SELECT ISNULL(MAX(Code), 0) + 1, @Name, @OfficeID, @Group, @Remark, CAST(@OrderNo AS int), @OtherYN, @ControlID, @CreatedBy, GETDATE()
+        FROM tbl_AG_Lighter;
+    ELSE
+        UPDATE tbl_AG_Lighter
+        SET Name = @Name, OfficeID = @OfficeID, [Group] = @Group, Remark = @Remark, OrderNo = CAST(@OrderNo AS int),
+            OtherYN = @OtherYN, ControlID = @ControlID, LatestUpdatedBy = @LatestUpdatedBy, LatestUpdatedOn = GETDATE()
+        WHERE Code = CAST(@Code AS int);
+END
+GO
+
+-- AG_Fumigationservices: the fumigation services (cls_tbl_AG_Fumigation_Services).
+CREATE TABLE dbo.tbl_AG_Fumigation_Services (
+    Code int NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    [Group] nvarchar(100) NULL,
+    Remark nvarchar(500) NULL,
+    OrderNo int NULL,
+    OtherYN nvarchar(1) NULL,
+    ControlID nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+-- One row by its code, or those whose name holds the text.
+CREATE PROCEDURE dbo.AG_Fumigation_Services_List @Code nvarchar(20), @Name nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name, OfficeID, [Group], Remark, OrderNo, OtherYN, ControlID, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn
+    FROM tbl_AG_Fumigation_Services
+    WHERE (@Code = '' OR Code = CAST(@Code AS int))
+      AND (@Name = '' OR Name LIKE '%' + @Name + '%')
+    ORDER BY Code;
+END
+GO
+-- Saves a row: code 0 adds one under the next code, another code updates that one.
+CREATE PROCEDURE dbo.AG_Fumigation_Services_Save @Code nvarchar(20), @Name nvarchar(200), @OfficeID nvarchar(50), @Group nvarchar(100),
+    @Remark nvarchar(500), @OrderNo nvarchar(20), @OtherYN nvarchar(1), @ControlID nvarchar(50), @CreatedBy nvarchar(50),
+    @CreatedOn nvarchar(30), @LatestUpdatedBy nvarchar(50), @LatestUpdatedOn nvarchar(30)
+AS
+BEGIN
+    IF CAST(@Code AS int) = 0
+        INSERT INTO tbl_AG_Fumigation_Services (Code, Name, OfficeID, [Group], Remark, OrderNo, OtherYN, ControlID, CreatedBy, CreatedOn)
+        SELECT ISNULL(MAX(Code), 0) + 1, @Name, @OfficeID, @Group, @Remark, CAST(@OrderNo AS int), @OtherYN, @ControlID, @CreatedBy, GETDATE()
+        FROM tbl_AG_Fumigation_Services;
+    ELSE
+        UPDATE tbl_AG_Fumigation_Services
+        SET Name = @Name, OfficeID = @OfficeID, [Group] = @Group, Remark = @Remark, OrderNo = CAST(@OrderNo AS int),
+            OtherYN = @OtherYN, ControlID = @ControlID, LatestUpdatedBy = @LatestUpdatedBy, LatestUpdatedOn = GETDATE()
+        WHERE Code = CAST(@Code AS int);
+END
+GO
+
+-- Menu entries of the G7 pages, given to the first office and role.
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
+    (N'1701', N'Sà lan', N'Lighters', N'17', N'~/Pages/AG_Lighter.aspx', N'AG_Lighter', 1),
+    (N'1702', N'Dịch vụ khử trùng', N'Fumigation services', N'17', N'~/Pages/AG_Fumigationservices.aspx', N'AG_Fumigationservices', 2)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
+GO
