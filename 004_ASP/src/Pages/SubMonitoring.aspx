@@ -1,4 +1,5 @@
 <%@ Page Title="Theo dõi mẫu - Leader" Language="C#" AutoEventWireup="true" CodeBehind="SubMonitoring.aspx.cs" Inherits="fenrebex.Pages.SubMonitoring" MasterPageFile="~/iContent_v3_1_1.Master" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">

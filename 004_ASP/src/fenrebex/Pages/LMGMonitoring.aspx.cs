@@ -46,10 +46,10 @@ namespace fenrebex.Pages
             try
             {
                 DataAccess.Lab_ReportTemplate DB = new DataAccess.Lab_ReportTemplate();
-                // Session["User"] must be set before a search; if it is missing, ToString throws
+                // Session["UserID"] must be set before a search; if it is missing, ToString throws
                 // and the catch leaves the grid as it was. Both filters are trimmed and may be
                 // empty.
-                dsWriteable = DB.GetData_LMGMonitor(Session["User"].ToString(),txtIHNo.Text.Trim(),txtLabDueDate.Text.Trim());
+                dsWriteable = DB.GetData_LMGMonitor(Session["UserID"].ToString(),txtIHNo.Text.Trim(),txtLabDueDate.Text.Trim());
               
                 DataSetHelper dsHelper = new DataSetHelper(dsWriteable);
                 gvMonitor.DataSource = dsHelper.dsClone;

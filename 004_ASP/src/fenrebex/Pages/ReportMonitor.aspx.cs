@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using fenrebex.DataLayer;
 using System.Web.Configuration;
 using System.Data.SqlClient;
 using System.Web.UI.DataVisualization.Charting;

@@ -2,6 +2,7 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
+    <asp:SqlDataSource ID="sqlReportMonitor" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>" CancelSelectOnNullParameter="false" />
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>
             <div class="card p-0" id="card_main">
@@ -58,7 +59,7 @@
                         </div>
 
                         <div id="tb_data_po1" class="card-body table-responsive pb-1 pt-0 pr-0 pl-0 mt-1 mb-1">
-                            <asp:GridView ID="gvMonitor" runat="server" AutoGenerateColumns="false" CssClass="table table-sm table-bordered table-hover w-100"
+                            <asp:GridView ID="gvMonitor" runat="server" DataSourceID="sqlReportMonitor" AutoGenerateColumns="false" CssClass="table table-sm table-bordered table-hover w-100"
                                 ShowHeaderWhenEmpty="true" EmptyDataText="Không tìm thấy dữ liệu" HeaderStyle-CssClass="iGridViewHeader"
                                 OnSelectedIndexChanged="OnSelectedIndexChanged" OnRowDataBound="OnRowDataBound">
                                 <Columns>
