@@ -57,5 +57,51 @@ namespace fenrebex.Tests
             Assert.StartsWith("Nhập tên loại đánh giá", Alert(await browser.Post(page, Content + "txtName", " ", Content + "btSave", "Save")));
             Assert.Equal(before, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CSR_AuditType")));
         }
+
+        static async Task<string> SaveClient(Site.Browser browser, string code, string taxCode)
+        {
+            const string page = "/Pages/CSR_Clients.aspx";
+            await browser.Get(page);
+            return Alert(await browser.Post(page, Content + "txtClientCode", code, Content + "txtCustName", "Công ty " + code, Content + "txtCustNameEN", code + " Co",
+                Content + "txtTaxCode", taxCode, Content + "txtAddress", "12 Lê Lợi", Content + "txtAddressEN", "12 Le Loi", Content + "ddlCurrency", "USD",
+                Content + "ddlStatus", "Active", Content + "btSave", "Save"));
+        }
+
+        [Fact]
+        public async Task ClientIsSavedFoundAndPickedIntoTheForm()
+        {
+            const string page = "/Pages/CSR_Clients.aspx";
+            string code = "CSR" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.StartsWith("Saved client ", await SaveClient(browser, code, "0301234567"));
+            string id = Value(browser.Html, "txtCustID");
+            Assert.Equal("CSR", Site.Sql("SELECT CustType FROM tbl_Customer WHERE CustID = @p0 AND ClientCode = @p1", int.Parse(id), code));
+
+            await browser.Get(page);
+            Assert.Contains("getCode('" + id + "');\">Công ty " + code + "<", WebUtility.HtmlDecode(await browser.Post(page, Content + "txtClientCode", code, Content + "btSearch", "Search")));
+            await browser.Post(page, Content + "hdnCustID", id, Content + "btSearch", "Search");
+            Assert.Equal(code + " Co", Value(browser.Html, "txtCustNameEN"));
+            Assert.Equal("0301234567", Value(browser.Html, "txtTaxCode"));
+        }
+
+        [Fact]
+        public async Task ClientIsDeleted()
+        {
+            string code = "CSR" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveClient(browser, code, "0301234567");
+            string id = Value(browser.Html, "txtCustID");
+            Assert.Equal("Deleted client " + id + ".", Alert(await browser.Post("/Pages/CSR_Clients.aspx", Content + "btDelete", "Delete")));
+            Assert.Null(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustID = @p0", int.Parse(id)));
+        }
+
+        [Fact]
+        public async Task ClientWithoutATaxCodeIsNotSaved()
+        {
+            string code = "CSR" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Equal("Please enter Tax Code.", await SaveClient(browser, code, ""));
+            Assert.Null(Site.Sql("SELECT CustID FROM tbl_Customer WHERE ClientCode = @p0", code));
+        }
     }
 }

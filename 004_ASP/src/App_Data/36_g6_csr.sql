@@ -54,7 +54,8 @@ GO
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
-    (N'1601', N'Loại đánh giá', N'Audit types', N'16', N'~/Pages/CSR_AuditType.aspx', N'CSR_AuditType', 1)
+    (N'1601', N'Loại đánh giá', N'Audit types', N'16', N'~/Pages/CSR_AuditType.aspx', N'CSR_AuditType', 1),
+    (N'1602', N'Khách hàng CSR', N'CSR clients', N'16', N'~/Pages/CSR_Clients.aspx', N'CSR_Clients', 2)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

@@ -7,14 +7,10 @@ using UI = System.Web.UI;
 
 
 using fenrebex;
-using fenrebex.Classes;
-using fenrebex.PInAppData;
-using fenrebex.PInAppCommon;
 using CKEditor.NET;
 using System.Security.Cryptography;
 
 
-using fenrebex.ExportLib;
 
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
@@ -25,7 +21,7 @@ using Microsoft.Reporting.WebForms;
 
 namespace fenrebex.Pages
 {
-    public partial class CSR_Clients : fenreBex
+    public partial class CSR_Clients : fenrebex.Base.BasePage
     {
     }
 }

@@ -319,7 +319,7 @@
                             <div class="table-responsive">
                                 <asp:GridView ID="gvListofCust" runat="server" AutoGenerateColumns="False" EnableModelValidation="True"
                                     CssClass="table table-sm table-bordered table-hover " ShowHeaderWhenEmpty="True" EmptyDataText="No Clients Found!!"
-                                    AllowCustomPaging="True" AllowPaging="True" PageSize="15" OnPageIndexChanging="OnPaging">
+                                    AllowCustomPaging="False" AllowPaging="True" PageSize="15" OnPageIndexChanging="OnPaging">
                                     <RowStyle Wrap="True" />
                                     <Columns>
                                         <asp:TemplateField HeaderText="Client Name" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="40%">
