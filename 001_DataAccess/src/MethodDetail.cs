@@ -181,6 +181,8 @@ namespace DataAccess
                 , new SqlParameter("@LatestUpdatedBy",objMethod.LatestUpdatedBy)
                 , new SqlParameter("@LatestUpdatedTime",objMethod.LatestUpdatedTime)
                 , new SqlParameter("@LocalMethod",objMethod.LocalMethod)
+                , new SqlParameter("@Dscription",objMethod.Dscription)
+                , new SqlParameter("@OfficeID",objMethod.OfficeID)
             };
             using (SqlCommand cmd = new SqlCommand("InsertMethod", objCon.objSqlCon))
             {

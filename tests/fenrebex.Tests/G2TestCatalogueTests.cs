@@ -69,5 +69,47 @@ namespace fenrebex.Tests
             html = await browser.Post("/Pages/Services.aspx", F + "txtID", "", F + "txtName", name, F + "btSearch", "Tìm kiếm");
             Assert.Contains(name, html);
         }
+        [Fact]
+        public async Task MethodIsAddedOpenedExportedAndAnEmptyNameRefused()
+        {
+            string name = NewName("TCVN ");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/MethodDetail.aspx");
+            string html = await browser.Post("/Pages/MethodDetail.aspx", F + "txtMethodName", "", F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng nhập tên phương pháp", html);
+
+            html = await browser.Post("/Pages/MethodDetail.aspx", F + "txtMethodName", name, F + "txtDscription", "Định lượng", F + "ddlStatus", "Active", F + "btSave", "Lưu");
+            Assert.Contains("Lưu thành công", html);
+            string id = Value(html, "txtMethodID");
+            Assert.Equal("Định lượng", Site.Sql("SELECT Dscription FROM tbl_Method WHERE MethodID = @p0", id));
+
+            await browser.Get("/Pages/MethodDetail.aspx");
+            html = await browser.Post("/Pages/MethodDetail.aspx", F + "hdnMethodID", id, F + "btSearch", "Tìm kiếm");
+            Assert.Equal(name, Value(html, "txtMethodName"));
+            html = await browser.Post("/Pages/MethodDetail.aspx", F + "txtMethodID", id, F + "btnExport", "Export");
+            Assert.StartsWith("PK", html);
+        }
+
+        [Fact]
+        public async Task HolidayResumesWorkAfterTheWeekendAndTheNextHoliday()
+        {
+            const string page = "/Pages/Holidays.aspx";
+            int year = 2100 + new Random().Next(800);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtDate", "", F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng nhập ngày nghỉ", html);
+
+            // Find a Thursday in April of the year: Friday is a holiday, the weekend is off.
+            DateTime thursday = new DateTime(year, 4, 1);
+            while (thursday.DayOfWeek != DayOfWeek.Thursday)
+                thursday = thursday.AddDays(1);
+            string friday = thursday.AddDays(1).ToString("dd/MM/yyyy");
+            await browser.Post(page, F + "txtYear", year.ToString(), F + "ddlMonth", "04", F + "txtDate", friday, F + "txtNextWorkingDate", thursday.AddDays(4).ToString("dd/MM/yyyy"), F + "btSave", "Lưu");
+            html = await browser.Post(page, F + "txtYear", year.ToString(), F + "ddlMonth", "04", F + "ckSat", "on", F + "ckSun", "on",
+                F + "txtDate", thursday.ToString("dd/MM/yyyy"), "__EVENTTARGET", F + "txtDate");
+            Assert.Equal(thursday.AddDays(4).ToString("dd/MM/yyyy"), Value(html, "txtNextWorkingDate"));
+            Assert.Contains(friday, html);
+        }
     }
 }

@@ -1310,7 +1310,7 @@ namespace ASP {
             // The header stays visible with no rows, and the empty-data text shows beneath it.
             @__ctrl.ShowHeaderWhenEmpty = true;
             @__ctrl.EmptyDataText = "No holidays setting up.";
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 20;
             this.@__BuildControl__control34(@__ctrl.PagerStyle);
@@ -1768,7 +1768,7 @@ namespace ASP {
             @__ctrl.CssClass = "table table-bordered table-hover table-sm small w-100";
             @__ctrl.HeaderStyle.CssClass = "iGridViewHeader";
             @__ctrl.AllowPaging = true;
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.PageSize = 10;
             this.@__BuildControl__control59(@__ctrl.PagerStyle);
             this.@__BuildControl__control60(@__ctrl.Columns);

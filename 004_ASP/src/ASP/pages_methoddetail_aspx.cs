@@ -1874,10 +1874,7 @@ namespace ASP {
 #line 250 "~//Pages//MethodDetail.aspx"
             __ctrl.HeaderStyle.CssClass = "iGridViewHeader";
 #line 250 "~//Pages//MethodDetail.aspx"
-            // With custom paging, the grid treats the bound data as the current page only. The
-            // code-behind must supply just the 15 rows for the page and set VirtualItemCount, or
-            // the pager shows a single page.
-            __ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
 #line 250 "~//Pages//MethodDetail.aspx"
             __ctrl.AllowPaging = true;
 #line 250 "~//Pages//MethodDetail.aspx"

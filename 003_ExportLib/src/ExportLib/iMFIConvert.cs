@@ -1,0 +1,25 @@
+using System;
+using System.Globalization;
+
+namespace ExportLib
+{
+    /// <summary>
+    /// Value conversions the pages use when they show data (dates as the forms enter them,
+    /// dd/MM/yyyy).
+    /// </summary>
+    public class iMFIConvert
+    {
+        /// <summary>
+        /// A date value as the database gives it (text of a date/time) shown as dd/MM/yyyy; text that
+        /// is not a date comes back as it is. The number format names the culture of the page.
+        /// </summary>
+        public string fn_S_FormatDate(string value, IFormatProvider provider)
+        {
+            DateTime date;
+            if (DateTime.TryParse(value, provider ?? CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+                || DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
+            return value;
+        }
+    }
+}
