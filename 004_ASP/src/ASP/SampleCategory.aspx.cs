@@ -2674,10 +2674,7 @@ namespace ASP
             #line hidden
             
             #line 194 "SampleCategory.aspx"
-            // With custom paging the grid does not slice the data itself. The page count comes
-            // from VirtualItemCount, so 40 items at 15 per page make 3 pages. Each bind must
-            // supply only the current page's rows.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             
             #line default
             #line hidden

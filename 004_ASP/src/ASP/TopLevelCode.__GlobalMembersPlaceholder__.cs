@@ -1,7 +1,6 @@
 namespace ASP { 
     using fenrebex;
     using fenrebex.Pages;
-    using fenrebex.UserControls;
     using System;
     using System.Web;
     using System.Web.Caching;
@@ -11,7 +10,6 @@ namespace ASP {
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
-    using System.Web.UI.HtmlControls.Adapters;
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.Adapters;
     using System.Web.UI.WebControls.WebParts;
@@ -1068,10 +1066,7 @@ namespace ASP {
             @__ctrl.ShowHeaderWhenEmpty = true;
             @__ctrl.EmptyDataText = "No Status found.";
             @__ctrl.AllowPaging = true;
-            // With custom paging the grid does not slice the data itself. The code that binds it
-            // must supply only the current page of rows and set the total count, or the pager
-            // shows the wrong number of pages.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             // 15 rows per page. For example, 31 total rows give pages of 15, 15 and 1.
             @__ctrl.PageSize = 15;
             this.__BuildControl__control22(@__ctrl.PagerStyle);

@@ -1,0 +1,10 @@
+-- G1 samples and service requests: the menu entries of the group's pages, for office 1 and role 1.
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'11', N'Mẫu và yêu cầu dịch vụ', N'Samples and service requests', NULL, NULL, NULL, 11),
+    (N'1101', N'Quản lý tình trạng mẫu', N'Sample status', N'11', N'~/Pages/SampleStatus.aspx', N'SampleStatus', 1),
+    (N'1102', N'Quản lý phân loại mẫu', N'Sample category', N'11', N'~/Pages/SampleCategory.aspx', N'SampleCategory', 2)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'11' OR ParentID = N'11'
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID = N'11' OR ParentID = N'11'
+GO

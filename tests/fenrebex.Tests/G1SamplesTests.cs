@@ -1,0 +1,79 @@
+using System;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>The G1 sample and service-request pages' jobs, through the site.</summary>
+    [Collection("site")]
+    public class G1SamplesTests
+    {
+        const string F = "ctl00$ContentPlaceHolderHome$";
+
+        static string NewName(string prefix)
+        {
+            return prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
+        }
+
+        static string Field(string html, string id)
+        {
+            Match value = Regex.Match(html, "<input[^>]*value=\"([^\"]*)\"[^>]*id=\"ctl00_ContentPlaceHolderHome_" + id + "\"");
+            return value.Success ? System.Net.WebUtility.HtmlDecode(value.Groups[1].Value) : null;
+        }
+
+        static async Task<Site.Browser> Open(string page)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            return browser;
+        }
+
+        /// <summary>Saves a lookup item (SampleStatus, SampleCategory), lists the group and opens the item by its ID.</summary>
+        static async Task SavedListedAndOpened(string page, string group)
+        {
+            Site.Browser browser = await Open(page);
+            string first = NewName("S "), second = NewName("S ");
+            string html = await browser.Post(page, F + "txtName", first, F + "txtNameVN", first + " VN", F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            Assert.Contains("Đã lưu " + first, html);
+            await browser.Post(page, F + "txtName", second, F + "txtNameVN", second + " VN", F + "txtOrderNo", "2", F + "btSave", "Lưu");
+            string id = (string)Site.Sql("SELECT ID FROM tbl_SampleCommon WHERE Name = @p0 AND [Group] = @p1", second, group);
+
+            html = await browser.Post(page, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(">" + first + "</a>", html);
+            Assert.Matches("getCode\\((&#39;|')" + id + "(&#39;|')\\);\">" + second + "</a>", html);
+
+            html = await browser.Post(page, F + "hdnID", id, F + "btSearch", "Tìm kiếm");
+            Assert.Equal(id, Field(html, "txtID"));
+            Assert.Equal(second + " VN", Field(html, "txtNameVN"));
+        }
+
+        [Fact]
+        public Task SampleStatusIsSavedListedAndOpened()
+        {
+            return SavedListedAndOpened("/Pages/SampleStatus.aspx", "SampleStatus");
+        }
+
+        [Fact]
+        public Task SampleCategoryIsSavedListedAndOpened()
+        {
+            return SavedListedAndOpened("/Pages/SampleCategory.aspx", "SampleCategory");
+        }
+
+        [Fact]
+        public async Task SampleStatusWithoutANameIsRefusedAndAnOpenedOneIsUpdatedInPlace()
+        {
+            Site.Browser browser = await Open("/Pages/SampleStatus.aspx");
+            string html = await browser.Post("/Pages/SampleStatus.aspx", F + "txtName", "", F + "txtNameVN", "x", F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng nhập", html);
+
+            string name = NewName("U ");
+            await browser.Post("/Pages/SampleStatus.aspx", F + "txtName", name, F + "txtNameVN", "old", F + "txtOrderNo", "3", F + "btSave", "Lưu");
+            string id = (string)Site.Sql("SELECT ID FROM tbl_SampleCommon WHERE Name = @p0", name);
+            await browser.Post("/Pages/SampleStatus.aspx", F + "hdnID", id, F + "btSearch", "Tìm kiếm");
+            await browser.Post("/Pages/SampleStatus.aspx", F + "txtID", id, F + "txtName", name, F + "txtNameVN", "new", F + "txtOrderNo", "3", F + "btSave", "Lưu");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SampleCommon WHERE Name = @p0", name)));
+            Assert.Equal("new", Site.Sql("SELECT NameVN FROM tbl_SampleCommon WHERE ID = @p0 AND [Group] = 'SampleStatus'", id));
+        }
+    }
+}
