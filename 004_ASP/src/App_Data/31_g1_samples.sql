@@ -1,5 +1,6 @@
--- G1 samples: the lookup lists of the sample pages (sample status, sample category, and the other
--- lists keyed by ID within a group), through DataAccess.SampleCommon.
+-- G1 samples: the lookup lists of the sample pages (sample status, sample category), and those of
+-- the other pages kept through DataAccess.SampleCommon (G2's test classifications, test groups,
+-- services: 32_g2_catalogue.sql), each list keyed by ID within its group.
 
 -- One row a list item; [Group] names the list (SampleStatus, SampleCategory, ...).
 CREATE TABLE dbo.tbl_SampleCommon (
@@ -42,10 +43,10 @@ BEGIN
         IF @ID = ''
             SELECT @ID = RIGHT('0000' + CAST(ISNULL(MAX(CAST(ID AS int)), 0) + 1 AS nvarchar(10)), 4)
             FROM tbl_SampleCommon WHERE [Group] = @Group AND ISNUMERIC(ID) = 1;
-        INSERT INTO tbl_SampleCommon (ID, Name, [Group], Description, OrderNo, CreatedBy, CreatedOn, OtherYN, OfficeID,
-            NameVN, Prefix, trf_checkbox_id, Ref_Object, Base_Item_ID)
-        VALUES (@ID, @Name, @Group, @Description, @OrderNo, @CreatedBy, GETDATE(), @OtherYN, @OfficeID,
-            @NameVN, @Prefix, @trf_checkbox_id, @Ref_Object, @Base_Item_ID);
+        INSERT INTO tbl_SampleCommon (ID, Name, [Group], Description, OrderNo, CreatedBy, CreatedOn, LatestUpdatedBy,
+            LatestUpdatedOn, OtherYN, OfficeID, NameVN, Prefix, trf_checkbox_id, Ref_Object, Base_Item_ID)
+        VALUES (@ID, @Name, @Group, @Description, @OrderNo, @CreatedBy, GETDATE(), @LatestUpdatedBy, GETDATE(), @OtherYN,
+            @OfficeID, @NameVN, @Prefix, @trf_checkbox_id, @Ref_Object, @Base_Item_ID);
     END
 END
 GO
@@ -60,12 +61,12 @@ BEGIN
     FROM tbl_SampleCommon
     WHERE [Group] = @Group AND ID LIKE '%' + @ID + '%'
       AND (@Name = '' OR Name LIKE '%' + @Name + '%' OR NameVN LIKE '%' + @Name + '%')
-    ORDER BY CAST(OrderNo AS int), ID
+    ORDER BY OrderNo, ID
     OFFSET CASE WHEN @PageSize > 0 THEN (@PageIndex - 1) * @PageSize ELSE 0 END ROWS
     FETCH NEXT CASE WHEN @PageSize > 0 THEN @PageSize ELSE 1000000 END ROWS ONLY;
 END
 GO
--- One item of a group (every column), or the whole group when @ID is '' or 'ALL'.
+-- The items of a group whose ID and name hold the texts (every column).
 CREATE PROCEDURE dbo.TableSampleCommon @ID nvarchar(50), @Name nvarchar(500), @Group nvarchar(50)
 AS
 BEGIN
@@ -73,21 +74,21 @@ BEGIN
     SELECT ID, Name, [Group], Description, OrderNo, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn, OtherYN,
            OfficeID, NameVN, Prefix, trf_checkbox_id, Ref_Object, Base_Item_ID
     FROM tbl_SampleCommon
-    WHERE [Group] = @Group AND (@ID IN ('', 'ALL') OR ID = @ID)
-      AND (@Name = '' OR Name LIKE '%' + @Name + '%')
-    ORDER BY CAST(OrderNo AS int), ID;
+    WHERE [Group] = @Group AND ID LIKE '%' + @ID + '%' AND ISNULL(Name, '') LIKE '%' + @Name + '%'
+    ORDER BY OrderNo, ID;
 END
 GO
--- The items of a group for a list, as GetSampleCommonPaging gives them.
+-- One item of a group by its ID, or the whole group for 'ALL' (or ''); an office's own items and the common ones.
 CREATE PROCEDURE dbo.GetdataSampleCommon @ID nvarchar(50), @Group nvarchar(50), @OfficeID nvarchar(50) = ''
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT ID, Name, [Group], Description, OrderNo
+    SELECT ID, Name, [Group], Description, OrderNo, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn, OtherYN,
+           OfficeID, NameVN, Prefix, trf_checkbox_id, Ref_Object, Base_Item_ID
     FROM tbl_SampleCommon
     WHERE [Group] = @Group AND (@ID IN ('', 'ALL') OR ID = @ID)
       AND (@OfficeID = '' OR ISNULL(OfficeID, '') IN ('', @OfficeID))
-    ORDER BY CAST(OrderNo AS int), ID;
+    ORDER BY OrderNo, ID;
 END
 GO
 CREATE PROCEDURE dbo.DeletefromSampleCommon @ID nvarchar(50), @Group nvarchar(50)

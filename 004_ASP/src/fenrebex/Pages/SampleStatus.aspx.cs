@@ -69,9 +69,13 @@ namespace fenrebex.Pages
         {
             string stErrMsg = "";
             DataTable dt = new SampleCommon().TableSampleCommom(ID, "", Group, ref stErrMsg);
-            if (dt == null || dt.Rows.Count == 0)
+            DataRow dr = null;
+            if (dt != null)
+                foreach (DataRow row in dt.Rows)
+                    if (row["ID"].ToString() == ID)
+                        dr = row;
+            if (dr == null)
                 return;
-            DataRow dr = dt.Rows[0];
             txtID.Text = dr["ID"].ToString();
             txtName.Text = dr["Name"].ToString();
             txtNameVN.Text = dr["NameVN"].ToString();
