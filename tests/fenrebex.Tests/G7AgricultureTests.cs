@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -53,6 +55,61 @@ namespace fenrebex.Tests
             await browser.Post(page, Content + "txtCode", code, Content + "txtName", name + "C", Content + "txtRemark", "sửa", Content + "ddlOtherYN", "N", Content + "btSave", "Save");
             Assert.Equal("sửa", Site.Sql("SELECT Remark FROM " + table + " WHERE Code = @p0", int.Parse(code)));
             Assert.Equal(name + "C", Site.Sql("SELECT Name FROM " + table + " WHERE Code = @p0", int.Parse(code)));
+        }
+
+        const string BSF = "/Pages/AG_ClientBSF.aspx";
+        const string Row = Content + "gvBSFContent$ctl0";
+
+        [Fact]
+        public async Task ClientBsfRefusesATickedRowWithoutANameAndAddsNewFields()
+        {
+            string name = "F" + Unique();
+            Site.Browser browser = await FromMenu(BSF);
+            await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "2", Content + "btSearch", "Search");
+            Assert.Contains("alert(\"Row 1: enter the field name and a number as Seq#.\")", await browser.Post(BSF, Row + "2$ckSave", "on", Content + "btSave", "Save"));
+            string html = await browser.Post(BSF, Row + "2$ckSave", "on", Row + "2$txtBSFName", name + "A", Row + "2$txtBSFOrder", "1", Row + "2$ckForReport", "on",
+                Row + "3$ckSave", "on", Row + "3$txtBSFName", name + "B", Row + "3$txtDisplayName", "Cảng", Content + "btSave", "Save");
+            Assert.Contains("alert(\"Saved.\")", html);
+            Assert.Equal("Y", Site.Sql("SELECT ForReport FROM AG_BSFS WHERE BSFName = @p0", name + "A"));
+            Assert.Equal("Cảng", Site.Sql("SELECT BSFDisplayName FROM AG_BSFS WHERE BSFName = @p0", name + "B"));
+        }
+
+        [Fact]
+        public async Task ClientBsfUpdatesTickedRowsAndDeletesMarkedOnes()
+        {
+            string name = "F" + Unique();
+            Site.Sql("INSERT INTO AG_BSFS (CustID, BSFID, BSFName, BSFOrder, ForReport, ForDebit, ForInvoice, ForEmail, Other) SELECT '', ISNULL(MAX(BSFID), 0) + 1, @p0, 1, 'N', 'N', 'N', 'N', 'N' FROM AG_BSFS WHERE CustID = ''", name + "A");
+            Site.Sql("INSERT INTO AG_BSFS (CustID, BSFID, BSFName, BSFOrder, ForReport, ForDebit, ForInvoice, ForEmail, Other) SELECT '', ISNULL(MAX(BSFID), 0) + 1, @p0, 2, 'N', 'N', 'N', 'N', 'N' FROM AG_BSFS WHERE CustID = ''", name + "B");
+            Site.Browser browser = await FromMenu(BSF);
+            string list = await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "0", Content + "btSearch", "Search");
+            Assert.Contains("value=\"" + name + "A\"", list);
+            await browser.Post(BSF, Row + "2$ckSave", "on", Row + "2$txtBSFName", name + "A", Row + "2$txtBSFOrder", "1", Row + "2$ckOther", "on",
+                Row + "3$ckDelete", "on", Content + "btSave", "Save");
+            Assert.Equal("Y", Site.Sql("SELECT Other FROM AG_BSFS WHERE BSFName = @p0", name + "A"));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM AG_BSFS WHERE BSFName = @p0", name + "B")));
+        }
+
+        [Fact]
+        public async Task ClientBsfValuesAreAddedOnceEachAndEdited()
+        {
+            string name = "F" + Unique();
+            Site.Browser browser = await FromMenu(BSF);
+            await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "1", Content + "btSearch", "Search");
+            await browser.Post(BSF, Row + "2$ckSave", "on", Row + "2$txtBSFName", name, Content + "btSave", "Save");
+            string list = await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "0", Content + "btSearch", "Search");
+            string para = Regex.Match(list, "OpenHyperlinkOnNewWindow\\('AG_ClientBSF_Value.aspx','([^']+)'").Groups[1].Value;
+            string page = "/Pages/AG_ClientBSF_Value.aspx?para=" + WebUtility.UrlEncode(para);
+
+            Assert.Contains("value=\"" + name + "\"", await browser.Get(page));
+            await browser.Post(page, Content + "txtValue", "Cái Mép", Content + "btSave", "Save");
+            string html = await browser.Post(page, Content + "txtValue", "Hiệp Phước", Content + "btSave", "Save");
+            Assert.Contains(">Cái Mép<", html);
+            Assert.Contains(">Hiệp Phước<", html);
+            Assert.Contains("Value Exist for Selected BSF", await browser.Post(page, Content + "txtValue", "Cái Mép", Content + "btSave", "Save"));
+            html = await browser.Post(page, Content + "txtValue", "Cát Lái", Content + "hdnRow", "1", Content + "btEdit", "Edit");
+            Assert.Contains(">Cái Mép<", html);
+            Assert.Contains(">Cát Lái<", html);
+            Assert.DoesNotContain(">Hiệp Phước<", html);
         }
     }
 }

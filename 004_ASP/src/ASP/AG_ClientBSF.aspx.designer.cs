@@ -1045,7 +1045,7 @@ namespace ASP {
             @__ctrl = ((System.Web.UI.WebControls.CheckBox)(sender));
             System.Web.UI.Control Container;
             Container = ((System.Web.UI.Control)(@__ctrl.BindingContainer));
-            @__ctrl.Checked = (this.Eval("ForReport").ToString() == "Y");
+            @__ctrl.Checked = (this.Eval("Other").ToString() == "Y");
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1275,7 +1275,6 @@ namespace ASP {
             @__ctrl.AllowPaging = true;
             @__ctrl.ShowHeaderWhenEmpty = true;
             @__ctrl.EmptyDataText = "No Data Found";
-            @__ctrl.AllowCustomPaging = true;
             @__ctrl.PageSize = 20;
             this.__BuildControl__control9(@__ctrl.Columns);
             @__ctrl.PageIndexChanging -= new System.Web.UI.WebControls.GridViewPageEventHandler(this.gvBSFContent_PageIndexChanging);

@@ -93,11 +93,79 @@ BEGIN
 END
 GO
 
+-- AGClientBSF: the client's specific fields (BSF) of agricultural inspections; AG_ClientBSF_Value:
+-- the values each field may take.
+CREATE TABLE dbo.AG_BSFS (
+    CustID nvarchar(50) NOT NULL,
+    BSFID int NOT NULL,
+    BSFName nvarchar(200) NOT NULL,
+    BSFDisplayName nvarchar(200) NULL,
+    BSFOrder int NULL,
+    ForReport nvarchar(1) NULL,
+    ForDebit nvarchar(1) NULL,
+    ForInvoice nvarchar(1) NULL,
+    ForEmail nvarchar(1) NULL,
+    Other nvarchar(1) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL,
+    PRIMARY KEY (CustID, BSFID)
+)
+GO
+CREATE TABLE dbo.AG_SPECIFIC_BSFS_VALUES (
+    CustID nvarchar(50) NOT NULL,
+    BSFID int NOT NULL,
+    ValueID int NOT NULL,
+    Value nvarchar(500) NULL,
+    PRIMARY KEY (CustID, BSFID, ValueID)
+)
+GO
+-- The client's fields whose name holds the text, in their order.
+CREATE PROCEDURE dbo.AG_BSFS_List @CustID nvarchar(50), @BSFName nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(BSFID AS nvarchar(20)) AS BSFID, BSFName, BSFDisplayName, BSFOrder, ForReport, ForDebit, ForInvoice, ForEmail, Other
+    FROM AG_BSFS
+    WHERE CustID = @CustID AND (@BSFName = '' OR BSFName LIKE '%' + @BSFName + '%')
+    ORDER BY BSFOrder, BSFID;
+END
+GO
+-- Saves a field of the client: BSFID NA adds one under the client's next id, another id updates it.
+CREATE PROCEDURE dbo.AG_BSFS_Save @CustID nvarchar(50), @BSFID nvarchar(20), @BSFName nvarchar(200), @BSFDisplayName nvarchar(200),
+    @BSFOrder nvarchar(20), @ForReport nvarchar(1), @ForDebit nvarchar(1), @ForInvoice nvarchar(1), @ForEmail nvarchar(1),
+    @Other nvarchar(1), @UserID nvarchar(50)
+AS
+BEGIN
+    IF @BSFID = 'NA'
+        INSERT INTO AG_BSFS (CustID, BSFID, BSFName, BSFDisplayName, BSFOrder, ForReport, ForDebit, ForInvoice, ForEmail, Other, CreatedBy, CreatedOn)
+        SELECT @CustID, ISNULL(MAX(BSFID), 0) + 1, @BSFName, @BSFDisplayName, CAST(NULLIF(@BSFOrder, '') AS int), @ForReport, @ForDebit,
+            @ForInvoice, @ForEmail, @Other, @UserID, GETDATE()
+        FROM AG_BSFS WHERE CustID = @CustID;
+    ELSE
+        UPDATE AG_BSFS
+        SET BSFName = @BSFName, BSFDisplayName = @BSFDisplayName, BSFOrder = CAST(NULLIF(@BSFOrder, '') AS int), ForReport = @ForReport,
+            ForDebit = @ForDebit, ForInvoice = @ForInvoice, ForEmail = @ForEmail, Other = @Other, LatestUpdatedBy = @UserID,
+            LatestUpdatedOn = GETDATE()
+        WHERE CustID = @CustID AND BSFID = CAST(@BSFID AS int);
+END
+GO
+-- Deletes a field of the client with its values.
+CREATE PROCEDURE dbo.AG_BSFS_Delete @CustID nvarchar(50), @BSFID nvarchar(20)
+AS
+BEGIN
+    DELETE FROM AG_SPECIFIC_BSFS_VALUES WHERE CustID = @CustID AND BSFID = CAST(@BSFID AS int);
+    DELETE FROM AG_BSFS WHERE CustID = @CustID AND BSFID = CAST(@BSFID AS int);
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
     (N'1701', N'Sà lan', N'Lighters', N'17', N'~/Pages/AG_Lighter.aspx', N'AG_Lighter', 1),
-    (N'1702', N'Dịch vụ khử trùng', N'Fumigation services', N'17', N'~/Pages/AG_Fumigationservices.aspx', N'AG_Fumigationservices', 2)
+    (N'1702', N'Dịch vụ khử trùng', N'Fumigation services', N'17', N'~/Pages/AG_Fumigationservices.aspx', N'AG_Fumigationservices', 2),
+    (N'1703', N'BSF khách hàng', N'Client BSF', N'17', N'~/Pages/AG_ClientBSF.aspx', N'AGClientBSF', 3)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO

@@ -14,6 +14,11 @@ namespace fenrebex
             get { return ConfigurationManager.AppSettings["RegistrationCode"] ?? "0"; }
         }
 
+        public string ApplicationTitle
+        {
+            get { return ConfigurationManager.AppSettings["ApplicationTitle"] ?? string.Empty; }
+        }
+
         public bool Licensed
         {
             get

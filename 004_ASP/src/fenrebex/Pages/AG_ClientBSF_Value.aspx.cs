@@ -3,10 +3,8 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using fenrebex.CommonLib;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using CommonLib;
 
 namespace fenrebex.Pages
 {
@@ -19,7 +17,7 @@ namespace fenrebex.Pages
             {
                 txtBSFName.Text = Request.QueryString["BSF"];
                 hdnRow.Value = null;
-                btEdit.Visible = false;
+                ReadLink();
             }
 
         }
@@ -38,7 +36,7 @@ namespace fenrebex.Pages
                 {
 
                     strSQL = "Select * from " + Session["Company_AG"] + ".dbo.AG_SPECIFIC_BSFS_VALUES where CustID= '" + Session["_CUSTOMERID_"] + "' and BSFID = '" + hdnBSFID.Value.Replace("'", "''") + "' and Value = '" + txtValue.Text.Replace("'", "''") + "'";
-                    if (DataAccess.ExecuteReader(strSQL).HasRows)
+                    if (SqlText.ExecuteReader(strSQL).HasRows)
                     {
                         lblerrMsg.Visible = true;
                         lblerrMsg.Text = "Value Exist for Selected BSF ";
@@ -48,7 +46,7 @@ namespace fenrebex.Pages
                     strSQL = "SELECT CONVERT( INT, COALESCE( MAX( ValueID ), 0 ) )  + 1 AS NEWID FROM "
                              + Session["Company_AG"] + ".dbo.[AG_SPECIFIC_BSFS_VALUES] where BSFID = '" + hdnBSFID.Value.Replace("'", "''") +
                              "'";
-                    hdnValID.Value = DataAccess.ExecuteScalar(strSQL);
+                    hdnValID.Value = SqlText.ExecuteScalar(strSQL);
 
                     strSQL = "INSERT INTO " + Session["Company_AG"] + ".dbo.AG_SPECIFIC_BSFS_VALUES "
                              + "( CustID, BSFID, ValueID, Value ) " + "VALUES ( @CustID, @BSFID, @ValueID, @Value )";
@@ -62,7 +60,7 @@ namespace fenrebex.Pages
                 else
                 {
                     strSQL = "Select * from " + Session["Company_AG"] + ".dbo.AG_SPECIFIC_BSFS_VALUES where CustID= '" + Session["_CUSTOMERID_"] + "' and BSFID = '" + hdnBSFID.Value.Replace("'", "''") + "' and Value = '" + txtValue.Text.Replace("'", "''") + "'";
-                    if (DataAccess.ExecuteReader(strSQL).HasRows)
+                    if (SqlText.ExecuteReader(strSQL).HasRows)
                     {
                         lblerrMsg.Visible = true;
                         lblerrMsg.Text = "Value Exist for Selected BSF ";
@@ -85,7 +83,7 @@ namespace fenrebex.Pages
                 Cmd.Parameters.AddWithValue("@BSFID", hdnBSFID.Value);
                 Cmd.Parameters.AddWithValue("@ValueID", hdnValID.Value);
                 Cmd.Parameters.AddWithValue("@Value", txtValue.Text);
-                DataAccess.ExecuteNonQuerySQL_CMD(Cmd, strAction);
+                SqlText.ExecuteNonQuerySQL_CMD(Cmd, strAction);
 
 
                 bind_BSFVal(hdnBSFID.Value);
@@ -105,7 +103,6 @@ namespace fenrebex.Pages
         {
             btSave.Text = "Save";
             hdnRow.Value = null;
-            btEdit.Visible = false;
             txtValue.Text = "";
 
         }
@@ -122,7 +119,7 @@ namespace fenrebex.Pages
                 {
 
                     strSQL = "Select * from " + Session["Company_AG"] + ".dbo.AG_SPECIFIC_BSFS_VALUES where CustID= '" + Session["_CUSTOMERID_"] + "' and BSFID = '" + hdnBSFID.Value.Replace("'", "''") + "' and Value = '" + txtValue.Text.Replace("'", "''") + "'";
-                    if (DataAccess.ExecuteReader(strSQL).HasRows)
+                    if (SqlText.ExecuteReader(strSQL).HasRows)
                     {
                         lblerrMsg.Visible = true;
                         lblerrMsg.Text = "Value Exist for Selected BSF ";
@@ -138,7 +135,7 @@ namespace fenrebex.Pages
 
                     Cmd = new SqlCommand(strSQL);
                     Cmd.Parameters.AddWithValue("@Value", txtValue.Text);
-                    DataAccess.ExecuteNonQuerySQL_CMD(Cmd, strAction);
+                    SqlText.ExecuteNonQuerySQL_CMD(Cmd, strAction);
 
                     bind_BSFVal(hdnBSFID.Value);
                     clear();
@@ -162,7 +159,7 @@ namespace fenrebex.Pages
                             ".dbo.AG_SPECIFIC_BSFS_VALUES as SBSF ON BSF.CustID = SBSF.CustID and BSF.BSFID = sBSF.BSFID WHERE BSF.BSFID = '" + (Value ?? string.Empty).Replace("'", "''") + "' and SBSF.CustID = '" + Session["_CUSTOMERID_"] + "'";
 
             gvBSFValue.DataSource = null;
-            gvBSFValue.DataSource = DataAccess.ExecuteReader_DataSet(strSQL);
+            gvBSFValue.DataSource = SqlText.ExecuteReader_DataSet(strSQL);
             gvBSFValue.DataBind();
         }
     }

@@ -14,6 +14,8 @@ namespace fenrebex.Pages
 
         protected global::System.Web.UI.WebControls.TextBox txtValue;
 
+        protected global::System.Web.UI.WebControls.Label lblerrMsg;
+
         protected global::System.Web.UI.WebControls.GridView gvBSFValue;
 
         protected global::System.Web.UI.WebControls.Button btSave;

@@ -3,7 +3,7 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
         function edit(ctr) {
-            document.getElementById("<%= hdnRow.ClientID %>").value = ctr.parentNode.parentNode.rowIndex;
+            document.getElementById("<%= hdnRow.ClientID %>").value = ctr.parentNode.parentNode.rowIndex - 1;
             document.getElementById("<%= btEdit.ClientID %>").click();
 
         }
@@ -44,13 +44,14 @@
                                     <div class="col-11">
                                         <asp:TextBox ID="txtValue" runat="server" CssClass="form-control form-control-sm" TextMode="MultiLine" Style="max-width: 100%!important;border-color:#FFCC66!important;"></asp:TextBox>
                                     </div>
+                                    <asp:Label ID="lblerrMsg" runat="server" Visible="false"></asp:Label>
 
                                 </div>
                             </div>
                             <div class="card-header">Detail</div>
                             <div class="card-body">
                                 <div class="table-resposive">
-                                    <asp:GridView ID="gvBSFValue" runat="server" AutoGenerateColumns="false" CssClass="table table-sm table-bordered table-hover " ShowHeaderWhenEmpty="true" EmptyDataText="No Value Found">
+                                    <asp:GridView ID="gvBSFValue" runat="server" DataKeyNames="BSFID,VALUEID" AutoGenerateColumns="false" CssClass="table table-sm table-bordered table-hover " ShowHeaderWhenEmpty="true" EmptyDataText="No Value Found">
                                         <Columns>
                                             <asp:TemplateField HeaderText="BSFID" Visible="false">
                                                 <ItemTemplate>
@@ -88,7 +89,7 @@
                         </div>
                         <div class="row mt-1 d-none">
                             <div class="col-sm-12">
-                                <asp:Button ID="btEdit" runat="server" CssClass="btn btn-primary " Style="min-width: 90%!important;" OnClick="btEdit_Click" />
+                                <asp:Button ID="btEdit" runat="server" CssClass="btn btn-primary " Text="Edit" Style="display: none" OnClick="btEdit_Click" />
                             </div>
                         </div>
                     </div>
