@@ -75,5 +75,51 @@ namespace fenrebex.Tests
             Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SampleCommon WHERE Name = @p0", name)));
             Assert.Equal("new", Site.Sql("SELECT NameVN FROM tbl_SampleCommon WHERE ID = @p0 AND [Group] = 'SampleStatus'", id));
         }
+        /// <summary>A product type made on SampleCategory; returns its ID.</summary>
+        static async Task<string> NewCategory(Site.Browser browser, string name)
+        {
+            await browser.Get("/Pages/SampleCategory.aspx");
+            await browser.Post("/Pages/SampleCategory.aspx", F + "txtName", name, F + "txtNameVN", name, F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            return (string)Site.Sql("SELECT ID FROM tbl_SampleCommon WHERE Name = @p0 AND [Group] = 'SampleCategory'", name);
+        }
+
+        [Fact]
+        public async Task SampleTypeIsSavedUnderItsProductTypeListedAndAnEmptyPrefixRefused()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string category = NewName("Cat "), categoryID = await NewCategory(browser, category);
+            string name = NewName("Type "), prefix = NewName("P");
+            string html = await browser.Get("/Pages/SampleType.aspx");
+            Assert.Contains("value=\"" + categoryID + "\">" + category, html);
+
+            html = await browser.Post("/Pages/SampleType.aspx", F + "txtPrefix", "", F + "txtName", name, F + "txtNameVN", name,
+                F + "ddlBase_Item_ID", categoryID, F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng nhập", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SampleType WHERE Name = @p0", name)));
+
+            html = await browser.Post("/Pages/SampleType.aspx", F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", name + " VN",
+                F + "txtOrderNo", "1", F + "ddlBase_Item_ID", categoryID, F + "btSave", "Lưu");
+            Assert.Matches(">" + name + "</a>.*?>" + prefix + "</a>.*?>" + category + "</a>", html.Replace("\n", " ").Replace("\r", " "));
+            Assert.Equal(categoryID, Site.Sql("SELECT Base_Item_ID FROM tbl_SampleType WHERE Prefix = @p0", prefix));
+        }
+
+        [Fact]
+        public async Task SampleTypeGetCodeGivesTheSavedRecord()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string name = NewName("Type "), prefix = NewName("P");
+            await browser.Get("/Pages/SampleType.aspx");
+            await browser.Post("/Pages/SampleType.aspx", F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", "VN " + name,
+                F + "txtOrderNo", "4", F + "btSave", "Lưu");
+            string id = (string)Site.Sql("SELECT ID FROM tbl_SampleType WHERE Prefix = @p0", prefix);
+            using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
+            {
+                System.Net.Http.HttpResponseMessage response = await client.PostAsync(Site.Address + "/Pages/SampleType.aspx/getCode",
+                    new System.Net.Http.StringContent("{\"ID\":\"" + id + "\"}", System.Text.Encoding.UTF8, "application/json"));
+                string d = await response.Content.ReadAsStringAsync();
+                Assert.Contains("&grave;&grave;" + id + "&grave;&grave;1&grave;", d);
+                Assert.Contains("&grave;&grave;" + name + "&grave;&grave;" + prefix + "&grave;&grave;VN " + name + "&grave;&grave;4&grave;", d);
+            }
+        }
     }
 }

@@ -97,3 +97,90 @@ BEGIN
     DELETE FROM tbl_SampleCommon WHERE ID = @ID AND [Group] = @Group;
 END
 GO
+
+-- SampleType: the sample types of an office, each under a product type (Base_Item_ID, an item of
+-- the SampleCategory list), with the prefix of its sample codes.
+CREATE TABLE dbo.tbl_SampleType (
+    ID nvarchar(50) NOT NULL PRIMARY KEY,
+    OfficeID nvarchar(50) NULL,
+    Base_Item_ID nvarchar(50) NULL,
+    Prefix nvarchar(20) NULL,
+    Name nvarchar(500) NULL,
+    NameVN nvarchar(500) NULL,
+    OrderNo nvarchar(20) NULL,
+    Description nvarchar(2000) NULL,
+    OthersOption bit NULL,
+    UserDefine1 nvarchar(200) NULL,
+    UserDefine2 nvarchar(200) NULL,
+    UserDefine3 nvarchar(200) NULL,
+    UserDefine4 nvarchar(200) NULL,
+    IpAddress nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL DEFAULT GETDATE(),
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+-- The offices for the type's office list.
+CREATE PROCEDURE dbo.SampleType_Office_GetALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(OfficeID AS nvarchar(50)) AS ID, OfficeNm AS Name FROM tbl_office ORDER BY OfficeID;
+END
+GO
+-- The product types (the SampleCategory list) a sample type belongs to.
+CREATE PROCEDURE dbo.SampleType_Base_GetALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ID, Name FROM tbl_SampleCommon WHERE [Group] = 'SampleCategory' ORDER BY OrderNo, ID;
+END
+GO
+-- The sample types with the name of their product type.
+CREATE PROCEDURE dbo.SampleType_L_Get_ALL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT t.ID, t.OfficeID, t.Base_Item_ID, ISNULL(c.Name, '') AS Base_Item_Name, t.Prefix, ISNULL(t.Name, '') AS Name,
+           t.NameVN, t.OrderNo, ISNULL(t.Description, '') AS Description, t.OthersOption
+    FROM tbl_SampleType t
+    LEFT JOIN tbl_SampleCommon c ON c.ID = t.Base_Item_ID AND c.[Group] = 'SampleCategory'
+    ORDER BY t.OrderNo, t.ID;
+END
+GO
+-- One sample type (every column); none for an unknown ID, which gives the columns of a new record.
+CREATE PROCEDURE dbo.SampleType_G_GetByID @ID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn, IpAddress, ID, OfficeID, Base_Item_ID, Name, Prefix,
+           NameVN, OrderNo, Description, OthersOption, UserDefine1, UserDefine2, UserDefine3, UserDefine4
+    FROM tbl_SampleType WHERE ID = @ID;
+END
+GO
+-- Saves a sample type (the record SampleType_G_GetByID gives, one parameter a column): updates the
+-- one with the ID, or adds it; a new type without an ID takes the next number (0001, 0002, ...).
+CREATE PROCEDURE dbo.SampleType_Save @CreatedBy nvarchar(50) = NULL, @CreatedOn datetime = NULL,
+    @LatestUpdatedBy nvarchar(50) = NULL, @LatestUpdatedOn datetime = NULL, @IpAddress nvarchar(50) = NULL,
+    @ID nvarchar(50), @OfficeID nvarchar(50), @Base_Item_ID nvarchar(50), @Name nvarchar(500), @Prefix nvarchar(20),
+    @NameVN nvarchar(500), @OrderNo nvarchar(20), @Description nvarchar(2000), @OthersOption bit = NULL,
+    @UserDefine1 nvarchar(200) = NULL, @UserDefine2 nvarchar(200) = NULL, @UserDefine3 nvarchar(200) = NULL,
+    @UserDefine4 nvarchar(200) = NULL
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM tbl_SampleType WHERE ID = @ID)
+        UPDATE tbl_SampleType
+        SET OfficeID = @OfficeID, Base_Item_ID = @Base_Item_ID, Name = @Name, Prefix = @Prefix, NameVN = @NameVN,
+            OrderNo = @OrderNo, Description = @Description, OthersOption = @OthersOption, LatestUpdatedOn = GETDATE()
+        WHERE ID = @ID;
+    ELSE
+    BEGIN
+        IF ISNULL(@ID, '') = ''
+            SELECT @ID = RIGHT('0000' + CAST(ISNULL(MAX(CAST(ID AS int)), 0) + 1 AS nvarchar(10)), 4)
+            FROM tbl_SampleType WHERE ISNUMERIC(ID) = 1;
+        INSERT INTO tbl_SampleType (ID, OfficeID, Base_Item_ID, Name, Prefix, NameVN, OrderNo, Description, OthersOption, CreatedOn)
+        VALUES (@ID, @OfficeID, @Base_Item_ID, @Name, @Prefix, @NameVN, @OrderNo, @Description, @OthersOption, GETDATE());
+    END
+END
+GO

@@ -1,9 +1,6 @@
 using System.Data;
-using System.Data.Entity;
-using System.Data.Entity.Infrastructure;
 using System;
 using fenrebex.AppFunc;
-using fenrebex.iBOS;
 using fenrebex.Model;
 using System.Threading;
 using System.Web.UI.WebControls;
