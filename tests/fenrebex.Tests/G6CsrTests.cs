@@ -103,5 +103,37 @@ namespace fenrebex.Tests
             Assert.Equal("Please enter Tax Code.", await SaveClient(browser, code, ""));
             Assert.Null(Site.Sql("SELECT CustID FROM tbl_Customer WHERE ClientCode = @p0", code));
         }
+
+        [Fact]
+        public async Task AuditorIsPickedFromTheEmployeesSavedWithItsReviewerAndOpened()
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor.aspx";
+            string user = "au" + Unique().ToLower(), code = new Random().Next(100000, 999999).ToString();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, OfficeID, Email) VALUES (@p0, @p1, 1, @p2)", user, "Auditor " + user, user + "@lab.local");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("getCode('" + user + "');\">Auditor " + user + "<", await browser.Post(page, Content + "txtAuditor_Name", user, Content + "btSearch", "Search"));
+            await browser.Post(page, Content + "hdnCode", user, Content + "btSearch", "Search");
+            Assert.Equal("Auditor " + user, Value(browser.Html, "txtAuditor_Name"));
+            Assert.Equal("Saved.", Alert(await browser.Post(page, Content + "txtCode", code, Content + "txtAuditor_Role", "Lead", Content + "txtReviewer_ID", "rv",
+                Content + "txtReviewer_Name", "Reviewer", Content + "txtReviewer_Email", "rv@lab.local", Content + "btSave", "Save")));
+            Assert.Contains("getCode('" + user + "');\">Auditor " + user + "<", browser.Html);
+
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtCode", code, Content + "hdnCode", user, Content + "btSearch", "Search");
+            Assert.Equal("Lead", Value(browser.Html, "txtAuditor_Role"));
+            Assert.Equal("rv@lab.local", Value(browser.Html, "txtReviewer_Email"));
+        }
+
+        [Fact]
+        public async Task AuditorWithoutABookingCodeIsNotSaved()
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor.aspx";
+            string user = "au" + Unique().ToLower();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Equal("Enter the booking code (a number).", Alert(await browser.Post(page, Content + "txtCode", "", Content + "txtAuditor_ID", user, Content + "btSave", "Save")));
+            Assert.Null(Site.Sql("SELECT Code FROM tbl_CSR_Logbook_Auditor WHERE Auditor_ID = @p0", user));
+        }
     }
 }

@@ -524,10 +524,7 @@ public class pages_csr_logbook_auditor_aspx : fenrebex.Pages.CSR_Logbook_Auditor
         grid.AutoGenerateColumns = false;
         grid.EnableModelValidation = true;
         grid.CssClass = "table table-sm table-bordered table-hover w-100";
-        // With custom paging the grid does not slice the data itself. Whoever binds it must set
-        // VirtualItemCount and supply only the current page of 10 rows. Otherwise the pager shows
-        // a wrong page count.
-        grid.AllowCustomPaging = true;
+        // Mono's GridView has no custom paging: the grid pages the rows it is given.
         grid.AllowPaging = true;
         grid.PageSize = 10;
         this.__BuildControl__control3(grid.Columns);
@@ -833,9 +830,7 @@ public class pages_csr_logbook_auditor_aspx : fenrebex.Pages.CSR_Logbook_Auditor
         grid.AutoGenerateColumns = false;
         grid.EnableModelValidation = true;
         grid.CssClass = "table table-sm table-bordered table-hover w-100";
-        // Custom paging applies here as well: the binder supplies one page of 10 rows and the
-        // virtual item count.
-        grid.AllowCustomPaging = true;
+        // Mono's GridView has no custom paging: the grid pages the rows it is given.
         grid.AllowPaging = true;
         grid.PageSize = 10;
         this.__BuildControl__control34(grid.Columns);
