@@ -68,5 +68,32 @@ namespace fenrebex.Tests
             Assert.Equal("N", Site.Sql("SELECT Status FROM tbl_hr_national WHERE Code = @p0", int.Parse(code)));
             Assert.Equal(name + "X", Site.Sql("SELECT Name FROM tbl_hr_national WHERE Code = @p0", int.Parse(code)));
         }
+
+        const string Account = "/Pages/GL_Account.aspx";
+
+        [Fact]
+        public async Task AccountRefusesAnEmptyNameAndSavesAnAccountThePickerFinds()
+        {
+            string code = "99" + new Random().Next(100000, 999999);
+            Site.Browser browser = await FromMenu(Account);
+            Assert.Contains("alert(\"Nhập số và tên tài khoản.\")", await browser.Post(Account, Content + "txtAccCode", code, Content + "txtAccNameVN", "", Content + "btSave", "Save"));
+            string html = await browser.Post(Account, Content + "txtAccCode", code, Content + "txtAccNameVN", "Tiền mặt ngoại tệ", Content + "txtAccName", "Foreign cash " + code, Content + "btSave", "Save");
+            Assert.Contains("alert(\"Đã lưu tài khoản " + code + ".\")", html);
+            html = await browser.Post(Account, Content + "ddlDrCr", "D", Content + "ddlAccLv", "2", Content + "txtAccParent", "111", Content + "ddlBalOnDr", "1", Content + "btSave", "Save");
+            Assert.Contains("<option selected=\"selected\" value=\"D\">", html);
+            Assert.Equal(code, Site.Sql("SELECT AccLv2 FROM tbl_glacc WHERE OfficeID = '1' AND AccCode = @p0", code));
+            Assert.Equal(code, Site.Sql("SELECT AccCode FROM tbl_glacc WHERE OfficeID = '1' AND AccName LIKE @p0", "%" + code));
+        }
+
+        [Fact]
+        public async Task AccountInitGivesTheStandardAccountsAndThePickedOneLoads()
+        {
+            Site.Browser browser = await FromMenu(Account);
+            string list = await browser.Post(Account, Content + "btnInitAcc", "Init GL Acc");
+            Assert.Contains("getCode(&#39;632&#39;);", list);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_glacc WHERE OfficeID = '1' AND AccCode = '331'")));
+            string form = await browser.Post(Account, Content + "hdnCode", "331", Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("value=\"Payables to suppliers\"", form);
+        }
     }
 }

@@ -89,11 +89,116 @@ BEGIN
 END
 GO
 
+-- GL_Account: the chart of accounts is tbl_glacc (11_glacc.sql), which the account picker reads.
+-- The lists of the account form: kind and debit/credit (DRCR), group (GROUP), level (LEVEL), yes/no (YN).
+CREATE TABLE dbo.tbl_GL_Code (
+    CodeType nvarchar(20) NOT NULL,
+    CodeValue nvarchar(20) NOT NULL,
+    CodeDesc nvarchar(200) NOT NULL,
+    PRIMARY KEY (CodeType, CodeValue)
+)
+GO
+INSERT INTO tbl_GL_Code (CodeType, CodeValue, CodeDesc) VALUES
+    (N'DRCR', N'D', N'Nợ (Dr)'), (N'DRCR', N'C', N'Có (Cr)'),
+    (N'GROUP', N'1', N'Tài sản ngắn hạn'), (N'GROUP', N'2', N'Tài sản dài hạn'), (N'GROUP', N'3', N'Nợ phải trả'),
+    (N'GROUP', N'4', N'Vốn chủ sở hữu'), (N'GROUP', N'5', N'Doanh thu'), (N'GROUP', N'6', N'Chi phí sản xuất, kinh doanh'),
+    (N'GROUP', N'7', N'Thu nhập khác'), (N'GROUP', N'8', N'Chi phí khác'), (N'GROUP', N'9', N'Xác định kết quả kinh doanh'),
+    (N'LEVEL', N'1', N'Cấp 1'), (N'LEVEL', N'2', N'Cấp 2'), (N'LEVEL', N'3', N'Cấp 3'), (N'LEVEL', N'4', N'Cấp 4'),
+    (N'YN', N'1', N'Yes'), (N'YN', N'0', N'No')
+GO
+-- The account list of the popup, under the names the page asks for.
+CREATE VIEW dbo.vw_GL_Account
+AS
+SELECT AccCode, AccNameVN, AccName AS AccNameEN, AccKnd, AccGroup, AccCode AS Code, AccParent AS ParentAccCode,
+       AccLv, DrCr, BalOnDr, BalOnCr, ClrBal, OfficeID
+FROM tbl_glacc
+GO
+-- The account form: [0] who made and changed the account, [1] offices, [2] kinds and debit/credit,
+-- [3] groups, [4] levels, [5] yes/no, [6] the account (that of the chart's office first).
+CREATE PROCEDURE dbo.usp_AppLoadData_GL_Account @SchemaCode nvarchar(50), @LanguageCode nvarchar(20), @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 1 ISNULL(CreatedBy, '') AS CreatedBy, ISNULL(CONVERT(nvarchar(20), CreatedOn, 120), '') AS CreatedOn,
+           ISNULL(LatestUpdatedBy, '') AS LatestUpdatedBy, ISNULL(CONVERT(nvarchar(20), LatestUpdatedOn, 120), '') AS LatestUpdatedOn
+    FROM (SELECT CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn, CASE WHEN OfficeID = @SchemaCode THEN 0 ELSE 1 END AS Mine
+          FROM tbl_glacc WHERE AccCode = @Code
+          UNION ALL SELECT NULL, NULL, NULL, NULL, 2) a
+    ORDER BY Mine;
+    SELECT CAST(OfficeID AS nvarchar(50)) AS OFFICE_ID, OfficeNm AS OFFICE_NAME FROM tbl_office ORDER BY OfficeID;
+    SELECT CodeValue, CodeDesc FROM tbl_GL_Code WHERE CodeType = N'DRCR' ORDER BY CodeValue DESC;
+    SELECT CodeValue, CodeDesc FROM tbl_GL_Code WHERE CodeType = N'GROUP' ORDER BY CodeValue;
+    SELECT CodeValue, CodeDesc FROM tbl_GL_Code WHERE CodeType = N'LEVEL' ORDER BY CodeValue;
+    SELECT CodeValue, CodeDesc FROM tbl_GL_Code WHERE CodeType = N'YN' ORDER BY CodeValue DESC;
+    SELECT TOP 1 AccCode, AccGroup, AccKnd, AccLv, AccName AS AccNameEN, AccNameVN, AdministrativeAcc, BalOnCr, BalOnDr,
+           ForPosting AS CheckForPosting, ClrBal, DrCr, OfficeID, '' AS Remarks, BLSH AS Stk01
+    FROM tbl_glacc WHERE AccCode = @Code
+    ORDER BY CASE WHEN OfficeID = @SchemaCode THEN 0 ELSE 1 END;
+END
+GO
+-- Saves an account of the chart: [0] its code, [1] the result and the message shown. @Code is the
+-- code the form was loaded with: another @AccCode renames that account.
+CREATE PROCEDURE dbo.usp_AppSave_GL_Account @SchemaCode nvarchar(50), @LanguageCode nvarchar(20), @Code nvarchar(50),
+    @AccCode nvarchar(50), @AccNameVN nvarchar(300), @AccNameEN nvarchar(300), @CheckForPosting nvarchar(10), @Remarks nvarchar(500),
+    @OfficeID nvarchar(50), @AccKnd nvarchar(50), @AccGroup nvarchar(50), @DrCr nvarchar(10), @BalOnDr nvarchar(50),
+    @BalOnCr nvarchar(50), @ClrBal nvarchar(50), @AdministrativeAcc nvarchar(50), @AccLv nvarchar(10), @Stk01 nvarchar(50),
+    @Stk02 nvarchar(50), @Stk03 nvarchar(50), @AccParent nvarchar(50), @AccLv1 nvarchar(50), @AccLv2 nvarchar(50),
+    @AccLv3 nvarchar(50), @AccLv4 nvarchar(50), @CrUserName nvarchar(50), @CommandType nvarchar(50), @TableName nvarchar(100),
+    @Schema nvarchar(50), @ConnectionCode nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @AccCode = '' OR @AccNameVN = ''
+    BEGIN
+        SELECT @Code AS Code;
+        SELECT N'ERROR' AS Result, N'Nhập số và tên tài khoản.' AS Message;
+        RETURN;
+    END
+    IF @OfficeID = '' SET @OfficeID = @SchemaCode;
+    IF @Code <> '' AND @Code <> @AccCode
+        UPDATE tbl_glacc SET AccCode = @AccCode WHERE OfficeID = @OfficeID AND AccCode = @Code;
+    IF EXISTS (SELECT 1 FROM tbl_glacc WHERE OfficeID = @OfficeID AND AccCode = @AccCode)
+        UPDATE tbl_glacc
+        SET AccName = @AccNameEN, AccNameVN = @AccNameVN, AccKnd = @AccKnd, AccGroup = @AccGroup, DrCr = @DrCr, BalOnDr = @BalOnDr,
+            BalOnCr = @BalOnCr, ClrBal = @ClrBal, AdministrativeAcc = @AdministrativeAcc, AccLv = @AccLv, BLSH = @Stk01,
+            PLSH = @Stk02, CFSH = @Stk03, AccParent = @AccParent, AccLv1 = @AccLv1, AccLv2 = @AccLv2, AccLv3 = @AccLv3,
+            AccLv4 = @AccLv4, ForPosting = @CheckForPosting, LatestUpdatedBy = @CrUserName, LatestUpdatedOn = GETDATE()
+        WHERE OfficeID = @OfficeID AND AccCode = @AccCode;
+    ELSE
+        INSERT INTO tbl_glacc (AccCode, AccName, AccNameVN, AccKnd, AccGroup, DrCr, BalOnDr, BalOnCr, ClrBal, AdministrativeAcc, AccLv,
+            BLSH, PLSH, CFSH, AccParent, AccLv1, AccLv2, AccLv3, AccLv4, ForPosting, OfficeID, CreatedBy, CreatedOn)
+        VALUES (@AccCode, @AccNameEN, @AccNameVN, @AccKnd, @AccGroup, @DrCr, @BalOnDr, @BalOnCr, @ClrBal, @AdministrativeAcc, @AccLv,
+            @Stk01, @Stk02, @Stk03, @AccParent, @AccLv1, @AccLv2, @AccLv3, @AccLv4, @CheckForPosting, @OfficeID, @CrUserName, GETDATE());
+    SELECT @AccCode AS Code;
+    SELECT N'OK' AS Result, N'Đã lưu tài khoản ' + @AccCode + N'.' AS Message;
+END
+GO
+-- Gives the chart's office the level-1 accounts of the standard chart that it lacks; their accounts and how many were added.
+CREATE PROCEDURE dbo.usp_AppInit_GL_Account @SchemaCode nvarchar(50), @LanguageCode nvarchar(20), @UserName nvarchar(50), @Schema nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO tbl_glacc (AccCode, AccName, AccNameVN, AccKnd, AccGroup, DrCr, AccLv, AccLv1, OfficeID, CreatedBy, CreatedOn)
+    SELECT s.AccCode, s.AccName, s.AccNameVN, s.DrCr, LEFT(s.AccCode, 1), s.DrCr, N'1', s.AccCode, @SchemaCode, @UserName, GETDATE()
+    FROM (SELECT N'111' AS AccCode, N'Cash on hand' AS AccName, N'Tiền mặt' AS AccNameVN, N'D' AS DrCr
+          UNION ALL SELECT N'112', N'Cash in bank', N'Tiền gửi ngân hàng', N'D'
+          UNION ALL SELECT N'131', N'Receivables from customers', N'Phải thu của khách hàng', N'D'
+          UNION ALL SELECT N'331', N'Payables to suppliers', N'Phải trả cho người bán', N'C'
+          UNION ALL SELECT N'411', N'Owner''s equity', N'Vốn đầu tư của chủ sở hữu', N'C'
+          UNION ALL SELECT N'511', N'Revenue', N'Doanh thu bán hàng và cung cấp dịch vụ', N'C'
+          UNION ALL SELECT N'632', N'Cost of goods sold', N'Giá vốn hàng bán', N'D'
+          UNION ALL SELECT N'911', N'Determination of business results', N'Xác định kết quả kinh doanh', N'C') s
+    WHERE NOT EXISTS (SELECT 1 FROM tbl_glacc g WHERE g.OfficeID = @SchemaCode AND g.AccCode = s.AccCode);
+    SELECT @@ROWCOUNT AS Added;
+END
+GO
+
 -- Menu entries of the G8 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'18', N'Nhân sự - Kế toán', N'HR and accounting', NULL, NULL, NULL, 18),
     (N'1801', N'Loại hợp đồng', N'Contract types', N'18', N'~/Pages/HR_Contract_Type.aspx', N'HR_Contract_Type', 1),
-    (N'1802', N'Quốc tịch', N'Nationalities', N'18', N'~/Pages/HR_National.aspx', N'HR_National', 2)
+    (N'1802', N'Quốc tịch', N'Nationalities', N'18', N'~/Pages/HR_National.aspx', N'HR_National', 2),
+    (N'1803', N'Tài khoản kế toán', N'Chart of accounts', N'18', N'~/Pages/GL_Account.aspx', N'GL_Account', 3)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'18' OR ParentID = N'18'
 GO

@@ -237,7 +237,13 @@ namespace fenrebex.Pages
         /// </summary>
         protected void btSearch_Click(object sender, EventArgs e)
         {
+            if (hdnCode.Value != string.Empty && hdnCode.Value != txtAccCode.Text.Trim())
+            {
+                this.BindData(hdnCode.Value);
+                return;
+            }
             this.BindGrid();
+            Popup.Show();
         }
         protected void btSave_Click(object sender, EventArgs e)
         {

@@ -1,4 +1,4 @@
-<%@ Page Title="GL - Tài khoản kế toán" Language="C#" MasterPageFile="~/iContent_v3_1.Master" AutoEventWireup="true" CodeBehind="gl_account.aspx.cs" Inherits="fenrebex.Pages.GL_Account" %>
+<%@ Page Title="GL - Tài khoản kế toán" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="gl_account.aspx.cs" Inherits="fenrebex.Pages.GL_Account" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
@@ -254,7 +254,7 @@
                     <div class="card-body pt-0 pl-0 pr-0">
                         <div class="table-responsive fit_200_noScroll">
                             <asp:GridView ID="gvGLAccount" runat="server" AutoGenerateColumns="False" Width="100%" EnableModelValidation="True"
-                                AllowCustomPaging="True" AllowPaging="True" PageSize="15" CssClass="table table-sm table-bordered table-hover w-100"
+                                AllowPaging="True" PageSize="15" CssClass="table table-sm table-bordered table-hover w-100"
                                 OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="True" BackColor="#284775" />
                                 <Columns>
