@@ -22,6 +22,12 @@ namespace DataAccess
     {
         ConnectionDB objConDB;
 
+        /// <summary>The connection string of the site's database, as ConnectionDB builds it.</summary>
+        public string sysConnectionString
+        {
+            get { return ConnectionDB.strConnection; }
+        }
+
         public bool IsDate(string date)
         {
             DateTime dt;

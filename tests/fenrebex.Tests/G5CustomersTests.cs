@@ -119,5 +119,80 @@ namespace fenrebex.Tests
             Assert.Contains("Đã xóa khách hàng " + id + ".", await browser.Post(page, Content + "btDelete", "Xóa"));
             Assert.Null(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustID = @p0", id));
         }
+
+        /// <summary>A customer of the first office; a first one sorts before all others.</summary>
+        static int NewCustomer(string name, string alias = "", bool first = false)
+        {
+            int id = Convert.ToInt32(Site.Sql(first ? "SELECT ISNULL(MIN(CustID), 0) - 1 FROM tbl_Customer" : "SELECT ISNULL(MAX(CustID), 0) + 1 FROM tbl_Customer"));
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Alias, Address, Location, CustType) VALUES (@p0, @p1, @p2, N'Hà Nội', '1', 'BUYER')", id, name, alias);
+            return id;
+        }
+
+        [Fact]
+        public async Task ClientOthersUpdatesTheClientsNameOnlyForAClientWithAName()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string name = "Công ty CP " + Unique();
+            const string page = "/Pages/ClientOthers.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Tên khách hàng không hợp lệ!", await browser.Post(page, Content + "hdnClientID", id.ToString(), Content + "txtClientName", " ", Content + "btSave", "Lưu"));
+            Assert.Contains("Bạn phải cập nhật thông tin cấu hình!", await browser.Post(page, Content + "hdnClientID", "", Content + "txtClientName", name, Content + "btSave", "Lưu"));
+            Assert.Contains("Cập nhật thành công!", await browser.Post(page, Content + "hdnClientID", id.ToString(), Content + "txtClientName", name, Content + "btSave", "Lưu"));
+            Assert.Equal(name, Site.Sql("SELECT CustName FROM tbl_Customer WHERE CustID = @p0", id));
+        }
+
+        [Fact]
+        public async Task ClientContactInforKeepsTheContactsOfTheLoggedOnClient()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string name = "Nguyễn Thị " + Unique();
+            const string page = "/Pages/ClientContactInfor.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Equal("/pages/commErr.aspx", browser.Url);
+            browser.SetCookie("id", "AuthUser=7&AuthClient=" + id);
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtContactName", name, Content + "txtEmail", "lan@example.com", Content + "ckDefault", "on", Content + "btSave", "Lưu");
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtContactName", "Trần Văn " + Unique(), Content + "btSave", "Lưu");
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_ClientContact WHERE CustID = @p0", id)));
+            await browser.Get(page);
+            string html = await browser.Post(page, Content + "txtContactName", name, Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("<td>lan@example.com</td>", html);
+            Assert.DoesNotContain("Trần Văn", html);
+            string contact = Convert.ToString(Site.Sql("SELECT ContactID FROM tbl_ClientContact WHERE Contact_Name = @p0", name));
+            await browser.Post(page, Content + "hdnContactID", contact, Content + "btDel", "Xóa");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_ClientContact WHERE CustID = @p0", id)));
+        }
+
+        [Fact]
+        public async Task CSTeamListsTheClientsWithoutTheSettingsShownToTheTeam()
+        {
+            string alias = Unique();
+            int id = NewCustomer("KH " + alias, alias, true);
+            Site.Sql("INSERT INTO tbl_Client_Config (ConfigID, Location, ConfigName, DisplayName, CSTeam) VALUES (@p0, '1', N'Hóa đơn điện tử', 'E-invoice', 'Y')", 700000 + new Random().Next(99999));
+            const string page = "/Pages/CSTeam.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Equal("/Home.aspx", browser.Url);
+            browser.SetCookie("UserName", "admin");
+            browser.SetCookie("Password", "x");
+            Assert.Contains("<td>" + alias + "</td>", await browser.Get(page));
+            Assert.Contains("table-active", await browser.Post(page, "__EVENTTARGET", Content + "gvClient", "__EVENTARGUMENT", "Select$0"));
+        }
+
+        [Fact]
+        public async Task SLActivitiesRecordsOffersTheStaffAndCustomersAsFilters()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            string user = "s" + Unique().ToLower();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID) VALUES (@p0, @p1, 'x', 1)", user, "Sales " + user);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get("/Pages/SL_ActivitiesRecords.aspx");
+            Assert.Contains("<option value=\"" + id + "\">" + name + "</option>", html);
+            Assert.Contains("<option value=\"" + user + "\">Sales " + user + "</option>", html);
+        }
     }
 }

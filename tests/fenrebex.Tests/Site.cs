@@ -65,9 +65,21 @@ namespace fenrebex.Tests
         /// <summary>A browser session: keeps cookies and posts forms back with their hidden fields.</summary>
         public class Browser
         {
-            readonly HttpClient client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = true });
+            readonly CookieContainer cookies = new CookieContainer();
+            readonly HttpClient client;
             public string Url { get; private set; }
             public string Html { get; private set; }
+
+            public Browser()
+            {
+                client = new HttpClient(new HttpClientHandler { CookieContainer = cookies, AllowAutoRedirect = true });
+            }
+
+            /// <summary>Sets a cookie for the site, as a log-on that is not in the site would have.</summary>
+            public void SetCookie(string name, string value)
+            {
+                cookies.Add(new Uri(Address), new Cookie(name, value));
+            }
 
             public async Task<string> Get(string path)
             {

@@ -138,7 +138,7 @@ namespace fenrebex.Pages
         protected void btExport_Click(object sender, EventArgs e)
         {
             string FileName = "DanhSachThongTinKhachHangChuaUpload_Excel.xlsx";
-            string xlsrc = @"..\..\App_Data\TemplateFile\" + FileName;
+            string xlsrc = @"~/App_Data/TemplateFile/" + FileName;
             FileInfo xlsfile = new FileInfo(Server.MapPath(xlsrc));
             if (!xlsfile.Exists)
             {
@@ -179,7 +179,7 @@ namespace fenrebex.Pages
             // The name holds the day, month and year as ddMMyyyy, e.g. 5 March 2024 gives
             // DanhSachThongTinKhach-05032024.xlsx, so every export on the same day targets one
             // file.
-            string LocalFile = Server.MapPath(@"..\..\App_Data\ExportFile\" + "DanhSachThongTinKhach-" + DateTime.Now.Day.ToString().PadLeft(2, '0') + DateTime.Now.Month.ToString().PadLeft(2, '0') + DateTime.Now.Year.ToString() + ".xlsx");
+            string LocalFile = Server.MapPath(@"~/App_Data/ExportFile/" + "DanhSachThongTinKhach-" + DateTime.Now.Day.ToString().PadLeft(2, '0') + DateTime.Now.Month.ToString().PadLeft(2, '0') + DateTime.Now.Year.ToString() + ".xlsx");
             System.IO.FileInfo newFile = new System.IO.FileInfo(LocalFile);
             if (newFile.Exists)
             {

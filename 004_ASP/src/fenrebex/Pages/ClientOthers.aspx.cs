@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class ClientOthers : _TemplateNormal
+    public partial class ClientOthers : fenrebex.Base.BasePage
     {
         #region Page_Load
 

@@ -1,6 +1,3 @@
-using fenrebex.brivolio;
-using fenrebex.ObjectClass;
-using fenrebex.UI_Control;
 using System;
 using System.Web;
 using System.Web.UI;
@@ -10,7 +7,7 @@ using System.Linq.Expressions;
 
 namespace fenrebex.Pages
 {
-    public partial class SL_ActivitiesRecords : iWebAppPageBase
+    public partial class SL_ActivitiesRecords : fenrebex.Base.BasePage
     {
 
         /// <summary>

@@ -1,4 +1,4 @@
-<%@ Page Title="Cập nhật thông tin bổ sung của khách hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="ClientOthers.aspx.cs" Inherits="fenrebex.Pages.ClientOthers" EnableEventValidation="true" ValidateRequestMode="Disabled" %>
+<%@ Page Title="Cập nhật thông tin bổ sung của khách hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="ClientOthers.aspx.cs" Inherits="fenrebex.Pages.ClientOthers" EnableEventValidation="true" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">

@@ -1,4 +1,4 @@
-<%@ Page Title="SL - Calendar Dashboard" Language="C#" MasterPageFile="~/iContent_v3_1.Master" AutoEventWireup="true" CodeBehind="SL_ActivitiesRecords.aspx.cs" Inherits="fenrebex.Pages.SL_ActivitiesRecords" %>
+<%@ Page Title="SL - Calendar Dashboard" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="SL_ActivitiesRecords.aspx.cs" Inherits="fenrebex.Pages.SL_ActivitiesRecords" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:UpdatePanel ID="updMain" runat="server">
