@@ -135,5 +135,37 @@ namespace fenrebex.Tests
             Assert.Equal("Enter the booking code (a number).", Alert(await browser.Post(page, Content + "txtCode", "", Content + "txtAuditor_ID", user, Content + "btSave", "Save")));
             Assert.Null(Site.Sql("SELECT Code FROM tbl_CSR_Logbook_Auditor WHERE Auditor_ID = @p0", user));
         }
+
+        static int NextBooking()
+        {
+            return Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(Code), 0) + 1 FROM tbl_CSR_Logbook WHERE OfficeID = '1'"));
+        }
+
+        static void Book(int code, string name, string status, decimal fee, string requestDate)
+        {
+            Site.Sql("INSERT INTO tbl_CSR_Logbook (Code, Name, OfficeID, Audit_Prog_Name, CustName, Request_Date, Total_fee, VAT, Schedule_Status_ID) VALUES (@p0, @p1, '1', 'SMETA', @p2, @p3, @p4, 0, @p5)",
+                code, name, "Client " + name, requestDate, fee, status);
+        }
+
+        static decimal Label(string html, string id)
+        {
+            Match label = Regex.Match(html, "id=\"ctl00_ContentPlaceHolderHome_" + id + "\">([^<]*)<");
+            return label.Groups[1].Value == string.Empty ? 0 : decimal.Parse(label.Groups[1].Value, System.Globalization.CultureInfo.GetCultureInfo("en-US"));
+        }
+
+        [Fact]
+        public async Task DashboardCountsTheYearsBookingsButNotTheCancelledOnes()
+        {
+            const string page = "/Pages/CSR_Dashboard.aspx";
+            string today = DateTime.Today.ToString("yyyy-MM-dd"), name = "BK" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            decimal before = Label(await browser.Get(page), "lblYTD_GROSS_REV_Bal");
+            int code = NextBooking();
+            Book(code, name, "Open", 1234, today);
+            Book(code + 1, name + "X", "Cancelled", 5000, today);
+            string html = await browser.Get(page);
+            Assert.Equal(before + 1234, Label(html, "lblYTD_GROSS_REV_Bal"));
+            Assert.Contains("<td>" + name + "</td><td>SMETA</td>", html);
+        }
     }
 }

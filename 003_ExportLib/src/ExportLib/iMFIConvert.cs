@@ -21,5 +21,18 @@ namespace ExportLib
                 return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             return value;
         }
+    
+        /// <summary>
+        /// A number as the database gives it shown in the format (e.g. "###,###.##") of the page's
+        /// culture; text that is not a number comes back as it is.
+        /// </summary>
+        public string fn_S_decimalformat(string value, IFormatProvider provider, string format)
+        {
+            decimal number;
+            if (decimal.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out number)
+                || decimal.TryParse(value, NumberStyles.Number, provider ?? CultureInfo.InvariantCulture, out number))
+                return number.ToString(format, provider ?? CultureInfo.InvariantCulture);
+            return value;
+        }
     }
 }

@@ -749,10 +749,7 @@ namespace ASP {
             @__ctrl.CssClass = "table";
             @__ctrl.HeaderStyle.CssClass = "bg-light";
             @__ctrl.AllowPaging = true;
-            // With custom paging the grid shows the data source exactly as bound and does not cut
-            // it into pages. The code-behind must load only the rows for the current page and set
-            // VirtualItemCount, or the pager will not show the right page count.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid pages the rows it is given.
             // Seven rows per page, so a VirtualItemCount of 20 gives 3 pages (7 + 7 + 6). OnPaging
             // is expected to fetch the matching rows.
             @__ctrl.PageSize = 7;

@@ -115,12 +115,120 @@ BEGIN
 END
 GO
 
+-- The bookings (audits) of the CSR logbook: the columns of cls_tbl_CSR_Logbook; dates as yyyy-MM-dd text.
+CREATE TABLE dbo.tbl_CSR_Logbook (
+    Code int NOT NULL,
+    Name nvarchar(50) NULL,
+    OfficeID nvarchar(50) NOT NULL,
+    CS_Staff nvarchar(50) NULL,
+    Audit_Prog_Code nvarchar(50) NULL,
+    Audit_Prog_Name nvarchar(200) NULL,
+    CustID nvarchar(50) NULL,
+    CustName nvarchar(300) NULL,
+    Parent_Name nvarchar(300) NULL,
+    Factory_Code int NULL,
+    Factory_Name nvarchar(300) NULL,
+    Contact_Name nvarchar(200) NULL,
+    Factory_Audit_ID_No nvarchar(50) NULL,
+    Factory_Address nvarchar(500) NULL,
+    Factory_tel_fax nvarchar(100) NULL,
+    Request_Date nvarchar(20) NULL,
+    Audit_Type_ID nvarchar(20) NULL,
+    Local_Sales nvarchar(50) NULL,
+    Scheduled_Audit_Date_1st nvarchar(20) NULL,
+    Scheduled_Audit_Date_2nd nvarchar(20) NULL,
+    Manday decimal(18, 2) NULL,
+    Completion_Date_Due_Date nvarchar(20) NULL,
+    Special_note nvarchar(500) NULL,
+    Report_No nvarchar(50) NULL,
+    Schedule_Status_ID nvarchar(50) NULL,
+    Payment_Remarks nvarchar(500) NULL,
+    Audit_Fee decimal(18, 2) NULL,
+    Air_ticket decimal(18, 2) NULL,
+    Travel_expense decimal(18, 2) NULL,
+    Accommodation decimal(18, 2) NULL,
+    Report_Uploading_Fee decimal(18, 2) NULL,
+    Total_Audit_fee_OPE decimal(18, 2) NULL,
+    VAT decimal(18, 2) NULL,
+    Total_fee decimal(18, 2) NULL,
+    Currency nvarchar(10) NULL,
+    Exchange_Rate_VND decimal(18, 2) NULL,
+    Total_in_VND_without_VAT_10 decimal(18, 2) NULL,
+    Total_in_GBP_without_VAT_10 decimal(18, 2) NULL,
+    Invoice_Request_date nvarchar(20) NULL,
+    Invoice_No nvarchar(50) NULL,
+    Invoice_issued_date nvarchar(20) NULL,
+    Date_TAT_Report_Deadline nvarchar(20) NULL,
+    Late_report_Pending_report nvarchar(50) NULL,
+    Reason_for_late nvarchar(500) NULL,
+    Reason_for_Delay nvarchar(500) NULL,
+    Recommendation_date nvarchar(20) NULL,
+    Root_Cause nvarchar(500) NULL,
+    Corrective_action nvarchar(500) NULL,
+    Report_Attachment_Path nvarchar(500) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn nvarchar(50) NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn nvarchar(50) NULL,
+    VATRate decimal(18, 2) NULL,
+    DiscountRate decimal(18, 2) NULL,
+    Discount_Amt decimal(18, 2) NULL,
+    PRIMARY KEY (OfficeID, Code)
+)
+GO
+-- CSR_Dashboard: an office's booked revenue of the year up to today and of the same days of the
+-- year before (the bookings by request date, cancelled ones left out), with the auditors booked.
+CREATE PROCEDURE dbo.CSR_Dashboard_YTD @OfficeID nvarchar(50), @Year int, @MonthDay nvarchar(5)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT
+        ISNULL(SUM(CASE WHEN LEFT(Request_Date, 4) = CAST(@Year AS nvarchar(4)) THEN Total_fee END), 0) AS Gross,
+        ISNULL(SUM(CASE WHEN LEFT(Request_Date, 4) = CAST(@Year - 1 AS nvarchar(4)) THEN Total_fee END), 0) AS GrossLast,
+        ISNULL(SUM(CASE WHEN LEFT(Request_Date, 4) = CAST(@Year AS nvarchar(4)) THEN ISNULL(Total_fee, 0) - ISNULL(VAT, 0) END), 0) AS Net,
+        ISNULL(SUM(CASE WHEN LEFT(Request_Date, 4) = CAST(@Year - 1 AS nvarchar(4)) THEN ISNULL(Total_fee, 0) - ISNULL(VAT, 0) END), 0) AS NetLast,
+        ISNULL(SUM(CASE WHEN LEFT(Request_Date, 4) = CAST(@Year AS nvarchar(4)) THEN Discount_Amt END), 0) AS Discount,
+        ISNULL(SUM(CASE WHEN LEFT(Request_Date, 4) = CAST(@Year AS nvarchar(4)) THEN Report_Uploading_Fee END), 0) AS AdminFee,
+        (SELECT COUNT(DISTINCT a.Auditor_ID) FROM tbl_CSR_Logbook_Auditor a INNER JOIN tbl_CSR_Logbook b ON b.OfficeID = a.OfficeID AND b.Code = a.Code
+         WHERE b.OfficeID = @OfficeID AND LEFT(b.Request_Date, 4) = CAST(@Year AS nvarchar(4))
+           AND SUBSTRING(b.Request_Date, 6, 5) <= @MonthDay AND ISNULL(b.Schedule_Status_ID, '') <> 'Cancelled') AS Auditors
+    FROM tbl_CSR_Logbook
+    WHERE OfficeID = @OfficeID AND SUBSTRING(Request_Date, 6, 5) <= @MonthDay AND ISNULL(Schedule_Status_ID, '') <> 'Cancelled';
+END
+GO
+-- The office's revenue and expenses (air ticket, travel, accommodation) by month of the year.
+CREATE PROCEDURE dbo.CSR_Dashboard_Monthly @OfficeID nvarchar(50), @Year int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT SUBSTRING(Request_Date, 6, 2) AS TrMonth, SUM(ISNULL(Total_fee, 0)) AS Revenue,
+           SUM(ISNULL(Air_ticket, 0) + ISNULL(Travel_expense, 0) + ISNULL(Accommodation, 0)) AS Expense
+    FROM tbl_CSR_Logbook
+    WHERE OfficeID = @OfficeID AND LEFT(Request_Date, 4) = CAST(@Year AS nvarchar(4)) AND ISNULL(Schedule_Status_ID, '') <> 'Cancelled'
+    GROUP BY SUBSTRING(Request_Date, 6, 2)
+    ORDER BY TrMonth;
+END
+GO
+-- The office's bookings, the latest first, with the name of their audit type.
+CREATE PROCEDURE dbo.CSR_Logbook_Recent @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT b.Code, b.Name, b.Audit_Prog_Name, t.Name AS Audit_Type_Name, b.CustName, b.Total_fee, b.Schedule_Status_ID
+    FROM tbl_CSR_Logbook b
+    LEFT JOIN tbl_CSR_AuditType t ON t.OfficeID = b.OfficeID AND CAST(t.Code AS nvarchar(20)) = b.Audit_Type_ID
+    WHERE b.OfficeID = @OfficeID
+    ORDER BY b.Request_Date DESC, b.Code DESC;
+END
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
     (N'1601', N'Loại đánh giá', N'Audit types', N'16', N'~/Pages/CSR_AuditType.aspx', N'CSR_AuditType', 1),
     (N'1602', N'Khách hàng CSR', N'CSR clients', N'16', N'~/Pages/CSR_Clients.aspx', N'CSR_Clients', 2),
-    (N'1603', N'Kiểm toán viên - người duyệt', N'Auditors and reviewers', N'16', N'~/Pages/CSR_Logbook_Auditor.aspx', N'CSR_Logbook_Auditor', 3)
+    (N'1603', N'Kiểm toán viên - người duyệt', N'Auditors and reviewers', N'16', N'~/Pages/CSR_Logbook_Auditor.aspx', N'CSR_Logbook_Auditor', 3),
+    (N'1604', N'Bảng điều khiển CSR', N'CSR dashboard', N'16', N'~/Pages/CSR_Dashboard.aspx', N'CSR_Dashboard', 4)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO
