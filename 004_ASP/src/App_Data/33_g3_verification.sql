@@ -67,12 +67,68 @@ BEGIN
 END
 GO
 
+-- LMGVerification: the LOQ of a result, the tests of a worksheet with their results and checks, the
+-- lab manager's check, and the results of a report.
+ALTER TABLE dbo.tbl_TestRegister ADD LOQ nvarchar(50) NULL
+GO
+ALTER TABLE dbo.tbl_TestRegister ADD LOQYN nvarchar(1) NULL
+GO
+-- The tests of a worksheet; an empty department, classification or receiving number takes them all.
+CREATE PROCEDURE dbo.GetTest4FilterWS @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50), @Department nvarchar(50),
+    @TestClassification nvarchar(50), @ReceivingNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT s.IHNO, r.ReceivingNo, ISNULL(s.Description, '') AS SampleDes, ISNULL(t.TestName, r.TestID) AS TestName, t.Department,
+           r.TestID, r.MethodID, ISNULL(r.Unit, '') AS Unit, ISNULL(r.LOD, '') AS LOD, ISNULL(r.LOQ, '') AS LOQ,
+           ISNULL(r.LOQYN, 'N') AS LOQYN, ISNULL(r.Result, '') AS Result, ISNULL(r.Requirement, '') AS Requirement,
+           ISNULL(r.PassYN, 'N') AS PassYN, ISNULL(r.Note, 'N') AS Note, ISNULL(r.SubConfirmYN, 'N') AS SubConfirmYN,
+           ISNULL(r.LabMngConfirmYN, 'N') AS LabMngConfirmYN
+    FROM tbl_TestRegister r
+    LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    WHERE r.OfficeID = @OfficeID AND r.WorkSheetNo = @WorkSheetNo
+      AND (ISNULL(@Department, '') = '' OR t.Department = @Department)
+      AND (ISNULL(@TestClassification, '') = '' OR t.TestClassification = @TestClassification)
+      AND (ISNULL(@ReceivingNo, '') = '' OR r.ReceivingNo = @ReceivingNo)
+    ORDER BY r.ReceivingNo, t.TestName;
+END
+GO
+-- The lab manager's check of one test; the caller counts the rows changed.
+CREATE PROCEDURE dbo.LMGVerifyData @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50), @ReceivingNo nvarchar(50),
+    @TestID nvarchar(50), @MethodID nvarchar(50), @LabMngConfirmYN nvarchar(1), @LabMngConfirmTime nvarchar(30)
+AS
+BEGIN
+    UPDATE tbl_TestRegister SET LabMngConfirmYN = @LabMngConfirmYN, LabMngConfirmTime = CAST(@LabMngConfirmTime AS datetime)
+    WHERE OfficeID = @OfficeID AND WorkSheetNo = @WorkSheetNo AND ReceivingNo = @ReceivingNo AND TestID = @TestID AND MethodID = @MethodID;
+END
+GO
+-- The results of a worksheet (RegistrationNo) for its report; an empty receiving number or test takes
+-- them all. The language is that of the report; the test master holds one name.
+CREATE PROCEDURE dbo.GetTest4Report @OfficeID nvarchar(50), @RegistrationNo nvarchar(50), @ReceivingNo nvarchar(50),
+    @TestID nvarchar(50), @Lang nvarchar(10)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT s.IHNO, r.ReceivingNo, s.Description AS SampleDes, ISNULL(t.TestName, r.TestID) AS TestName, r.TestID, r.MethodID,
+           r.MethodName, r.Unit, r.LOD, r.LOQ, r.Result, r.Requirement, r.PassYN, r.SubConfirmYN, r.LabMngConfirmYN
+    FROM tbl_TestRegister r
+    LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    WHERE r.OfficeID = @OfficeID AND r.WorkSheetNo = @RegistrationNo
+      AND (ISNULL(@ReceivingNo, '') = '' OR r.ReceivingNo = @ReceivingNo)
+      AND (ISNULL(@TestID, '') = '' OR r.TestID = @TestID)
+    ORDER BY r.ReceivingNo, t.TestName;
+END
+GO
+
 -- Menu of the G3 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'13', N'Duyệt & Theo dõi', N'Verification and monitoring', NULL, NULL, NULL, 13),
     (N'1301', N'Theo dõi mẫu - KTV', N'Technician monitoring', N'13', N'~/Pages/ReportMonitor.aspx', N'ReportMonitor', 1),
     (N'1302', N'Theo dõi mẫu - Leader', N'Leader monitoring', N'13', N'~/Pages/SubMonitoring.aspx', N'SubMonitoring', 2),
-    (N'1303', N'Theo dõi mẫu - LMG', N'Lab manager monitoring', N'13', N'~/Pages/LMGMonitoring.aspx', N'LMGMonitoring', 3)
+    (N'1303', N'Theo dõi mẫu - LMG', N'Lab manager monitoring', N'13', N'~/Pages/LMGMonitoring.aspx', N'LMGMonitoring', 3),
+    (N'1304', N'Duyệt, xác nhận của Trưởng phòng', N'Lab manager verification', N'13', N'~/Pages/LMGVerification.aspx', N'LMGVerification', 4)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'13%'
 GO

@@ -2,7 +2,7 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
-    <asp:SqlDataSource ID="sqlReportMonitor" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>" CancelSelectOnNullParameter="false" />
+    <asp:SqlDataSource ID="sqlReportMonitor" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>" SelectCommand="iLABS_getWorksheetMonitor" SelectCommandType="StoredProcedure" CancelSelectOnNullParameter="false" />
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>
             <div class="card p-0" id="card_main">
@@ -65,37 +65,37 @@
                                 <Columns>
                                     <asp:TemplateField HeaderText="Mã KH" ItemStyle-HorizontalAlign="Left" Visible="false">
                                         <ItemTemplate>
-                                            <asp:Label ID="lblCustID" runat="server" Text='<%#: Eval("Applicant_CustID") %>'></asp:Label>
+                                            <asp:Label ID="lblCustID" runat="server" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("Applicant_CustID"))) %>'></asp:Label>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Số BC" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="10%">
                                         <ItemTemplate>
-                                            <a href="#" class="btn btn-sm btn-link" style="display: block; word-wrap: break-word; white-space: pre-wrap;" onclick="<%# string.Format("OpenHyperLink('{0}','EntryResultData');", new DataAccess.fenreBex_Sys().Encrypt(Eval("WorksheetNo").ToString() + "!@#" + Eval("Applicant_CustID").ToString(), true)) %>"><%#: Server.HtmlDecode(Eval("WorksheetNo").ToString()) %></a>
+                                            <a href="#" class="btn btn-sm btn-link" style="display: block; word-wrap: break-word; white-space: pre-wrap;" onclick="<%# string.Format("OpenHyperLink('{0}','EntryResultData');", new DataAccess.fenreBex_Sys().Encrypt(Eval("WorksheetNo").ToString() + "!@#" + Eval("Applicant_CustID").ToString(), true)) %>"><%# Server.HtmlEncode(Convert.ToString(Server.HtmlDecode(Eval("WorksheetNo").ToString()))) %></a>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Số Nhận mẫu" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="10%">
                                         <ItemTemplate>
-                                            <asp:Label ID="lblReceivingNo" runat="server" Text='<%#: Eval("ReceivingNo") %>'></asp:Label>
+                                            <asp:Label ID="lblReceivingNo" runat="server" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("ReceivingNo"))) %>'></asp:Label>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Mẫu phân tích số" ItemStyle-Width="10%" ItemStyle-HorizontalAlign="Center">
                                         <ItemTemplate>
-                                            <asp:Label ID="lblIHNo" runat="server" Text='<%#: Eval("IHNo") %>'></asp:Label>
+                                            <asp:Label ID="lblIHNo" runat="server" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("IHNo"))) %>'></asp:Label>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="TG K.Thúc PT" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="15%">
                                         <ItemTemplate>
-                                            <asp:Label ID="lblLabDueDate" runat="server" Text='<%#: Eval("LabDueDate") %>'></asp:Label>
+                                            <asp:Label ID="lblLabDueDate" runat="server" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("LabDueDate"))) %>'></asp:Label>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Số CT phân tích" ItemStyle-Width="10%" ItemStyle-HorizontalAlign="Center">
                                         <ItemTemplate>
-                                            <asp:Label ID="lblNumber_Paramter" runat="server" Text='<%#: Eval("Number_Paramter") %>'></asp:Label>
+                                            <asp:Label ID="lblNumber_Paramter" runat="server" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("Number_Paramter"))) %>'></asp:Label>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Số CT còn lại" ItemStyle-Width="10%" ItemStyle-HorizontalAlign="Center">
                                         <ItemTemplate>
-                                            <asp:Label ID="lblRemain_Parameter" runat="server" Width="100px" Text='<%#: Eval("Remain_Parameter") %>'></asp:Label>
+                                            <asp:Label ID="lblRemain_Parameter" runat="server" Width="100px" Text='<%# Server.HtmlEncode(Convert.ToString(Eval("Remain_Parameter"))) %>'></asp:Label>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                 </Columns>

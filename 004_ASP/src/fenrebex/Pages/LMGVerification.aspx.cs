@@ -4,7 +4,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class LMGVerification : ilsPageBase
+    public partial class LMGVerification : fenrebex.Base.BasePage
     {
         /// <summary>
         /// Markup triggers a full postback for a whole-page refresh; asynchronous postbacks

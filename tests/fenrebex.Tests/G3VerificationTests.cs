@@ -1,0 +1,74 @@
+using System;
+using System.Net;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>The jobs of the G3 monitoring and verification pages, driven through the site as a logged-in user.</summary>
+    [Collection("site")]
+    public class G3VerificationTests
+    {
+        const string Content = "ctl00$ContentPlaceHolderHome$";
+
+        static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        /// <summary>A worksheet of two samples: the first with a result the leader checked and one without a result, the second with a checked result.</summary>
+        static string Worksheet(string u)
+        {
+            string ws = "WS" + u;
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, ReceivingTime) VALUES ('1', @p0, @p1, @p2, GETDATE())", DateTime.Now.Year.ToString(), "R1" + u, "C" + u);
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, ReceivingTime) VALUES ('1', @p0, @p1, @p2, GETDATE())", DateTime.Now.Year.ToString(), "R2" + u, "C" + u);
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description) VALUES ('1', @p0, @p1, N'Gạo')", "R1" + u, "IH1" + u);
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description) VALUES ('1', @p0, @p1, N'Nước')", "R2" + u, "IH2" + u);
+            Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department, TestClassification) VALUES ('1', @p0, N'Chì', 'LAB', 'KL')", "PB" + u);
+            Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department, TestClassification) VALUES ('1', @p0, N'Cadimi', 'LAB', 'KL')", "CD" + u);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabDueDate) VALUES ('1', @p0, @p1, @p2, 'M1', '0.1', 'Y', '2026-12-20')", ws, "R1" + u, "PB" + u);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabDueDate) VALUES ('1', @p0, @p1, @p2, 'M1', NULL, 'N', '2026-12-20')", ws, "R1" + u, "CD" + u);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabDueDate) VALUES ('1', @p0, @p1, @p2, 'M1', '0.3', 'Y', '2026-12-21')", ws, "R2" + u, "PB" + u);
+            return ws;
+        }
+
+        [Fact]
+        public async Task MonitoringListsCountTheTestsOfEachWorksheetSample()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            Site.Browser browser = await Site.LoggedIn();
+            // Technician: tests and those still without a result, by department and sample.
+            await browser.Get("/Pages/ReportMonitor.aspx");
+            string html = await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu");
+            Assert.Matches("IH1" + u + "</span>.*?\\s*</td><td[^>]*>\\s*<span[^>]*>20 Dec 2026</span>\\s*</td><td[^>]*>\\s*<span[^>]*>2</span>\\s*</td><td[^>]*>\\s*<span[^>]*>1</span>", html.Replace("\r", "").Replace("\n", ""));
+            Assert.DoesNotContain("IH2" + u, html);
+            // Another department has none of them.
+            Assert.DoesNotContain("IH1" + u, await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "IT", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu"));
+            // Leader: verified and waiting, by due date.
+            await browser.Get("/Pages/SubMonitoring.aspx");
+            html = await browser.Post("/Pages/SubMonitoring.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", u, Content + "txtLabDueDate", "21-Dec-2026", Content + "btGetData", "Lấy dữ liệu");
+            Assert.Contains("IH2" + u, html);
+            Assert.DoesNotContain("IH1" + u, html);
+            // Lab manager: the leader's checks wait for the lab manager.
+            await browser.Get("/Pages/LMGMonitoring.aspx");
+            html = await browser.Post("/Pages/LMGMonitoring.aspx", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu");
+            Assert.Matches("lblNumber_Paramter_0\">2</span>.*?lblParameter_Verified_0\">0</span>.*?lblWaiting_0\">1</span>", html.Replace("\r", "").Replace("\n", ""));
+        }
+
+        [Fact]
+        public async Task LMGVerificationSavesTheChecksOfTheLeadersCheckedResultsAndExportsThem()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            string page = "/Pages/LMGVerification.aspx?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#C" + u, true));
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(page);
+            Assert.Contains("IH2" + u, html);
+            // Rows (by receiving, then test name): R1 Cadimi (no leader check), R1 Chì, R2 Chì; all three ticked.
+            html = await browser.Post(page, Content + "gvInput$ctl02$ckLabVerify", "on", Content + "gvInput$ctl03$ckLabVerify", "on", Content + "gvInput$ctl04$ckLabVerify", "on", Content + "btSave", "Lưu");
+            Assert.Contains("Saving data successful!", html);
+            Assert.Equal("Y", Site.Sql("SELECT LabMngConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1 AND ReceivingNo = @p2", ws, "PB" + u, "R2" + u));
+            Assert.Equal("N", Site.Sql("SELECT LabMngConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1", ws, "CD" + u));
+            Assert.StartsWith("PK", await browser.Post(page, Content + "btExport", "Xuất dữ liệu"));
+        }
+    }
+}
