@@ -68,5 +68,65 @@ namespace fenrebex.Tests
             Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(Warehouse, Content + "txtName", name, Content + "btDelete", "Xóa"));
             Assert.Null(CodeOf(name));
         }
+            const string Catalog = "/Pages/WH_ItemMaster_Catalog.aspx";
+
+        /// <summary>Two items of one new category and one of another; returns the two category codes.</summary>
+        static string[] CatalogItems(string key)
+        {
+            string one = "C1" + key, two = "C2" + key;
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1), (@p2, @p3)", one, "Hoá chất " + key, two, "Dụng cụ " + key);
+            Site.Sql("INSERT INTO WH_ItemMaster (Code, Name, NameAlias, CatCd, Unit, Price, PurPrice, InventoryYN) VALUES (@p0, N'Axit HCl', @p1, @p2, 'L', 10, 7, 'Y'), (@p3, N'Cồn', @p4, @p2, 'L', 5, 3, 'Y'), (@p5, N'Pipet', @p6, @p7, 'PC', 2, 1, 'N')",
+                "A" + key, "HCl " + key, one, "B" + key, "Ethanol " + key, "P" + key, "Pipette " + key, two);
+            return new[] { one, two };
+        }
+
+        [Fact]
+        public async Task CatalogOffersTheItemsAndShowsTheFoundOnesByCategory()
+        {
+            string key = Unique();
+            string[] categories = CatalogItems(key);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Catalog);
+            Assert.Contains("&#39;key&#39;: &#39;A" + key + "&#39;", html);
+            html = await browser.Post(Catalog, Content + "txtClient", categories[0], Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("Hoá chất " + key, System.Net.WebUtility.HtmlDecode(html));
+            Assert.Contains(">HCl " + key + "<", html);
+            Assert.Contains(">Ethanol " + key + "<", html);
+            Assert.DoesNotContain("Pipette " + key, html);
+            Assert.Matches("value=\"2\" name=\"" + Regex.Escape(Content) + "txtTotal\"", html);
+        }
+
+        [Fact]
+        public async Task CatalogExportsTheFoundItemsOnlyAfterASearch()
+        {
+            string key = Unique();
+            string[] categories = CatalogItems(key);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Catalog);
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
+            string logged = "SELECT COUNT(*) FROM SYS_PageLog WHERE Note = N'Xuất Excel' AND ID > @p0";
+            int before = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(ID), 0) FROM SYS_PageLog"));
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql(logged, before)));
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSearch", "Tìm kiếm");
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql(logged, before)));
+        }
+
+        [Fact]
+        public async Task StorerApprovesOneWarehouseExportRejectsAnotherAndMustPickOne()
+        {
+            string key = Unique();
+            Site.Sql("INSERT INTO WH_WhsExport (pNo, ExternWhseKey, Status) VALUES (@p0, @p1, 'NEW'), (@p2, @p3, 'NEW')", "E1" + key, "SO1" + key, "E2" + key, "SO2" + key);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Catalog);
+            string html = await browser.Post(Catalog, Content + "hdnCode", "E1" + key, Content + "btnViewBill", "A/R Invoice");
+            Assert.Contains("Vui lòng kiểm tra lại đơn hàng: SO1" + key, html);
+            Assert.Equal("APPROVED", Site.Sql("SELECT Status FROM WH_WhsExport WHERE pNo = @p0", "E1" + key));
+            Assert.Contains("MsgBox('Vui lòng chọn topic return hoặc outbound')", await browser.Post(Catalog, Content + "hdnCode", "", Content + "btnViewBill", "A/R Invoice"));
+            await browser.Post(Catalog, Content + "hdnCode", "E2" + key, Content + "txtSO_Remark", "Sai số lượng", Content + "btRemove", "Reject");
+            Assert.Equal("REJECTED", Site.Sql("SELECT Status FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
+            Assert.Equal("Sai số lượng", Site.Sql("SELECT SONote FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
+        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Web.UI;
 using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
@@ -18,7 +19,7 @@ namespace fenrebex.Pages
         protected void qcAutocomplete()
         {
             DataAccess.fenreBex_Sys _iSys = new DataAccess.fenreBex_Sys();
-            DataSet dataUC = ((DataSet)_iSys.Iget_DataSet("sp_ItemMaster_Catalog Catalog 'GetAutoComplete'").Result);
+            DataSet dataUC = ((DataSet)_iSys.Iget_DataSet("sp_ItemMaster_Catalog 'Catalog', 'GetAutoComplete'").Result);
             txtClient.Text = "";
             if (dataUC != null)
             {
@@ -77,7 +78,7 @@ namespace fenrebex.Pages
                 StrToDate = "N'" + DateTime.ParseExact(txtToDate.Text.Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("yyyyMMdd") + "'";
 
             }
-            string User = Session["UserLoginID"].ToString();
+            string User = Session["UserID"].ToString();
             string _result = _iSys.Get_Excel("Config_Grid_WH_ItemMaster_Catalog_Search_v2",
                                     " @CatCd='" + Code + "',"
                                     + "@Dscription=N'" + Code + "',"
@@ -170,7 +171,7 @@ namespace fenrebex.Pages
                 StrToDate = "N'" + DateTime.ParseExact(txtToDate.Text.Trim(), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString("yyyyMMdd") + "'";
 
             }
-            string User = Session["UserLoginID"].ToString();
+            string User = Session["UserID"].ToString();
             string _result = _iSys.Exc_Change("Config_Grid_WH_ItemMaster_Catalog_Search_v2 "
                                     + "@CatCd='" + Code + "',"
                                     + "@Dscription=N'" + Code + "',"
@@ -204,6 +205,15 @@ namespace fenrebex.Pages
 
         protected void rptCAT_ItemDataBound(Object sender, RepeaterItemEventArgs e)
         {
+            // Each category's grid shows the items of the search that are in the category.
+            if (e.Item.ItemType == ListItemType.Item || e.Item.ItemType == ListItemType.AlternatingItem)
+            {
+                DataView items = new DataView((DataTable)gvCAT1.DataSource);
+                items.RowFilter = "CatCd = '" + DataBinder.Eval(e.Item.DataItem, "CatCd").ToString().Replace("'", "''") + "'";
+                GridView grid = (GridView)e.Item.FindControl("gvCAT1");
+                grid.DataSource = items;
+                grid.DataBind();
+            }
         }
     }
 }

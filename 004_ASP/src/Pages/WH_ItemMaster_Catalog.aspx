@@ -58,7 +58,8 @@
                     <div class="row">
                         <div class="col-xl-4 col-lg-4 col-md-4 col-sm-4 col-4 float-left">
                             <div class="page-header">
-                                
+                                <asp:TextBox ID="txtClient" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
+                                <asp:Label ID="lblTotal" runat="server"></asp:Label> / <asp:Label ID="lblMade" runat="server"></asp:Label>
                             </div>
                         </div>
                         <div class="col-xl-8 col-lg-8 col-md-8 col-sm-8 col-8 m-0 float-right">
@@ -129,7 +130,7 @@
                                 <ItemTemplate>
                                     <div class="card">
                                         <div class="card-header card-header-height pt-1 pb-1">
-                                            <h3 class="card-title mb-0"><%#: Eval("CatName") %></h3>
+                                            <h3 class="card-title mb-0"><%# HttpUtility.HtmlEncode(Eval("CatName")) %></h3>
                                             <div class="card-tools">
                                                 <button type="button" class="btn btn-tool" data-card-widget="collapse" title="Collapse">
                                                     <i class="fas fa-minus"></i>
