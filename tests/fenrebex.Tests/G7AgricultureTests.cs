@@ -1,0 +1,115 @@
+using System;
+using System.Net;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Xunit;
+
+namespace fenrebex.Tests
+{
+    /// <summary>The jobs of the G7 agriculture inspection pages, driven through the site as a logged-in user from the menu.</summary>
+    [Collection("site")]
+    public class G7AgricultureTests
+    {
+        const string Content = "ctl00$ContentPlaceHolderHome$";
+
+        static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+        }
+
+        /// <summary>Opens the page through its menu link on the page the log-on lands on, as a user does.</summary>
+        static async Task<Site.Browser> FromMenu(string page)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("<a href=\"" + page + "\">", browser.Html);
+            await browser.Get(page);
+            return browser;
+        }
+
+        [Theory]
+        [InlineData("/Pages/AG_Lighter.aspx", "tbl_AG_Lighter")]
+        [InlineData("/Pages/AG_Fumigationservices.aspx", "tbl_AG_Fumigation_Services")]
+        public async Task LookupRefusesAnEmptyNameAndSavesNewRows(string page, string table)
+        {
+            string name = "L" + Unique();
+            Site.Browser browser = await FromMenu(page);
+            Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(page, Content + "txtName", "", Content + "btSave", "Save"));
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name, Content + "txtOrderNo", "7", Content + "ddlOtherYN", "N", Content + "btSave", "Save"));
+            Assert.Equal(7, Convert.ToInt32(Site.Sql("SELECT OrderNo FROM " + table + " WHERE Name = @p0", name)));
+        }
+
+        [Theory]
+        [InlineData("/Pages/AG_Lighter.aspx", "tbl_AG_Lighter")]
+        [InlineData("/Pages/AG_Fumigationservices.aspx", "tbl_AG_Fumigation_Services")]
+        public async Task LookupSearchListsTheRowsAndUpdatesThePickedOne(string page, string table)
+        {
+            string name = "L" + Unique();
+            Site.Sql("INSERT INTO " + table + " (Code, Name, OrderNo, OtherYN) SELECT ISNULL(MAX(Code), 0) + 1, @p0, 1, 'Y' FROM " + table, name);
+            Site.Sql("INSERT INTO " + table + " (Code, Name, OrderNo, OtherYN) SELECT ISNULL(MAX(Code), 0) + 1, @p0, 2, 'Y' FROM " + table, name + "B");
+            string code = Site.Sql("SELECT Code FROM " + table + " WHERE Name = @p0", name + "B").ToString();
+            Site.Browser browser = await FromMenu(page);
+            string list = await browser.Post(page, Content + "txtName", name, Content + "btSearch", "Search");
+            Assert.Contains(name + "<", list);
+            Assert.Contains(name + "B<", list);
+            Assert.Contains("value=\"" + name + "B\"", await browser.Post(page, Content + "hdnCode", code, Content + "btSearch", "Search"));
+            await browser.Post(page, Content + "txtCode", code, Content + "txtName", name + "C", Content + "txtRemark", "sửa", Content + "ddlOtherYN", "N", Content + "btSave", "Save");
+            Assert.Equal("sửa", Site.Sql("SELECT Remark FROM " + table + " WHERE Code = @p0", int.Parse(code)));
+            Assert.Equal(name + "C", Site.Sql("SELECT Name FROM " + table + " WHERE Code = @p0", int.Parse(code)));
+        }
+
+        const string BSF = "/Pages/AG_ClientBSF.aspx";
+        const string Row = Content + "gvBSFContent$ctl0";
+
+        [Fact]
+        public async Task ClientBsfRefusesATickedRowWithoutANameAndAddsNewFields()
+        {
+            string name = "F" + Unique();
+            Site.Browser browser = await FromMenu(BSF);
+            await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "2", Content + "btSearch", "Search");
+            Assert.Contains("alert(\"Row 1: enter the field name and a number as Seq#.\")", await browser.Post(BSF, Row + "2$ckSave", "on", Content + "btSave", "Save"));
+            string html = await browser.Post(BSF, Row + "2$ckSave", "on", Row + "2$txtBSFName", name + "A", Row + "2$txtBSFOrder", "1", Row + "2$ckForReport", "on",
+                Row + "3$ckSave", "on", Row + "3$txtBSFName", name + "B", Row + "3$txtDisplayName", "Cảng", Content + "btSave", "Save");
+            Assert.Contains("alert(\"Saved.\")", html);
+            Assert.Equal("Y", Site.Sql("SELECT ForReport FROM AG_BSFS WHERE BSFName = @p0", name + "A"));
+            Assert.Equal("Cảng", Site.Sql("SELECT BSFDisplayName FROM AG_BSFS WHERE BSFName = @p0", name + "B"));
+        }
+
+        [Fact]
+        public async Task ClientBsfUpdatesTickedRowsAndDeletesMarkedOnes()
+        {
+            string name = "F" + Unique();
+            Site.Sql("INSERT INTO AG_BSFS (CustID, BSFID, BSFName, BSFOrder, ForReport, ForDebit, ForInvoice, ForEmail, Other) SELECT '', ISNULL(MAX(BSFID), 0) + 1, @p0, 1, 'N', 'N', 'N', 'N', 'N' FROM AG_BSFS WHERE CustID = ''", name + "A");
+            Site.Sql("INSERT INTO AG_BSFS (CustID, BSFID, BSFName, BSFOrder, ForReport, ForDebit, ForInvoice, ForEmail, Other) SELECT '', ISNULL(MAX(BSFID), 0) + 1, @p0, 2, 'N', 'N', 'N', 'N', 'N' FROM AG_BSFS WHERE CustID = ''", name + "B");
+            Site.Browser browser = await FromMenu(BSF);
+            string list = await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "0", Content + "btSearch", "Search");
+            Assert.Contains("value=\"" + name + "A\"", list);
+            await browser.Post(BSF, Row + "2$ckSave", "on", Row + "2$txtBSFName", name + "A", Row + "2$txtBSFOrder", "1", Row + "2$ckOther", "on",
+                Row + "3$ckDelete", "on", Content + "btSave", "Save");
+            Assert.Equal("Y", Site.Sql("SELECT Other FROM AG_BSFS WHERE BSFName = @p0", name + "A"));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM AG_BSFS WHERE BSFName = @p0", name + "B")));
+        }
+
+        [Fact]
+        public async Task ClientBsfValuesAreAddedOnceEachAndEdited()
+        {
+            string name = "F" + Unique();
+            Site.Browser browser = await FromMenu(BSF);
+            await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "1", Content + "btSearch", "Search");
+            await browser.Post(BSF, Row + "2$ckSave", "on", Row + "2$txtBSFName", name, Content + "btSave", "Save");
+            string list = await browser.Post(BSF, Content + "txtBSFName", name, Content + "txtBlankRow", "0", Content + "btSearch", "Search");
+            string para = Regex.Match(list, "OpenHyperlinkOnNewWindow\\('AG_ClientBSF_Value.aspx','([^']+)'").Groups[1].Value;
+            string page = "/Pages/AG_ClientBSF_Value.aspx?para=" + WebUtility.UrlEncode(para);
+
+            Assert.Contains("value=\"" + name + "\"", await browser.Get(page));
+            await browser.Post(page, Content + "txtValue", "Cái Mép", Content + "btSave", "Save");
+            string html = await browser.Post(page, Content + "txtValue", "Hiệp Phước", Content + "btSave", "Save");
+            Assert.Contains(">Cái Mép<", html);
+            Assert.Contains(">Hiệp Phước<", html);
+            Assert.Contains("Value Exist for Selected BSF", await browser.Post(page, Content + "txtValue", "Cái Mép", Content + "btSave", "Save"));
+            html = await browser.Post(page, Content + "txtValue", "Cát Lái", Content + "hdnRow", "1", Content + "btEdit", "Edit");
+            Assert.Contains(">Cái Mép<", html);
+            Assert.Contains(">Cát Lái<", html);
+            Assert.DoesNotContain(">Hiệp Phước<", html);
+        }
+    }
+}
