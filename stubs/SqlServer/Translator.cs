@@ -505,7 +505,9 @@ class Translator
             case "SUSER_SNAME": case "SUSER_NAME": case "USER_NAME": case "ORIGINAL_LOGIN": return Lit("sa");
             case "HOST_NAME": return Lit("localhost");
             case "APP_NAME": return Lit("");
-            case "QUOTENAME": return "('[' || " + A(0) + " || ']')";
+            case "QUOTENAME": // the quote character: [ or ] (the default), " or '; the quote inside the text is doubled
+                return a.Count < 2 ? "('[' || replace(" + A(0) + ", ']', ']]') || ']')"
+                    : "(CASE " + A(1) + " WHEN '\"' THEN '\"' || replace(" + A(0) + ", '\"', '\"\"') || '\"' WHEN '''' THEN '''' || replace(" + A(0) + ", '''', '''''') || '''' ELSE '[' || replace(" + A(0) + ", ']', ']]') || ']' END)";
             case "CHOOSE": return "(CASE " + A(0) + string.Concat(a.Skip(1).Select((x, i) => " WHEN " + (i + 1) + " THEN " + Expr(x))) + " END)";
             default: return name.ToLowerInvariant() + "(" + distinct + All() + ")" + over;
         }

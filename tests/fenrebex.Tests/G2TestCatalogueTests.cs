@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -110,6 +111,58 @@ namespace fenrebex.Tests
                 F + "txtDate", thursday.ToString("dd/MM/yyyy"), "__EVENTTARGET", F + "txtDate");
             Assert.Equal(thursday.AddDays(4).ToString("dd/MM/yyyy"), Value(html, "txtNextWorkingDate"));
             Assert.Contains(friday, html);
+        }
+        /// <summary>Saves a test on TestDetail under the ID (a new one, or a new version of it).</summary>
+        static Task<string> SaveTest(Site.Browser browser, string testID, string name)
+        {
+            return browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "txtTestName", name, F + "ddlDepartment", "LAB",
+                F + "ddlTestClassification", "ROUTINE ANALYSIS", F + "ddlStatus", "Active", F + "txtUnit", "mg/kg", F + "btSave", "Lưu");
+        }
+
+        [Fact]
+        public async Task TestIsSavedInVersionsAndFound()
+        {
+            string testID = NewName("T");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, testID, "Chì (Pb) " + testID);
+            await SaveTest(browser, testID, "Chì (Pb) tổng " + testID);
+            Assert.Equal("Chì (Pb) tổng " + testID, Site.Sql("SELECT TestName FROM LIMS_Test WHERE TestID = @p0 AND RecordStatus = 'ACTIVE'", testID));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Test WHERE TestID = @p0 AND RecordStatus = 'Inactive'", testID)));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Log WHERE ID = @p0 AND Action LIKE 'UPDATE%'", testID)));
+
+            string html = await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "btSearch", "Tìm kiếm");
+            Assert.Equal("Chì (Pb) tổng " + testID, WebUtility.HtmlDecode(Value(html, "txtTestName")));
+        }
+
+        [Fact]
+        public async Task TestCopyRefusesATakenNameAndDeleteRetiresTheTest()
+        {
+            string testID = NewName("T");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, testID, "Cadimi (Cd) " + testID);
+            string html = await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "txtTestName", "Cadimi (Cd) " + testID, F + "btCopy", "Sao chép");
+            Assert.Contains("Chỉ tiêu này đã được khai báo.", html);
+
+            await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "btDelete", "Xoá");
+            Assert.Equal("Deleted", Site.Sql("SELECT RecordStatus FROM LIMS_Test WHERE TestID = @p0 ORDER BY RecID DESC", testID));
+        }
+
+        [Fact]
+        public async Task TestMethodIsPickedFromTheDepartmentAndTheTestsExported()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            string html = await browser.Post("/Pages/TestDetail.aspx", F + "ddlDepartment", "LAB", F + "btMethodSelection", "Chọn");
+            Match pick = Regex.Match(html, "selectMethod\\('(\\d+)'\\)");
+            Assert.True(pick.Success);
+            html = await browser.Post("/Pages/TestDetail.aspx", F + "hdnMethodID", pick.Groups[1].Value, F + "btMethodSelection", "Chọn");
+            Assert.Equal(Site.Sql("SELECT MethodID FROM LIMS_Method_version_logs WHERE RecID = @p0", int.Parse(pick.Groups[1].Value)), Value(html, "txtMethodName"));
+
+            await SaveTest(browser, NewName("T"), NewName("Asen (As) "));
+            html = await browser.Post("/Pages/TestDetail.aspx", F + "btExport", "Xuất Excel");
+            Assert.StartsWith("PK", html);
         }
     }
 }

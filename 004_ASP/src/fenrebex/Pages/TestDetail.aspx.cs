@@ -3,8 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Text;
 using System.Linq;
-using fenrebex.BaseBLL;
-using fenrebex.BaseClass;
 using fenrebex.Base;
 using System.Web;
 
@@ -14,9 +12,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Configuration;
-using fenrebex.SysAdminPM.BusinessLogicLayer;
 using fenrebex.SysAdminPM.Common;
-using fenrebex.BaseBLL.BusinessLogicLayer;
 
 namespace fenrebex.Pages
 {
@@ -271,14 +267,14 @@ namespace fenrebex.Pages
             try
             {
                 // The Action column builds the HTML for a client button that passes RecID to
-                // selectMethod. QUOTENAME wraps the value in double quotes, so one embedded quote
-                // is doubled instead of ending the attribute.
+                // selectMethod. QUOTENAME wraps the value in single quotes, which do not end the
+                // double-quoted attribute.
                 QueryStatement = @"
 SELECT DISTINCT
     MethodID,
     MethodName,
     '<button type=""button"" class=""btn btn-sm btn-primary text-center"" '
-    + 'onclick=""selectMethod(' + QUOTENAME(RecID, '""') + ')"">Chọn</button>' AS Action
+    + 'onclick=""selectMethod(' + QUOTENAME(RecID, '''') + ')"">Chọn</button>' AS Action
 FROM LIMS_Method_version_logs
 WHERE DepartmentID = @DepartmentID
 AND enabled = 'Active'
@@ -1046,40 +1042,40 @@ UserName: {WorkingUser.UserName}.";
                     ReOrderTable(ds1.Tables[0]);
                     var worksheet = workbook.Worksheets.Add(ds1.Tables[0], "LIMS Test");
                     worksheet.TabActive = false;
-                    worksheet.SheetView.ShowGridLines = false;
+                    worksheet.ShowGridLines = false;
                     worksheet.Tables.FirstOrDefault().ShowAutoFilter = false;
                     worksheet.Tables.FirstOrDefault().Theme = ClosedXML.Excel.XLTableTheme.TableStyleMedium22;
-                    // The range spans from row 1 to the last row, but only across the last column.
-                    var contentRange = worksheet.Range(new ClosedXML.Excel.XLAddress(worksheet, 1, 1, 1, worksheet.ColumnCount()), new ClosedXML.Excel.XLAddress(worksheet, worksheet.Rows().Count(), worksheet.ColumnCount(), worksheet.Rows().Count(), worksheet.ColumnCount()));
+                    // The range spans the sheet's rows and columns.
+                    var contentRange = worksheet.Range(1, 1, worksheet.Rows().Count(), worksheet.ColumnCount());
                     contentRange.Column(1).Cells().Style.Alignment.SetHorizontal(ClosedXML.Excel.XLAlignmentHorizontalValues.Center);
                     contentRange.Column(1).Cells().Style.Alignment.SetVertical(ClosedXML.Excel.XLAlignmentVerticalValues.Center);
                     // Number and date formats are applied by column position, so adding or moving
                     // a SELECT column shifts which data they land on.
                     contentRange.Column(12).Cells().Style.NumberFormat.Format = "#,##0";
                     contentRange.Column(15).Cells().Style.NumberFormat.Format = "dd-MMM-yyyy HH:mm:ss";
-                    worksheet.RangeUsed().Columns().AdjustToContents();
+                    worksheet.Columns().AdjustToContents();
 
                     ReOrderMethodTable(ds2.Tables[0]);
                     var worksheetMethod = workbook.Worksheets.Add(ds2.Tables[0], "LIMS Test - Method");
                     worksheetMethod.TabActive = false;
-                    worksheetMethod.SheetView.ShowGridLines = false;
+                    worksheetMethod.ShowGridLines = false;
                     worksheetMethod.Tables.FirstOrDefault().ShowAutoFilter = false;
                     worksheetMethod.Tables.FirstOrDefault().Theme = ClosedXML.Excel.XLTableTheme.TableStyleMedium22;
-                    var contentRangeMethod = worksheetMethod.Range(new ClosedXML.Excel.XLAddress(worksheetMethod, 1, 1, 1, worksheetMethod.ColumnCount()), new ClosedXML.Excel.XLAddress(worksheetMethod, worksheetMethod.Rows().Count(), worksheetMethod.ColumnCount(), worksheetMethod.Rows().Count(), worksheetMethod.ColumnCount()));
+                    var contentRangeMethod = worksheetMethod.Range(1, 1, worksheetMethod.Rows().Count(), worksheetMethod.ColumnCount());
                     contentRangeMethod.Column(1).Cells().Style.Alignment.SetHorizontal(ClosedXML.Excel.XLAlignmentHorizontalValues.Center);
                     contentRangeMethod.Column(1).Cells().Style.Alignment.SetVertical(ClosedXML.Excel.XLAlignmentVerticalValues.Center);
-                    worksheetMethod.RangeUsed().Columns().AdjustToContents();
+                    worksheetMethod.Columns().AdjustToContents();
 
                     ReOrderSpecificTable(ds3.Tables[0]);
                     var worksheetSpecific = workbook.Worksheets.Add(ds3.Tables[0], "LIMS Test - Specific");
                     worksheetSpecific.TabActive = false;
-                    worksheetSpecific.SheetView.ShowGridLines = false;
+                    worksheetSpecific.ShowGridLines = false;
                     worksheetSpecific.Tables.FirstOrDefault().ShowAutoFilter = false;
                     worksheetSpecific.Tables.FirstOrDefault().Theme = ClosedXML.Excel.XLTableTheme.TableStyleMedium22;
-                    var contentRangeSpecific = worksheetSpecific.Range(new ClosedXML.Excel.XLAddress(worksheetSpecific, 1, 1, 1, worksheetSpecific.ColumnCount()), new ClosedXML.Excel.XLAddress(worksheetSpecific, worksheetSpecific.Rows().Count(), worksheetSpecific.ColumnCount(), worksheetSpecific.Rows().Count(), worksheetSpecific.ColumnCount()));
+                    var contentRangeSpecific = worksheetSpecific.Range(1, 1, worksheetSpecific.Rows().Count(), worksheetSpecific.ColumnCount());
                     contentRangeSpecific.Column(1).Cells().Style.Alignment.SetHorizontal(ClosedXML.Excel.XLAlignmentHorizontalValues.Center);
                     contentRangeSpecific.Column(1).Cells().Style.Alignment.SetVertical(ClosedXML.Excel.XLAlignmentVerticalValues.Center);
-                    worksheetSpecific.RangeUsed().Columns().AdjustToContents();
+                    worksheetSpecific.Columns().AdjustToContents();
 
                     using (var stream = new System.IO.MemoryStream())
                     {
