@@ -57,5 +57,83 @@ namespace fenrebex.Tests
             Assert.StartsWith("Nhập tên loại đánh giá", Alert(await browser.Post(page, Content + "txtName", " ", Content + "btSave", "Save")));
             Assert.Equal(before, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CSR_AuditType")));
         }
+
+        static async Task<string> SaveClient(Site.Browser browser, string code, string taxCode)
+        {
+            const string page = "/Pages/CSR_Clients.aspx";
+            await browser.Get(page);
+            return Alert(await browser.Post(page, Content + "txtClientCode", code, Content + "txtCustName", "Công ty " + code, Content + "txtCustNameEN", code + " Co",
+                Content + "txtTaxCode", taxCode, Content + "txtAddress", "12 Lê Lợi", Content + "txtAddressEN", "12 Le Loi", Content + "ddlCurrency", "USD",
+                Content + "ddlStatus", "Active", Content + "btSave", "Save"));
+        }
+
+        [Fact]
+        public async Task ClientIsSavedFoundAndPickedIntoTheForm()
+        {
+            const string page = "/Pages/CSR_Clients.aspx";
+            string code = "CSR" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.StartsWith("Saved client ", await SaveClient(browser, code, "0301234567"));
+            string id = Value(browser.Html, "txtCustID");
+            Assert.Equal("CSR", Site.Sql("SELECT CustType FROM tbl_Customer WHERE CustID = @p0 AND ClientCode = @p1", int.Parse(id), code));
+
+            await browser.Get(page);
+            Assert.Contains("getCode('" + id + "');\">Công ty " + code + "<", WebUtility.HtmlDecode(await browser.Post(page, Content + "txtClientCode", code, Content + "btSearch", "Search")));
+            await browser.Post(page, Content + "hdnCustID", id, Content + "btSearch", "Search");
+            Assert.Equal(code + " Co", Value(browser.Html, "txtCustNameEN"));
+            Assert.Equal("0301234567", Value(browser.Html, "txtTaxCode"));
+        }
+
+        [Fact]
+        public async Task ClientIsDeleted()
+        {
+            string code = "CSR" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveClient(browser, code, "0301234567");
+            string id = Value(browser.Html, "txtCustID");
+            Assert.Equal("Deleted client " + id + ".", Alert(await browser.Post("/Pages/CSR_Clients.aspx", Content + "btDelete", "Delete")));
+            Assert.Null(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustID = @p0", int.Parse(id)));
+        }
+
+        [Fact]
+        public async Task ClientWithoutATaxCodeIsNotSaved()
+        {
+            string code = "CSR" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Equal("Please enter Tax Code.", await SaveClient(browser, code, ""));
+            Assert.Null(Site.Sql("SELECT CustID FROM tbl_Customer WHERE ClientCode = @p0", code));
+        }
+
+        [Fact]
+        public async Task AuditorIsPickedFromTheEmployeesSavedWithItsReviewerAndOpened()
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor.aspx";
+            string user = "au" + Unique().ToLower(), code = new Random().Next(100000, 999999).ToString();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, OfficeID, Email) VALUES (@p0, @p1, 1, @p2)", user, "Auditor " + user, user + "@lab.local");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("getCode('" + user + "');\">Auditor " + user + "<", await browser.Post(page, Content + "txtAuditor_Name", user, Content + "btSearch", "Search"));
+            await browser.Post(page, Content + "hdnCode", user, Content + "btSearch", "Search");
+            Assert.Equal("Auditor " + user, Value(browser.Html, "txtAuditor_Name"));
+            Assert.Equal("Saved.", Alert(await browser.Post(page, Content + "txtCode", code, Content + "txtAuditor_Role", "Lead", Content + "txtReviewer_ID", "rv",
+                Content + "txtReviewer_Name", "Reviewer", Content + "txtReviewer_Email", "rv@lab.local", Content + "btSave", "Save")));
+            Assert.Contains("getCode('" + user + "');\">Auditor " + user + "<", browser.Html);
+
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtCode", code, Content + "hdnCode", user, Content + "btSearch", "Search");
+            Assert.Equal("Lead", Value(browser.Html, "txtAuditor_Role"));
+            Assert.Equal("rv@lab.local", Value(browser.Html, "txtReviewer_Email"));
+        }
+
+        [Fact]
+        public async Task AuditorWithoutABookingCodeIsNotSaved()
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor.aspx";
+            string user = "au" + Unique().ToLower();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Equal("Enter the booking code (a number).", Alert(await browser.Post(page, Content + "txtCode", "", Content + "txtAuditor_ID", user, Content + "btSave", "Save")));
+            Assert.Null(Site.Sql("SELECT Code FROM tbl_CSR_Logbook_Auditor WHERE Auditor_ID = @p0", user));
+        }
     }
 }
