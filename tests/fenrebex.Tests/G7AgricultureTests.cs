@@ -111,5 +111,32 @@ namespace fenrebex.Tests
             Assert.Contains(">Cát Lái<", html);
             Assert.DoesNotContain(">Hiệp Phước<", html);
         }
+
+        const string Services = "/Pages/AG_Services.aspx";
+
+        [Fact]
+        public async Task ServicesRefuseAnEmptyNameAndSaveNewServicesUnderNewCodes()
+        {
+            string name = "S" + Unique();
+            Site.Browser browser = await FromMenu(Services);
+            Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(Services, Content + "txtName", "", Content + "btSave", "Save"));
+            await browser.Post(Services, Content + "txtName", name + "A", Content + "txtOrderNo", "1", Content + "ddlOtherYN", "N", Content + "btSave", "Save");
+            string html = await browser.Post(Services, Content + "txtName", name + "B", Content + "txtOrderNo", "2", Content + "ddlOtherYN", "N", Content + "btSave", "Save");
+            Assert.Contains(name + "B<", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(DISTINCT Code) FROM Tbl_AG_Services WHERE Name LIKE @p0", name + "%")));
+        }
+
+        [Fact]
+        public async Task ServicesLoadThePickedServiceAndUpdateIt()
+        {
+            string name = "S" + Unique(), code = Guid.NewGuid().ToString().ToUpper();
+            Site.Sql("INSERT INTO Tbl_AG_Services (Code, Name, OrderNo, OtherYN) VALUES (@p0, @p1, 1, 'N')", code, name);
+            Site.Browser browser = await FromMenu(Services);
+            Assert.Contains("getCode('" + code + "');", await browser.Post(Services, Content + "txtName", name, Content + "btSearch", "Search"));
+            Assert.Contains("value=\"" + name + "\"", await browser.Post(Services, Content + "hdnCode", code, Content + "btCmd", ""));
+            await browser.Post(Services, Content + "txtName", name + "X", Content + "txtRemark", "sửa", Content + "ddlOtherYN", "Y", Content + "btSave", "Save");
+            Assert.Equal(name + "X", Site.Sql("SELECT Name FROM Tbl_AG_Services WHERE Code = @p0", code));
+            Assert.Equal("Y", Site.Sql("SELECT OtherYN FROM Tbl_AG_Services WHERE Code = @p0", code));
+        }
     }
 }

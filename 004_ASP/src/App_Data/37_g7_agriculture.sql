@@ -160,12 +160,59 @@ BEGIN
 END
 GO
 
+-- AG_Services: the agricultural services; a service's code is a GUID (all zeros for a new one).
+CREATE TABLE dbo.Tbl_AG_Services (
+    Code nvarchar(36) NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    [Group] nvarchar(100) NULL,
+    Remark nvarchar(500) NULL,
+    OrderNo int NULL,
+    OtherYN nvarchar(1) NULL,
+    ControlID nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+-- One service by its code, or those whose name and group hold the texts.
+CREATE PROCEDURE dbo.spS_Tbl_AG_Services_List @Code nvarchar(36), @Name nvarchar(200), @Group nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name, OfficeID, [Group], Remark, OrderNo, OtherYN, ControlID, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn
+    FROM Tbl_AG_Services
+    WHERE (@Code = '' OR Code = @Code)
+      AND (@Name = '' OR Name LIKE '%' + @Name + '%')
+      AND (@Group = '' OR ISNULL([Group], '') LIKE '%' + @Group + '%')
+    ORDER BY OrderNo, Name;
+END
+GO
+-- Saves a service: the all-zero code adds one under a new code, another code updates that one. The
+-- office is sent only when the user may set it; otherwise the service keeps its own.
+CREATE PROCEDURE dbo.spS_Tbl_AG_Services_Save @Code nvarchar(36), @OfficeID nvarchar(50) = NULL, @Name nvarchar(200),
+    @Remark nvarchar(500), @ControlID nvarchar(50), @OrderNo nvarchar(20), @OtherYN nvarchar(1)
+AS
+BEGIN
+    IF @Code = '00000000-0000-0000-0000-000000000000'
+        INSERT INTO Tbl_AG_Services (Code, Name, OfficeID, Remark, OrderNo, OtherYN, ControlID, CreatedOn)
+        VALUES (CAST(NEWID() AS nvarchar(36)), @Name, @OfficeID, @Remark, CAST(NULLIF(@OrderNo, '') AS int), @OtherYN, @ControlID, GETDATE());
+    ELSE
+        UPDATE Tbl_AG_Services
+        SET Name = @Name, OfficeID = ISNULL(@OfficeID, OfficeID), Remark = @Remark, OrderNo = CAST(NULLIF(@OrderNo, '') AS int),
+            OtherYN = @OtherYN, ControlID = @ControlID, LatestUpdatedOn = GETDATE()
+        WHERE Code = @Code;
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
     (N'1701', N'Sà lan', N'Lighters', N'17', N'~/Pages/AG_Lighter.aspx', N'AG_Lighter', 1),
     (N'1702', N'Dịch vụ khử trùng', N'Fumigation services', N'17', N'~/Pages/AG_Fumigationservices.aspx', N'AG_Fumigationservices', 2),
-    (N'1703', N'BSF khách hàng', N'Client BSF', N'17', N'~/Pages/AG_ClientBSF.aspx', N'AGClientBSF', 3)
+    (N'1703', N'BSF khách hàng', N'Client BSF', N'17', N'~/Pages/AG_ClientBSF.aspx', N'AGClientBSF', 3),
+    (N'1704', N'Dịch vụ nông sản', N'Agricultural services', N'17', N'~/Pages/AG_Services.aspx', N'AG_Services', 4)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO

@@ -12,7 +12,7 @@ using AjaxControlToolkit;
 
 namespace fenrebex.Pages
 {
-    public partial class AG_Services : fenrebex.Infrastructure.mainImport
+    public partial class AG_Services : fenrebex.Base.BasePage
     {
         #region Handlers
         protected void Page_Load(object sender, EventArgs e)
