@@ -1,0 +1,276 @@
+-- G9 warehouse sales. First the warehouse tables that the sales, purchasing and stock pages share
+-- (their columns are the entity classes' fields: cls_tbl_WH, cls_tbl_CAT1, cls_tbl_CAT_WH, cls_tbl_SO,
+-- cls_tbl_SO1; the customers and payment terms are 35_g5_customers.sql's) and the procedures of the handlers in ~/Pages_Handles.
+
+CREATE TABLE dbo.tbl_WH (
+    [Code] int NOT NULL PRIMARY KEY,
+    [Name] nvarchar(400) NULL,
+    [OfficeID] nvarchar(400) NULL,
+    [Addr] nvarchar(400) NULL,
+    [Note] nvarchar(400) NULL,
+    [CreatedBy] nvarchar(400) NULL,
+    [CreatedOn] nvarchar(400) NULL,
+    [LatestUpdatedBy] nvarchar(400) NULL,
+    [LatestUpdatedOn] nvarchar(400) NULL,
+    [Type] nvarchar(400) NULL,
+    [Manager] nvarchar(400) NULL,
+    [ManagerName] nvarchar(400) NULL,
+    [SampleYN] nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.tbl_CAT1 (
+    [Code] int NOT NULL PRIMARY KEY,
+    [CatCd] nvarchar(400) NULL,
+    [CatName] nvarchar(400) NULL,
+    [OfficeID] nvarchar(400) NULL,
+    [DeptID] nvarchar(400) NULL,
+    [PRNT_Code] int NULL,
+    [Unit] nvarchar(400) NULL,
+    [Price] decimal(18,4) NULL,
+    [Depreciation_year] decimal(18,4) NULL,
+    [Order] int NULL,
+    [CreatedOn] nvarchar(400) NULL,
+    [CreatedBy] nvarchar(400) NULL,
+    [LatestUpdatedOn] nvarchar(400) NULL,
+    [LatestUpdatedBy] nvarchar(400) NULL,
+    [GroupID] nvarchar(400) NULL,
+    [Prefix] nvarchar(400) NULL,
+    [PIC] nvarchar(400) NULL,
+    [Sub_Group] int NULL,
+    [MG_Approval] nvarchar(400) NULL,
+    [Barcode] nvarchar(400) NULL,
+    [Image] nvarchar(400) NULL,
+    [VAT_RT] decimal(18,4) NULL,
+    [Discount_RT] decimal(18,4) NULL,
+    [Discount_FrDate] nvarchar(400) NULL,
+    [Discount_FrTime] nvarchar(400) NULL,
+    [Discount_ToDate] nvarchar(400) NULL,
+    [Discount_ToTime] nvarchar(400) NULL,
+    [PurPrice] decimal(18,4) NULL,
+    [PurUnit] nvarchar(400) NULL,
+    [PurVAT_RT] decimal(18,4) NULL,
+    [SerialNo] nvarchar(400) NULL,
+    [PurAccCode] nvarchar(400) NULL,
+    [SalAccCode] nvarchar(400) NULL,
+    [AccCode] nvarchar(400) NULL,
+    [InventoryYN] int NULL,
+    [FixAssetCode] nvarchar(400) NULL,
+    [Employee] nvarchar(400) NULL,
+    [Technical] nvarchar(400) NULL,
+    [Image1] nvarchar(400) NULL,
+    [Image2] nvarchar(400) NULL,
+    [Image3] nvarchar(400) NULL,
+    [CustID] nvarchar(400) NULL,
+    [CustName] nvarchar(400) NULL,
+    [Dscription] nvarchar(400) NULL,
+    [TechnicalInfor] nvarchar(400) NULL,
+    [BrandName] nvarchar(400) NULL,
+    [BrandCode] int NULL,
+    [Guarantee] int NULL,
+    [PRNT_Name] nvarchar(400) NULL,
+    [LeadTime] int NULL,
+    [SPQ] decimal(18,4) NULL,
+    [MinInv] decimal(18,4) NULL,
+    [NameAlias] nvarchar(400) NULL,
+    [SampleYN] nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.tbl_CAT_WH (
+    [OfficeID] nvarchar(400) NULL,
+    [WhsCode] int NULL,
+    [WhsName] nvarchar(400) NULL,
+    [CAT_Code] int NULL,
+    [CAT_Name] nvarchar(400) NULL,
+    [CAT1_Code] int NULL,
+    [CAT1_Name] nvarchar(400) NULL,
+    [PR_ORDER] decimal(18,4) NULL,
+    [SALE_ORDER] decimal(18,4) NULL,
+    [OnHand] int NULL,
+    [Barcode] nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.tbl_SO (
+    [OfficeID] nvarchar(400) NULL,
+    [Code] int NULL,
+    [TrDate] nvarchar(400) NULL,
+    [Name] nvarchar(400) NULL,
+    [DeptID] nvarchar(400) NULL,
+    [Status] nvarchar(400) NULL,
+    [TrYear] nvarchar(400) NULL,
+    [Dscription] nvarchar(400) NULL,
+    [Kian_Title] nvarchar(400) NULL,
+    [Owner] nvarchar(400) NULL,
+    [CustID] nvarchar(400) NULL,
+    [CustName] nvarchar(400) NULL,
+    [CustAddress] nvarchar(400) NULL,
+    [ContactID] nvarchar(400) NULL,
+    [ContactName] nvarchar(400) NULL,
+    [ContactMobile] nvarchar(400) NULL,
+    [Invoice_No] nvarchar(400) NULL,
+    [Invoice_Date] nvarchar(400) NULL,
+    [JournID] int NULL,
+    [ShipDate] nvarchar(400) NULL,
+    [DueDate] nvarchar(400) NULL,
+    [Shipment] nvarchar(400) NULL,
+    [Ship_CustID] nvarchar(400) NULL,
+    [Ship_CustName] nvarchar(400) NULL,
+    [Approval_Level] nvarchar(400) NULL,
+    [Approval_Next] nvarchar(400) NULL,
+    [CCY] nvarchar(400) NULL,
+    [ExRate] decimal(18,4) NULL,
+    [PaymentMethod] nvarchar(400) NULL,
+    [Amt] decimal(18,4) NULL,
+    [Discount_RT] decimal(18,4) NULL,
+    [Discount] decimal(18,4) NULL,
+    [VAT_RT] decimal(18,4) NULL,
+    [VAT] decimal(18,4) NULL,
+    [Amt_Deposit] decimal(18,4) NULL,
+    [TransportFee] decimal(18,4) NULL,
+    [OtherFee] decimal(18,4) NULL,
+    [Amt_Total] decimal(18,4) NULL,
+    [Amt_Remain] decimal(18,4) NULL,
+    [ExCCY] nvarchar(400) NULL,
+    [Ex_Amt] decimal(18,4) NULL,
+    [Ex_Amt_Deposit] decimal(18,4) NULL,
+    [Ex_VAT] decimal(18,4) NULL,
+    [Ex_Amt_Total] decimal(18,4) NULL,
+    [Ex_Amt_Remain] decimal(18,4) NULL,
+    [PaidAmt] decimal(18,4) NULL,
+    [RemainAmt] decimal(18,4) NULL,
+    [DebtAmt] decimal(18,4) NULL,
+    [DebtAmt_Remain] decimal(18,4) NULL,
+    [GL_Code] int NULL,
+    [GL_Date] nvarchar(400) NULL,
+    [CreatedOn] nvarchar(400) NULL,
+    [CreatedBy] nvarchar(400) NULL,
+    [LatestUpdatedOn] nvarchar(400) NULL,
+    [LatestUpdatedBy] nvarchar(400) NULL,
+    [PaymentTerms_Code] int NULL,
+    [Paymentterms_Name] nvarchar(400) NULL,
+    [Debt_DueDate] nvarchar(400) NULL,
+    [Loading] nvarchar(400) NULL,
+    [CubicMeter] decimal(18,4) NULL,
+    [Incoterm] nvarchar(400) NULL,
+    [Request_CustID] nvarchar(400) NULL,
+    [Request_CustName] nvarchar(400) NULL,
+    [Buyer_CustID] nvarchar(400) NULL,
+    [Buyer_Name] nvarchar(400) NULL,
+    [Port_Code] int NULL,
+    [Port_Name] nvarchar(400) NULL,
+    [WhsCode] int NULL
+)
+GO
+CREATE TABLE dbo.tbl_SO1 (
+    [Code] int NULL,
+    [Line] int NULL,
+    [OfficeID] nvarchar(400) NULL,
+    [BaseCode] int NULL,
+    [BaseLine] int NULL,
+    [TgrtCode] int NULL,
+    [TgrtLine] int NULL,
+    [BaseType] int NULL,
+    [Cat_Code] int NULL,
+    [Cat_Name] nvarchar(400) NULL,
+    [Cat1_Code] int NULL,
+    [Cat1_Name] nvarchar(400) NULL,
+    [EqName] nvarchar(400) NULL,
+    [EqType_ID] nvarchar(400) NULL,
+    [EqType_Name] nvarchar(400) NULL,
+    [Qnty] decimal(18,4) NULL,
+    [OpenQty] decimal(18,4) NULL,
+    [Unit] nvarchar(400) NULL,
+    [Price] decimal(18,4) NULL,
+    [ExpTime] nvarchar(400) NULL,
+    [Remark] nvarchar(400) NULL,
+    [Status] nvarchar(400) NULL,
+    [RcptQty] decimal(18,4) NULL,
+    [DlrQty] decimal(18,4) NULL,
+    [StockQty] decimal(18,4) NULL,
+    [Image_File] nvarchar(400) NULL,
+    [Amt] decimal(18,4) NULL,
+    [CCY] nvarchar(400) NULL,
+    [ExCCY] nvarchar(400) NULL,
+    [ExRate] decimal(18,4) NULL,
+    [VAT_RT] decimal(18,4) NULL,
+    [VAT] decimal(18,4) NULL,
+    [Discount_RT] decimal(18,4) NULL,
+    [Discount] decimal(18,4) NULL,
+    [Amt_Total] decimal(18,4) NULL,
+    [Ex_VAT] decimal(18,4) NULL,
+    [Ex_Amt_Total] decimal(18,4) NULL,
+    [SerialNum] nvarchar(400) NULL,
+    [Barcode] nvarchar(400) NULL,
+    [HR_ID] int NULL,
+    [AccCode] nvarchar(400) NULL,
+    [CreatedOn] nvarchar(400) NULL,
+    [CreatedBy] nvarchar(400) NULL,
+    [LatestUpdatedOn] nvarchar(400) NULL,
+    [LatestUpdatedBy] nvarchar(400) NULL,
+    [SerialNo] nvarchar(400) NULL,
+    [LotNo] nvarchar(400) NULL,
+    [WhsCode] int NULL,
+    [FromWhsCode] int NULL,
+    [Packing] nvarchar(400) NULL,
+    [BuyDate] nvarchar(400) NULL,
+    [ProDate] nvarchar(400) NULL,
+    [ExpDate] nvarchar(400) NULL,
+    [Origin] nvarchar(400) NULL
+)
+GO
+-- Items (SY_ItemsMaster.ashx): the items whose code, name or barcode holds the text, with their stock in the
+-- warehouse (@sWhsCode '' or 0: all warehouses): on hand, on sale orders (demand) and on purchase requests.
+CREATE PROCEDURE dbo.SY_ItemsMaster_Search @sCatName nvarchar(400), @sWhsCode nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT TOP 50 c.Code, c.CatCd, c.CatName, c.Unit, c.Price, c.PurPrice, c.VAT_RT, c.Discount_RT, c.PRNT_Code,
+           ISNULL(c.PRNT_Name, '') AS PRNT_Name, c.GroupID, c.Sub_Group, c.LeadTime, c.Barcode,
+           ISNULL(SUM(w.OnHand), 0) AS OnHand, ISNULL(SUM(w.SALE_ORDER), 0) AS SALE_ORDER, ISNULL(SUM(w.PR_ORDER), 0) AS PR_ORDER
+    FROM tbl_CAT1 c
+    LEFT JOIN tbl_CAT_WH w ON w.CAT1_Code = c.Code AND (@sWhsCode = '' OR @sWhsCode = '0' OR CAST(w.WhsCode AS nvarchar(20)) = @sWhsCode)
+    WHERE @sCatName = '' OR c.CatName LIKE '%' + @sCatName + '%' OR c.CatCd LIKE '%' + @sCatName + '%'
+       OR c.Barcode LIKE '%' + @sCatName + '%' OR CAST(c.Code AS nvarchar(20)) = @sCatName
+    GROUP BY c.Code, c.CatCd, c.CatName, c.Unit, c.Price, c.PurPrice, c.VAT_RT, c.Discount_RT, c.PRNT_Code, c.PRNT_Name,
+             c.GroupID, c.Sub_Group, c.LeadTime, c.Barcode
+    ORDER BY c.CatName;
+END
+GO
+-- A sales-order line (SL_PurchaseOrder.ashx, action gv_generateData): the line of the order is added, or saved
+-- again when it is there (or when it replaces @line_replace). The order must exist and the item must be known.
+CREATE PROCEDURE dbo.SL_PurchaseOrder_SaveLine @order_code nvarchar(20), @order_line nvarchar(20), @cat1_code nvarchar(20),
+    @boxQty nvarchar(50), @unitPrice nvarchar(50), @totalAmt nvarchar(50), @note nvarchar(400), @replace nvarchar(20),
+    @VAT nvarchar(50), @whscode nvarchar(20), @line_replace nvarchar(20), @UserID nvarchar(50)
+AS
+BEGIN
+    DECLARE @Code int = CAST(@order_code AS int);
+    DECLARE @Line int = CAST(CASE WHEN @line_replace <> '' THEN @line_replace ELSE @order_line END AS int);
+    DECLARE @Item int = CAST(CASE WHEN @replace <> '' THEN @replace ELSE @cat1_code END AS int);
+    IF NOT EXISTS (SELECT 1 FROM tbl_SO WHERE Code = @Code)
+    BEGIN
+        RAISERROR('Sale order %s does not exist.', 16, 1, @order_code);
+        RETURN;
+    END
+    IF NOT EXISTS (SELECT 1 FROM tbl_CAT1 WHERE Code = @Item)
+    BEGIN
+        RAISERROR('Item %s does not exist.', 16, 1, @cat1_code);
+        RETURN;
+    END
+    DECLARE @Qty decimal(18,4) = CAST(NULLIF(REPLACE(@boxQty, ',', ''), '') AS decimal(18,4));
+    DECLARE @Price decimal(18,4) = CAST(NULLIF(REPLACE(@unitPrice, ',', ''), '') AS decimal(18,4));
+    DECLARE @Amt decimal(18,4) = ISNULL(CAST(NULLIF(REPLACE(@totalAmt, ',', ''), '') AS decimal(18,4)), ISNULL(@Qty, 0) * ISNULL(@Price, 0));
+    DECLARE @VAT_RT decimal(18,4) = ISNULL(CAST(NULLIF(REPLACE(@VAT, ',', ''), '') AS decimal(18,4)), 0);
+    IF EXISTS (SELECT 1 FROM tbl_SO1 WHERE Code = @Code AND Line = @Line)
+        UPDATE tbl_SO1
+        SET Cat1_Code = @Item, Cat1_Name = (SELECT CatName FROM tbl_CAT1 WHERE Code = @Item),
+            Unit = (SELECT Unit FROM tbl_CAT1 WHERE Code = @Item), Qnty = @Qty, OpenQty = @Qty, Price = @Price, Amt = @Amt,
+            VAT_RT = @VAT_RT, VAT = @Amt * @VAT_RT / 100, Amt_Total = @Amt + @Amt * @VAT_RT / 100, Remark = @note,
+            WhsCode = CAST(NULLIF(@whscode, '') AS int), LatestUpdatedOn = CONVERT(nvarchar(19), GETDATE(), 120), LatestUpdatedBy = @UserID
+        WHERE Code = @Code AND Line = @Line;
+    ELSE
+        INSERT INTO tbl_SO1 (Code, Line, OfficeID, Cat1_Code, Cat1_Name, Unit, Qnty, OpenQty, Price, Amt, VAT_RT, VAT, Amt_Total,
+            Remark, WhsCode, CreatedOn, CreatedBy)
+        SELECT @Code, @Line, so.OfficeID, c.Code, c.CatName, c.Unit, @Qty, @Qty, @Price, @Amt, @VAT_RT, @Amt * @VAT_RT / 100,
+            @Amt + @Amt * @VAT_RT / 100, @note, CAST(NULLIF(@whscode, '') AS int), CONVERT(nvarchar(19), GETDATE(), 120), @UserID
+        FROM tbl_SO so, tbl_CAT1 c WHERE so.Code = @Code AND c.Code = @Item;
+END
+GO
