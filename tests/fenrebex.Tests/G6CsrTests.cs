@@ -167,5 +167,103 @@ namespace fenrebex.Tests
             Assert.Equal(before + 1234, Label(html, "lblYTD_GROSS_REV_Bal"));
             Assert.Contains("<td>" + name + "</td><td>SMETA</td>", html);
         }
+
+        /// <summary>A booking of office 1 audited on a day of its own (far ahead, so no other booking shares the period), with an auditor and his reviewer.</summary>
+        static int BookAudit(out DateTime day, out string name, out string auditor)
+        {
+            int code = NextBooking();
+            day = new DateTime(2090, 1, 1).AddDays(code % 20000);
+            name = "BK" + Unique();
+            auditor = "au" + Unique().ToLower();
+            Site.Sql("INSERT INTO tbl_CSR_Logbook (Code, Name, OfficeID, CustName, Scheduled_Audit_Date_1st, Total_fee, Schedule_Status_ID) VALUES (@p0, @p1, '1', @p2, @p3, 100, 'Open')",
+                code, name, "Client " + name, day.ToString("yyyy-MM-dd"));
+            Site.Sql("INSERT INTO tbl_CSR_Logbook_Auditor (Code, OfficeID, Auditor_ID, Auditor_Name, Reviewer_ID, Reviewer_Name) VALUES (@p0, '1', @p1, @p2, @p3, @p4)",
+                code, auditor, "Auditor " + auditor, "rv" + auditor, "Reviewer " + auditor);
+            return code;
+        }
+
+        static async Task<Site.Browser> Sheet(string page, DateTime day, string picked = "")
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtFromDate", day.ToString("dd/MM/yyyy"), Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "hdnCode", picked, Content + "btSearch", "Search");
+            return browser;
+        }
+
+        [Fact]
+        public async Task ScheduleSheetShowsThePeriodsBookingsOrThoseOfThePickedEmployee()
+        {
+            DateTime day; string name, auditor, other;
+            BookAudit(out day, out name, out auditor);
+            Site.Sql("INSERT INTO tbl_CSR_Logbook (Code, Name, OfficeID, Scheduled_Audit_Date_1st) VALUES (@p0, @p1, '1', @p2)", NextBooking(), other = "BK" + Unique(), day.ToString("yyyy-MM-dd"));
+            Site.Browser browser = await Sheet("/Pages/CSR_Schedule_Sheet.aspx", day);
+            Assert.Contains("<td>" + name + "</td>", browser.Html);
+            Assert.Contains("<td>" + other + "</td>", browser.Html);
+            browser = await Sheet("/Pages/CSR_Schedule_Sheet.aspx", day, auditor);
+            Assert.Contains("<td>" + name + "</td>", browser.Html);
+            Assert.DoesNotContain("<td>" + other + "</td>", browser.Html);
+        }
+
+        [Fact]
+        public async Task ScheduleSheetSavesWhoAuditsABookingOnADay()
+        {
+            DateTime day; string name, auditor;
+            int code = BookAudit(out day, out name, out auditor);
+            Site.Browser browser = await Sheet("/Pages/CSR_Schedule_Sheet.aspx", day);
+            string box = "sch_" + code + "_" + day.ToString("yyyyMMdd");
+            Assert.Equal("Saved 1 day(s).", Alert(await browser.Post("/Pages/CSR_Schedule_Sheet.aspx", box, auditor + ", lead", Content + "btSave", "Save")));
+            Assert.Equal(auditor + ", lead", Site.Sql("SELECT Auditors FROM tbl_CSR_Logbook_shedule WHERE OfficeID = '1' AND Code = @p0 AND yyyyMMdd = @p1", code, day.ToString("yyyyMMdd")));
+            Assert.Contains("name=\"" + box + "\" value=\"" + auditor + ", lead\"", browser.Html);
+        }
+
+        [Fact]
+        public async Task ScheduleSheetCancelsTheBookingOfItsLink()
+        {
+            DateTime day; string name, auditor;
+            int code = BookAudit(out day, out name, out auditor);
+            Site.Browser browser = await Sheet("/Pages/CSR_Schedule_Sheet.aspx", day);
+            Assert.Contains("booking_cancel('" + code + "')", browser.Html);
+            Assert.Equal("Booking cancelled.", Alert(await browser.Post("/Pages/CSR_Schedule_Sheet.aspx", Content + "hdnCode", code.ToString(), Content + "btCancel", "Cancel")));
+            Assert.Equal("Cancelled", Site.Sql("SELECT Schedule_Status_ID FROM tbl_CSR_Logbook WHERE OfficeID = '1' AND Code = @p0", code));
+        }
+
+        [Theory]
+        [InlineData("/Pages/CSR_Schedule_Sheet.aspx")]
+        [InlineData("/Pages/CSR_Schedule_Sheet_Auditors.aspx")]
+        [InlineData("/Pages/CSR_Schedule_Sheet_Reviewers.aspx")]
+        public async Task ScheduleSheetIsExportedToExcel(string page)
+        {
+            DateTime day; string name, auditor;
+            BookAudit(out day, out name, out auditor);
+            Site.Browser browser = await Sheet(page, day);
+            Assert.StartsWith("PK", await browser.Post(page, Content + "btExport", "Export"));
+        }
+
+        [Fact]
+        public async Task AuditorsSheetSavesTheAuditDayAndManDaysAndRefusesAWrongDate()
+        {
+            DateTime day; string name, auditor;
+            int code = BookAudit(out day, out name, out auditor);
+            const string page = "/Pages/CSR_Schedule_Sheet_Auditors.aspx";
+            Site.Browser browser = await Sheet(page, day, auditor);
+            Assert.Contains("Auditor " + auditor, browser.Html);
+            string key = "_" + code + "_" + auditor;
+            Assert.StartsWith("Booking " + name + ", Auditor " + auditor + ": enter the date", Alert(await browser.Post(page, "date" + key, "31/02/2090", "md" + key, "1", Content + "btSave", "Save")));
+            Assert.Equal("Saved 1 auditor(s).", Alert(await browser.Post(page, "date" + key, day.ToString("dd/MM/yyyy"), "md" + key, "1.5", Content + "btSave", "Save")));
+            Assert.Equal(1.5m, Convert.ToDecimal(Site.Sql("SELECT AU_Manday FROM tbl_CSR_Logbook_Auditor WHERE OfficeID = '1' AND Code = @p0 AND Auditor_ID = @p1", code, auditor)));
+        }
+
+        [Fact]
+        public async Task ReviewersSheetSavesTheDueDateStatusAndRemarkOfAReview()
+        {
+            DateTime day; string name, auditor;
+            int code = BookAudit(out day, out name, out auditor);
+            const string page = "/Pages/CSR_Schedule_Sheet_Reviewers.aspx";
+            Site.Browser browser = await Sheet(page, day, "rv" + auditor);
+            Assert.Contains("Reviewer " + auditor, browser.Html);
+            string key = "_" + code + "_rv" + auditor;
+            Assert.Equal("Saved 1 review(s).", Alert(await browser.Post(page, "due" + key, day.AddDays(7).ToString("dd/MM/yyyy"), "st" + key, "Completed", "rm" + key, "ok", Content + "btSave", "Save")));
+            Assert.Equal(day.AddDays(7).ToString("yyyy-MM-dd"), Site.Sql("SELECT Report_DueDate FROM tbl_CSR_Logbook_Reviewer WHERE OfficeID = '1' AND Code = @p0 AND Status = 'Completed' AND CompletedOn IS NOT NULL", code));
+        }
     }
 }

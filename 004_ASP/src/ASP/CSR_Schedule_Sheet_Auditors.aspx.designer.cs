@@ -18,7 +18,7 @@ namespace ASP {
                 global::ASP.pages_csr_schedule_sheet_auditors_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[2];
                 dependencies[0] = "~/Pages/CSR_Schedule_Sheet_Auditors.aspx";
-                dependencies[1] = "~/iContent_CSR.Master";
+                dependencies[1] = "~/iContent_v3_1_1.Master";
                 global::ASP.pages_csr_schedule_sheet_auditors_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.pages_csr_schedule_sheet_auditors_aspx.@__initialized = true;
             }
@@ -700,7 +700,6 @@ namespace ASP {
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(100D, global::System.Web.UI.WebControls.UnitType.Percentage);
             @__ctrl.EnableModelValidation = true;
-            @__ctrl.AllowCustomPaging = true;
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 10;
             @__ctrl.CssClass = "table table-bordered table-hover";
@@ -1041,7 +1040,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(global::ASP.pages_csr_schedule_sheet_auditors_aspx __ctrl) {
             __ctrl.Title = "Auditors - Audit Schedule";
-            __ctrl.MasterPageFile = "~/iContent_CSR.Master";
+            __ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             this.InitializeCulture();
             this.AddContentTemplate("ContentPlaceHolderHome", new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));
             global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));

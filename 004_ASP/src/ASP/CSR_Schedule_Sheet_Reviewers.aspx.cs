@@ -31,7 +31,7 @@ namespace ASP {
                 pages_csr_schedule_sheet_reviewers_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[2];
                 dependencies[0] = "~/Pages/CSR_Schedule_Sheet_Reviewers.aspx";
-                dependencies[1] = "~/iContent_CSR.Master";
+                dependencies[1] = "~/iContent_v3_1_1.Master";
                 pages_csr_schedule_sheet_reviewers_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 pages_csr_schedule_sheet_reviewers_aspx.@__initialized = true;
             }
@@ -740,7 +740,6 @@ namespace ASP {
 			@__ctrl.AutoGenerateColumns = false;
 			@__ctrl.Width = new System.Web.UI.WebControls.Unit(100D, System.Web.UI.WebControls.UnitType.Percentage);
 			@__ctrl.EnableModelValidation = true;
-			@__ctrl.AllowCustomPaging = true;
 			@__ctrl.AllowPaging = true;
 			@__ctrl.PageSize = 10;
 			@__ctrl.CssClass = "table table-bordered table-hover";
@@ -921,7 +920,7 @@ namespace ASP {
 		[System.Diagnostics.DebuggerNonUserCode()]
 		private void @__BuildControlTree(pages_csr_schedule_sheet_reviewers_aspx @__ctrl) {
 			@__ctrl.Title = "Reviewers - Review Reports";
-			@__ctrl.MasterPageFile = "~/iContent_CSR.Master";
+			@__ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
 			this.InitializeCulture();
 			this.AddContentTemplate("ContentPlaceHolderHome", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControlContent1)));
 			System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

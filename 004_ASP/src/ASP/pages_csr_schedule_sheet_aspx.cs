@@ -44,7 +44,7 @@ namespace ASP
                 __stringResource = ReadStringResource();
                 string[] virtualPaths = new string[] {
                         "~/Pages/CSR_Schedule_Sheet.aspx",
-                        "~/iContent_CSR.Master"};
+                        "~/iContent_v3_1_1.Master"};
                 // The dependencies cover the .aspx and its master page, so editing either one
                 // invalidates this page.
                 __fileDependencies = GetWrappedFileDependencies(virtualPaths);
@@ -1925,10 +1925,7 @@ namespace ASP
 #line hidden
 
 #line 236 "C:\inetpub\wwwroot\fyp\Pages\CSR_Schedule_Sheet.aspx"
-            // With custom paging, the grid shows whatever rows it is bound to as the current page.
-            // The pager count comes from VirtualItemCount, which the binding code must set.
-            // Otherwise only one page is offered.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid pages the rows it is given.
 
 #line default
 #line hidden
@@ -2619,14 +2616,14 @@ namespace ASP
 #line hidden
 
 #line 4 "C:\inetpub\wwwroot\fyp\Pages\CSR_Schedule_Sheet.aspx"
-            @__ctrl.MasterPageFile = "~/iContent_CSR.Master";
+            @__ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
 
 #line default
 #line hidden
             // Culture is set before the content template is registered. Controls built afterwards,
             // such as the date text boxes, then format and parse under that culture.
             this.InitializeCulture();
-            // The placeholder ID must match a ContentPlaceHolder in iContent_CSR.Master. If it
+            // The placeholder ID must match a ContentPlaceHolder in iContent_v3_1_1.Master. If it
             // does not, the page fails when the master page is applied.
             base.AddContentTemplate("ContentPlaceHolderHome", new CompiledTemplateBuilder(new BuildTemplateMethod(this.__BuildControlContent1)));
             IParserAccessor @__parser = ((IParserAccessor)(@__ctrl));

@@ -222,13 +222,139 @@ BEGIN
 END
 GO
 
+-- CSR_Schedule_Sheet: who audits a booking on a day of the schedule sheet (cls_tbl_CSR_Logbook_shedule).
+CREATE TABLE dbo.tbl_CSR_Logbook_shedule (
+    OfficeID nvarchar(50) NOT NULL,
+    Code int NOT NULL,
+    Audit_Day int NULL,
+    DDMMM nvarchar(10) NULL,
+    yyyyMMdd nvarchar(8) NOT NULL,
+    Auditors nvarchar(500) NULL,
+    PRIMARY KEY (OfficeID, Code, yyyyMMdd)
+)
+GO
+-- The office's bookings whose first or second audit date falls in the period (yyyy-MM-dd), or only
+-- those of an auditor when one is given.
+CREATE PROCEDURE dbo.CSR_Schedule_Bookings @OfficeID nvarchar(50), @FromDate nvarchar(10), @ToDate nvarchar(10), @Auditor_ID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT b.Code, b.Name, b.CustName, b.Factory_Name, b.Audit_Prog_Name, b.Scheduled_Audit_Date_1st, b.Scheduled_Audit_Date_2nd,
+           b.Manday, b.Schedule_Status_ID
+    FROM tbl_CSR_Logbook b
+    WHERE b.OfficeID = @OfficeID
+      AND ((b.Scheduled_Audit_Date_1st >= @FromDate AND b.Scheduled_Audit_Date_1st <= @ToDate)
+        OR (b.Scheduled_Audit_Date_2nd >= @FromDate AND b.Scheduled_Audit_Date_2nd <= @ToDate))
+      AND (@Auditor_ID = '' OR EXISTS (SELECT 1 FROM tbl_CSR_Logbook_Auditor a WHERE a.OfficeID = b.OfficeID AND a.Code = b.Code AND a.Auditor_ID = @Auditor_ID))
+    ORDER BY b.Scheduled_Audit_Date_1st, b.Code;
+END
+GO
+-- The days of the office's schedule in the period (yyyyMMdd).
+CREATE PROCEDURE dbo.CSR_Schedule_Days @OfficeID nvarchar(50), @From nvarchar(8), @To nvarchar(8)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT OfficeID, Code, Audit_Day, DDMMM, yyyyMMdd, Auditors FROM tbl_CSR_Logbook_shedule
+    WHERE OfficeID = @OfficeID AND yyyyMMdd >= @From AND yyyyMMdd <= @To;
+END
+GO
+-- Saves who audits a booking on a day (the entity's parameter list); no auditors takes the day off the sheet.
+CREATE PROCEDURE dbo.CSR_Schedule_Save @OfficeID nvarchar(50), @Code int, @Audit_Day int, @DDMMM nvarchar(10), @yyyyMMdd nvarchar(8), @Auditors nvarchar(500)
+AS
+BEGIN
+    DELETE FROM tbl_CSR_Logbook_shedule WHERE OfficeID = @OfficeID AND Code = @Code AND yyyyMMdd = @yyyyMMdd;
+    IF @Auditors <> ''
+        INSERT INTO tbl_CSR_Logbook_shedule (OfficeID, Code, Audit_Day, DDMMM, yyyyMMdd, Auditors)
+        VALUES (@OfficeID, @Code, @Audit_Day, @DDMMM, @yyyyMMdd, @Auditors);
+END
+GO
+-- Cancels a booking of the office.
+CREATE PROCEDURE dbo.CSR_Logbook_Cancel @OfficeID nvarchar(50), @Code int, @UserID nvarchar(50)
+AS
+    UPDATE tbl_CSR_Logbook SET Schedule_Status_ID = 'Cancelled', LatestUpdatedBy = @UserID, LatestUpdatedOn = CONVERT(nvarchar(19), GETDATE(), 120)
+    WHERE OfficeID = @OfficeID AND Code = @Code
+GO
+-- CSR_Schedule_Sheet_Auditors: the auditors of the office's bookings in the period (or one auditor's),
+-- with the day each audits and his man-days.
+CREATE PROCEDURE dbo.CSR_Schedule_Auditors @OfficeID nvarchar(50), @FromDate nvarchar(10), @ToDate nvarchar(10), @Auditor_ID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.Code, b.Name, b.CustName, a.Auditor_ID, a.Auditor_Name, a.Auditor_Role,
+           ISNULL(a.Audit_Date, b.Scheduled_Audit_Date_1st) AS Audit_Date, a.AU_Manday, b.Schedule_Status_ID
+    FROM tbl_CSR_Logbook_Auditor a
+    INNER JOIN tbl_CSR_Logbook b ON b.OfficeID = a.OfficeID AND b.Code = a.Code
+    WHERE a.OfficeID = @OfficeID
+      AND ISNULL(a.Audit_Date, b.Scheduled_Audit_Date_1st) >= @FromDate AND ISNULL(a.Audit_Date, b.Scheduled_Audit_Date_1st) <= @ToDate
+      AND (@Auditor_ID = '' OR a.Auditor_ID = @Auditor_ID)
+    ORDER BY ISNULL(a.Audit_Date, b.Scheduled_Audit_Date_1st), a.Code, a.Auditor_ID;
+END
+GO
+-- Sets the day an auditor audits a booking and his man-days.
+CREATE PROCEDURE dbo.CSR_Schedule_Auditor_Save @OfficeID nvarchar(50), @Code int, @Auditor_ID nvarchar(50), @Audit_Date nvarchar(10), @AU_Manday decimal(18, 2)
+AS
+    UPDATE tbl_CSR_Logbook_Auditor SET Audit_Date = NULLIF(@Audit_Date, ''), AU_Manday = @AU_Manday
+    WHERE OfficeID = @OfficeID AND Code = @Code AND Auditor_ID = @Auditor_ID
+GO
+-- CSR_Schedule_Sheet_Reviewers: the reports a reviewer reviews (cls_tbl_CSR_Logbook_Reviewer).
+CREATE TABLE dbo.tbl_CSR_Logbook_Reviewer (
+    Code int NOT NULL,
+    OfficeID nvarchar(50) NOT NULL,
+    Reviewer_ID nvarchar(50) NOT NULL,
+    Reviewer_Name nvarchar(200) NULL,
+    Reviewer_Email nvarchar(200) NULL,
+    Remark nvarchar(500) NULL,
+    Report_DueDate nvarchar(10) NULL,
+    Scope nvarchar(200) NULL,
+    Status nvarchar(20) NULL,
+    CompletedOn nvarchar(50) NULL,
+    PRIMARY KEY (OfficeID, Code, Reviewer_ID)
+)
+GO
+-- The reviewers named for the auditors of the office's bookings audited in the period (or one
+-- reviewer's), with the due date and status of each review.
+CREATE PROCEDURE dbo.CSR_Schedule_Reviewers @OfficeID nvarchar(50), @FromDate nvarchar(10), @ToDate nvarchar(10), @Reviewer_ID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DISTINCT a.Code, b.Name, b.CustName, a.Reviewer_ID, a.Reviewer_Name, a.Reviewer_Email, b.Scheduled_Audit_Date_1st,
+           r.Report_DueDate, r.Status, r.Remark
+    FROM tbl_CSR_Logbook_Auditor a
+    INNER JOIN tbl_CSR_Logbook b ON b.OfficeID = a.OfficeID AND b.Code = a.Code
+    LEFT JOIN tbl_CSR_Logbook_Reviewer r ON r.OfficeID = a.OfficeID AND r.Code = a.Code AND r.Reviewer_ID = a.Reviewer_ID
+    WHERE a.OfficeID = @OfficeID AND ISNULL(a.Reviewer_ID, '') <> ''
+      AND b.Scheduled_Audit_Date_1st >= @FromDate AND b.Scheduled_Audit_Date_1st <= @ToDate
+      AND (@Reviewer_ID = '' OR a.Reviewer_ID = @Reviewer_ID)
+    ORDER BY b.Scheduled_Audit_Date_1st, a.Code, a.Reviewer_ID;
+END
+GO
+-- Saves a review of a booking's report (the entity's parameter list): updates the one of the reviewer, or adds it.
+CREATE PROCEDURE dbo.CSR_Logbook_Reviewer_Save @Code int, @OfficeID nvarchar(50), @Reviewer_ID nvarchar(50), @Reviewer_Name nvarchar(200),
+    @Reviewer_Email nvarchar(200), @Remark nvarchar(500), @Report_DueDate nvarchar(10), @Scope nvarchar(200), @Status nvarchar(20),
+    @CompletedOn nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM tbl_CSR_Logbook_Reviewer WHERE OfficeID = @OfficeID AND Code = @Code AND Reviewer_ID = @Reviewer_ID)
+        UPDATE tbl_CSR_Logbook_Reviewer
+        SET Reviewer_Name = @Reviewer_Name, Reviewer_Email = @Reviewer_Email, Remark = @Remark, Report_DueDate = NULLIF(@Report_DueDate, ''),
+            Status = @Status, CompletedOn = NULLIF(@CompletedOn, '')
+        WHERE OfficeID = @OfficeID AND Code = @Code AND Reviewer_ID = @Reviewer_ID;
+    ELSE
+        INSERT INTO tbl_CSR_Logbook_Reviewer (Code, OfficeID, Reviewer_ID, Reviewer_Name, Reviewer_Email, Remark, Report_DueDate, Scope, Status, CompletedOn)
+        VALUES (@Code, @OfficeID, @Reviewer_ID, @Reviewer_Name, @Reviewer_Email, @Remark, NULLIF(@Report_DueDate, ''), @Scope, @Status, NULLIF(@CompletedOn, ''));
+END
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
     (N'1601', N'Loại đánh giá', N'Audit types', N'16', N'~/Pages/CSR_AuditType.aspx', N'CSR_AuditType', 1),
     (N'1602', N'Khách hàng CSR', N'CSR clients', N'16', N'~/Pages/CSR_Clients.aspx', N'CSR_Clients', 2),
     (N'1603', N'Kiểm toán viên - người duyệt', N'Auditors and reviewers', N'16', N'~/Pages/CSR_Logbook_Auditor.aspx', N'CSR_Logbook_Auditor', 3),
-    (N'1604', N'Bảng điều khiển CSR', N'CSR dashboard', N'16', N'~/Pages/CSR_Dashboard.aspx', N'CSR_Dashboard', 4)
+    (N'1604', N'Bảng điều khiển CSR', N'CSR dashboard', N'16', N'~/Pages/CSR_Dashboard.aspx', N'CSR_Dashboard', 4),
+    (N'1605', N'Lịch đánh giá', N'Audit booking list', N'16', N'~/Pages/CSR_Schedule_Sheet.aspx', N'CSR_Schedule_Sheet', 5),
+    (N'1606', N'Lịch kiểm toán viên', N'Auditors schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Auditors.aspx', N'CSR_Schedule_Sheet_Auditors', 6),
+    (N'1607', N'Lịch người duyệt', N'Reviewers schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Reviewers.aspx', N'CSR_Schedule_Sheet_Reviewers', 7)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO
