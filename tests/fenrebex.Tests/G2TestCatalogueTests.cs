@@ -164,5 +164,48 @@ namespace fenrebex.Tests
             html = await browser.Post("/Pages/TestDetail.aspx", F + "btExport", "Xuất Excel");
             Assert.StartsWith("PK", html);
         }
+        /// <summary>A worksheet of the first office with two registered tests, one with its result.</summary>
+        static string NewWorkSheet()
+        {
+            string ws = NewName("WS");
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID) VALUES ('1', '2026', @p0, 'C1')", ws + "R");
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, MethodName, Result) VALUES ('1', @p0, @p1, 'T1', 'M1', 'AOAC', '0.5')", ws, ws + "R");
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, MethodName) VALUES ('1', @p0, @p1, 'T2', 'M1', 'AOAC')", ws, ws + "R");
+            return ws;
+        }
+
+        [Fact]
+        public async Task WorkSheetIsPickedAndTheStatusOfItsTestsShown()
+        {
+            const string page = "/Pages/TestDataEntry.aspx";
+            string ws = NewWorkSheet();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(ws, html);
+            html = await browser.Post(page, "__EVENTTARGET", F + "gvWorkSheet$ctl02$lkbRegistrationNo", "__EVENTARGUMENT", "");
+            Assert.Equal(ws, Value(html, "txtWorkSheetNo"));
+
+            html = await browser.Post(page, "__EVENTTARGET", F + "lkbViewTestStatus", "__EVENTARGUMENT", "");
+            Assert.Equal("/Pages/TestingStatus.aspx", browser.Url);
+            Assert.Matches("0.5</td><td>Entered", html);
+            Assert.Contains("Waiting", html);
+            await browser.Post("/Pages/TestingStatus.aspx", "btClose", "Đóng");
+            Assert.Equal("/Pages/TestDataEntry.aspx", browser.Url);
+        }
+
+        [Fact]
+        public async Task WorkSheetTestsOpenForEntryAndAnEmptyNumberRefused()
+        {
+            const string page = "/Pages/TestDataEntry.aspx";
+            string ws = NewWorkSheet();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtWorkSheetNo", "", F + "btEntryData", "Enter All Data");
+            Assert.Contains("Vui lòng nhập số worksheet.", html);
+            html = await browser.Post(page, F + "txtWorkSheetNo", ws, F + "btEntryData", "Enter All Data");
+            Assert.Equal("/CheckingPopup.aspx", browser.Url);
+            Assert.Contains(ws + "R", html);
+        }
     }
 }

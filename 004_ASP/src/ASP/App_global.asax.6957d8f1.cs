@@ -673,9 +673,10 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lkbRegistrationNo";
-            // The "select" command name makes a click on a worksheet number raise
-            // SelectedIndexChanged. That event is handled by OnSelectedIndexChanged.
-            @__ctrl.CommandName = "select";
+            // The "Select" command name makes a click on a worksheet number raise
+            // SelectedIndexChanged (Mono's GridView matches the name case-sensitively). That event
+            // is handled by OnSelectedIndexChanged.
+            @__ctrl.CommandName = "Select";
             // The text is filled in when each row binds, not when the control is built. Before
             // DataBind the link is empty.
             @__ctrl.DataBinding += new System.EventHandler(this.__DataBinding__control27);
@@ -910,10 +911,7 @@ namespace ASP {
             // Model validation is on for the grid. Any validation rules on the bound data are
             // applied during its operations.
             @__ctrl.EnableModelValidation = true;
-            // With custom paging the grid does not cut the data into pages itself. The bound
-            // source must hold only the current page, and the total row count must be supplied
-            // separately. OnPaging handles the page change.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.AllowPaging = true;
             // A page holds 20 rows. For example, 45 matching reports make 3 pages: 20, 20 and 5
             // rows.

@@ -1,11 +1,5 @@
-using fenrebex.Common;
 using fenrebex.Constants;
-using fenrebex.Entities;
-using fenrebex.Exceptions;
-using fenrebex.Libraries.Form;
-using fenrebex.Libraries.Table;
 using fenrebex.Models;
-using fenrebex.Statics;
 using Microsoft.Reporting.WebForms;
 using System;
 using System.Data;
@@ -18,7 +12,7 @@ using System.Web.UI.WebControls.WebParts;
 
 namespace fenrebex.Pages
 {
-    public partial class TestingStatus : BasePage
+    public partial class TestingStatus : fenrebex.Base.BasePage
     {
         #region Constructors
         public TestingStatus()
@@ -43,9 +37,9 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
 
-            // Every request from any other customer reloads the grid from the label text,
-            // postbacks included.
-            if (Convert.ToInt32(Session[SessionKey.UserLoggedDefaultCustomerID]) != 1)
+            // The default customer's requests reload the grid from the label text, postbacks
+            // included.
+            if (Convert.ToInt32(Session[SessionKey.UserLoggedDefaultCustomerID]) == 1)
             {
                 LoadData();
             }
