@@ -70,13 +70,25 @@ namespace fenrebex.Tests
         }
             const string Catalog = "/Pages/WH_ItemMaster_Catalog.aspx";
 
-        /// <summary>Two items of one new category and one of another; returns the two category codes.</summary>
-        static string[] CatalogItems(string key)
+        const string ItemMaster = "/Pages/WH_ItemMaster.aspx";
+
+        /// <summary>Saves an item through the item master's form; returns the page after the save.</summary>
+        static async Task<string> SaveItem(Site.Browser browser, string code, string name, string alias, string category, string price)
+        {
+            await browser.Get(ItemMaster);
+            return await browser.Post(ItemMaster, Content + "txtCode", code, Content + "txtCatName", name, Content + "txtNameAlias", alias,
+                Content + "ddlPRNT_Code", category, Content + "txtPrice", price, Content + "txtPurPrice", "1", Content + "ddlUnit", "PC", Content + "btSave", "Lưu");
+        }
+
+        /// <summary>Two items of one new category and one of another, saved through the item master; returns the two category codes.</summary>
+        static async Task<string[]> CatalogItems(string key)
         {
             string one = "C1" + key, two = "C2" + key;
             Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1), (@p2, @p3)", one, "Hoá chất " + key, two, "Dụng cụ " + key);
-            Site.Sql("INSERT INTO WH_ItemMaster (Code, Name, NameAlias, CatCd, Unit, Price, PurPrice, InventoryYN) VALUES (@p0, N'Axit HCl', @p1, @p2, 'L', 10, 7, 'Y'), (@p3, N'Cồn', @p4, @p2, 'L', 5, 3, 'Y'), (@p5, N'Pipet', @p6, @p7, 'PC', 2, 1, 'N')",
-                "A" + key, "HCl " + key, one, "B" + key, "Ethanol " + key, "P" + key, "Pipette " + key, two);
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveItem(browser, "A" + key, "Axit HCl", "HCl " + key, one, "10");
+            await SaveItem(browser, "B" + key, "Cồn", "Ethanol " + key, one, "5");
+            await SaveItem(browser, "P" + key, "Pipet", "Pipette " + key, two, "2");
             return new[] { one, two };
         }
 
@@ -84,7 +96,7 @@ namespace fenrebex.Tests
         public async Task CatalogOffersTheItemsAndShowsTheFoundOnesByCategory()
         {
             string key = Unique();
-            string[] categories = CatalogItems(key);
+            string[] categories = await CatalogItems(key);
             Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get(Catalog);
             Assert.Contains("&#39;key&#39;: &#39;A" + key + "&#39;", html);
@@ -100,7 +112,7 @@ namespace fenrebex.Tests
         public async Task CatalogExportsTheFoundItemsOnlyAfterASearch()
         {
             string key = Unique();
-            string[] categories = CatalogItems(key);
+            string[] categories = await CatalogItems(key);
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get(Catalog);
             await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
@@ -127,6 +139,61 @@ namespace fenrebex.Tests
             await browser.Post(Catalog, Content + "hdnCode", "E2" + key, Content + "txtSO_Remark", "Sai số lượng", Content + "btRemove", "Reject");
             Assert.Equal("REJECTED", Site.Sql("SELECT Status FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
             Assert.Equal("Sai số lượng", Site.Sql("SELECT SONote FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
+        }
+            [Fact]
+        public async Task ItemsAreSavedThroughTheFormAndAnEmptyNameOrABadPriceRefused()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("alert(\"NHẬP ĐẦY ĐỦ THÔNG TIN!\")", await SaveItem(browser, "I" + key, "", "x", "HC", "1"));
+            Assert.Contains("alert(\"LƯU KHÔNG THÀNH CÔNG", await SaveItem(browser, "I" + key, "Axit HCl", "x", "HC", "abc"));
+            Assert.Null(Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Code = @p0", "I" + key));
+            Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await SaveItem(browser, "I" + key, "Axit HCl", "HCl", "HC", "12.5"));
+            Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await SaveItem(browser, "J" + key, "Pipet", "Pipette", "DC", "2"));
+            Assert.Equal(12.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM WH_ItemMaster WHERE Code = @p0", "I" + key)));
+            Assert.Equal("DC", Site.Sql("SELECT PRNT_Code FROM WH_ItemMaster WHERE Code = @p0", "J" + key));
+        }
+
+        [Fact]
+        public async Task AnItemIsListedPickedAndShownWithItsStockByWarehouse()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveWarehouse(browser, "Kho " + key, "1");
+            string warehouse = CodeOf("Kho " + key);
+            await SaveItem(browser, "K" + key, "Axit " + key, "HCl", "HC", "3");
+            Site.Sql("INSERT INTO WH_LabelInventory (Room_Date, Location, Item_Code, Quantity) VALUES ('2999-01-01', @p0, @p1, 5), ('2999-01-01', @p0, @p1, 2.5)", warehouse, "K" + key);
+            await browser.Get(ItemMaster);
+            string html = await browser.Post(ItemMaster, Content + "txtCode", "K" + key, Content + "btGet", "Gets");
+            Assert.Contains("getCode(&#39;K" + key + "&#39;, &#39;ITM&#39;)", html);
+            html = await browser.Post(ItemMaster, Content + "hdnOptions", "ITM", Content + "hdnCode", "K" + key, Content + "btCommon", "Gets");
+            Assert.Contains("value=\"Axit " + key + "\"", html);
+            Assert.Contains(">Kho " + key + "</a>", html);
+            Assert.Contains(">7.50</span>", html);
+            Site.Sql("DELETE FROM WH_LabelInventory WHERE Item_Code = @p0", "K" + key);
+        }
+
+        [Fact]
+        public async Task AnItemWithStockCountedIsKeptAndOneWithoutIsDeleted()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveItem(browser, "S" + key, "Kept", "k", "HC", "1");
+            await SaveItem(browser, "T" + key, "Gone", "g", "HC", "1");
+            Site.Sql("INSERT INTO WH_LabelInventory (Room_Date, Location, Item_Code, Quantity) VALUES ('2000-01-01', 'WH', @p0, 1)", "S" + key);
+            await browser.Get(ItemMaster);
+            Assert.Contains("alert(\"KHÔNG XÓA ĐƯỢC!\")", await browser.Post(ItemMaster, Content + "txtCode", "S" + key, Content + "btDel", "Gets"));
+            Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(ItemMaster, Content + "txtCode", "T" + key, Content + "btDel", "Gets"));
+            Assert.NotNull(Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Code = @p0", "S" + key));
+            Assert.Null(Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Code = @p0", "T" + key));
+        }
+
+        [Fact]
+        public async Task ItemListIsExportedAsAWorkbook()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ItemMaster);
+            Assert.StartsWith("PK", await browser.Post(ItemMaster, Content + "txtCode", "", Content + "btExport", "Excel"));
         }
     }
 }

@@ -21,5 +21,17 @@ namespace ExportLib
                 return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
             return value;
         }
+
+        /// <summary>
+        /// A number as the database gives it shown with the pattern (e.g. ###,###.##) in the number
+        /// format of the page; text that is not a number comes back as it is.
+        /// </summary>
+        public string fn_S_decimalformat(string value, IFormatProvider provider, string format)
+        {
+            decimal number;
+            if (decimal.TryParse(value, NumberStyles.Any, provider ?? CultureInfo.InvariantCulture, out number))
+                return number.ToString(format, provider ?? CultureInfo.InvariantCulture);
+            return value;
+        }
     }
 }

@@ -291,10 +291,7 @@ namespace ASP {
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.EnableModelValidation = true;
             @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
-            // With custom paging the grid does not slice the data itself. The bound source must
-            // hold only the current page, and VirtualItemCount must be set for the pager to show
-            // the right number of pages.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid pages the rows it is bound to.
             @__ctrl.AllowPaging = true;
             // The item list shows 20 rows per page, while the supplier grid uses 10. Any
             // page-offset arithmetic in OnPaging has to use the grid's own PageSize.
@@ -494,9 +491,7 @@ namespace ASP {
             @__ctrl.ID = "gvData_Supplier";
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.EnableModelValidation = true;
-            // Custom paging applies here as well, so VirtualItemCount for suppliers must be set
-            // apart from the item grid's count.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid pages the rows it is bound to.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 10;
             @__ctrl.CssClass = "table table-bordered table-condensed table-hover";

@@ -2,7 +2,6 @@ namespace ASP {
     using System;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.SessionState;
@@ -12,7 +11,6 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     
     
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class pages_wh_itemmaster_aspx : fenrebex.Pages.WH_ItemMaster, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;

@@ -90,7 +90,7 @@ GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'21', N'2101')
 GO
 
--- The item master (WH_ItemMaster) and its categories, read by the goods catalogue.
+-- The item master (WH_ItemMaster) and its categories (an item's parent, PRNT_Code), read by the goods catalogue.
 CREATE TABLE dbo.WH_ItemCategory (
     CatCd nvarchar(50) NOT NULL PRIMARY KEY,
     CatName nvarchar(200) NOT NULL
@@ -101,7 +101,6 @@ CREATE TABLE dbo.WH_ItemMaster (
     Code nvarchar(50) NOT NULL PRIMARY KEY,
     Name nvarchar(500) NULL,
     NameAlias nvarchar(500) NULL,
-    CatCd nvarchar(50) NULL,
     OfficeID nvarchar(50) NULL,
     DeptID nvarchar(50) NULL,
     SampleYN nvarchar(1) NULL,
@@ -218,10 +217,10 @@ BEGIN
     SET NOCOUNT ON;
     SELECT i.Code, ISNULL(i.Name, '') AS Name, ISNULL(i.NameAlias, '') AS NameAlias, ISNULL(i.Unit, '') AS Unit,
            ISNULL(i.Dscription, '') AS Dscription, ISNULL(i.TechnicalInfor, '') AS TechnicalInfor, ISNULL(i.Image1, '') AS Image1,
-           ISNULL(i.CatCd, '') AS CatCd, ISNULL(c.CatName, '') AS CatName, ISNULL(i.Price, 0) AS Price, ISNULL(i.PurPrice, 0) AS PurPrice
+           ISNULL(i.PRNT_Code, '') AS CatCd, ISNULL(c.CatName, '') AS CatName, ISNULL(i.Price, 0) AS Price, ISNULL(i.PurPrice, 0) AS PurPrice
     INTO #Items
-    FROM WH_ItemMaster i LEFT JOIN WH_ItemCategory c ON c.CatCd = i.CatCd
-    WHERE (@CatCd = '' OR i.CatCd = @CatCd OR i.Code LIKE '%' + @Dscription + '%' OR i.Name LIKE '%' + @Dscription + '%'
+    FROM WH_ItemMaster i LEFT JOIN WH_ItemCategory c ON c.CatCd = i.PRNT_Code
+    WHERE (@CatCd = '' OR i.PRNT_Code = @CatCd OR i.Code LIKE '%' + @Dscription + '%' OR i.Name LIKE '%' + @Dscription + '%'
            OR i.Dscription LIKE '%' + @Dscription + '%')
       AND (@FromDate IS NULL OR i.CreatedOn >= CAST(@FromDate AS datetime))
       AND (@ToDate IS NULL OR i.CreatedOn < DATEADD(day, 1, CAST(@ToDate AS datetime)));
@@ -260,4 +259,116 @@ GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2102')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2102', N'Y', N'Y')
+GO
+
+-- The item master's lists: the categories (CAT) and the listed values of units, yes/no, brands, groups and sub-groups.
+CREATE TABLE dbo.WH_ListValue (
+    ListType nvarchar(20) NOT NULL,
+    Code nvarchar(50) NOT NULL,
+    Name nvarchar(200) NOT NULL,
+    OrderBy int NULL
+)
+GO
+INSERT INTO WH_ListValue (ListType, Code, Name, OrderBy) VALUES
+    (N'UNIT', N'PC', N'Cái', 1), (N'UNIT', N'BOX', N'Hộp', 2), (N'UNIT', N'L', N'Lít', 3), (N'UNIT', N'KG', N'Kg', 4),
+    (N'YN', N'Y', N'Có', 1), (N'YN', N'N', N'Không', 2),
+    (N'BRAND', N'SBO', N'SBO', 1),
+    (N'GROUP', N'FG', N'Thành phẩm', 1), (N'GROUP', N'RM', N'Nguyên liệu', 2), (N'GROUP', N'SV', N'Dịch vụ', 3),
+    (N'SUBGROUP', N'NA', N'N/A', 1)
+GO
+INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (N'HC', N'Hoá chất'), (N'DC', N'Dụng cụ'), (N'TB', N'Thiết bị')
+GO
+CREATE PROCEDURE dbo.WH_ItemMaster_List @ListType nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @ListType = 'CAT'
+        SELECT CatCd AS Code, CatName AS Name FROM WH_ItemCategory ORDER BY CatCd;
+    ELSE
+        SELECT Code, Name FROM WH_ListValue WHERE ListType = @ListType ORDER BY OrderBy, Code;
+END
+GO
+-- Saves an item: updates the one with the code, or adds it. Numbers and dates come as the form's text.
+CREATE PROCEDURE dbo.WH_ItemMaster_Save @Code nvarchar(50), @Name nvarchar(500), @NameAlias nvarchar(500), @PRNT_Code nvarchar(50),
+    @OfficeID nvarchar(50), @DeptID nvarchar(50), @SampleYN nvarchar(1), @Depreciation_year nvarchar(20), @Order nvarchar(20),
+    @Prefix nvarchar(20), @Price nvarchar(50), @PurPrice nvarchar(50), @Unit nvarchar(20), @PurUnit nvarchar(20), @VAT_RT nvarchar(50),
+    @PurVAT_RT nvarchar(50), @SalAccCode nvarchar(50), @PurAccCode nvarchar(50), @Discount_RT nvarchar(50), @InventoryYN nvarchar(1),
+    @Discount_FrDate nvarchar(20), @Discount_FrTime nvarchar(20), @Discount_ToDate nvarchar(20), @Discount_ToTime nvarchar(20),
+    @Barcode nvarchar(100), @SPQ nvarchar(20), @SerialNo nvarchar(100), @AccCode nvarchar(50), @Guarantee nvarchar(50), @MinInv nvarchar(20),
+    @Technical nvarchar(500), @BrandName nvarchar(200), @BrandCode nvarchar(50), @Employee nvarchar(100), @FixAssetCode nvarchar(50),
+    @Group nvarchar(50), @LeadTime nvarchar(20), @PIC nvarchar(100), @Sub_Group nvarchar(50), @UserID nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM WH_ItemMaster WHERE Code = @Code)
+        UPDATE WH_ItemMaster
+        SET Name = @Name, NameAlias = @NameAlias, PRNT_Code = @PRNT_Code, OfficeID = @OfficeID, DeptID = @DeptID, SampleYN = @SampleYN,
+            Depreciation_year = @Depreciation_year, [Order] = @Order, Prefix = @Prefix,
+            Price = CAST(NULLIF(@Price, '') AS decimal(18, 4)), PurPrice = CAST(NULLIF(@PurPrice, '') AS decimal(18, 4)),
+            Unit = @Unit, PurUnit = @PurUnit, VAT_RT = CAST(NULLIF(@VAT_RT, '') AS decimal(18, 4)), PurVAT_RT = CAST(NULLIF(@PurVAT_RT, '') AS decimal(18, 4)),
+            SalAccCode = @SalAccCode, PurAccCode = @PurAccCode, Discount_RT = CAST(NULLIF(@Discount_RT, '') AS decimal(18, 4)), InventoryYN = @InventoryYN,
+            Discount_FrDate = CAST(NULLIF(@Discount_FrDate, '') AS datetime), Discount_FrTime = @Discount_FrTime,
+            Discount_ToDate = CAST(NULLIF(@Discount_ToDate, '') AS datetime), Discount_ToTime = @Discount_ToTime,
+            Barcode = @Barcode, SPQ = @SPQ, SerialNo = @SerialNo, AccCode = @AccCode, Guarantee = @Guarantee, MinInv = @MinInv,
+            Technical = @Technical, BrandName = @BrandName, BrandCode = @BrandCode, Employee = @Employee, FixAssetCode = @FixAssetCode,
+            [Group] = @Group, LeadTime = @LeadTime, PIC = @PIC, Sub_Group = @Sub_Group, LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE()
+        WHERE Code = @Code;
+    ELSE
+        INSERT INTO WH_ItemMaster (Code, Name, NameAlias, PRNT_Code, OfficeID, DeptID, SampleYN, Depreciation_year, [Order], Prefix, Price, PurPrice,
+            Unit, PurUnit, VAT_RT, PurVAT_RT, SalAccCode, PurAccCode, Discount_RT, InventoryYN, Discount_FrDate, Discount_FrTime, Discount_ToDate,
+            Discount_ToTime, Barcode, SPQ, SerialNo, AccCode, Guarantee, MinInv, Technical, BrandName, BrandCode, Employee, FixAssetCode, [Group],
+            LeadTime, PIC, Sub_Group, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn)
+        VALUES (@Code, @Name, @NameAlias, @PRNT_Code, @OfficeID, @DeptID, @SampleYN, @Depreciation_year, @Order, @Prefix,
+            CAST(NULLIF(@Price, '') AS decimal(18, 4)), CAST(NULLIF(@PurPrice, '') AS decimal(18, 4)), @Unit, @PurUnit,
+            CAST(NULLIF(@VAT_RT, '') AS decimal(18, 4)), CAST(NULLIF(@PurVAT_RT, '') AS decimal(18, 4)), @SalAccCode, @PurAccCode,
+            CAST(NULLIF(@Discount_RT, '') AS decimal(18, 4)), @InventoryYN, CAST(NULLIF(@Discount_FrDate, '') AS datetime), @Discount_FrTime,
+            CAST(NULLIF(@Discount_ToDate, '') AS datetime), @Discount_ToTime, @Barcode, @SPQ, @SerialNo, @AccCode, @Guarantee, @MinInv,
+            @Technical, @BrandName, @BrandCode, @Employee, @FixAssetCode, @Group, @LeadTime, @PIC, @Sub_Group, @UserID, GETDATE(), @UserID, GETDATE());
+END
+GO
+-- Deletes an item that no count holds stock of: 0 when deleted, 1 otherwise.
+CREATE PROCEDURE dbo.WH_ItemMaster_Delete @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF NOT EXISTS (SELECT 1 FROM WH_ItemMaster WHERE Code = @Code)
+       OR EXISTS (SELECT 1 FROM WH_LabelInventory WHERE Item_Code = @Code AND Quantity <> 0)
+    BEGIN
+        SELECT 1 AS Result;
+        RETURN;
+    END
+    DELETE FROM WH_ItemMaster WHERE Code = @Code;
+    SELECT 0 AS Result;
+END
+GO
+-- The items whose code or name holds the text ('' all), with their category names.
+CREATE PROCEDURE dbo.WH_ItemMaster_Search @Text nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT i.Code, ISNULL(i.Name, '') AS Name, ISNULL(i.NameAlias, '') AS NameAlias, ISNULL(c.CatName, '') AS CatName,
+           ISNULL(i.Unit, '') AS Unit, i.Price, ISNULL(i.OfficeID, '') AS OfficeID, ISNULL(i.DeptID, '') AS DeptID, ISNULL(i.SampleYN, 'N') AS SampleYN
+    FROM WH_ItemMaster i LEFT JOIN WH_ItemCategory c ON c.CatCd = i.PRNT_Code
+    WHERE @Text = '' OR i.Code LIKE '%' + @Text + '%' OR i.Name LIKE '%' + @Text + '%'
+    ORDER BY i.Code;
+END
+GO
+-- The stock of an item in each warehouse (a count's location) on the latest count; nothing is
+-- committed to purchases or sales here.
+CREATE PROCEDURE dbo.WH_ItemMaster_Stock @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT l.Location AS WhsCode, ISNULL(MAX(w.Name), l.Location) AS WhsName, SUM(l.Quantity) AS OnHand, 0 AS PR_ORDER, 0 AS SALE_ORDER
+    FROM WH_LabelInventory l LEFT JOIN WH_Warehouse w ON w.Code = l.Location
+    WHERE l.Item_Code = @Code AND l.Room_Date = (SELECT MAX(Room_Date) FROM WH_LabelInventory)
+    GROUP BY l.Location
+    ORDER BY l.Location;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2103', N'Quản lý danh mục hàng hóa', N'Item master', N'21', N'~/Pages/WH_ItemMaster.aspx', N'WH_ItemMaster', 3)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2103')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2103', N'Y', N'Y')
 GO

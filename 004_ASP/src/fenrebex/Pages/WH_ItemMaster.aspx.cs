@@ -18,17 +18,17 @@ namespace fenrebex.Pages
         DataTable dt;
         DateTime dtTime;
         DataSet ds;
-        DataAccess da = new DataAccess();
+        SqlConn.DataAccess da = new SqlConn.DataAccess();
         globalFunction gf = new globalFunction();
         globalJScript gjs = new globalJScript();
 
-        string _companyName = (HttpContext.Current.Session[CNSSession.CompanyName] != null) ? HttpContext.Current.Session[CNSSession.CompanyName].ToString() : "";
-        string _user_code = (HttpContext.Current.Session[CNSSession.User_Code] != null) ? HttpContext.Current.Session[CNSSession.User_Code].ToString() : "";
-        string _lang = (HttpContext.Current.Session[CNSSession.Language] != null) ? HttpContext.Current.Session[CNSSession.Language].ToString() : "";
-        string _system_date = (HttpContext.Current.Session[CNSSession.System_Date] != null) ? HttpContext.Current.Session[CNSSession.System_Date].ToString() : "";
-        string _user_name = (HttpContext.Current.Session[CNSSession.User_Name] != null) ? HttpContext.Current.Session[CNSSession.User_Name].ToString() : "";
-        string _user_lev = (HttpContext.Current.Session[CNSSession.User_Lev] != null) ? HttpContext.Current.Session[CNSSession.User_Lev].ToString() : "";
-        string _theme_color = (HttpContext.Current.Session[CNSSession.Theme_Color] != null) ? HttpContext.Current.Session[CNSSession.Theme_Color].ToString() : "";
+        string _companyName = (HttpContext.Current.Session?[CNSSession.CompanyName] != null) ? HttpContext.Current.Session[CNSSession.CompanyName].ToString() : "";
+        string _user_code = (HttpContext.Current.Session?[CNSSession.User_Code] != null) ? HttpContext.Current.Session[CNSSession.User_Code].ToString() : "";
+        string _lang = (HttpContext.Current.Session?[CNSSession.Language] != null) ? HttpContext.Current.Session[CNSSession.Language].ToString() : "";
+        string _system_date = (HttpContext.Current.Session?[CNSSession.System_Date] != null) ? HttpContext.Current.Session[CNSSession.System_Date].ToString() : "";
+        string _user_name = (HttpContext.Current.Session?[CNSSession.User_Name] != null) ? HttpContext.Current.Session[CNSSession.User_Name].ToString() : "";
+        string _user_lev = (HttpContext.Current.Session?[CNSSession.User_Lev] != null) ? HttpContext.Current.Session[CNSSession.User_Lev].ToString() : "";
+        string _theme_color = (HttpContext.Current.Session?[CNSSession.Theme_Color] != null) ? HttpContext.Current.Session[CNSSession.Theme_Color].ToString() : "";
         string lang = globalVariables._language;
         string _cmd = null;
         int _result = -1;
@@ -56,7 +56,7 @@ namespace fenrebex.Pages
             _sb.Append(" where Room_Date = (select MAX(Room_Date) from WH_LabelInventory) ");
             _sb.Append(" group by Item_Code) UP1 on UP1.Item_Code = A.Code ");
             _cmd = _sb.ToString();
-            _cmd = _cmd + " WHERE A.Code = '" + pSqlValue(txt_code.Text) + "'";
+            _cmd = _cmd + " WHERE A.Code = '" + pSqlValue(txtCode.Text) + "'";
             _cmd = _cmd + "  ";
             ds = da.GetDataSet(_cmd);
             if (ds.Tables[0].Rows.Count > 0)
@@ -173,7 +173,7 @@ namespace fenrebex.Pages
 
             try
             {
-                _cmd = "Select isnull(sum(Quantity),0) Quantity from WH_LabelInventory  where Item_Code = '" + pSqlValue(txt_code.Text) + "' ";
+                _cmd = "Select isnull(sum(Quantity),0) Quantity from WH_LabelInventory  where Item_Code = '" + pSqlValue(txtCode.Text) + "' ";
                 _cmd = _cmd + " and Room_Date = (select Max(Room_Date) from WH_LabelInventory) ";
                 getdataT(_cmd);
                 lblQuantity.Text = dt.Rows.Count > 0 ? Convert.ToDecimal(dt.Rows[0]["Quantity"]).ToString("###,###,###,##0.0000",System.Globalization.CultureInfo.CreateSpecificCulture("en-US")) : (0).ToString("###,###,###,##0.0000", System.Globalization.CultureInfo.CreateSpecificCulture("en-US"));
@@ -182,11 +182,11 @@ namespace fenrebex.Pages
             catch (Exception) { }
             _cmd = "Update dbo.WH_ItemMaster  ";
             _cmd = _cmd + " set  TechnicalInfor = N'" + pSqlValue(cke_TechnicalInfor.Text) + "' ";
-            _cmd = _cmd + " where Code = '" + pSqlValue(txt_code.Text) + "' ";
+            _cmd = _cmd + " where Code = '" + pSqlValue(txtCode.Text) + "' ";
             _result= da.Execute(_cmd);
             _cmd = "Update dbo.WH_ItemMaster  ";
             _cmd = _cmd + " set  MG_Approval = N'" + pSqlValue(txtMG_Approval.Text) + "' ";
-            _cmd = _cmd + " where Code = '" + pSqlValue(txt_code.Text) + "' ";
+            _cmd = _cmd + " where Code = '" + pSqlValue(txtCode.Text) + "' ";
             _result = da.Execute(_cmd);
         }
         private void pLoadGrvInventory()
@@ -197,7 +197,7 @@ namespace fenrebex.Pages
             _sb.Append(" Quantity,Unit,Item_Code,Item_Name,Room_Code,convert(varchar,Room_Date,120) [Date],LE_AccCode,LE_AccName,LE_Currency,LE_Exchange_RT,LE_Charging_USD from dbo.WH_LabelInventory ");
             
             _cmd = _sb.ToString();
-            _cmd = _cmd + " where Item_Code = '" + pSqlValue(txt_code.Text) + "' ";
+            _cmd = _cmd + " where Item_Code = '" + pSqlValue(txtCode.Text) + "' ";
             _cmd = _cmd + " and Quantity <> 0";
             _cmd = _cmd + " and Quantity <> 0  ";
             _cmd = _cmd + " and Room_Date = (select Max(Room_Date) from WH_LabelInventory)";
