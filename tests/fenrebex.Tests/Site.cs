@@ -100,6 +100,20 @@ namespace fenrebex.Tests
                 Url = response.RequestMessage.RequestUri.AbsolutePath;
                 return Html = await response.Content.ReadAsStringAsync();
             }
+
+            /// <summary>Posts the page's form as multipart, with one file in the given file field.</summary>
+            public async Task<string> PostFile(string path, string fileField, string fileName, byte[] file, params string[] fields)
+            {
+                MultipartFormDataContent form = new MultipartFormDataContent();
+                foreach (Match hidden in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\""))
+                    form.Add(new StringContent(WebUtility.HtmlDecode(hidden.Groups[2].Value)), hidden.Groups[1].Value);
+                for (int i = 0; i + 1 < fields.Length; i += 2)
+                    form.Add(new StringContent(fields[i + 1]), fields[i]);
+                form.Add(new ByteArrayContent(file), fileField, fileName);
+                HttpResponseMessage response = await client.PostAsync(Address + path, form);
+                Url = response.RequestMessage.RequestUri.AbsolutePath;
+                return Html = await response.Content.ReadAsStringAsync();
+            }
         }
     }
 

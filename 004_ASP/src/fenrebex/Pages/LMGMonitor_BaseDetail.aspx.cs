@@ -1,4 +1,3 @@
-using fenreBex;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;

@@ -3,10 +3,7 @@ using System.IO;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using DataAccess.ExceptionManagement;
-using fenrebex.Systems.General;
 using DataAccess.DAO;
-using fenrebex.Systems.App;
 using DataAccess;
 
 namespace fenrebex.Pages
@@ -59,9 +56,10 @@ namespace fenrebex.Pages
             string filePath = string.Empty;
             WorksheetDAO wkAccess = new WorksheetDAO();
             Worksheet wk = wkAccess.GetWorksheetBy_(lblWorksheetNo.Text);
-            for (int i = 0; i < FileUpload1.PostedFiles.Count; i++)
+            // FileUpload1 takes one file (Mono's System.Web has no PostedFiles).
+            for (int i = 0; i < (FileUpload1.HasFile ? 1 : 0); i++)
             {
-                HttpPostedFile postedObj = FileUpload1.PostedFiles[i];
+                HttpPostedFile postedObj = FileUpload1.PostedFile;
                 string fileName = Path.GetFileName(postedObj.FileName);
                 if (postedObj.ContentLength > 0 && !string.IsNullOrEmpty(fileName) && File.Exists(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName) == false)
                 {
@@ -79,7 +77,8 @@ namespace fenrebex.Pages
             if (e.CommandName == "Del")
             {
                 string filename = e.CommandArgument.ToString();
-                string fileDel = Server.MapPath(@"ImagesUpload\") + filename;
+                // The file was saved under the site's root by its own name (the row's path), not the image name.
+                string fileDel = Request.PhysicalApplicationPath + ((Label)((Control)e.CommandSource).NamingContainer.FindControl("lblFilePath")).Text;
                 if (File.Exists(fileDel) == true)
                 {
                     File.Delete(fileDel);
