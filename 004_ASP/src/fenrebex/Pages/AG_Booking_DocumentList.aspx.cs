@@ -1,7 +1,5 @@
 using DataAccess;
 using ExportLib;
-using fenrebex.Areas.Customer.Controllers;
-using fenrebex.Controllers;
 using fenrebex.DAO;
 using fenrebex.Models;
 using System;
@@ -15,14 +13,15 @@ using System.Web.Hosting;
 
 namespace fenrebex.Pages
 {
-    public partial class AG_Booking_DocumentList : SecurePage
+    public partial class AG_Booking_DocumentList : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {
 
             if (!IsPostBack)
             {
-                hdnBooking_Code.Value = Request.QueryString["Booking_Code"];
+                hdnBooking_Code.Value = Request.QueryString["Booking_Code"] ?? string.Empty;
+                fenrebex.SysBLL.AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
 
                 DataTable dt = DBUtilities.GetData("select Booking_Code,WorkSheet_No,OfficeID from RO_t_Booking where Booking_Code='" + hdnBooking_Code.Value.Replace("'", "''") + "'");
                 if (dt.Rows.Count > 0)
