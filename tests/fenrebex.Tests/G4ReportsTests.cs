@@ -44,5 +44,23 @@ namespace fenrebex.Tests
             Assert.False(File.Exists(saved));
             File.Delete(Path.Combine(Site.Root, "004_ASP", "src", "Image", "TestingAttachment", file));
         }
+
+        [Fact]
+        public async Task ReportNotesAsksForTheNoteThenAddsOpensChangesAndDeletesIt()
+        {
+            const string Content = "ctl00$ContentPlaceHolderHome$";
+            const string page = "/Pages/ReportNotes.aspx";
+            string note = "Note " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Please enter the note.", await browser.Post(page, Content + "txtEng", "", Content + "txtVietName", "", Content + "btSave", "Lưu"));
+            Assert.Contains("Saving data successful!", await browser.Post(page, Content + "txtEng", note, Content + "txtVietName", "Ghi chú", Content + "btSave", "Lưu"));
+            string id = Site.Sql("SELECT MAX(ID) FROM tbl_ReportNotes WHERE NoteEN = @p0", note).ToString();
+            Assert.Contains("Ghi ch&#250;</textarea>", await browser.Post(page, Content + "hdnID", id, Content + "btSearch", "Tìm kiếm"));
+            await browser.Post(page, Content + "txtEng", note + " (revised)", Content + "btSave", "Lưu");
+            Assert.Equal(note + " (revised)", Site.Sql("SELECT NoteEN FROM tbl_ReportNotes WHERE ID = @p0", int.Parse(id)));
+            Assert.Contains("Deleting data successful!", await browser.Post(page, Content + "hdnID", id, Content + "btDelete", "Xóa"));
+            Assert.Null(Site.Sql("SELECT NoteEN FROM tbl_ReportNotes WHERE ID = @p0", int.Parse(id)));
+        }
     }
 }

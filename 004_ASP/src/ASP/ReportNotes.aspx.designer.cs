@@ -858,7 +858,7 @@ namespace ASP {
             @__ctrl.EnableModelValidation = true;
             @__ctrl.CssClass = "table table-sm table-bordered table-hover w-100";
             @__ctrl.HeaderStyle.CssClass = "iGridViewHeader";
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 5;
             this.@__BuildControl__control20(@__ctrl.PagerStyle);

@@ -60,11 +60,60 @@ BEGIN
 END
 GO
 
+-- ReportNotes: the notes printed on reports (English, Vietnamese, multilingual).
+CREATE TABLE dbo.tbl_ReportNotes (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    NoteEN nvarchar(max) NULL,
+    NoteVN nvarchar(max) NULL,
+    NoteEV nvarchar(max) NULL
+)
+GO
+-- ID 0 adds a note, another ID changes that note; the caller counts the rows.
+CREATE PROCEDURE dbo.InsertReportNotes @ID int, @NoteEN nvarchar(max), @NoteVN nvarchar(max), @NoteEV nvarchar(max)
+AS
+BEGIN
+    IF @ID = 0
+        INSERT INTO tbl_ReportNotes (NoteEN, NoteVN, NoteEV) VALUES (@NoteEN, @NoteVN, @NoteEV);
+    ELSE
+        UPDATE tbl_ReportNotes SET NoteEN = @NoteEN, NoteVN = @NoteVN, NoteEV = @NoteEV WHERE ID = @ID;
+END
+GO
+-- ID 0 takes all the notes.
+CREATE PROCEDURE dbo.GetNotes @ID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ID, NoteEN, NoteVN, NoteEV FROM tbl_ReportNotes WHERE @ID = 0 OR ID = @ID ORDER BY ID;
+END
+GO
+CREATE PROCEDURE dbo.GetNotesWithPaging @ID int, @PageNum int, @PageSize int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ID, NoteEN, NoteVN, NoteEV FROM tbl_ReportNotes WHERE @ID = 0 OR ID = @ID ORDER BY ID
+    OFFSET (@PageNum - 1) * @PageSize ROWS FETCH NEXT @PageSize ROWS ONLY;
+END
+GO
+CREATE PROCEDURE dbo.GetCountReportNotes @ID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) FROM tbl_ReportNotes WHERE @ID = 0 OR ID = @ID;
+END
+GO
+CREATE PROCEDURE dbo.DeletefromNotes @ID int
+AS
+BEGIN
+    DELETE FROM tbl_ReportNotes WHERE ID = @ID;
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
     (N'1401', N'Lý do sửa BC', N'Remark for revised', N'14', N'~/Pages/RemarkRevised.aspx', N'RemarkRevised', 1),
-    (N'1402', N'Hình ảnh báo cáo', N'Report images', N'14', N'~/Pages/UploadImage.aspx', N'UploadImage', 2)
+    (N'1402', N'Hình ảnh báo cáo', N'Report images', N'14', N'~/Pages/UploadImage.aspx', N'UploadImage', 2),
+    (N'1403', N'Ghi chú trên báo cáo', N'Report notes', N'14', N'~/Pages/ReportNotes.aspx', N'ReportNotes', 3)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO
