@@ -138,5 +138,45 @@ namespace fenrebex.Tests
             Assert.Equal(name + "X", Site.Sql("SELECT Name FROM Tbl_AG_Services WHERE Code = @p0", code));
             Assert.Equal("Y", Site.Sql("SELECT OtherYN FROM Tbl_AG_Services WHERE Code = @p0", code));
         }
+
+        /// <summary>The name prefix of the booking grid's row that shows the document name.</summary>
+        static string DocRow(string html, string name)
+        {
+            int row = int.Parse(Regex.Match(html, "_lblDoc_Name_(\\d+)\">" + Regex.Escape(name) + "<").Groups[1].Value);
+            return Content + "gvDocumentList$ctl" + (row + 2).ToString("00") + "$";
+        }
+
+        [Fact]
+        public async Task BookingDocumentsSaveTheTickedDocumentsOfTheBooking()
+        {
+            string booking = "BK" + Unique(), doc = "D" + Unique();
+            Site.Sql("INSERT INTO RO_t_Booking (Booking_Code, WorkSheet_No, OfficeID) VALUES (@p0, @p1, '1')", booking, "WS" + booking);
+            Site.Sql("INSERT INTO tblagridocument (Code, Name, OrderNo) VALUES (@p0, @p1, 1), (@p2, @p3, 2)", doc + "A", "Hóa đơn " + doc, doc + "B", "Vận đơn " + doc);
+            Site.Browser browser = await FromMenu("/Pages/AG_Booking_DocumentList.aspx");
+            string page = "/Pages/AG_Booking_DocumentList.aspx?Booking_Code=" + booking;
+            string html = await browser.Get(page);
+            Assert.Contains("value=\"WS" + booking + "\"", html);
+            string a = DocRow(html, "Hóa đơn " + doc), b = DocRow(html, "Vận đơn " + doc);
+            html = await browser.Post(page, a + "ckSelect", "on", a + "txtDocDate", "12/12/2026", a + "txtDocVal", "INV-" + doc,
+                b + "txtDocVal", "not ticked " + doc, b + "txtDocDate", "31/02/2026", Content + "btSave", "Save");
+            Assert.Contains("value=\"INV-" + doc + "\"", html);
+            Assert.DoesNotContain("not ticked " + doc, html);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM AG_Booking_Doc WHERE Booking_Code = @p0", booking)));
+            Assert.Equal(new DateTime(2026, 12, 12), Convert.ToDateTime(Site.Sql("SELECT DocDate FROM AG_Booking_Doc WHERE Booking_Code = @p0 AND Doc_Code = @p1", booking, doc + "A")));
+        }
+
+        [Fact]
+        public async Task BookingDocumentsSavedAgainWithoutTicksAreCleared()
+        {
+            string booking = "BK" + Unique(), doc = "D" + Unique();
+            Site.Sql("INSERT INTO RO_t_Booking (Booking_Code, WorkSheet_No, OfficeID) VALUES (@p0, @p1, '1')", booking, "WS" + booking);
+            Site.Sql("INSERT INTO tblagridocument (Code, Name, OrderNo) VALUES (@p0, N'Phiếu đóng gói', 3)", doc);
+            Site.Sql("INSERT INTO AG_Booking_Doc (Booking_Code, ID, Doc_Code, DocVal) VALUES (@p0, 1, @p1, @p1)", booking, doc);
+            Site.Browser browser = await FromMenu("/Pages/AG_Booking_DocumentList.aspx");
+            string page = "/Pages/AG_Booking_DocumentList.aspx?Booking_Code=" + booking;
+            Assert.Contains("value=\"" + doc + "\"", await browser.Get(page));
+            await browser.Post(page, Content + "btSave", "Save");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM AG_Booking_Doc WHERE Booking_Code = @p0", booking)));
+        }
     }
 }

@@ -206,13 +206,81 @@ BEGIN
 END
 GO
 
+-- The agricultural bookings (inspection orders) that the booking pages open by their code.
+CREATE TABLE dbo.RO_t_Booking (
+    Booking_Code nvarchar(50) NOT NULL PRIMARY KEY,
+    WorkSheet_No nvarchar(50) NULL,
+    OfficeID nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL DEFAULT GETDATE()
+)
+GO
+-- The agricultural documents a booking may come with.
+CREATE TABLE dbo.tblagridocument (
+    Code nvarchar(50) NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    [Group] nvarchar(100) NULL,
+    Remark nvarchar(500) NULL,
+    OrderNo int NULL,
+    OtherYN nvarchar(1) NULL,
+    ControlID nvarchar(50) NULL,
+    VillageID nvarchar(50) NULL,
+    DistrictID nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL DEFAULT GETDATE()
+)
+GO
+-- AG_Booking_DocumentList: the documents given with a booking, with their date, value and remark.
+CREATE TABLE dbo.AG_Booking_Doc (
+    Booking_Code nvarchar(50) NOT NULL,
+    ID int NOT NULL,
+    WorkSheet_No nvarchar(50) NULL,
+    OfficeID nvarchar(50) NULL,
+    Doc_Code nvarchar(50) NOT NULL,
+    DocDate datetime NULL,
+    DocVal nvarchar(200) NULL,
+    DocRemark nvarchar(500) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    PRIMARY KEY (Booking_Code, ID)
+)
+GO
+-- Every document, with what the booking holds of it (its date as dd/MM/yyyy).
+CREATE PROCEDURE dbo.AG_Booking_Doc_List @Booking_Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT d.Code AS Doc_Code, d.Name AS Doc_Name, CONVERT(nvarchar(10), b.DocDate, 103) AS DocDate,
+           ISNULL(b.DocVal, '') AS DocVal, ISNULL(b.DocRemark, '') AS DocRemark
+    FROM tblagridocument d
+    LEFT JOIN AG_Booking_Doc b ON b.Doc_Code = d.Code AND b.Booking_Code = @Booking_Code
+    ORDER BY d.OrderNo, d.Code;
+END
+GO
+CREATE PROCEDURE dbo.AG_Booking_Doc_Delete @Booking_Code nvarchar(50)
+AS
+BEGIN
+    DELETE FROM AG_Booking_Doc WHERE Booking_Code = @Booking_Code;
+END
+GO
+CREATE PROCEDURE dbo.AG_Booking_Doc_Insert @Booking_Code nvarchar(50), @WorkSheet_No nvarchar(50), @OfficeID nvarchar(50), @ID int,
+    @Doc_Code nvarchar(50), @DocDate datetime, @DocVal nvarchar(200), @DocRemark nvarchar(500), @UserID nvarchar(50)
+AS
+BEGIN
+    INSERT INTO AG_Booking_Doc (Booking_Code, ID, WorkSheet_No, OfficeID, Doc_Code, DocDate, DocVal, DocRemark, CreatedBy, CreatedOn)
+    VALUES (@Booking_Code, @ID, @WorkSheet_No, @OfficeID, @Doc_Code, @DocDate, @DocVal, @DocRemark, @UserID, GETDATE());
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
     (N'1701', N'Sà lan', N'Lighters', N'17', N'~/Pages/AG_Lighter.aspx', N'AG_Lighter', 1),
     (N'1702', N'Dịch vụ khử trùng', N'Fumigation services', N'17', N'~/Pages/AG_Fumigationservices.aspx', N'AG_Fumigationservices', 2),
     (N'1703', N'BSF khách hàng', N'Client BSF', N'17', N'~/Pages/AG_ClientBSF.aspx', N'AGClientBSF', 3),
-    (N'1704', N'Dịch vụ nông sản', N'Agricultural services', N'17', N'~/Pages/AG_Services.aspx', N'AG_Services', 4)
+    (N'1704', N'Dịch vụ nông sản', N'Agricultural services', N'17', N'~/Pages/AG_Services.aspx', N'AG_Services', 4),
+    (N'1705', N'Chứng từ của booking', N'Booking documents', N'17', N'~/Pages/AG_Booking_DocumentList.aspx', N'AG_Booking_DocumentList', 5)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO
