@@ -195,5 +195,54 @@ namespace fenrebex.Tests
             await browser.Get(ItemMaster);
             Assert.StartsWith("PK", await browser.Post(ItemMaster, Content + "txtCode", "", Content + "btExport", "Excel"));
         }
+            const string Dashboard = "/Pages/WH_Dashboard.aspx";
+        const string DashboardContent = "ctl00$ContentPlaceHolder1$";
+
+        /// <summary>A warehouse and an item made through their pages, an export of the item from the warehouse approved
+        /// in the catalogue and a count into the warehouse; returns the warehouse code.</summary>
+        static async Task<string> DashboardData(Site.Browser browser, string key)
+        {
+            await SaveWarehouse(browser, "Kho " + key, "1");
+            string warehouse = CodeOf("Kho " + key);
+            await SaveItem(browser, "D" + key, "Axit " + key, "HCl", "HC", "3");
+            Site.Sql("INSERT INTO WH_WhsExport (pNo, ExternWhseKey, Status, WhsCode, Item_Code, Quantity) VALUES (@p0, @p1, 'NEW', @p2, @p3, 2)", "X" + key, "SO" + key, warehouse, "D" + key);
+            await browser.Get(Catalog);
+            await browser.Post(Catalog, Content + "hdnCode", "X" + key, Content + "btnViewBill", "A/R Invoice");
+            Site.Sql("INSERT INTO WH_LabelInventory (Room_Date, Room_Code, Location, Item_Code, Quantity) VALUES (GETDATE(), @p0, @p1, @p2, 5)", "R" + key, warehouse, "D" + key);
+            return warehouse;
+        }
+
+        static string Range()
+        {
+            DateTime today = DateTime.Today;
+            return today.AddDays(-1).ToString("dd-MMM-yyyy") + " - " + today.AddDays(1).ToString("dd-MMM-yyyy");
+        }
+
+        [Fact]
+        public async Task DashboardShowsTheDeliveriesAndReceiptsOfThePickedWarehouse()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            string warehouse = await DashboardData(browser, key);
+            Assert.Contains("value=\"" + warehouse + "\">Kho " + key + "</option>", await browser.Get(Dashboard));
+            string html = await browser.Post(Dashboard, "__EVENTTARGET", DashboardContent + "ddlWarehouse", DashboardContent + "ddlWarehouse", warehouse, DashboardContent + "txtDateRange", Range());
+            Assert.Contains("<td>X" + key + "</td><td>SO" + key + "</td><td>D" + key + "</td><td>Axit " + key + "</td><td>2.0000</td>", Regex.Replace(html, "\\s+<", "<"));
+            Assert.Contains("<td>R" + key + "</td><td>D" + key + "</td><td>Axit " + key + "</td><td>5.0000</td>", Regex.Replace(html, "\\s+<", "<"));
+            Assert.DoesNotContain(">warehouse<", html);
+            string sheet = await browser.Post(Dashboard, "__EVENTTARGET", "gvReceipt", "__EVENTARGUMENT", "export excel", DashboardContent + "ddlWarehouse", warehouse, DashboardContent + "txtDateRange", Range());
+            Assert.Contains("<td>R" + key + "</td>", sheet);
+            Assert.DoesNotContain("<html", sheet);
+        }
+
+        [Fact]
+        public async Task DashboardReportsARangeWithoutItsSeparatorAndLogsIt()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Dashboard);
+            int before = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(ID), 0) FROM SYS_ErrorLog"));
+            string html = await browser.Post(Dashboard, "__EVENTTARGET", DashboardContent + "ddlWarehouse", DashboardContent + "ddlWarehouse", "", DashboardContent + "txtDateRange", "01-Dec-2026-31-Dec-2026");
+            Assert.Contains("alert(\"Index was outside the bounds of the array.\")", html);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SYS_ErrorLog WHERE ID > @p0", before)));
+        }
     }
 }

@@ -175,7 +175,10 @@ CREATE TABLE dbo.WH_WhsExport (
     Status nvarchar(20) NULL DEFAULT 'NEW',
     SONote nvarchar(500) NULL,
     ApprovedBy nvarchar(50) NULL,
-    ApprovedOn datetime NULL
+    ApprovedOn datetime NULL,
+    WhsCode nvarchar(50) NULL,
+    Item_Code nvarchar(50) NULL,
+    Quantity decimal(18, 4) NULL
 )
 GO
 -- What a user did on a page (the catalogue's log).
@@ -371,4 +374,93 @@ GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2103')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2103', N'Y', N'Y')
+GO
+
+-- WH_Dashboard: the procedures the page finds by system code, the role check of a page, the error log.
+CREATE TABLE dbo.SYS_SpBySysCode (
+    SysCode int NOT NULL PRIMARY KEY,
+    SpName nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO SYS_SpBySysCode (SysCode, SpName) VALUES
+    (999002, N'WH_Dashboard_Warehouses'), (999007, N'WH_Dashboard_Delivery'), (999008, N'WH_Dashboard_Receipt')
+GO
+CREATE TABLE dbo.SYS_ErrorLog (
+    ID int IDENTITY(1,1) PRIMARY KEY,
+    UserID nvarchar(50) NULL,
+    Message nvarchar(max) NULL,
+    CreatedOn datetime NULL DEFAULT GETDATE()
+)
+GO
+CREATE PROCEDURE dbo.SYS_GetSpBySysCode @SysCode int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT SpName FROM SYS_SpBySysCode WHERE SysCode = @SysCode;
+END
+GO
+-- The menu entry of the page if the role may read it.
+CREATE PROCEDURE dbo.SYS_HasAccessToPage @RoleID nvarchar(50), @MenuPage nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT m.MenuID FROM tbl_menu m JOIN tbl_RoleAccess r ON r.MenuID = m.MenuID
+    WHERE r.RoleID = @RoleID AND r.Readable = 'Y' AND m.MenuPage = @MenuPage;
+END
+GO
+CREATE PROCEDURE dbo.SYS_LogErrorMessage @UserID nvarchar(50), @Message nvarchar(max)
+AS
+BEGIN
+    INSERT INTO SYS_ErrorLog (UserID, Message) VALUES (@UserID, @Message);
+END
+GO
+-- The dashboard's warehouse list: all warehouses first, then each one. The server and database
+-- name where the counts live; here that is the site's own database.
+CREATE PROCEDURE dbo.WH_Dashboard_Warehouses @warehouse_Server nvarchar(100), @warehouse_DB nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT warehouse_VALUE, warehouse_TEXT FROM (
+        SELECT '' AS warehouse_VALUE, N'Tất cả kho' AS warehouse_TEXT, 0 AS Sort
+        UNION ALL
+        SELECT Code, Name, 1 FROM WH_Warehouse) w
+    ORDER BY Sort, warehouse_VALUE;
+END
+GO
+-- Deliveries: the warehouse exports approved in the dates, from the warehouse ('' all).
+CREATE PROCEDURE dbo.WH_Dashboard_Delivery @param_date_from datetime, @param_date_to datetime, @param_Warehouse nvarchar(50),
+    @warehouse nvarchar(200), @release_qty_plan nvarchar(50), @warehouse_Server nvarchar(100), @warehouse_DB nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT @warehouse AS warehouse, @release_qty_plan AS release_qty_plan, e.WhsCode AS LocationCode, w.Name AS LocationName,
+           e.pNo AS [Document], e.ExternWhseKey AS [Order], e.Item_Code AS [Item], i.Name AS [Item name], e.Quantity AS [Quantity],
+           CONVERT(varchar(10), e.ApprovedOn, 120) AS [Date]
+    FROM WH_WhsExport e LEFT JOIN WH_Warehouse w ON w.Code = e.WhsCode LEFT JOIN WH_ItemMaster i ON i.Code = e.Item_Code
+    WHERE e.Status = 'APPROVED' AND e.ApprovedOn >= @param_date_from AND e.ApprovedOn < DATEADD(day, 1, @param_date_to)
+      AND (@param_Warehouse = '' OR e.WhsCode = @param_Warehouse)
+    ORDER BY e.ApprovedOn, e.pNo;
+END
+GO
+-- Receipts: the stock counted into the warehouse's rooms in the dates ('' all warehouses).
+CREATE PROCEDURE dbo.WH_Dashboard_Receipt @param_date_from datetime, @param_date_to datetime, @param_Warehouse nvarchar(50),
+    @warehouse nvarchar(200), @release_qty_plan nvarchar(50), @warehouse_Server nvarchar(100), @warehouse_DB nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT @warehouse AS warehouse, @release_qty_plan AS release_qty_plan, l.Location AS LocationCode, w.Name AS LocationName,
+           l.Room_Code AS [Document], l.Item_Code AS [Item], ISNULL(l.Item_Name, i.Name) AS [Item name], l.Quantity AS [Quantity],
+           CONVERT(varchar(10), l.Room_Date, 120) AS [Date]
+    FROM WH_LabelInventory l LEFT JOIN WH_Warehouse w ON w.Code = l.Location LEFT JOIN WH_ItemMaster i ON i.Code = l.Item_Code
+    WHERE l.Room_Date >= @param_date_from AND l.Room_Date < DATEADD(day, 1, @param_date_to)
+      AND (@param_Warehouse = '' OR l.Location = @param_Warehouse)
+    ORDER BY l.Room_Date, l.No;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2104', N'Dashboard kho hàng', N'Warehouse dashboard', N'21', N'~/Pages/WH_Dashboard.aspx', N'WH_Dashboard', 4)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2104')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2104', N'Y', N'Y')
 GO

@@ -73,9 +73,9 @@ namespace fenrebex.Pages
             if (IsPostBack)
             {
 
-                // On postback, __EVENTARGUMENT carries the argument sent by client-side
-                // __doPostBack calls. It is null for postbacks without one.
-                string gridViewName = Request["__EVENTARGUMENT"];
+                // On postback, __EVENTTARGET names the grid and __EVENTARGUMENT the action sent by
+                // client-side __doPostBack calls.
+                string gridViewName = Request["__EVENTTARGET"];
                 if (gridViewName is not null)
                 {
                     GridView gv = new GridView();

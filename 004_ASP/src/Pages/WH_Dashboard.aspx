@@ -1,4 +1,4 @@
-<%@ Page Title="Procurement Dashboard " Language="C#" MasterPageFile="~/iDashboard_v2.Master" AutoEventWireup="true" CodeBehind="WH_Dashboard.aspx.cs" Inherits="fenrebex.Pages.WH_Dashboard" %>
+<%@ Page Title="Procurement Dashboard " Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_Dashboard.aspx.cs" Inherits="fenrebex.Pages.WH_Dashboard" %>
 
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
