@@ -207,5 +207,27 @@ namespace fenrebex.Tests
             Assert.Equal("/CheckingPopup.aspx", browser.Url);
             Assert.Contains(ws + "R", html);
         }
+        [Fact]
+        public async Task WorkSheetReportOfACustomerIsExportedAndAnEmptyDateRefused()
+        {
+            const string page = "/Pages/WorkSheetReport.aspx";
+            int custID = 900000 + new Random().Next(99999);
+            string name = NewName("Công ty ");
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, ClientCode) VALUES (@p0, @p1, '1 Test road', 'CT')", custID, name);
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, ReceivingTime, SampleStatus, WorkSheetNo) VALUES ('1', '2026', @p0, @p1, '2026-03-05', 'R', @p0)",
+                NewName("R"), custID.ToString());
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtFDate", "", F + "btGenerate", "Xuất BC");
+            Assert.Contains("Vui lòng nhập ngày", html);
+
+            html = await browser.Post(page, F + "txtClients", name, F + "btGet", "...");
+            Assert.Contains(name, html);
+            html = await browser.Post(page, F + "hdnCustID", custID.ToString(), F + "btGet", "...");
+            Assert.Equal(name, WebUtility.HtmlDecode(Value(html, "txtClients")));
+            html = await browser.Post(page, F + "txtFDate", "01-Mar-2026", F + "txtToDate", "31-Mar-2026", F + "ddlLocation", "1", F + "ddlReportOptions", "ALL",
+                F + "hdnCustID", custID.ToString(), F + "btGenerate", "Xuất BC");
+            Assert.StartsWith("PK", html);
+        }
     }
 }

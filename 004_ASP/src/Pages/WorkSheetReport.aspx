@@ -1,7 +1,11 @@
 <%@ Page Title="" Language="C#" MasterPageFile="~/iContent.Master" AutoEventWireup="true" CodeBehind="WorkSheetReport.aspx.cs" Inherits="fenrebex.Pages.WorkSheetReport" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:UpdatePanel ID="udpMain" runat="server">
+        <Triggers>
+            <asp:PostBackTrigger ControlID="btGenerate" />
+        </Triggers>
         <ContentTemplate>
             <script type="text/javascript">
                 function ClosePopup() {
@@ -109,7 +113,7 @@
                     </div>
                     <div class="card-body pl-0 pr-0" style="margin-top: -17px!important">
                             <asp:GridView ID="gvListofCust" runat="server" CssClass="table table-sm table-bordered table-hover w-100" HeaderStyle-CssClass="iGridViewHeader"
-                                AutoGenerateColumns="False" EnableModelValidation="True" OnPageIndexChanging="OnPaging" AllowCustomPaging="True" AllowPaging="True" PageSize="20">
+                                AutoGenerateColumns="False" EnableModelValidation="True" OnPageIndexChanging="OnPaging" AllowPaging="True" PageSize="20">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle"
                                     Font-Size="12pt" Wrap="True" BackColor="#284775" />
 
