@@ -70,5 +70,22 @@ namespace fenrebex.Tests
             Assert.Equal("N", Site.Sql("SELECT LabMngConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1", ws, "CD" + u));
             Assert.StartsWith("PK", await browser.Post(page, Content + "btExport", "Xuất dữ liệu"));
         }
+
+        [Fact]
+        public async Task SubVerificationAsksForTheResultOfATickedTestThenSavesTheLeadersResultsAndChecks()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            string page = "/Pages/SubVerification.aspx?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#C" + u, true));
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("IH2" + u, await browser.Get(page));
+            // Rows: R1 Cadimi (no result), R1 Chì, R2 Chì.
+            Assert.Contains("Please enter result(s) at: 1", await browser.Post(page, Content + "gvInput$ctl02$ckSubVerify", "on", Content + "btSave", "Lưu"));
+            Assert.Equal("N", Site.Sql("SELECT SubConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1", ws, "CD" + u));
+            string html = await browser.Post(page, Content + "gvInput$ctl02$ckSubVerify", "on", Content + "gvInput$ctl02$txtResult", "<0.01", Content + "btSave", "Lưu");
+            Assert.Contains("Saving data successful!", html);
+            Assert.Equal("<0.01", Site.Sql("SELECT Result FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1 AND SubConfirmYN = 'Y'", ws, "CD" + u));
+            // The leader's check is taken off a row left unticked.
+            Assert.Equal("N", Site.Sql("SELECT SubConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1 AND ReceivingNo = @p2", ws, "PB" + u, "R1" + u));
+        }
     }
 }

@@ -121,6 +121,18 @@ BEGIN
     ORDER BY r.ReceivingNo, t.TestName;
 END
 GO
+-- SubVerification: the leader's results and check of one test; the caller counts the rows changed.
+CREATE PROCEDURE dbo.SubVerifyData @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50), @ReceivingNo nvarchar(50),
+    @TestID nvarchar(50), @MethodID nvarchar(50), @Unit nvarchar(50), @LOD nvarchar(50), @Result nvarchar(200),
+    @Requirement nvarchar(500), @PassYN nvarchar(1), @FirstInputBy nvarchar(50), @SubConfirmYN nvarchar(1),
+    @SubConfirmTime nvarchar(30), @LOQ nvarchar(50), @LOQYN nvarchar(1)
+AS
+BEGIN
+    UPDATE tbl_TestRegister SET Unit = @Unit, LOD = @LOD, Result = @Result, Requirement = @Requirement, PassYN = @PassYN,
+        SubConfirmYN = @SubConfirmYN, SubConfirmTime = CAST(@SubConfirmTime AS datetime), LOQ = @LOQ, LOQYN = @LOQYN
+    WHERE OfficeID = @OfficeID AND WorkSheetNo = @WorkSheetNo AND ReceivingNo = @ReceivingNo AND TestID = @TestID AND MethodID = @MethodID;
+END
+GO
 
 -- Menu of the G3 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
@@ -128,7 +140,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1301', N'Theo dõi mẫu - KTV', N'Technician monitoring', N'13', N'~/Pages/ReportMonitor.aspx', N'ReportMonitor', 1),
     (N'1302', N'Theo dõi mẫu - Leader', N'Leader monitoring', N'13', N'~/Pages/SubMonitoring.aspx', N'SubMonitoring', 2),
     (N'1303', N'Theo dõi mẫu - LMG', N'Lab manager monitoring', N'13', N'~/Pages/LMGMonitoring.aspx', N'LMGMonitoring', 3),
-    (N'1304', N'Duyệt, xác nhận của Trưởng phòng', N'Lab manager verification', N'13', N'~/Pages/LMGVerification.aspx', N'LMGVerification', 4)
+    (N'1304', N'Duyệt, xác nhận của Trưởng phòng', N'Lab manager verification', N'13', N'~/Pages/LMGVerification.aspx', N'LMGVerification', 4),
+    (N'1305', N'Duyệt kết quả phân tích của Leader', N'Leader verification', N'13', N'~/Pages/SubVerification.aspx', N'SubVerification', 5)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'13%'
 GO

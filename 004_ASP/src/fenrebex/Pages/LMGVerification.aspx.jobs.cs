@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
-using System.IO;
 using System.Web.UI.WebControls;
-using ClosedXML.Excel;
 
 namespace fenrebex.Pages
 {
@@ -38,36 +35,10 @@ namespace fenrebex.Pages
             }
         }
 
-        DataTable Lookup(string sql)
-        {
-            DataTable dt = new DataTable();
-            DataAccess.ConnectionDB ConDB = new DataAccess.ConnectionDB();
-            ConDB.ConnectDB();
-            using (SqlCommand command = new SqlCommand(sql, ConDB.objSqlCon))
-            {
-                command.Parameters.AddWithValue("@OfficeID", CurrentOfficeID);
-                command.Parameters.AddWithValue("@WorkSheetNo", lblWorkSheet.Text);
-                command.Parameters.AddWithValue("@Department", ddlDepartment.SelectedValue);
-                dt.Load(command.ExecuteReader());
-            }
-            ConDB.CloseConnectDB();
-            return dt;
-        }
-
         /// <summary>The classifications (of the department) and the samples of the worksheet.</summary>
         void BindLists()
         {
-            ddlClassification.DataSource = Lookup("select distinct t.TestClassification from tbl_TestRegister r inner join tbl_TestDetail t on t.OfficeID = r.OfficeID and t.TestID = r.TestID " +
-                "where r.OfficeID = @OfficeID and r.WorkSheetNo = @WorkSheetNo and (@Department = '' or t.Department = @Department) and t.TestClassification is not null order by t.TestClassification");
-            ddlClassification.DataTextField = "TestClassification";
-            ddlClassification.DataValueField = "TestClassification";
-            ddlClassification.DataBind();
-            ddlClassification.Items.Insert(0, new ListItem(string.Empty, string.Empty));
-            ddlSample.DataSource = Lookup("select distinct ReceivingNo from tbl_TestRegister where OfficeID = @OfficeID and WorkSheetNo = @WorkSheetNo order by ReceivingNo");
-            ddlSample.DataTextField = "ReceivingNo";
-            ddlSample.DataValueField = "ReceivingNo";
-            ddlSample.DataBind();
-            ddlSample.Items.Insert(0, new ListItem(string.Empty, string.Empty));
+            VerificationLists.BindLists(ddlClassification, ddlSample, CurrentOfficeID, lblWorkSheet.Text, ddlDepartment.SelectedValue);
         }
 
         protected override void BindGrid()
@@ -102,13 +73,7 @@ namespace fenrebex.Pages
         {
             pnParameter.Visible = rdParameter.Checked;
             if (rdParameter.Checked)
-            {
-                ckParameter.DataSource = Lookup("select distinct r.TestID, isnull(t.TestName, r.TestID) as TestName from tbl_TestRegister r left join tbl_TestDetail t on t.OfficeID = r.OfficeID and t.TestID = r.TestID " +
-                    "where r.OfficeID = @OfficeID and r.WorkSheetNo = @WorkSheetNo order by TestName");
-                ckParameter.DataTextField = "TestName";
-                ckParameter.DataValueField = "TestID";
-                ckParameter.DataBind();
-            }
+                VerificationLists.BindParameters(ckParameter, CurrentOfficeID, lblWorkSheet.Text);
         }
 
         /// <summary>Ticks the samples of the worksheet to export.</summary>
@@ -116,12 +81,7 @@ namespace fenrebex.Pages
         {
             pnSample.Visible = rdSample.Checked;
             if (rdSample.Checked)
-            {
-                ckSample.DataSource = Lookup("select distinct ReceivingNo from tbl_TestRegister where OfficeID = @OfficeID and WorkSheetNo = @WorkSheetNo order by ReceivingNo");
-                ckSample.DataTextField = "ReceivingNo";
-                ckSample.DataValueField = "ReceivingNo";
-                ckSample.DataBind();
-            }
+                VerificationLists.BindSamples(ckSample, CurrentOfficeID, lblWorkSheet.Text);
         }
 
         /// <summary>Saves the lab manager's check of each test the leader has checked (the others cannot be ticked).</summary>
@@ -160,39 +120,14 @@ namespace fenrebex.Pages
         protected void btDailyExp_Click(object sender, EventArgs e)
         {
             string stErrMsg = string.Empty;
-            DataTable dt = new DataAccess.TestRegister().GetTest4Report(CurrentOfficeID, lblWorkSheet.Text, string.Empty, string.Empty, Lang(), ref stErrMsg);
-            if (dt != null)
-            {
-                foreach (DataRow row in dt.Select())
-                {
-                    bool sample = !rdSample.Checked || ckSample.SelectedIndex < 0 || ckSample.Items.FindByValue(row["ReceivingNo"].ToString()) != null && ckSample.Items.FindByValue(row["ReceivingNo"].ToString()).Selected;
-                    bool parameter = !rdParameter.Checked || ckParameter.SelectedIndex < 0 || ckParameter.Items.FindByValue(row["TestID"].ToString()) != null && ckParameter.Items.FindByValue(row["TestID"].ToString()).Selected;
-                    if (!sample || !parameter)
-                        row.Delete();
-                }
-                dt.AcceptChanges();
-            }
-            Export(dt);
+            Export(VerificationLists.Chosen(new DataAccess.TestRegister().GetTest4Report(CurrentOfficeID, lblWorkSheet.Text, string.Empty, string.Empty, Lang(), ref stErrMsg),
+                rdSample, ckSample, rdParameter, ckParameter));
         }
 
         void Export(DataTable dt)
         {
-            if (dt == null || dt.Rows.Count == 0)
-            {
+            if (!VerificationLists.Export(Response, dt, lblWorkSheet.Text + "_" + Lang()))
                 ShowMessage("No data to export.");
-                return;
-            }
-            using (XLWorkbook wb = new XLWorkbook())
-            using (MemoryStream ms = new MemoryStream())
-            {
-                wb.Worksheets.Add(dt, "Results");
-                wb.SaveAs(ms);
-                Response.Clear();
-                Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
-                Response.AddHeader("Content-Disposition", "attachment; filename=" + lblWorkSheet.Text + "_" + Lang() + ".xlsx");
-                Response.BinaryWrite(ms.ToArray());
-                Response.End();
-            }
         }
     }
 }

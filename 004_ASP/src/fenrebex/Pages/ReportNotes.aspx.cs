@@ -31,6 +31,15 @@ namespace fenrebex.Pages
         protected global::System.Web.UI.UpdatePanel udpMain;
         protected global::System.Web.UI.UpdatePanel up_popup;
 
+        /// <summary>
+        /// web.config turns event validation off for the site's pages; the generated class, built
+        /// ahead of the site, does not read it, so it is set here as the markup pages get it.
+        /// </summary>
+        public ReportNote()
+        {
+            EnableEventValidation = false;
+        }
+
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
