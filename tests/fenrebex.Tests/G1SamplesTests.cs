@@ -121,5 +121,43 @@ namespace fenrebex.Tests
                 Assert.Contains("&grave;&grave;" + name + "&grave;&grave;" + prefix + "&grave;&grave;VN " + name + "&grave;&grave;4&grave;", d);
             }
         }
+        [Fact]
+        public async Task GenerateBarcodeImageOpens()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get("/Pages/GenerateBarcodeImage.aspx");
+            Assert.Equal("/Pages/GenerateBarcodeImage.aspx", browser.Url);
+            Assert.Contains("id=\"form1\"", html);
+        }
+        /// <summary>A worksheet of office 1 with an applicant; the worksheet pages (registration) are not in the build, so it is made here.</summary>
+        static string NewWorkSheet(string customer)
+        {
+            string ws = NewName("WS");
+            int custID = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(CustID), 0) + 1 FROM tbl_Customer"));
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName) VALUES (@p0, @p1)", custID, customer);
+            Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceiveDate, RegistrationDate, LabDueDate, ReceivingNo, Applicant_CustID) " +
+                "VALUES ('1', '2026', 1, @p0, 'Processing', '2026-12-10', GETDATE(), '2026-12-15', @p1, @p2)", ws, "RC" + ws, custID);
+            return ws;
+        }
+
+        [Fact]
+        public async Task TrackSampleListsWorksheetsAndShowsTheStatusesOfOne()
+        {
+            string customer = NewName("Cust "), ws = NewWorkSheet(customer);
+            Site.Sql("INSERT INTO tbl_SampleRegisterStatusLog (WorksheetNo, Status, UpdatedBy) VALUES (@p0, 'Received', 'admin')", ws);
+            string test = NewName("T");
+            Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department) VALUES ('1', @p0, @p1, 'Micro')", test, "Name " + test);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, FirstInputBy) VALUES ('1', @p0, 'R', @p1, 'M', '5', 'admin')", ws, test);
+
+            Site.Browser browser = await Open("/Pages/TrackSample.aspx");
+            string html = await browser.Post("/Pages/TrackSample.aspx", F + "txtWorkSheet", "", F + "btSearch", "Tìm");
+            Assert.Contains(">" + ws + "<", html);
+            Assert.Contains(customer, html);
+
+            html = await browser.Post("/Pages/TrackSample.aspx", F + "txtWorkSheet", ws, F + "btSearch", "Tìm");
+            Assert.Matches("<td>Received</td><td>Administrator</td>", html);
+            Assert.Contains("<td>Name " + test + "</td><td>Đ&#227; nhập</td><td>admin</td>", html);
+            Assert.Matches("<td>Micro</td><td>Name " + test + "</td>", html);
+        }
     }
 }

@@ -29,7 +29,7 @@ namespace ASP {
                 global::ASP.pages_tracksample_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[2];
                 dependencies[0] = "~/Pages/TrackSample.aspx";
-                dependencies[1] = "~/iContent_v3_1.Master";
+                dependencies[1] = "~/iContent_v3_1_1.Master";
                 // Changes to either the page or its master file mark this page for recompilation.
                 global::ASP.pages_tracksample_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 global::ASP.pages_tracksample_aspx.@__initialized = true;
@@ -1420,11 +1420,7 @@ namespace ASP {
 
             @__ctrl.EnableModelValidation = true;
 
-            // With custom paging the grid does not slice the data itself. The code that binds it
-            // must supply only the rows of the current page and set VirtualItemCount so the pager
-            // knows the total. For example, with VirtualItemCount 45 and PageSize 20 the pager
-            // shows 3 pages, and page index 2 should be bound with rows 41 to 45.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
 
             @__ctrl.AllowPaging = true;
 
@@ -1681,7 +1677,7 @@ __w.Write("\r\n");
 
             // The master file is set while the tree is being built. That is the only point at
             // which Web Forms accepts a master page change.
-            __ctrl.MasterPageFile = "~/iContent_v3_1.Master"; 
+            __ctrl.MasterPageFile = "~/iContent_v3_1_1.Master"; 
 
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             // Culture is set before any control is built, so culture-dependent formatting during

@@ -184,3 +184,112 @@ BEGIN
     END
 END
 GO
+
+-- The worksheets (sample registrations): one a registration of received samples, with its
+-- applicant (a customer), dates and report status (cls_SampleRegister's columns).
+CREATE TABLE dbo.tbl_SampleRegister (
+    Location nvarchar(50) NOT NULL,
+    TYear nvarchar(4) NOT NULL,
+    RegistrationNo int NOT NULL,
+    WorksheetNo nvarchar(50) NOT NULL,
+    Status nvarchar(50) NULL,
+    Type int NULL,
+    ReceiveDate datetime NULL,
+    RegistrationDate datetime NULL,
+    LabDueDate datetime NULL,
+    ReportDueDate datetime NULL,
+    ReceivingNo nvarchar(50) NULL,
+    Applicant nvarchar(300) NULL,
+    Applicant_CustID int NULL,
+    BillTo nvarchar(300) NULL,
+    BillTo_CustID int NULL,
+    Signed nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedTime datetime NULL DEFAULT GETDATE(),
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedTime datetime NULL,
+    Lang nvarchar(10) NULL,
+    UrgentChecking nvarchar(1) NULL,
+    RevisedDate datetime NULL,
+    ReportPath nvarchar(500) NULL,
+    Token nvarchar(200) NULL,
+    TokenExpired datetime NULL,
+    PRIMARY KEY (Location, WorksheetNo)
+)
+GO
+-- Each change of a worksheet's report status: what it became, who made it and when.
+CREATE TABLE dbo.tbl_SampleRegisterStatusLog (
+    LogID int IDENTITY(1,1) PRIMARY KEY,
+    WorksheetNo nvarchar(50) NOT NULL,
+    Status nvarchar(50) NULL,
+    UpdatedBy nvarchar(50) NULL,
+    UpdatedTime datetime NULL DEFAULT GETDATE()
+)
+GO
+-- Who entered a test's result first, and when.
+ALTER TABLE dbo.tbl_TestRegister ADD
+    FirstInputBy nvarchar(50) NULL,
+    FirstInputTime datetime NULL
+GO
+-- The worksheets of an office (the one with the number, or all), newest first, with the
+-- applicant's name; a page of @PageSize rows, or all of them when @PageSize is 0.
+CREATE PROCEDURE dbo.GetSampleRegisterWithPaging @Location nvarchar(50), @RegistrationNo nvarchar(50),
+    @PageNum int = 0, @PageSize int = 0, @Status nvarchar(50) = ''
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.WorksheetNo AS WorkSheetNo, r.ReceivingNo, ISNULL(c.CustName, ISNULL(r.Applicant, '')) AS [Applicant Name],
+           CONVERT(nvarchar(30), r.ReceiveDate, 120) AS ReceiveDate, CONVERT(nvarchar(30), r.LabDueDate, 120) AS LabDueDate,
+           r.Status, r.RegistrationNo, r.Location
+    FROM tbl_SampleRegister r
+    LEFT JOIN tbl_Customer c ON c.CustID = r.Applicant_CustID
+    WHERE r.Location = @Location
+      AND (ISNULL(@RegistrationNo, '') = '' OR CAST(r.RegistrationNo AS nvarchar(50)) = @RegistrationNo OR r.WorksheetNo = @RegistrationNo)
+      AND (ISNULL(@Status, '') = '' OR r.Status = @Status)
+    ORDER BY r.RegistrationDate DESC, r.WorksheetNo DESC
+    OFFSET CASE WHEN @PageSize > 0 THEN (@PageNum - 1) * @PageSize ELSE 0 END ROWS
+    FETCH NEXT CASE WHEN @PageSize > 0 THEN @PageSize ELSE 1000000 END ROWS ONLY;
+END
+GO
+-- TrackSample: a worksheet's report-status history.
+CREATE PROCEDURE dbo.GetReportStatus @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT l.Status, ISNULL(u.FullName, l.UpdatedBy) AS Name, CONVERT(nvarchar(30), l.UpdatedTime, 120) AS Time
+    FROM tbl_SampleRegisterStatusLog l
+    LEFT JOIN tbl_User u ON u.UserID = l.UpdatedBy
+    WHERE l.WorksheetNo = @WorkSheetNo
+    ORDER BY l.UpdatedTime, l.LogID;
+END
+GO
+-- TrackSample: the data-entry status of each test of a worksheet.
+CREATE PROCEDURE dbo.DataEntryStatus @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(d.TestName, t.TestID) AS TestName,
+           CASE WHEN t.LabMngConfirmYN = 'Y' THEN N'Đã duyệt' WHEN t.SubConfirmYN = 'Y' THEN N'Đã kiểm tra'
+                WHEN ISNULL(t.Result, '') <> '' THEN N'Đã nhập' ELSE N'Chưa nhập' END AS Status,
+           t.FirstInputBy, CONVERT(nvarchar(30), t.FirstInputTime, 120) AS FirstInputTime
+    FROM tbl_TestRegister t
+    LEFT JOIN tbl_TestDetail d ON d.OfficeID = t.OfficeID AND d.TestID = t.TestID
+    WHERE t.WorkSheetNo = @WorkSheetNo
+    ORDER BY t.TestID;
+END
+GO
+-- TrackSample: the same tests by the department that does them.
+CREATE PROCEDURE dbo.DepartmentStatus @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(d.Department, '') AS Department, ISNULL(d.TestName, t.TestID) AS TestName,
+           CASE WHEN t.LabMngConfirmYN = 'Y' THEN N'Đã duyệt' WHEN t.SubConfirmYN = 'Y' THEN N'Đã kiểm tra'
+                WHEN ISNULL(t.Result, '') <> '' THEN N'Đã nhập' ELSE N'Chưa nhập' END AS Status,
+           t.FirstInputBy, CONVERT(nvarchar(30), t.FirstInputTime, 120) AS FirstInputTime
+    FROM tbl_TestRegister t
+    LEFT JOIN tbl_TestDetail d ON d.OfficeID = t.OfficeID AND d.TestID = t.TestID
+    WHERE t.WorkSheetNo = @WorkSheetNo
+    ORDER BY d.Department, t.TestID;
+END
+GO
