@@ -68,5 +68,181 @@ namespace fenrebex.Tests
             Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(Warehouse, Content + "txtName", name, Content + "btDelete", "Xóa"));
             Assert.Null(CodeOf(name));
         }
+            const string Catalog = "/Pages/WH_ItemMaster_Catalog.aspx";
+
+        const string ItemMaster = "/Pages/WH_ItemMaster.aspx";
+
+        /// <summary>Saves an item through the item master's form; returns the page after the save.</summary>
+        static async Task<string> SaveItem(Site.Browser browser, string code, string name, string alias, string category, string price)
+        {
+            await browser.Get(ItemMaster);
+            return await browser.Post(ItemMaster, Content + "txtCode", code, Content + "txtCatName", name, Content + "txtNameAlias", alias,
+                Content + "ddlPRNT_Code", category, Content + "txtPrice", price, Content + "txtPurPrice", "1", Content + "ddlUnit", "PC", Content + "btSave", "Lưu");
+        }
+
+        /// <summary>Two items of one new category and one of another, saved through the item master; returns the two category codes.</summary>
+        static async Task<string[]> CatalogItems(string key)
+        {
+            string one = "C1" + key, two = "C2" + key;
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1), (@p2, @p3)", one, "Hoá chất " + key, two, "Dụng cụ " + key);
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveItem(browser, "A" + key, "Axit HCl", "HCl " + key, one, "10");
+            await SaveItem(browser, "B" + key, "Cồn", "Ethanol " + key, one, "5");
+            await SaveItem(browser, "P" + key, "Pipet", "Pipette " + key, two, "2");
+            return new[] { one, two };
+        }
+
+        [Fact]
+        public async Task CatalogOffersTheItemsAndShowsTheFoundOnesByCategory()
+        {
+            string key = Unique();
+            string[] categories = await CatalogItems(key);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Catalog);
+            Assert.Contains("&#39;key&#39;: &#39;A" + key + "&#39;", html);
+            html = await browser.Post(Catalog, Content + "txtClient", categories[0], Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("Hoá chất " + key, System.Net.WebUtility.HtmlDecode(html));
+            Assert.Contains(">HCl " + key + "<", html);
+            Assert.Contains(">Ethanol " + key + "<", html);
+            Assert.DoesNotContain("Pipette " + key, html);
+            Assert.Matches("value=\"2\" name=\"" + Regex.Escape(Content) + "txtTotal\"", html);
+        }
+
+        [Fact]
+        public async Task CatalogExportsTheFoundItemsOnlyAfterASearch()
+        {
+            string key = Unique();
+            string[] categories = await CatalogItems(key);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Catalog);
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
+            string logged = "SELECT COUNT(*) FROM SYS_PageLog WHERE Note = N'Xuất Excel' AND ID > @p0";
+            int before = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(ID), 0) FROM SYS_PageLog"));
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql(logged, before)));
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSearch", "Tìm kiếm");
+            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql(logged, before)));
+        }
+
+        [Fact]
+        public async Task StorerApprovesOneWarehouseExportRejectsAnotherAndMustPickOne()
+        {
+            string key = Unique();
+            Site.Sql("INSERT INTO WH_WhsExport (pNo, ExternWhseKey, Status) VALUES (@p0, @p1, 'NEW'), (@p2, @p3, 'NEW')", "E1" + key, "SO1" + key, "E2" + key, "SO2" + key);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Catalog);
+            string html = await browser.Post(Catalog, Content + "hdnCode", "E1" + key, Content + "btnViewBill", "A/R Invoice");
+            Assert.Contains("Vui lòng kiểm tra lại đơn hàng: SO1" + key, html);
+            Assert.Equal("APPROVED", Site.Sql("SELECT Status FROM WH_WhsExport WHERE pNo = @p0", "E1" + key));
+            Assert.Contains("MsgBox('Vui lòng chọn topic return hoặc outbound')", await browser.Post(Catalog, Content + "hdnCode", "", Content + "btnViewBill", "A/R Invoice"));
+            await browser.Post(Catalog, Content + "hdnCode", "E2" + key, Content + "txtSO_Remark", "Sai số lượng", Content + "btRemove", "Reject");
+            Assert.Equal("REJECTED", Site.Sql("SELECT Status FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
+            Assert.Equal("Sai số lượng", Site.Sql("SELECT SONote FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
+        }
+            [Fact]
+        public async Task ItemsAreSavedThroughTheFormAndAnEmptyNameOrABadPriceRefused()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("alert(\"NHẬP ĐẦY ĐỦ THÔNG TIN!\")", await SaveItem(browser, "I" + key, "", "x", "HC", "1"));
+            Assert.Contains("alert(\"LƯU KHÔNG THÀNH CÔNG", await SaveItem(browser, "I" + key, "Axit HCl", "x", "HC", "abc"));
+            Assert.Null(Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Code = @p0", "I" + key));
+            Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await SaveItem(browser, "I" + key, "Axit HCl", "HCl", "HC", "12.5"));
+            Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await SaveItem(browser, "J" + key, "Pipet", "Pipette", "DC", "2"));
+            Assert.Equal(12.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM WH_ItemMaster WHERE Code = @p0", "I" + key)));
+            Assert.Equal("DC", Site.Sql("SELECT PRNT_Code FROM WH_ItemMaster WHERE Code = @p0", "J" + key));
+        }
+
+        [Fact]
+        public async Task AnItemIsListedPickedAndShownWithItsStockByWarehouse()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveWarehouse(browser, "Kho " + key, "1");
+            string warehouse = CodeOf("Kho " + key);
+            await SaveItem(browser, "K" + key, "Axit " + key, "HCl", "HC", "3");
+            Site.Sql("INSERT INTO WH_LabelInventory (Room_Date, Location, Item_Code, Quantity) VALUES ('2999-01-01', @p0, @p1, 5), ('2999-01-01', @p0, @p1, 2.5)", warehouse, "K" + key);
+            await browser.Get(ItemMaster);
+            string html = await browser.Post(ItemMaster, Content + "txtCode", "K" + key, Content + "btGet", "Gets");
+            Assert.Contains("getCode(&#39;K" + key + "&#39;, &#39;ITM&#39;)", html);
+            html = await browser.Post(ItemMaster, Content + "hdnOptions", "ITM", Content + "hdnCode", "K" + key, Content + "btCommon", "Gets");
+            Assert.Contains("value=\"Axit " + key + "\"", html);
+            Assert.Contains(">Kho " + key + "</a>", html);
+            Assert.Contains(">7.50</span>", html);
+            Site.Sql("DELETE FROM WH_LabelInventory WHERE Item_Code = @p0", "K" + key);
+        }
+
+        [Fact]
+        public async Task AnItemWithStockCountedIsKeptAndOneWithoutIsDeleted()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveItem(browser, "S" + key, "Kept", "k", "HC", "1");
+            await SaveItem(browser, "T" + key, "Gone", "g", "HC", "1");
+            Site.Sql("INSERT INTO WH_LabelInventory (Room_Date, Location, Item_Code, Quantity) VALUES ('2000-01-01', 'WH', @p0, 1)", "S" + key);
+            await browser.Get(ItemMaster);
+            Assert.Contains("alert(\"KHÔNG XÓA ĐƯỢC!\")", await browser.Post(ItemMaster, Content + "txtCode", "S" + key, Content + "btDel", "Gets"));
+            Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(ItemMaster, Content + "txtCode", "T" + key, Content + "btDel", "Gets"));
+            Assert.NotNull(Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Code = @p0", "S" + key));
+            Assert.Null(Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Code = @p0", "T" + key));
+        }
+
+        [Fact]
+        public async Task ItemListIsExportedAsAWorkbook()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ItemMaster);
+            Assert.StartsWith("PK", await browser.Post(ItemMaster, Content + "txtCode", "", Content + "btExport", "Excel"));
+        }
+            const string Dashboard = "/Pages/WH_Dashboard.aspx";
+        const string DashboardContent = "ctl00$ContentPlaceHolder1$";
+
+        /// <summary>A warehouse and an item made through their pages, an export of the item from the warehouse approved
+        /// in the catalogue and a count into the warehouse; returns the warehouse code.</summary>
+        static async Task<string> DashboardData(Site.Browser browser, string key)
+        {
+            await SaveWarehouse(browser, "Kho " + key, "1");
+            string warehouse = CodeOf("Kho " + key);
+            await SaveItem(browser, "D" + key, "Axit " + key, "HCl", "HC", "3");
+            Site.Sql("INSERT INTO WH_WhsExport (pNo, ExternWhseKey, Status, WhsCode, Item_Code, Quantity) VALUES (@p0, @p1, 'NEW', @p2, @p3, 2)", "X" + key, "SO" + key, warehouse, "D" + key);
+            await browser.Get(Catalog);
+            await browser.Post(Catalog, Content + "hdnCode", "X" + key, Content + "btnViewBill", "A/R Invoice");
+            Site.Sql("INSERT INTO WH_LabelInventory (Room_Date, Room_Code, Location, Item_Code, Quantity) VALUES (GETDATE(), @p0, @p1, @p2, 5)", "R" + key, warehouse, "D" + key);
+            return warehouse;
+        }
+
+        static string Range()
+        {
+            DateTime today = DateTime.Today;
+            return today.AddDays(-1).ToString("dd-MMM-yyyy") + " - " + today.AddDays(1).ToString("dd-MMM-yyyy");
+        }
+
+        [Fact]
+        public async Task DashboardShowsTheDeliveriesAndReceiptsOfThePickedWarehouse()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            string warehouse = await DashboardData(browser, key);
+            Assert.Contains("value=\"" + warehouse + "\">Kho " + key + "</option>", await browser.Get(Dashboard));
+            string html = await browser.Post(Dashboard, "__EVENTTARGET", DashboardContent + "ddlWarehouse", DashboardContent + "ddlWarehouse", warehouse, DashboardContent + "txtDateRange", Range());
+            Assert.Contains("<td>X" + key + "</td><td>SO" + key + "</td><td>D" + key + "</td><td>Axit " + key + "</td><td>2.0000</td>", Regex.Replace(html, "\\s+<", "<"));
+            Assert.Contains("<td>R" + key + "</td><td>D" + key + "</td><td>Axit " + key + "</td><td>5.0000</td>", Regex.Replace(html, "\\s+<", "<"));
+            Assert.DoesNotContain(">warehouse<", html);
+            string sheet = await browser.Post(Dashboard, "__EVENTTARGET", "gvReceipt", "__EVENTARGUMENT", "export excel", DashboardContent + "ddlWarehouse", warehouse, DashboardContent + "txtDateRange", Range());
+            Assert.Contains("<td>R" + key + "</td>", sheet);
+            Assert.DoesNotContain("<html", sheet);
+        }
+
+        [Fact]
+        public async Task DashboardReportsARangeWithoutItsSeparatorAndLogsIt()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Dashboard);
+            int before = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(ID), 0) FROM SYS_ErrorLog"));
+            string html = await browser.Post(Dashboard, "__EVENTTARGET", DashboardContent + "ddlWarehouse", DashboardContent + "ddlWarehouse", "", DashboardContent + "txtDateRange", "01-Dec-2026-31-Dec-2026");
+            Assert.Contains("alert(\"Index was outside the bounds of the array.\")", html);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SYS_ErrorLog WHERE ID > @p0", before)));
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -110,6 +111,101 @@ namespace fenrebex.Tests
                 F + "txtDate", thursday.ToString("dd/MM/yyyy"), "__EVENTTARGET", F + "txtDate");
             Assert.Equal(thursday.AddDays(4).ToString("dd/MM/yyyy"), Value(html, "txtNextWorkingDate"));
             Assert.Contains(friday, html);
+        }
+        /// <summary>Saves a test on TestDetail under the ID (a new one, or a new version of it).</summary>
+        static Task<string> SaveTest(Site.Browser browser, string testID, string name)
+        {
+            return browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "txtTestName", name, F + "ddlDepartment", "LAB",
+                F + "ddlTestClassification", "ROUTINE ANALYSIS", F + "ddlStatus", "Active", F + "txtUnit", "mg/kg", F + "btSave", "Lưu");
+        }
+
+        [Fact]
+        public async Task TestIsSavedInVersionsAndFound()
+        {
+            string testID = NewName("T");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, testID, "Chì (Pb) " + testID);
+            await SaveTest(browser, testID, "Chì (Pb) tổng " + testID);
+            Assert.Equal("Chì (Pb) tổng " + testID, Site.Sql("SELECT TestName FROM LIMS_Test WHERE TestID = @p0 AND RecordStatus = 'ACTIVE'", testID));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Test WHERE TestID = @p0 AND RecordStatus = 'Inactive'", testID)));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Log WHERE ID = @p0 AND Action LIKE 'UPDATE%'", testID)));
+
+            string html = await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "btSearch", "Tìm kiếm");
+            Assert.Equal("Chì (Pb) tổng " + testID, WebUtility.HtmlDecode(Value(html, "txtTestName")));
+        }
+
+        [Fact]
+        public async Task TestCopyRefusesATakenNameAndDeleteRetiresTheTest()
+        {
+            string testID = NewName("T");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, testID, "Cadimi (Cd) " + testID);
+            string html = await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "txtTestName", "Cadimi (Cd) " + testID, F + "btCopy", "Sao chép");
+            Assert.Contains("Chỉ tiêu này đã được khai báo.", html);
+
+            await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "btDelete", "Xoá");
+            Assert.Equal("Deleted", Site.Sql("SELECT RecordStatus FROM LIMS_Test WHERE TestID = @p0 ORDER BY RecID DESC", testID));
+        }
+
+        [Fact]
+        public async Task TestMethodIsPickedFromTheDepartmentAndTheTestsExported()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            string html = await browser.Post("/Pages/TestDetail.aspx", F + "ddlDepartment", "LAB", F + "btMethodSelection", "Chọn");
+            Match pick = Regex.Match(html, "selectMethod\\('(\\d+)'\\)");
+            Assert.True(pick.Success);
+            html = await browser.Post("/Pages/TestDetail.aspx", F + "hdnMethodID", pick.Groups[1].Value, F + "btMethodSelection", "Chọn");
+            Assert.Equal(Site.Sql("SELECT MethodID FROM LIMS_Method_version_logs WHERE RecID = @p0", int.Parse(pick.Groups[1].Value)), Value(html, "txtMethodName"));
+
+            await SaveTest(browser, NewName("T"), NewName("Asen (As) "));
+            html = await browser.Post("/Pages/TestDetail.aspx", F + "btExport", "Xuất Excel");
+            Assert.StartsWith("PK", html);
+        }
+        /// <summary>A worksheet of the first office with two registered tests, one with its result.</summary>
+        static string NewWorkSheet()
+        {
+            string ws = NewName("WS");
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID) VALUES ('1', '2026', @p0, 'C1')", ws + "R");
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, MethodName, Result) VALUES ('1', @p0, @p1, 'T1', 'M1', 'AOAC', '0.5')", ws, ws + "R");
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, MethodName) VALUES ('1', @p0, @p1, 'T2', 'M1', 'AOAC')", ws, ws + "R");
+            return ws;
+        }
+
+        [Fact]
+        public async Task WorkSheetIsPickedAndTheStatusOfItsTestsShown()
+        {
+            const string page = "/Pages/TestDataEntry.aspx";
+            string ws = NewWorkSheet();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(ws, html);
+            html = await browser.Post(page, "__EVENTTARGET", F + "gvWorkSheet$ctl02$lkbRegistrationNo", "__EVENTARGUMENT", "");
+            Assert.Equal(ws, Value(html, "txtWorkSheetNo"));
+
+            html = await browser.Post(page, "__EVENTTARGET", F + "lkbViewTestStatus", "__EVENTARGUMENT", "");
+            Assert.Equal("/Pages/TestingStatus.aspx", browser.Url);
+            Assert.Matches("0.5</td><td>Entered", html);
+            Assert.Contains("Waiting", html);
+            await browser.Post("/Pages/TestingStatus.aspx", "btClose", "Đóng");
+            Assert.Equal("/Pages/TestDataEntry.aspx", browser.Url);
+        }
+
+        [Fact]
+        public async Task WorkSheetTestsOpenForEntryAndAnEmptyNumberRefused()
+        {
+            const string page = "/Pages/TestDataEntry.aspx";
+            string ws = NewWorkSheet();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtWorkSheetNo", "", F + "btEntryData", "Enter All Data");
+            Assert.Contains("Vui lòng nhập số worksheet.", html);
+            html = await browser.Post(page, F + "txtWorkSheetNo", ws, F + "btEntryData", "Enter All Data");
+            Assert.Equal("/CheckingPopup.aspx", browser.Url);
+            Assert.Contains(ws + "R", html);
         }
     }
 }

@@ -1,0 +1,121 @@
+-- G4 reports: the remark of a revised report (RemarkRevised), the pictures of a report
+-- (UploadImage), and the menu of the G4 pages.
+CREATE TABLE dbo.RemarkRevised (
+    WorkSheetNo nvarchar(50) NOT NULL PRIMARY KEY,
+    Remark nvarchar(max) NULL
+)
+GO
+-- A worksheet's remark, new or changed; the caller counts the rows.
+CREATE PROCEDURE dbo.InsertRemarkRevised @WorkSheetNo nvarchar(50), @Remark nvarchar(max)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM RemarkRevised WHERE WorkSheetNo = @WorkSheetNo)
+        UPDATE RemarkRevised SET Remark = @Remark WHERE WorkSheetNo = @WorkSheetNo;
+    ELSE
+        INSERT INTO RemarkRevised (WorkSheetNo, Remark) VALUES (@WorkSheetNo, @Remark);
+END
+GO
+CREATE PROCEDURE dbo.GetdataRemarkRevised @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT WorkSheetNo, Remark FROM RemarkRevised WHERE WorkSheetNo = @WorkSheetNo;
+END
+GO
+CREATE TABLE dbo.ReportPictures (
+    Location nvarchar(50) NOT NULL,
+    WorksheetNo nvarchar(50) NOT NULL,
+    ReceiptNo nvarchar(50) NOT NULL,
+    ImgName nvarchar(300) NOT NULL,
+    ImgPath nvarchar(500) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedTime nvarchar(30) NULL,
+    PRIMARY KEY (Location, WorksheetNo, ReceiptNo, ImgName)
+)
+GO
+CREATE PROCEDURE dbo.InsertReportPictures @Location nvarchar(50), @WorksheetNo nvarchar(50), @ReceiptNo nvarchar(50),
+    @ImgName nvarchar(300), @ImgPath nvarchar(500), @CreatedBy nvarchar(50), @CreatedTime nvarchar(30)
+AS
+BEGIN
+    INSERT INTO ReportPictures (Location, WorksheetNo, ReceiptNo, ImgName, ImgPath, CreatedBy, CreatedTime)
+    VALUES (@Location, @WorksheetNo, @ReceiptNo, @ImgName, @ImgPath, @CreatedBy, @CreatedTime);
+END
+GO
+-- An empty worksheet or receipt number deletes the picture of that name from all of them.
+CREATE PROCEDURE dbo.DeleteReportPictures @Location nvarchar(50), @WorksheetNo nvarchar(50), @ReceiptNo nvarchar(50), @ImgName nvarchar(300)
+AS
+BEGIN
+    DELETE FROM ReportPictures WHERE Location = @Location AND ImgName = @ImgName
+        AND (@WorksheetNo = '' OR WorksheetNo = @WorksheetNo) AND (@ReceiptNo = '' OR ReceiptNo = @ReceiptNo);
+END
+GO
+-- The pictures of a worksheet; an empty receipt number takes those of all its samples.
+CREATE PROCEDURE dbo.LoadPicture @Location nvarchar(50), @WorksheetNo nvarchar(50), @ReceiptNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Location, WorksheetNo, ReceiptNo, ImgName, ImgPath, CreatedBy, CreatedTime FROM ReportPictures
+    WHERE Location = @Location AND WorksheetNo = @WorksheetNo AND (@ReceiptNo = '' OR ReceiptNo = @ReceiptNo)
+    ORDER BY ImgName;
+END
+GO
+
+-- ReportNotes: the notes printed on reports (English, Vietnamese, multilingual).
+CREATE TABLE dbo.tbl_ReportNotes (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    NoteEN nvarchar(max) NULL,
+    NoteVN nvarchar(max) NULL,
+    NoteEV nvarchar(max) NULL
+)
+GO
+-- ID 0 adds a note, another ID changes that note; the caller counts the rows.
+CREATE PROCEDURE dbo.InsertReportNotes @ID int, @NoteEN nvarchar(max), @NoteVN nvarchar(max), @NoteEV nvarchar(max)
+AS
+BEGIN
+    IF @ID = 0
+        INSERT INTO tbl_ReportNotes (NoteEN, NoteVN, NoteEV) VALUES (@NoteEN, @NoteVN, @NoteEV);
+    ELSE
+        UPDATE tbl_ReportNotes SET NoteEN = @NoteEN, NoteVN = @NoteVN, NoteEV = @NoteEV WHERE ID = @ID;
+END
+GO
+-- ID 0 takes all the notes.
+CREATE PROCEDURE dbo.GetNotes @ID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ID, NoteEN, NoteVN, NoteEV FROM tbl_ReportNotes WHERE @ID = 0 OR ID = @ID ORDER BY ID;
+END
+GO
+CREATE PROCEDURE dbo.GetNotesWithPaging @ID int, @PageNum int, @PageSize int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ID, NoteEN, NoteVN, NoteEV FROM tbl_ReportNotes WHERE @ID = 0 OR ID = @ID ORDER BY ID
+    OFFSET (@PageNum - 1) * @PageSize ROWS FETCH NEXT @PageSize ROWS ONLY;
+END
+GO
+CREATE PROCEDURE dbo.GetCountReportNotes @ID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) FROM tbl_ReportNotes WHERE @ID = 0 OR ID = @ID;
+END
+GO
+CREATE PROCEDURE dbo.DeletefromNotes @ID int
+AS
+BEGIN
+    DELETE FROM tbl_ReportNotes WHERE ID = @ID;
+END
+GO
+
+-- Menu of the G4 pages, given to the first office and role.
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
+    (N'1401', N'Lý do sửa BC', N'Remark for revised', N'14', N'~/Pages/RemarkRevised.aspx', N'RemarkRevised', 1),
+    (N'1402', N'Hình ảnh báo cáo', N'Report images', N'14', N'~/Pages/UploadImage.aspx', N'UploadImage', 2),
+    (N'1403', N'Ghi chú trên báo cáo', N'Report notes', N'14', N'~/Pages/ReportNotes.aspx', N'ReportNotes', 3)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID LIKE N'14%'
+GO
