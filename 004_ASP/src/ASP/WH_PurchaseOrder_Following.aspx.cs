@@ -41,7 +41,7 @@ namespace ASP
                 pages_wh_purchaseorder_following_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[2];
                 dependencies[0] = "~/Pages/WH_PurchaseOrder_Following.aspx";
-                dependencies[1] = "~/iContent_v3_1.Master";
+                dependencies[1] = "~/iContent_v3_1_1.Master";
                 // Editing either the page or its master page invalidates the cached page type.
                 // Both paths must stay in this list, or edits to the master would go unnoticed.
                 pages_wh_purchaseorder_following_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
@@ -211,7 +211,7 @@ namespace ASP
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "btSearch";
-            @__ctrl.Attributes.SetAttribute("Style", "min-width: 100%");
+            @__ctrl.Attributes.Add("Style", "min-width: 100%");
             @__ctrl.CssClass = "btn  btn-sm btn-primary";
             @__ctrl.Text = "Search (F3)";
             // The handler is removed before it is added, so building the tree again never attaches
@@ -253,7 +253,7 @@ namespace ASP
             @__ctrl.CssClass = "btn btn-sm btn-primary";
             @__ctrl.ID = "btSave";
             @__ctrl.Text = "Export (F2)";
-            @__ctrl.Attributes.SetAttribute("Style", "min-width: 100%");
+            @__ctrl.Attributes.Add("Style", "min-width: 100%");
             // As with search, the remove-then-add keeps exactly one btSave_Click subscription.
             @__ctrl.Click -= new System.EventHandler(this.btSave_Click);
             @__ctrl.Click += new System.EventHandler(this.btSave_Click);
@@ -290,7 +290,7 @@ namespace ASP
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.CssClass = "btn  btn-sm btn-primary";
-            @__ctrl.Attributes.SetAttribute("Style", "min-width: 100%");
+            @__ctrl.Attributes.Add("Style", "min-width: 100%");
             @__ctrl.ID = "btClear";
             @__ctrl.Text = "Refresh (F8)";
             // Refresh has no server Click handler. It calls the client refresh() function defined
@@ -882,7 +882,7 @@ namespace ASP
             @__ctrl.Title = "Purchase Order Report";
             // The master page must be set during tree building, before the PreInit stage ends, or
             // ASP.NET refuses the change.
-            @__ctrl.MasterPageFile = "~/iContent_v3_1.Master";
+            @__ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             // Culture is initialized before content templates are added, so controls created
             // afterward format with the request culture.
             this.InitializeCulture();
