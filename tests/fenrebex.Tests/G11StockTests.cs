@@ -244,5 +244,21 @@ namespace fenrebex.Tests
             Assert.Contains("alert(\"Index was outside the bounds of the array.\")", html);
             Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SYS_ErrorLog WHERE ID > @p0", before)));
         }
+            const string InventoryDashboard = "/Pages/Inventory_Dashboard.aspx";
+
+        [Fact]
+        public async Task InventoryDashboardChartsTheMonthAndShowsWhatRemainsOfEachItem()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await DashboardData(browser, key);
+            string html = await browser.Get(InventoryDashboard);
+            Assert.Contains("bindto: '#chart_stock_out_item'", html);
+            Assert.Matches("chart_stock_out_item', data: \\{ x: 'x', columns: \\[\\['x'[^\\]]*'D" + key + "'", html);
+            html = await browser.Post(InventoryDashboard, DashboardContent + "txtTrDate", DateTime.Today.ToString("MMM-yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-US")),
+                DashboardContent + "hdnTitle", "Tồn kho", DashboardContent + "btGetData_Remain", "");
+            Assert.Contains("<tr><td>D" + key + "</td><td>3</td></tr>", html);
+            Assert.Contains("alert(\"Tháng không hợp lệ (MMM-yyyy): 13-2026\")", await browser.Post(InventoryDashboard, DashboardContent + "txtTrDate", "13-2026", DashboardContent + "btLoadDashBoard", "Load"));
+        }
     }
 }

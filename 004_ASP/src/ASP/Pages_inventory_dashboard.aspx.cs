@@ -867,7 +867,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControlTree(pages_inventory_dashboard_aspx __ctrl) {
             __ctrl.Title = "Production Dashboard";
-            __ctrl.MasterPageFile = "~/iDashboard_v2.Master";
+            __ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             // Culture is set before the content template is added. Later culture-dependent
             // formatting, such as the month text in txtDateRange, then uses the page culture.
             this.InitializeCulture();

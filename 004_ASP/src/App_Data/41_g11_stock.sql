@@ -464,3 +464,34 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2104')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2104', N'Y', N'Y')
 GO
+
+-- Inventory_Dashboard: of the month, the stock counted in by day, approved out by day, out by item,
+-- and what remains of each item at the month's end (all counted in less all approved out).
+CREATE PROCEDURE dbo.Inventory_Dashboard_Data @Month datetime
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Next datetime = DATEADD(month, 1, @Month);
+    SELECT CONVERT(varchar(10), Room_Date, 120) AS Day, SUM(ISNULL(Quantity, 0)) AS Qty
+    FROM WH_LabelInventory WHERE Room_Date >= @Month AND Room_Date < @Next
+    GROUP BY CONVERT(varchar(10), Room_Date, 120) ORDER BY Day;
+    SELECT CONVERT(varchar(10), ApprovedOn, 120) AS Day, SUM(ISNULL(Quantity, 0)) AS Qty
+    FROM WH_WhsExport WHERE Status = 'APPROVED' AND ApprovedOn >= @Month AND ApprovedOn < @Next
+    GROUP BY CONVERT(varchar(10), ApprovedOn, 120) ORDER BY Day;
+    SELECT Item_Code AS Item, SUM(ISNULL(Quantity, 0)) AS Qty
+    FROM WH_WhsExport WHERE Status = 'APPROVED' AND Item_Code IS NOT NULL AND ApprovedOn >= @Month AND ApprovedOn < @Next
+    GROUP BY Item_Code ORDER BY Item_Code;
+    SELECT i.Item, i.Qty - ISNULL(o.Qty, 0) AS Qty
+    FROM (SELECT Item_Code AS Item, SUM(ISNULL(Quantity, 0)) AS Qty FROM WH_LabelInventory WHERE Item_Code IS NOT NULL AND Room_Date < @Next GROUP BY Item_Code) i
+    LEFT JOIN (SELECT Item_Code AS Item, SUM(ISNULL(Quantity, 0)) AS Qty FROM WH_WhsExport WHERE Status = 'APPROVED' AND ApprovedOn < @Next GROUP BY Item_Code) o
+        ON o.Item = i.Item
+    ORDER BY i.Item;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2105', N'Dashboard tồn kho', N'Inventory dashboard', N'21', N'~/Pages/Inventory_Dashboard.aspx', N'Inventory_Dashboard', 5)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2105')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2105', N'Y', N'Y')
+GO
