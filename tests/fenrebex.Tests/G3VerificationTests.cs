@@ -87,5 +87,30 @@ namespace fenrebex.Tests
             // The leader's check is taken off a row left unticked.
             Assert.Equal("N", Site.Sql("SELECT SubConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1 AND ReceivingNo = @p2", ws, "PB" + u, "R1" + u));
         }
+
+        [Fact]
+        public async Task ResultScreensSaveTheCellsTheirHandlersGetAndShowThemAgainButNotOnConfirmedRows()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            string open = "1|" + ws + "|R2" + u + "|PB" + u + "|M1", confirmed = "1|" + ws + "|R1" + u + "|PB" + u + "|M1";
+            Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'N' WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, "R2" + u);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/ReportMonitor_BaseDetail.aspx");
+            // Technician: one cell, then several; a row the supervisor confirmed keeps its result.
+            Assert.Contains("\"success\":true", await browser.Post("/Pages_Handles/LAB_TechnicalSaveResult.ashx", "id", open, "field", "Result", "value", "0.35"));
+            Assert.Contains("\"success\":false", await browser.Post("/Pages_Handles/LAB_TechnicalSaveResult.ashx", "id", confirmed, "field", "Result", "value", "9"));
+            Assert.Contains("\"saved\":2", await browser.Post("/Pages_Handles/LAB_TechnicalSaveResult_All.ashx", "data",
+                "[{\"id\":\"" + open + "\",\"field\":\"Unit\",\"value\":\"mg/L\"},{\"id\":\"" + open + "\",\"field\":\"Description\",\"value\":\"lặp lại\"}]"));
+            // Supervisor: its own result, then the confirmation.
+            await browser.Get("/Pages/SupervisorMonitor_BaseDetail.aspx");
+            Assert.Contains("\"success\":true", await browser.Post("/Pages_Handles/LAB_SupervisorSaveResult.ashx", "id", open, "field", "Sup_Result", "value", "0.36"));
+            Assert.Contains("\"saved\":1", await browser.Post("/Pages_Handles/LAB_SupervisorSaveResult_All.ashx", "data", "[{\"id\":\"" + open + "\",\"field\":\"Sup_ConfirmYN\",\"value\":\"1\"}]"));
+            Assert.Contains("\"Result\":\"0.35\",\"Unit\":\"mg/L\"", await browser.Get("/Pages_Handles/LAB_TechnicalMonitoring.ashx?IHNo=IH2" + u));
+            await browser.Get("/Pages/SupervisorMonitor_BaseDetail.aspx");
+            string html = await browser.Post("/Pages/SupervisorMonitor_BaseDetail.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH2" + u, Content + "btGetData", "");
+            Assert.Contains("value=\"0.36\"", html);
+            Assert.Contains("lặp lại", html);
+            Assert.Equal("Y", Site.Sql("SELECT SubConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, "R2" + u));
+        }
     }
 }

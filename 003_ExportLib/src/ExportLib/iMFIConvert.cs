@@ -23,6 +23,19 @@ namespace ExportLib
         }
     
         /// <summary>
+        /// A date and time value as the database gives it shown as dd/MM/yyyy HH:mm; text that is
+        /// not a date comes back as it is.
+        /// </summary>
+        public string fn_S_FormatDateHours(string value, IFormatProvider provider)
+        {
+            DateTime date;
+            if (DateTime.TryParse(value, provider ?? CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+                || DateTime.TryParse(value, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                return date.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
+            return value;
+        }
+
+        /// <summary>
         /// A number as the database gives it shown in the format (e.g. "###,###.##") of the page's
         /// culture; text that is not a number comes back as it is.
         /// </summary>

@@ -2495,7 +2495,7 @@ namespace ASP {
             // With custom paging, the grid shows the rows it is given as the current page. The row
             // count must come from a VirtualItemCount set by the code that binds the data.
             // Otherwise the pager has nothing to count.
-            __ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             
             #line default
             #line hidden

@@ -3411,7 +3411,7 @@ __ctrl.SetDataBoundString(0, System.Convert.ToString(new ExportLib.iMFIConvert()
             @__ctrl.HeaderStyle.CssClass = "iGridViewHeader pr-0 pl-0 text-center";
             // With custom paging the grid does not slice the bound data. It shows the rows it
             // receives, at most 200 per page, and the total count must come from the binding code.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 200;
             this.__BuildControl__control6(@__ctrl.Columns);

@@ -134,6 +134,83 @@ BEGIN
 END
 GO
 
+-- ReportMonitor_BaseDetail and SupervisorMonitor_BaseDetail: the technician's remark and the
+-- supervisor's own method, result, unit and LOQ of a test.
+ALTER TABLE dbo.tbl_TestRegister ADD Description nvarchar(500) NULL
+GO
+ALTER TABLE dbo.tbl_TestRegister ADD Sup_MethodName nvarchar(200) NULL
+GO
+ALTER TABLE dbo.tbl_TestRegister ADD Sup_Result nvarchar(200) NULL
+GO
+ALTER TABLE dbo.tbl_TestRegister ADD Sup_Unit nvarchar(50) NULL
+GO
+ALTER TABLE dbo.tbl_TestRegister ADD Sup_LOQ nvarchar(50) NULL
+GO
+-- The tests of an office's samples of a year (the year of the receiving) with the technician's and
+-- the supervisor's values, one row a test; Key names the test for the saving handlers, the checks are
+-- "1" or "0". An empty department, sample or due date takes them all.
+CREATE PROCEDURE dbo.LabMonitor @Location nvarchar(50), @Year nvarchar(4), @Department nvarchar(50), @IHNo nvarchar(50), @LabDueDate nvarchar(30)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.OfficeID + '|' + r.WorkSheetNo + '|' + r.ReceivingNo + '|' + r.TestID + '|' + r.MethodID AS [Key],
+           ROW_NUMBER() OVER (ORDER BY r.WorkSheetNo, r.ReceivingNo, t.TestName) AS Rank,
+           ISNULL(rs.FullReceivingNo, r.ReceivingNo) AS FullReceivingNo, ISNULL(rs.ReceivingTime, r.LabDueDate) AS ReceivingTime,
+           t.Department AS Services, r.LabDueDate AS ReportDueDate, ISNULL(s.Description, '') AS SampleInfo,
+           ISNULL(t.TestClassification, '') AS SampleCategoryName, ISNULL(s.SampleType, '') AS SampleTypeName,
+           r.WorkSheetNo AS Ref_DocNum, ISNULL(s.IHNO, '') AS Ref_Code, ISNULL(t.TestName, r.TestID) AS NameOnReportVN,
+           ISNULL(r.MethodName, '') AS MethodName, ISNULL(r.Result, '') AS Result, ISNULL(r.Unit, '') AS Unit,
+           ISNULL(r.LOQ, '') AS LOQ, ISNULL(r.Description, '') AS Description, ISNULL(r.Requirement, '') AS Requirement,
+           ISNULL(r.Sup_MethodName, '') AS Sup_MethodName, ISNULL(r.Sup_Result, '') AS Sup_Result,
+           ISNULL(r.Sup_Unit, '') AS Sup_Unit, ISNULL(r.Sup_LOQ, '') AS Sup_LOQ,
+           CASE WHEN r.SubConfirmYN = 'Y' THEN '1' ELSE '0' END AS Sup_ConfirmYN,
+           CASE WHEN r.LabMngConfirmYN = 'Y' THEN '1' ELSE '0' END AS LMG_ConfirmYN
+    FROM tbl_TestRegister r
+    LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND rs.ReceivingNo = r.ReceivingNo
+    WHERE r.OfficeID = @Location AND (rs.TYear IS NULL OR rs.TYear = @Year)
+      AND (ISNULL(@Department, '') = '' OR t.Department = @Department)
+      AND (ISNULL(@IHNo, '') = '' OR s.IHNO LIKE '%' + @IHNo + '%')
+      AND (ISNULL(@LabDueDate, '') = '' OR CAST(r.LabDueDate AS date) = CAST(@LabDueDate AS date))
+    ORDER BY r.WorkSheetNo, r.ReceivingNo, t.TestName;
+END
+GO
+-- The technician's value of one field of a test the supervisor has not confirmed; the caller
+-- counts the rows changed (0: confirmed, unknown test or field).
+CREATE PROCEDURE dbo.LAB_TechnicalSaveResult @Key nvarchar(300), @Field nvarchar(50), @Value nvarchar(500)
+AS
+BEGIN
+    UPDATE tbl_TestRegister SET
+        MethodName = CASE WHEN @Field = 'MethodName' THEN @Value ELSE MethodName END,
+        Result = CASE WHEN @Field = 'Result' THEN @Value ELSE Result END,
+        Unit = CASE WHEN @Field = 'Unit' THEN @Value ELSE Unit END,
+        LOQ = CASE WHEN @Field = 'LOQ' THEN @Value ELSE LOQ END,
+        Description = CASE WHEN @Field = 'Description' THEN @Value ELSE Description END,
+        Requirement = CASE WHEN @Field = 'Requirement' THEN @Value ELSE Requirement END
+    WHERE OfficeID + '|' + WorkSheetNo + '|' + ReceivingNo + '|' + TestID + '|' + MethodID = @Key
+      AND ISNULL(SubConfirmYN, 'N') <> 'Y'
+      AND @Field IN ('MethodName', 'Result', 'Unit', 'LOQ', 'Description', 'Requirement');
+END
+GO
+-- The supervisor's value of one field (or the confirmation, "1" or "0") of a test the lab manager has
+-- not confirmed; the caller counts the rows changed.
+CREATE PROCEDURE dbo.LAB_SupervisorSaveResult @Key nvarchar(300), @Field nvarchar(50), @Value nvarchar(500)
+AS
+BEGIN
+    UPDATE tbl_TestRegister SET
+        Sup_MethodName = CASE WHEN @Field = 'Sup_MethodName' THEN @Value ELSE Sup_MethodName END,
+        Sup_Result = CASE WHEN @Field = 'Sup_Result' THEN @Value ELSE Sup_Result END,
+        Sup_Unit = CASE WHEN @Field = 'Sup_Unit' THEN @Value ELSE Sup_Unit END,
+        Sup_LOQ = CASE WHEN @Field = 'Sup_LOQ' THEN @Value ELSE Sup_LOQ END,
+        SubConfirmYN = CASE WHEN @Field = 'Sup_ConfirmYN' THEN (CASE WHEN @Value IN ('1', 'Y', 'true') THEN 'Y' ELSE 'N' END) ELSE SubConfirmYN END,
+        SubConfirmTime = CASE WHEN @Field = 'Sup_ConfirmYN' THEN GETDATE() ELSE SubConfirmTime END
+    WHERE OfficeID + '|' + WorkSheetNo + '|' + ReceivingNo + '|' + TestID + '|' + MethodID = @Key
+      AND ISNULL(LabMngConfirmYN, 'N') <> 'Y'
+      AND @Field IN ('Sup_MethodName', 'Sup_Result', 'Sup_Unit', 'Sup_LOQ', 'Sup_ConfirmYN');
+END
+GO
+
 -- Menu of the G3 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'13', N'Duyệt & Theo dõi', N'Verification and monitoring', NULL, NULL, NULL, 13),
@@ -141,7 +218,9 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1302', N'Theo dõi mẫu - Leader', N'Leader monitoring', N'13', N'~/Pages/SubMonitoring.aspx', N'SubMonitoring', 2),
     (N'1303', N'Theo dõi mẫu - LMG', N'Lab manager monitoring', N'13', N'~/Pages/LMGMonitoring.aspx', N'LMGMonitoring', 3),
     (N'1304', N'Duyệt, xác nhận của Trưởng phòng', N'Lab manager verification', N'13', N'~/Pages/LMGVerification.aspx', N'LMGVerification', 4),
-    (N'1305', N'Duyệt kết quả phân tích của Leader', N'Leader verification', N'13', N'~/Pages/SubVerification.aspx', N'SubVerification', 5)
+    (N'1305', N'Duyệt kết quả phân tích của Leader', N'Leader verification', N'13', N'~/Pages/SubVerification.aspx', N'SubVerification', 5),
+    (N'1306', N'Kết quả - KTV', N'Technician results', N'13', N'~/Pages/ReportMonitor_BaseDetail.aspx', N'ReportMonitor_BaseDetail', 6),
+    (N'1307', N'Kết quả - Giám sát', N'Supervisor results', N'13', N'~/Pages/SupervisorMonitor_BaseDetail.aspx', N'SupervisorMonitor_BaseDetail', 7)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'13%'
 GO

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="fenrebex.Pages_Handles.LAB_TechnicalSaveResult" %>
