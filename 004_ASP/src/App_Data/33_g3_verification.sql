@@ -148,7 +148,8 @@ ALTER TABLE dbo.tbl_TestRegister ADD Sup_LOQ nvarchar(50) NULL
 GO
 -- The tests of an office's samples of a year (the year of the receiving) with the technician's and
 -- the supervisor's values, one row a test; Key names the test for the saving handlers, the checks are
--- "1" or "0". An empty department, sample or due date takes them all.
+-- "1" or "0". Tests without a due date are not in the lab yet. An empty department, sample or due
+-- date takes them all.
 CREATE PROCEDURE dbo.LabMonitor @Location nvarchar(50), @Year nvarchar(4), @Department nvarchar(50), @IHNo nvarchar(50), @LabDueDate nvarchar(30)
 AS
 BEGIN
@@ -169,7 +170,7 @@ BEGIN
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
     LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
     LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND rs.ReceivingNo = r.ReceivingNo
-    WHERE r.OfficeID = @Location AND (rs.TYear IS NULL OR rs.TYear = @Year)
+    WHERE r.OfficeID = @Location AND r.LabDueDate IS NOT NULL AND (rs.TYear IS NULL OR rs.TYear = @Year)
       AND (ISNULL(@Department, '') = '' OR t.Department = @Department)
       AND (ISNULL(@IHNo, '') = '' OR s.IHNO LIKE '%' + @IHNo + '%')
       AND (ISNULL(@LabDueDate, '') = '' OR CAST(r.LabDueDate AS date) = CAST(@LabDueDate AS date))
