@@ -159,5 +159,29 @@ namespace fenrebex.Tests
             Assert.Contains("<td>Name " + test + "</td><td>Đ&#227; nhập</td><td>admin</td>", html);
             Assert.Matches("<td>Micro</td><td>Name " + test + "</td>", html);
         }
+        [Fact]
+        public async Task SampleMonitoringPicksAClientAndListsItsSamplesOfADay()
+        {
+            string customer = NewName("Mon "), ws = NewWorkSheet(customer);
+            string custID = Convert.ToString(Site.Sql("SELECT Applicant_CustID FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description, SampleType) VALUES ('1', @p0, 'IH1', 'Orange juice', 'Juice'), ('1', @p0, 'IH2', 'Apple juice', 'Juice')", "RC" + ws);
+
+            Site.Browser browser = await Open("/Pages/SampleMonitoring.aspx");
+            string html = await browser.Post("/Pages/SampleMonitoring.aspx", F + "txtClient", customer, F + "btGetClient", "...");
+            Assert.Matches("getCode\\((&#39;|')" + custID + "(&#39;|')\\);\">" + customer + "</a>", html);
+            html = await browser.Post("/Pages/SampleMonitoring.aspx", F + "hdnCustID", custID, F + "btGetClient", "...");
+            Assert.Equal(customer, Field(html, "txtClient"));
+
+            html = await browser.Post("/Pages/SampleMonitoring.aspx", F + "hdnCustID", custID, F + "txtReceiptDate", "10-Dec-2026",
+                F + "rpType", "rdReceipt", F + "btGetData", "Lấy dữ liệu");
+            Assert.Contains(">IH1<", html);
+            Assert.Contains(">Apple juice<", html);
+
+            html = await browser.Post("/Pages/SampleMonitoring.aspx", F + "hdnCustID", custID, F + "txtReceiptDate", "11-Dec-2026",
+                F + "rpType", "rdReceipt", F + "btGetData", "Lấy dữ liệu");
+            Assert.DoesNotContain(">IH1<", html);
+            html = await browser.Post("/Pages/SampleMonitoring.aspx", F + "txtReceiptDate", "10/12", F + "btGetData", "Lấy dữ liệu");
+            Assert.Contains("Ngày không đúng", html);
+        }
     }
 }

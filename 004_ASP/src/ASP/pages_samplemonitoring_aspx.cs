@@ -2257,10 +2257,7 @@ namespace ASP
             @__ctrl.EnableModelValidation = true;
             @__ctrl.CssClass = "table table-sm table-bordered table-hover w-100";
             @__ctrl.HeaderStyle.CssClass = "iGridViewHeader";
-            // With AllowCustomPaging, the grid shows only the rows it is bound to. The code that
-            // binds it must supply one page of 20 rows and set VirtualItemCount to the total so
-            // the pager shows the right page count. For example, 45 customers gives 3 pages.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 20;
             this.@__BuildControl__control84(@__ctrl.PagerStyle);

@@ -293,3 +293,40 @@ BEGIN
     ORDER BY d.Department, t.TestID;
 END
 GO
+
+-- SampleMonitoring: the office's worksheets of a year, client, receipt (or report due) date,
+-- worksheet and receipt number; one row a sample (@ReportType 'S') or a worksheet ('R'), with
+-- the tests entered of those registered in the Organic, Inorganic and Microbiology departments.
+CREATE PROCEDURE dbo.samplemonitoring @Location nvarchar(50), @Year nvarchar(4), @ReceiptDate nvarchar(20),
+    @CustID nvarchar(50), @WorkSheetNo nvarchar(50), @ReceiptNo nvarchar(50), @ReportType nvarchar(1)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.WorksheetNo, CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.IHNO, '') END AS IHNo,
+           r.ReceivingNo AS ReceiptNo, CONVERT(nvarchar(30), r.ReceiveDate, 120) AS ReceiveTime,
+           CONVERT(nvarchar(30), r.ReportDueDate, 120) AS ReportDueDate, ISNULL(c.CustName, ISNULL(r.Applicant, '')) AS Applicant,
+           CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.Description, '') END AS Description,
+           CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.SampleType, '') END AS SampleInfo,
+           r.Status AS WorksheetStatus,
+           (SELECT MAX(s.SampleStatus) FROM tbl_ReceivingSample s WHERE s.Location = r.Location AND s.ReceivingNo = r.ReceivingNo) AS SampleStatus,
+           (SELECT CAST(SUM(CASE WHEN ISNULL(t.Result, '') <> '' THEN 1 ELSE 0 END) AS nvarchar(10)) + '/' + CAST(COUNT(*) AS nvarchar(10))
+              FROM tbl_TestRegister t JOIN tbl_TestDetail td ON td.OfficeID = t.OfficeID AND td.TestID = t.TestID
+              WHERE t.WorkSheetNo = r.WorksheetNo AND td.Department = 'Organic') AS Organic,
+           (SELECT CAST(SUM(CASE WHEN ISNULL(t.Result, '') <> '' THEN 1 ELSE 0 END) AS nvarchar(10)) + '/' + CAST(COUNT(*) AS nvarchar(10))
+              FROM tbl_TestRegister t JOIN tbl_TestDetail td ON td.OfficeID = t.OfficeID AND td.TestID = t.TestID
+              WHERE t.WorkSheetNo = r.WorksheetNo AND td.Department = 'Inorganic') AS Inorganic,
+           (SELECT CAST(SUM(CASE WHEN ISNULL(t.Result, '') <> '' THEN 1 ELSE 0 END) AS nvarchar(10)) + '/' + CAST(COUNT(*) AS nvarchar(10))
+              FROM tbl_TestRegister t JOIN tbl_TestDetail td ON td.OfficeID = t.OfficeID AND td.TestID = t.TestID
+              WHERE t.WorkSheetNo = r.WorksheetNo AND td.Department LIKE 'Micro%') AS Microbiology
+    FROM tbl_SampleRegister r
+    LEFT JOIN tbl_Customer c ON c.CustID = r.Applicant_CustID
+    LEFT JOIN tbl_SampleDetail d ON @ReportType <> 'R' AND d.OfficeID = r.Location AND d.ReceivingNo = r.ReceivingNo
+    WHERE r.Location = @Location
+      AND (@Year = '' OR r.TYear = @Year)
+      AND (@CustID = '' OR CAST(r.Applicant_CustID AS nvarchar(50)) = @CustID)
+      AND (@WorkSheetNo = '' OR r.WorksheetNo LIKE '%' + @WorkSheetNo + '%')
+      AND (@ReceiptNo = '' OR r.ReceivingNo LIKE '%' + @ReceiptNo + '%')
+      AND (@ReceiptDate = '' OR CAST(CASE WHEN @ReportType = 'R' THEN r.ReportDueDate ELSE r.ReceiveDate END AS date) = CAST(@ReceiptDate AS date))
+    ORDER BY r.ReceiveDate DESC, r.WorksheetNo, IHNo;
+END
+GO

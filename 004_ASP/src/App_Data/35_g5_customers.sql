@@ -161,7 +161,7 @@ GO
 CREATE PROCEDURE dbo.GetCustFollowName_All_Status @OfficeID nvarchar(50), @CustID nvarchar(50), @ClientCode nvarchar(50),
     @CustName nvarchar(300), @CustType nvarchar(50), @PageNum int, @PageSize int
 AS
-    SELECT CustID, CustName, CustNameEN, ClientCode, Address, Status, TelNo, Email, Taxcode, Location,
+    SELECT CustID, CustName, CustNameEN, ClientCode, Address, Status, CustType, TelNo, Email, Taxcode, Location,
            Attn, Contact, Currency, PaymentTerms_Code, OwnerID,
            (SELECT Name FROM tbl_PaymentTerms p WHERE p.Code = tbl_Customer.PaymentTerms_Code) AS PaymentTerms_Name
     FROM tbl_Customer
