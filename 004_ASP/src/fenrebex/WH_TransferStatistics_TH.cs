@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using fenrebex;
-using fenrebex.Controllers;
 using fenrebex.com;
 using fenrebex.Pages;
 using System.Web.UI.WebControls.WebParts;
@@ -15,7 +14,7 @@ namespace fenrebex
 {
     namespace Pages
     {
-        public class WH_TransferStatistics_TH : PageBase
+        public partial class WH_TransferStatistics_TH : fenrebex.Base.BasePage
         {
             protected string CheckBarcode_DATE_PRINT(string F_Date, string T_Date,
                 string Factory_Code, string Wh_Code, string T1_Type, string Kind, string Cat1_Code,
