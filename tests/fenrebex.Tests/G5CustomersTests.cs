@@ -194,5 +194,62 @@ namespace fenrebex.Tests
             Assert.Contains("<option value=\"" + id + "\">" + name + "</option>", html);
             Assert.Contains("<option value=\"" + user + "\">Sales " + user + "</option>", html);
         }
+
+        /// <summary>A debit note of the first office for the customer, dated today.</summary>
+        static string NewDebit(int CustID, decimal Amount, decimal VAT)
+        {
+            string no = "DB" + Unique();
+            string today = DateTime.Today.ToString("yyyy-MM-dd");
+            Site.Sql("INSERT INTO tbl_DebitMas (Location, TYear, DebitNo, TDate, CustID, FromDate, ToDate, Amount, VAT, Discount_Amt, TotalAmt) VALUES ('1', @p0, @p1, @p2, @p3, @p2, @p2, @p4, @p5, 0, @p6)",
+                DateTime.Today.Year.ToString(), no, today, CustID.ToString(), Amount, VAT, Amount + VAT);
+            return no;
+        }
+
+        const string Invoice = "/Pages/ManualInvoice.aspx";
+
+        [Fact]
+        public async Task ManualInvoicePicksTheCustomerFromTheList()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Invoice);
+            Assert.Contains(">" + name + "<", await browser.Post(Invoice, Content + "txtClients", name, Content + "btGet", "..."));
+            string html = await browser.Post(Invoice, "__EVENTTARGET", Content + "gvListofCust", "__EVENTARGUMENT", "Select$0");
+            Assert.Contains("value=\"" + id + "\"", html);
+        }
+
+        [Fact]
+        public async Task ManualInvoiceMakesTheInvoiceOfTheTickedDebitNotesOnly()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string first = NewDebit(id, 1000000, 100000), second = NewDebit(id, 500000, 50000);
+            string grid = Content + "gvDataList$";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Invoice);
+            Assert.Contains("getCode('" + second + "');", await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "btSearch", "Tìm kiếm"));
+            Assert.Contains("Chọn công nợ cần xuất hóa đơn.", await browser.Post(Invoice, Content + "btSubmit", "Submit"));
+            Assert.Contains("value=\"1,100,000\"", await browser.Post(Invoice, "__EVENTTARGET", grid + "ctl02$cbSelect", grid + "ctl02$cbSelect", "on"));
+            Assert.Contains("Đã tạo hóa đơn INV", await browser.Post(Invoice, grid + "ctl02$cbSelect", "on", Content + "btSubmit", "Submit"));
+            Assert.Equal(1100000m, Convert.ToDecimal(Site.Sql("SELECT m.TotalAmt FROM tbl_InvoiceMas m JOIN tbl_Invoice i ON i.InvNo = m.InvNo WHERE i.DebitNo = @p0", first)));
+            Assert.Null(Site.Sql("SELECT InvNo FROM tbl_Invoice WHERE DebitNo = @p0", second));
+        }
+
+        [Fact]
+        public async Task ManualInvoiceFindsAnInvoiceCancelsItAndExportsItsDebitNotes()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string debit = NewDebit(id, 200000, 20000);
+            string invNo = "INV" + Unique();
+            Site.Sql("INSERT INTO tbl_InvoiceMas (Location, InvNo, InvDate, TYear, CustID, InvKnd, TotalAmt, InvStatus) VALUES ('1', @p0, '2026-01-02', '2026', @p1, 'VAT', 220000, 'N')", invNo, id.ToString());
+            Site.Sql("INSERT INTO tbl_Invoice (Location, InvNo, DebitNo, CustID, InvStatus) VALUES ('1', @p0, @p1, @p2, 'N')", invNo, debit, id.ToString());
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Invoice);
+            Assert.Contains(">" + invNo + "<", await browser.Post(Invoice, Content + "txtInvoiceNo", invNo, Content + "btSearch", "Tìm kiếm"));
+            Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, "__EVENTTARGET", Content + "gvInvoice", "__EVENTARGUMENT", "Select$0"));
+            Assert.Contains("Đã hủy hóa đơn " + invNo + ".", await browser.Post(Invoice, Content + "btCancel", "Cancel"));
+            Assert.Equal("C", Site.Sql("SELECT InvStatus FROM tbl_InvoiceMas WHERE InvNo = @p0", invNo));
+            Assert.Contains(debit, await browser.Post(Invoice, Content + "btExportDebit", "Export Debit"));
+        }
     }
 }

@@ -270,7 +270,7 @@ namespace ASP
             gvDataList.HeaderStyle.CssClass = "iGridViewHeader";
             gvDataList.ShowHeaderWhenEmpty = true;
             gvDataList.EmptyDataText = "Không tìm thấy dữ liệu";
-            gvDataList.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
 
             gvDataList.Columns.Add(CreateSelectField());
             gvDataList.Columns.Add(CreateDebitLinkField());
@@ -445,7 +445,7 @@ namespace ASP
         private GridView CreateCustomerGrid()
         {
             gvListofCust = CreatePopupGrid("gvListofCust");
-            gvListofCust.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             gvListofCust.AllowPaging = true;
             gvListofCust.PageSize = 20;
 

@@ -161,7 +161,7 @@ GO
 CREATE PROCEDURE dbo.GetCustFollowName_All_Status @OfficeID nvarchar(50), @CustID nvarchar(50), @ClientCode nvarchar(50),
     @CustName nvarchar(300), @CustType nvarchar(50), @PageNum int, @PageSize int
 AS
-    SELECT CustID, CustName, CustNameEN, ClientCode, Address, Status, TelNo, Email, Taxcode, Location
+    SELECT CustID, CustName, CustNameEN, ClientCode, Address, Status, TelNo, Email, Taxcode, Location, CustType
     FROM tbl_Customer
     WHERE (@OfficeID = '' OR Location = @OfficeID OR Location IS NULL OR Location = '')
       AND (@CustID = '' OR CAST(CustID AS nvarchar(50)) = @CustID)
