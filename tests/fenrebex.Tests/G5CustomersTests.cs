@@ -241,7 +241,7 @@ namespace fenrebex.Tests
             int id = NewCustomer("KH " + Unique());
             string debit = NewDebit(id, 200000, 20000);
             string invNo = "INV" + Unique();
-            Site.Sql("INSERT INTO tbl_InvoiceMas (Location, InvNo, InvDate, TYear, CustID, InvKnd, TotalAmt, InvStatus) VALUES ('1', @p0, '2026-01-02', '2026', @p1, 'VAT', 220000, 'N')", invNo, id.ToString());
+            Site.Sql("INSERT INTO tbl_InvoiceMas (Location, InvNo, InvDate, TYear, CustID, InvKnd, TotalAmt, InvStatus) VALUES ('1', @p0, '1999-01-02', '1999', @p1, 'VAT', 220000, 'N')", invNo, id.ToString());
             Site.Sql("INSERT INTO tbl_Invoice (Location, InvNo, DebitNo, CustID, InvStatus) VALUES ('1', @p0, @p1, @p2, 'N')", invNo, debit, id.ToString());
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get(Invoice);
