@@ -195,10 +195,10 @@ namespace fenrebex.Tests
             Assert.Contains("<option value=\"" + user + "\">Sales " + user + "</option>", html);
         }
 
-        /// <summary>A debit note of the first office for the customer, dated today.</summary>
-        static string NewDebit(int CustID, decimal Amount, decimal VAT)
+        /// <summary>A debit note of the first office for the customer, dated today; the list sorts them by the order given.</summary>
+        static string NewDebit(int CustID, decimal Amount, decimal VAT, string order = "")
         {
-            string no = "DB" + Unique();
+            string no = "DB" + order + Unique();
             string today = DateTime.Today.ToString("yyyy-MM-dd");
             Site.Sql("INSERT INTO tbl_DebitMas (Location, TYear, DebitNo, TDate, CustID, FromDate, ToDate, Amount, VAT, Discount_Amt, TotalAmt) VALUES ('1', @p0, @p1, @p2, @p3, @p2, @p2, @p4, @p5, 0, @p6)",
                 DateTime.Today.Year.ToString(), no, today, CustID.ToString(), Amount, VAT, Amount + VAT);
@@ -223,7 +223,7 @@ namespace fenrebex.Tests
         public async Task ManualInvoiceMakesTheInvoiceOfTheTickedDebitNotesOnly()
         {
             int id = NewCustomer("KH " + Unique());
-            string first = NewDebit(id, 1000000, 100000), second = NewDebit(id, 500000, 50000);
+            string first = NewDebit(id, 1000000, 100000, "1"), second = NewDebit(id, 500000, 50000, "2");
             string grid = Content + "gvDataList$";
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get(Invoice);
