@@ -67,5 +67,77 @@ namespace fenrebex.Tests
             Assert.Equal(33m, Convert.ToDecimal(Site.Sql("SELECT Amt_Total FROM tbl_SO1 WHERE Code = @p0 AND Line = 1", order)));
             Assert.Contains("\"error\":\"Sale order " + (order + 1) + " does not exist.\"", await browser.Get(line + (order + 1)));
         }
+
+        const string Content = "ctl00$ContentPlaceHolderHome$";
+        const string Report = "/Pages/WH_Order_PO_Factory_Report.aspx";
+
+        /// <summary>A sale order of the customer dated on the day, in the status, with lines of quantity, delivered quantity and amount.</summary>
+        static void SaleOrder(int code, DateTime date, int customer, string status, params decimal[][] lines)
+        {
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, CustID, CustName, Status, DebtAmt_Remain) VALUES ('1', @p0, @p1, @p2, @p3, 'Buyer', @p4, 10)",
+                code, "SO-" + code, date.ToString("yyyy-MM-dd"), customer.ToString(), status);
+            for (int i = 0; i < lines.Length; i++)
+                Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Qnty, DlrQty, Amt_Total) VALUES (@p0, @p1, @p2, @p3, @p4)", code, i + 1, lines[i][0], lines[i][1], lines[i][2]);
+        }
+
+        static string Status(int code)
+        {
+            return (string)Site.Sql("SELECT Status FROM tbl_SO WHERE Code = @p0", code);
+        }
+
+        [Fact]
+        public async Task SaleOrderReportListsTheOrdersOfThePeriodAndTheCustomerPicked()
+        {
+            DateTime day = new DateTime(2000 + random.Next(0, 900), 1 + random.Next(0, 12), 10);
+            int buyer = Unique(), other = Unique(), so = Unique(), late = Unique(), others = Unique();
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Alias, CustType) VALUES (@p0, @p1, @p2, 'C')", buyer, "Buyer " + buyer, "B" + buyer);
+            SaleOrder(so, day, buyer, "0353", new[] { 10m, 3m, 110m }, new[] { 5m, 0m, 66m });
+            SaleOrder(late, day.AddMonths(1), buyer, "0350", new[] { 1m, 0m, 9m });
+            SaleOrder(others, day, other, "0350", new[] { 2m, 0m, 20m });
+            string from = day.ToString("01/MM/yyyy"), to = day.ToString("28/MM/yyyy");
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(Report, await browser.Get("/Default.aspx"));
+            await browser.Get(Report);
+            string html = await browser.Post(Report, Content + "txtSupplier", "Buyer " + buyer, Content + "btCommon", "");
+            Assert.Contains("getCode('" + buyer + "','SUP')", html);
+            html = await browser.Post(Report, Content + "txtFromDate", from, Content + "txtToDate", to, Content + "hdnCode_Sup", buyer.ToString(),
+                Content + "hdnOptions", "SUP", Content + "btCommon", "");
+            Assert.Contains("value=\"Buyer " + buyer + "\" name=\"" + Content + "txtSupplier\"", html);
+            Assert.Contains("SO-" + so, html);
+            Assert.Contains("B" + buyer, html);
+            Assert.DoesNotContain("SO-" + late, html);
+            Assert.DoesNotContain("SO-" + others, html);
+            Assert.Contains("value=\"176\" name=\"" + Content + "txtTotal\"", html);
+            Assert.StartsWith("PK", await browser.Post(Report, Content + "btSave", "Xuất Excel"));
+
+            await browser.Get(Report);
+            Assert.Contains("Chưa nhập Từ ngày / Đến ngày", await browser.Post(Report, Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm"));
+        }
+
+        [Fact]
+        public async Task SaleOrderReportApprovesRejectsAndCancelsOnlyInTheirStatus()
+        {
+            DateTime day = DateTime.Today;
+            int waiting = Unique(), rejected = Unique(), register = Unique();
+            SaleOrder(waiting, day, 1, "0353");
+            SaleOrder(rejected, day, 1, "0353");
+            SaleOrder(register, day, 1, "0350");
+
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Report);
+            Assert.Contains("Đã duyệt đơn hàng " + waiting, await browser.Post(Report, Content + "hdnCode", waiting.ToString(), Content + "btApproval", "Aprroval"));
+            Assert.Equal("0354", Status(waiting));
+            Assert.Contains("Chưa nhập lý do từ chối", await browser.Post(Report, Content + "hdnCode", rejected.ToString(), Content + "btReject", "Reject"));
+            Assert.Equal("0353", Status(rejected));
+            Assert.Contains("Đã từ chối đơn hàng " + rejected, await browser.Post(Report, Content + "hdnCode", rejected.ToString(),
+                Content + "txtSO_Remark", "Sai giá", Content + "btReject", "Reject"));
+            Assert.Equal("Sai giá", Site.Sql("SELECT Reject_Reason FROM tbl_SO WHERE Code = @p0", rejected));
+            Assert.Equal("0350", Status(rejected));
+            Assert.Contains("không ở trạng thái chờ duyệt", await browser.Post(Report, Content + "hdnCode", register.ToString(), Content + "btApproval", "Aprroval"));
+            Assert.Contains("Chỉ hủy được đơn hàng ở trạng thái đăng ký", await browser.Post(Report, Content + "hdnCode", waiting.ToString(), Content + "btCal", "Cancel"));
+            Assert.Contains("Đã hủy đơn hàng " + register, await browser.Post(Report, Content + "hdnCode", register.ToString(), Content + "btCal", "Cancel"));
+            Assert.Equal("0359", Status(register));
+        }
     }
 }

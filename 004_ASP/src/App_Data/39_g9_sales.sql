@@ -274,3 +274,73 @@ BEGIN
         FROM tbl_SO so, tbl_CAT1 c WHERE so.Code = @Code AND c.Code = @Item;
 END
 GO
+
+-- WH_SaleOrder_Report: why an order was sent back.
+ALTER TABLE dbo.tbl_SO ADD Reject_Reason nvarchar(500) NULL
+GO
+-- The sale orders dated in the period (TrDate yyyy-MM-dd...; @CustID '' is every customer) with their lines'
+-- quantities: ordered, delivered and remaining; the status as code and name.
+CREATE PROCEDURE dbo.WH_SaleOrder_Report_List @FromDate nvarchar(10), @ToDate nvarchar(10), @CustID nvarchar(50), @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT so.Code, ISNULL(so.Name, CAST(so.Code AS nvarchar(20))) AS Name, so.TrDate, ISNULL(so.Status, '') AS StatusCode,
+           CASE so.Status WHEN '0350' THEN N'Đăng ký' WHEN '0353' THEN N'Chờ duyệt' WHEN '0354' THEN N'Đã duyệt'
+                          WHEN '0359' THEN N'Đã hủy' ELSE ISNULL(so.Status, '') END AS Status,
+           ISNULL(NULLIF(c.Alias, ''), so.CustName) AS CustAlias, so.ContactName, so.ContactMobile, so.CCY,
+           (SELECT COUNT(*) FROM tbl_SO1 d WHERE d.Code = so.Code) AS ItemsNum,
+           ISNULL((SELECT SUM(d.Qnty) FROM tbl_SO1 d WHERE d.Code = so.Code), 0) AS OrderQty,
+           ISNULL((SELECT SUM(d.Amt_Total) FROM tbl_SO1 d WHERE d.Code = so.Code), ISNULL(so.Amt_Total, 0)) AS Amt_Total,
+           ISNULL((SELECT SUM(d.DlrQty) FROM tbl_SO1 d WHERE d.Code = so.Code), 0) AS DlrQtyQty,
+           ISNULL((SELECT SUM(ISNULL(d.Qnty, 0) - ISNULL(d.DlrQty, 0)) FROM tbl_SO1 d WHERE d.Code = so.Code), 0) AS RemainQty,
+           ISNULL(so.Amt_Remain, 0) AS Amt_Remain, ISNULL(so.DebtAmt_Remain, 0) AS DebtAmt_Remain, so.DueDate, so.Owner,
+           ISNULL(so.Kian_Title, '') AS Kian_Title
+    FROM tbl_SO so LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = so.CustID
+    WHERE LEFT(so.TrDate, 10) BETWEEN @FromDate AND @ToDate
+      AND (@CustID = '' OR so.CustID = @CustID) AND (@OfficeID = '' OR so.OfficeID = @OfficeID)
+    ORDER BY so.Code DESC;
+END
+GO
+-- Approves (SIGN) or rejects (REJECT, with the reason: back to register status) an order that waits for approval,
+-- or cancels (CAL) one in register status; answers with the message for the user.
+CREATE PROCEDURE dbo.WH_SaleOrder_Report_Status @Code nvarchar(20), @Action nvarchar(10), @Reason nvarchar(500), @UserID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Status nvarchar(10) = (SELECT Status FROM tbl_SO WHERE CAST(Code AS nvarchar(20)) = @Code);
+    DECLARE @Now nvarchar(19) = CONVERT(nvarchar(19), GETDATE(), 120);
+    IF @Status IS NULL
+        SELECT N'Không tìm thấy đơn hàng ' + @Code + N'.' AS Msg;
+    ELSE IF @Action IN ('SIGN', 'REJECT') AND @Status <> '0353'
+        SELECT N'Đơn hàng ' + @Code + N' không ở trạng thái chờ duyệt.' AS Msg;
+    ELSE IF @Action = 'CAL' AND @Status <> '0350'
+        SELECT N'Chỉ hủy được đơn hàng ở trạng thái đăng ký.' AS Msg;
+    ELSE IF @Action = 'SIGN'
+    BEGIN
+        UPDATE tbl_SO SET Status = '0354', Approval_Level = @UserID, Reject_Reason = NULL, LatestUpdatedOn = @Now, LatestUpdatedBy = @UserID
+        WHERE CAST(Code AS nvarchar(20)) = @Code;
+        SELECT N'Đã duyệt đơn hàng ' + @Code + N'.' AS Msg;
+    END
+    ELSE IF @Action = 'REJECT'
+    BEGIN
+        UPDATE tbl_SO SET Status = '0350', Reject_Reason = @Reason, LatestUpdatedOn = @Now, LatestUpdatedBy = @UserID
+        WHERE CAST(Code AS nvarchar(20)) = @Code;
+        SELECT N'Đã từ chối đơn hàng ' + @Code + N'.' AS Msg;
+    END
+    ELSE
+    BEGIN
+        UPDATE tbl_SO SET Status = '0359', LatestUpdatedOn = @Now, LatestUpdatedBy = @UserID WHERE CAST(Code AS nvarchar(20)) = @Code;
+        SELECT N'Đã hủy đơn hàng ' + @Code + N'.' AS Msg;
+    END
+END
+GO
+
+-- The menu of G9 (top entry 19).
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'19', N'Bán hàng', N'Sales', NULL, NULL, NULL, 19),
+    (N'1901', N'Báo cáo đơn hàng', N'Sale order report', N'19', N'~/Pages/WH_Order_PO_Factory_Report.aspx', N'WH_SaleOrder_Report', 1)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'19', N'1901')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'19', N'1901')
+GO

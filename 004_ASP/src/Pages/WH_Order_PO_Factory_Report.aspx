@@ -1,4 +1,5 @@
 <%@ Page Title="Sale Order Report" Language="C#" AutoEventWireup="true" MasterPageFile="~/iContent_v3_1_1.Master" CodeBehind="WH_SaleOrder_Report.aspx.cs" Inherits="fenrebex.Pages.WH_SaleOrder_Report" %>
+<%@ Import Namespace="ExportLib" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
