@@ -139,5 +139,34 @@ namespace fenrebex.Tests
             Assert.Contains("Đã hủy đơn hàng " + register, await browser.Post(Report, Content + "hdnCode", register.ToString(), Content + "btCal", "Cancel"));
             Assert.Equal("0359", Status(register));
         }
+
+        static string Link(int code)
+        {
+            DataAccess.fenreBex_Sys sys = new DataAccess.fenreBex_Sys();
+            return "/WH_Link_Appr_SO.aspx?id=" + System.Net.WebUtility.UrlEncode(sys.Encrypt(code.ToString(), true)) +
+                "&oid=" + System.Net.WebUtility.UrlEncode(sys.Encrypt("1", true));
+        }
+
+        [Fact]
+        public async Task ApprovalLinkShowsTheOrderAndApprovesOrRejectsIt()
+        {
+            int approved = Unique(), rejected = Unique();
+            SaleOrder(approved, DateTime.Today, 1, "0353", new[] { 4m, 0m, 44m });
+            SaleOrder(rejected, DateTime.Today, 1, "0353", new[] { 9m, 0m, 99m });
+
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Link(approved));
+            Assert.Contains("value=\"SO-" + approved + "\"", html);
+            Assert.Contains("<td>44", html);
+            Assert.Contains("duyệt đơn đặt hàng thành công", await browser.Post(Link(approved), Content + "btApproval", "Duyệt"));
+            Assert.Equal("0354", Status(approved));
+            await browser.Get(Link(approved));
+            Assert.Contains("không ở trạng thái chờ duyệt", await browser.Post(Link(approved), Content + "btApproval", "Duyệt"));
+
+            await browser.Get(Link(rejected));
+            Assert.Contains("từ chối đơn đặt hàng thành công", await browser.Post(Link(rejected), Content + "txtSO_Remark", "Thiếu hàng", Content + "btReject", "Từ chối"));
+            Assert.Equal("0350", Status(rejected));
+            Assert.Equal("Thiếu hàng", Site.Sql("SELECT Reject_Reason FROM tbl_SO WHERE Code = @p0", rejected));
+        }
     }
 }

@@ -335,6 +335,55 @@ BEGIN
 END
 GO
 
+-- WH_Link_Appr_SO and its approval service (GadgetServices.ConnectServices): the order of the link, its lines,
+-- and the decision of an order that waits for approval (0353): approved (0354) or sent back with the reason (0350).
+CREATE PROCEDURE dbo.SO_Approval_Detail @Code nvarchar(20)
+AS
+    SELECT ISNULL(Name, CAST(Code AS nvarchar(20))) AS OCCDESC, Code, CustName, Status, OfficeID
+    FROM tbl_SO WHERE CAST(Code AS nvarchar(20)) = @Code
+GO
+CREATE PROCEDURE dbo.SO_Approval_Lines @Code nvarchar(20), @UserID nvarchar(50)
+AS
+    SELECT d.Line, d.Cat1_Code, d.Cat1_Name, d.Unit, d.Qnty, d.Price, d.Amt_Total
+    FROM tbl_SO1 d WHERE CAST(d.Code AS nvarchar(20)) = @Code ORDER BY d.Line
+GO
+CREATE PROCEDURE dbo.rpc_displayBuyer_DisplaySOandPO_MI02 @po nvarchar(50), @wh nvarchar(50), @loc nvarchar(20) = NULL, @userid nvarchar(50)
+AS
+    SELECT so.Name AS [SO No], so.CustName AS Customer,
+           CASE so.Status WHEN '0350' THEN N'Đăng ký' WHEN '0353' THEN N'Chờ duyệt' WHEN '0354' THEN N'Đã duyệt'
+                          WHEN '0359' THEN N'Đã hủy' ELSE ISNULL(so.Status, '') END AS Status,
+           d.Line, d.Cat1_Code AS [Item Code], d.Cat1_Name AS [Item Name], d.Unit, d.Qnty AS Qty, d.Price, d.Amt_Total AS Amount,
+           CAST(so.Code AS nvarchar(20)) AS tick3
+    FROM tbl_SO so JOIN tbl_SO1 d ON d.Code = so.Code
+    WHERE so.Name = @po AND (@wh = '' OR so.OfficeID = @wh)
+    ORDER BY d.Line
+GO
+CREATE PROCEDURE dbo.SO_Approval_Submit @SO nvarchar(50), @UserID nvarchar(50), @Action nvarchar(20), @Reason nvarchar(500)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Status nvarchar(10) = (SELECT Status FROM tbl_SO WHERE Name = @SO);
+    DECLARE @Now nvarchar(19) = CONVERT(nvarchar(19), GETDATE(), 120);
+    IF @Status IS NULL
+        SELECT 'E001' AS RetCode, N'Không tìm thấy đơn hàng ' + @SO + N'.' AS RetMsg;
+    ELSE IF @Status <> '0353'
+        SELECT 'E002' AS RetCode, N'Đơn hàng ' + @SO + N' không ở trạng thái chờ duyệt.' AS RetMsg;
+    ELSE IF @Action = 'SUBMITD'
+    BEGIN
+        UPDATE tbl_SO SET Status = '0354', Approval_Level = @UserID, Reject_Reason = NULL, LatestUpdatedOn = @Now, LatestUpdatedBy = @UserID
+        WHERE Name = @SO;
+        SELECT '0000' AS RetCode, N'OK' AS RetMsg;
+    END
+    ELSE IF @Action = 'REJCTSO'
+    BEGIN
+        UPDATE tbl_SO SET Status = '0350', Reject_Reason = @Reason, LatestUpdatedOn = @Now, LatestUpdatedBy = @UserID WHERE Name = @SO;
+        SELECT '0000' AS RetCode, N'OK' AS RetMsg;
+    END
+    ELSE
+        SELECT 'E003' AS RetCode, N'Không rõ thao tác ' + @Action + N'.' AS RetMsg;
+END
+GO
+
 -- The menu of G9 (top entry 19).
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'19', N'Bán hàng', N'Sales', NULL, NULL, NULL, 19),

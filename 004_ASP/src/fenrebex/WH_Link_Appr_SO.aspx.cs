@@ -9,16 +9,13 @@ using System.Data;
 using System.Security.Cryptography;
 using DocumentFormat.OpenXml.Bibliography;
 using Newtonsoft.Json;
-using System.Text.Json;
-using System.Text.Json.Serialization;
 
 namespace fenrebex
 {
-    public partial class WH_Link_Appr_SO : Mod
+    public partial class WH_Link_Appr_SO : fenrebex.Base.BasePage
     {
         protected async void Page_Load(object sender, EventArgs e)
         {
-            base.Page_Load(sender, e);
             if (!IsPostBack) new flush().DoIt(this.Page, this);
             if (Request.QueryString["id"] != null)
             {
@@ -26,7 +23,7 @@ namespace fenrebex
                 {
                     string id = new DataAccess.fenreBex_Sys().Decrypt(Request.QueryString["id"].ToString(), true);
                     string OfficeID = new DataAccess.fenreBex_Sys().Decrypt(Request.QueryString["oid"].ToString(), true);
-                    this.lang = Session["lang"].ToString();
+                    this.lang = Convert.ToString(Session["lang"]);
                     if (!this.lang.Equals("vi-VN")) this.lang = "en-US";
 
                     this.hdnCode.Value = id;
