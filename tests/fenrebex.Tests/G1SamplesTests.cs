@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -182,6 +183,102 @@ namespace fenrebex.Tests
             Assert.DoesNotContain(">IH1<", html);
             html = await browser.Post("/Pages/SampleMonitoring.aspx", F + "txtReceiptDate", "10/12", F + "btGetData", "Lấy dữ liệu");
             Assert.Contains("Ngày không đúng", html);
+        }
+        /// <summary>A one-sheet workbook (inline strings) of the rows, the first the column names.</summary>
+        static byte[] Workbook(params string[][] rows)
+        {
+            System.Text.StringBuilder sheet = new System.Text.StringBuilder();
+            for (int r = 0; r < rows.Length; r++)
+            {
+                sheet.Append("<row r=\"" + (r + 1) + "\">");
+                for (int c = 0; c < rows[r].Length; c++)
+                    sheet.Append("<c r=\"" + (char)('A' + c) + (r + 1) + "\" t=\"inlineStr\"><is><t>" + System.Security.SecurityElement.Escape(rows[r][c]) + "</t></is></c>");
+                sheet.Append("</row>");
+            }
+            string rel = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+            string[][] parts = {
+                new[] { "[Content_Types].xml", "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>" },
+                new[] { "_rels/.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>" },
+                new[] { "xl/workbook.xml", "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"" + rel + "\"><sheets><sheet name=\"Sheet1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>" },
+                new[] { "xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"" + rel + "/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>" },
+                new[] { "xl/worksheets/sheet1.xml", "<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>" + sheet + "</sheetData></worksheet>" } };
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                using (System.IO.Compression.ZipArchive zip = new System.IO.Compression.ZipArchive(stream, System.IO.Compression.ZipArchiveMode.Create, true))
+                    foreach (string[] part in parts)
+                        using (System.IO.StreamWriter writer = new System.IO.StreamWriter(zip.CreateEntry(part[0]).Open()))
+                            writer.Write(part[1]);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>A logged-on session of its own that posts the ImportData form as multipart, with a file.</summary>
+        class Uploader
+        {
+            readonly System.Net.Http.HttpClient client = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { CookieContainer = new System.Net.CookieContainer() });
+            public string Html;
+
+            public async Task<Uploader> LogOn()
+            {
+                Html = await client.GetStringAsync(Site.Address + "/Pages/Login_BK.aspx");
+                await Send("/Pages/Login_BK.aspx", null, null, Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "admin123", Site.LogOn + "LoginButton", "Đăng nhập");
+                return this;
+            }
+
+            public async Task<string> Get(string path)
+            {
+                return Html = await client.GetStringAsync(Site.Address + path);
+            }
+
+            public async Task<System.Net.Http.HttpResponseMessage> Send(string path, string fileField, byte[] file, params string[] fields)
+            {
+                System.Net.Http.MultipartFormDataContent form = new System.Net.Http.MultipartFormDataContent();
+                foreach (Match hidden in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\""))
+                    if (Array.IndexOf(fields, hidden.Groups[1].Value) < 0)
+                        form.Add(new System.Net.Http.StringContent(System.Net.WebUtility.HtmlDecode(hidden.Groups[2].Value)), hidden.Groups[1].Value);
+                for (int i = 0; i + 1 < fields.Length; i += 2)
+                    form.Add(new System.Net.Http.StringContent(fields[i + 1]), fields[i]);
+                if (fileField != null)
+                    form.Add(new System.Net.Http.ByteArrayContent(file), fileField, file.Length > 0 ? "data.xlsx" : "");
+                System.Net.Http.HttpResponseMessage response = await client.PostAsync(Site.Address + path, form);
+                if (response.Content.Headers.ContentType != null && response.Content.Headers.ContentType.MediaType == "text/html")
+                    Html = await response.Content.ReadAsStringAsync();
+                return response;
+            }
+        }
+
+        [Fact]
+        public async Task ImportDataLoadsASheetAndImportsItsCustomersSkippingRowsWithoutACode()
+        {
+            int first = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(CustID), 0) + 1000 FROM tbl_Customer"));
+            string a = NewName("Imp "), b = NewName("Imp ");
+            Uploader page = await new Uploader().LogOn();
+            await page.Get("/Pages/ImportData.aspx");
+            await page.Send("/Pages/ImportData.aspx", F + "fu_Excel", new byte[0], F + "ddlSQlTables", "tbl_Customer", F + "btLoadData", "Load Data");
+            Assert.Contains("Vui lòng chọn file", page.Html);
+
+            byte[] sheet = Workbook(new[] { "CustID", "CustName", "Address" }, new[] { first.ToString(), a, "Q1" },
+                new[] { "", "no code", "Q2" }, new[] { (first + 1).ToString(), b, "Q3" });
+            await page.Send("/Pages/ImportData.aspx", F + "fu_Excel", sheet, F + "ddlSQlTables", "tbl_Customer", F + "btLoadData", "Load Data");
+            Assert.Contains("<td>" + a + "</td><td>Q1</td>", page.Html);
+            await page.Send("/Pages/ImportData.aspx", null, null, F + "ddlSQlTables", "tbl_Customer", F + "btImport", "Import");
+            Assert.Contains("Đã nhập 2 dòng vào tbl_Customer. Bỏ qua dòng thiếu CustID: 3.", page.Html);
+            Assert.Equal(b, Site.Sql("SELECT CustName FROM tbl_Customer WHERE CustID = @p0", first + 1));
+
+            await page.Send("/Pages/ImportData.aspx", null, null, F + "ddlSQlTables", "tbl_Customer", F + "btImport", "Import");
+            Assert.Contains("Chưa có dữ liệu", page.Html);
+        }
+
+        [Fact]
+        public async Task ImportDataDownloadsTheTableInTheLayoutItImports()
+        {
+            Uploader page = await new Uploader().LogOn();
+            await page.Get("/Pages/ImportData.aspx");
+            System.Net.Http.HttpResponseMessage response = await page.Send("/Pages/ImportData.aspx", null, null, F + "ddlSQlTables", "tbl_Method", F + "btnDownload", "Download");
+            Assert.Equal("attachment; filename=tbl_Method.xlsx", response.Content.Headers.GetValues("Content-Disposition").First());
+            using (System.IO.Compression.ZipArchive zip = new System.IO.Compression.ZipArchive(await response.Content.ReadAsStreamAsync()))
+            using (System.IO.StreamReader reader = new System.IO.StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()))
+                Assert.Contains(">MethodName<", reader.ReadToEnd());
         }
     }
 }

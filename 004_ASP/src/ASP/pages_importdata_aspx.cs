@@ -14,8 +14,6 @@ namespace ASP
     using AjaxControlToolkit;
     using DataAccess;
     using fenrebex;
-    using fenrebex.Alert;
-    using fenrebex.Mails;
     using System.IO;
     
     

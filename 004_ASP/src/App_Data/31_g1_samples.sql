@@ -330,3 +330,29 @@ BEGIN
     ORDER BY r.ReceiveDate DESC, r.WorksheetNo, IHNo;
 END
 GO
+
+-- ImportData: the layouts of the tables a spreadsheet is imported into, with their rows.
+CREATE PROCEDURE dbo.GetCustomerData
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CustID, CustName, CustNameEN, Address, TelNo, Email, Taxcode, CustType, ClientCode, Location
+    FROM tbl_Customer ORDER BY CustID;
+END
+GO
+CREATE PROCEDURE dbo.GetTestDetailImport
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT OfficeID, TestID, TestName, Department, TestClassification, Unit, LOD, MethodID
+    FROM tbl_TestDetail ORDER BY OfficeID, TestID;
+END
+GO
+CREATE PROCEDURE dbo.GetMethodImport
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT MethodID, MethodName, LocalMethod, Dscription, OfficeID, Status
+    FROM tbl_Method ORDER BY MethodID;
+END
+GO
