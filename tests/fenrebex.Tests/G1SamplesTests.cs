@@ -238,8 +238,8 @@ namespace fenrebex.Tests
                         form.Add(new System.Net.Http.StringContent(System.Net.WebUtility.HtmlDecode(hidden.Groups[2].Value)), hidden.Groups[1].Value);
                 for (int i = 0; i + 1 < fields.Length; i += 2)
                     form.Add(new System.Net.Http.StringContent(fields[i + 1]), fields[i]);
-                if (fileField != null)
-                    form.Add(new System.Net.Http.ByteArrayContent(file), fileField, file.Length > 0 ? "data.xlsx" : "");
+                if (fileField != null && file.Length > 0)
+                    form.Add(new System.Net.Http.ByteArrayContent(file), fileField, "data.xlsx");
                 System.Net.Http.HttpResponseMessage response = await client.PostAsync(Site.Address + path, form);
                 if (response.Content.Headers.ContentType != null && response.Content.Headers.ContentType.MediaType == "text/html")
                     Html = await response.Content.ReadAsStringAsync();
