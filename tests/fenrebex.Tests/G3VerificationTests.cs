@@ -112,5 +112,29 @@ namespace fenrebex.Tests
             Assert.Contains("lặp lại", html);
             Assert.Equal("Y", Site.Sql("SELECT SubConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, "R2" + u));
         }
+
+        [Fact]
+        public async Task VerificationbyTestSavesTheResultsOfATestAcrossWorksheetsAndOnlyTheLeaderTicksThem()
+        {
+            string u = Unique(), ws = Worksheet(u), leader = "leader" + u;
+            Site.Sql("UPDATE tbl_TestDetail SET TestName = @p0 WHERE TestID = @p1", "Chì " + u, "PB" + u);
+            Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'N' WHERE WorkSheetNo = @p0", ws);
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, 'pw', 1, '0007', 'Y')", leader);
+            const string page = "/Pages/VerificationbyTest.aspx";
+            // The administrator enters a result; his role cannot tick the leader's check.
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
+            Assert.Contains("IH2" + u, html);
+            Assert.Contains("ckSubVerify\" disabled=\"disabled\"", html);
+            Assert.Contains("Saving data successful!", await browser.Post(page, Content + "ddlTestName", "Chì " + u, Content + "gvInput$ctl02$txtResult", "0.12", Content + "btSave", "Lưu"));
+            Assert.Equal("0.12", Site.Sql("SELECT Result FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, "R1" + u));
+            // The leader ticks both rows: saved with their results.
+            browser = await Site.LoggedIn(leader, "pw");
+            await browser.Get(page);
+            await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
+            Assert.Contains("Saving data successful!", await browser.Post(page, Content + "ddlTestName", "Chì " + u, Content + "gvInput$ctl02$ckSubVerify", "on", Content + "gvInput$ctl03$ckSubVerify", "on", Content + "btSave", "Lưu"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1 AND SubConfirmYN = 'Y'", ws, "PB" + u)));
+        }
     }
 }

@@ -1,5 +1,4 @@
 namespace ASP {
-    using fenrebex.Method;
     using fenrebex.Pages;
     using System;
     using System.CodeDom.Compiler;

@@ -212,6 +212,65 @@ BEGIN
 END
 GO
 
+-- VerificationbyTest: the tests (by their name on the report) and the test groups (classifications)
+-- of a department that have results the lab manager has not confirmed, and those results across the
+-- worksheets. An empty department takes them all.
+CREATE PROCEDURE dbo.GetListOfTest4VerificationBy @OfficeID nvarchar(50), @Department nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DISTINCT ISNULL(t.TestName, r.TestID) AS NameOnReport
+    FROM tbl_TestRegister r LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
+    WHERE r.OfficeID = @OfficeID AND (ISNULL(@Department, '') = '' OR t.Department = @Department) AND ISNULL(r.LabMngConfirmYN, 'N') <> 'Y'
+    ORDER BY NameOnReport;
+END
+GO
+CREATE PROCEDURE dbo.GetListOfGroupTest4VerificationBy @OfficeID nvarchar(50), @Department nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DISTINCT t.TestClassification AS GroupTest
+    FROM tbl_TestRegister r INNER JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
+    WHERE r.OfficeID = @OfficeID AND (ISNULL(@Department, '') = '' OR t.Department = @Department) AND ISNULL(r.LabMngConfirmYN, 'N') <> 'Y'
+      AND t.TestClassification IS NOT NULL
+    ORDER BY GroupTest;
+END
+GO
+CREATE PROCEDURE dbo.GetTest4VerificationByTest @OfficeID nvarchar(50), @Department nvarchar(50), @NameOnReport nvarchar(500)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT s.IHNO, r.ReceivingNo, r.WorkSheetNo, ISNULL(t.TestName, r.TestID) AS NameOnReport, r.TestID, r.MethodID,
+           ISNULL(r.MethodName, '') AS MethodName, ISNULL(r.Unit, '') AS Unit, ISNULL(r.LOD, '') AS LOD, ISNULL(r.LOQ, '') AS LOQ,
+           ISNULL(r.LOQYN, 'N') AS LOQYN, ISNULL(r.Result, '') AS Result, ISNULL(r.Requirement, '') AS Requirement,
+           ISNULL(r.PassYN, 'N') AS PassYN, ISNULL(r.Note, 'N') AS Note, ISNULL(r.SubConfirmYN, 'N') AS SubConfirmYN,
+           ISNULL(r.LabMngConfirmYN, 'N') AS LabMngConfirmYN
+    FROM tbl_TestRegister r
+    LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    WHERE r.OfficeID = @OfficeID AND (ISNULL(@Department, '') = '' OR t.Department = @Department) AND ISNULL(r.LabMngConfirmYN, 'N') <> 'Y'
+      AND ISNULL(t.TestName, r.TestID) = @NameOnReport
+    ORDER BY r.WorkSheetNo, r.ReceivingNo;
+END
+GO
+CREATE PROCEDURE dbo.GetTest4VerificationByTestFollowGroup @OfficeID nvarchar(50), @Department nvarchar(50), @GroupTest nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT s.IHNO, r.ReceivingNo, r.WorkSheetNo, ISNULL(t.TestName, r.TestID) AS NameOnReport, r.TestID, r.MethodID,
+           ISNULL(r.MethodName, '') AS MethodName, ISNULL(r.Unit, '') AS Unit, ISNULL(r.LOD, '') AS LOD, ISNULL(r.LOQ, '') AS LOQ,
+           ISNULL(r.LOQYN, 'N') AS LOQYN, ISNULL(r.Result, '') AS Result, ISNULL(r.Requirement, '') AS Requirement,
+           ISNULL(r.PassYN, 'N') AS PassYN, ISNULL(r.Note, 'N') AS Note, ISNULL(r.SubConfirmYN, 'N') AS SubConfirmYN,
+           ISNULL(r.LabMngConfirmYN, 'N') AS LabMngConfirmYN
+    FROM tbl_TestRegister r
+    LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    WHERE r.OfficeID = @OfficeID AND (ISNULL(@Department, '') = '' OR t.Department = @Department) AND ISNULL(r.LabMngConfirmYN, 'N') <> 'Y'
+      AND t.TestClassification = @GroupTest
+    ORDER BY NameOnReport, r.WorkSheetNo, r.ReceivingNo;
+END
+GO
+
 -- Menu of the G3 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'13', N'Duyệt & Theo dõi', N'Verification and monitoring', NULL, NULL, NULL, 13),
@@ -221,7 +280,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1304', N'Duyệt, xác nhận của Trưởng phòng', N'Lab manager verification', N'13', N'~/Pages/LMGVerification.aspx', N'LMGVerification', 4),
     (N'1305', N'Duyệt kết quả phân tích của Leader', N'Leader verification', N'13', N'~/Pages/SubVerification.aspx', N'SubVerification', 5),
     (N'1306', N'Kết quả - KTV', N'Technician results', N'13', N'~/Pages/ReportMonitor_BaseDetail.aspx', N'ReportMonitor_BaseDetail', 6),
-    (N'1307', N'Kết quả - Giám sát', N'Supervisor results', N'13', N'~/Pages/SupervisorMonitor_BaseDetail.aspx', N'SupervisorMonitor_BaseDetail', 7)
+    (N'1307', N'Kết quả - Giám sát', N'Supervisor results', N'13', N'~/Pages/SupervisorMonitor_BaseDetail.aspx', N'SupervisorMonitor_BaseDetail', 7),
+    (N'1308', N'Nhập & Duyệt KQ theo Chỉ tiêu', N'Verification by test', N'13', N'~/Pages/VerificationbyTest.aspx', N'VerificationbyTest', 8)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'13%'
 GO
