@@ -280,5 +280,27 @@ namespace fenrebex.Tests
             using (System.IO.StreamReader reader = new System.IO.StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()))
                 Assert.Contains(">MethodName<", reader.ReadToEnd());
         }
+        [Fact]
+        public async Task ReportSampleClassificationCountsTheSamplesAndTestsOfEachType()
+        {
+            string ws = NewWorkSheet(NewName("Rep ")), type = NewName("Type");
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description, SampleType) VALUES ('1', @p0, 'A', 'a', @p1), ('1', @p0, 'B', 'b', @p1)", "RC" + ws, type);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, LabMngConfirmYN) VALUES ('1', @p0, 'R', 'T1', 'M', 'Y'), ('1', @p0, 'R', 'T2', 'M', 'N')", ws);
+
+            Uploader page = await new Uploader().LogOn();
+            foreach (string[] option in new[] { new[] { "Reg", "ReportSampleClassification", "2" }, new[] { "Done", "ReportSampleClassificationDone", "1" } })
+            {
+                await page.Get("/Pages/ReportSampleClassification.aspx");
+                System.Net.Http.HttpResponseMessage response = await page.Send("/Pages/ReportSampleClassification.aspx", null, null, F + "txtFDate", "01-Dec-2026",
+                    F + "txtToDate", "31-Dec-2026", F + "ddlLocation", "1", F + "ddlReportOptions", option[0], F + "btGenerate", "Xuất báo cáo");
+                Assert.Equal("attachment; filename=" + option[1] + ".pdf", response.Content.Headers.GetValues("Content-Disposition").First());
+                string pdf = System.Text.Encoding.UTF8.GetString(await response.Content.ReadAsByteArrayAsync());
+                Assert.Contains("1 | " + type + " | 1 | 2 | " + option[2], pdf);
+            }
+
+            await page.Get("/Pages/ReportSampleClassification.aspx");
+            await page.Send("/Pages/ReportSampleClassification.aspx", null, null, F + "txtFDate", "", F + "txtToDate", "31-Dec-2026", F + "btGenerate", "Xuất báo cáo");
+            Assert.Contains("Vui lòng nhập Từ ngày", page.Html);
+        }
     }
 }

@@ -356,3 +356,28 @@ BEGIN
     FROM tbl_Method ORDER BY MethodID;
 END
 GO
+
+-- ReportSampleClassification: the samples of the worksheets received in the period (at an office,
+-- or all for '0'), counted by sample type, with their tests: all registered ('Reg') or only the
+-- completed ones (any other option: confirmed by the lab manager).
+CREATE PROCEDURE dbo.RptSamplesClass @Location nvarchar(50), @FromDate nvarchar(20), @ToDate nvarchar(20),
+    @Year nvarchar(4), @RptOptions nvarchar(10), @DeptType nvarchar(50) = '', @DeptName nvarchar(50) = ''
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.Location, ISNULL(d.SampleType, '') AS SampleType, COUNT(DISTINCT r.WorksheetNo) AS WorkSheets,
+           COUNT(DISTINCT d.IHNO) AS Samples,
+           (SELECT COUNT(*) FROM tbl_TestRegister t JOIN tbl_SampleRegister r2 ON r2.WorksheetNo = t.WorkSheetNo
+              WHERE r2.Location = r.Location
+                AND EXISTS (SELECT 1 FROM tbl_SampleDetail d2 WHERE d2.OfficeID = r2.Location AND d2.ReceivingNo = r2.ReceivingNo
+                            AND ISNULL(d2.SampleType, '') = ISNULL(d.SampleType, ''))
+                AND CAST(r2.ReceiveDate AS date) BETWEEN CAST(@FromDate AS date) AND CAST(@ToDate AS date)
+                AND (@RptOptions = 'Reg' OR t.LabMngConfirmYN = 'Y')) AS Tests
+    FROM tbl_SampleRegister r
+    JOIN tbl_SampleDetail d ON d.OfficeID = r.Location AND d.ReceivingNo = r.ReceivingNo
+    WHERE (@Location = '0' OR r.Location = @Location)
+      AND CAST(r.ReceiveDate AS date) BETWEEN CAST(@FromDate AS date) AND CAST(@ToDate AS date)
+    GROUP BY r.Location, d.SampleType
+    ORDER BY r.Location, d.SampleType;
+END
+GO

@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using ExportLib;
 using System.Data.OleDb;
-using fenrebex.Entities;
 using System.Net.Mail;
 using Microsoft.Reporting.WebForms;
 using CKEditor.NET;
@@ -13,7 +12,7 @@ using System.Web.UI.DataVisualization.Charting;
 
 namespace fenrebex.Pages
 {
-    public partial class ReportSampleClassification : BasePage
+    public partial class ReportSampleClassification : fenrebex.Base.BasePage
     {
         protected void DropDataBound(object sender, EventArgs e)
         {
