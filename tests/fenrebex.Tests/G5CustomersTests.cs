@@ -251,5 +251,42 @@ namespace fenrebex.Tests
             Assert.Equal("C", Site.Sql("SELECT InvStatus FROM tbl_InvoiceMas WHERE InvNo = @p0", invNo));
             Assert.Contains(debit, await browser.Post(Invoice, Content + "btExportDebit", "Export Debit"));
         }
+
+        const string Groups = "/Pages/EmailGroup.aspx";
+
+        [Fact]
+        public async Task EmailGroupCreatesAGroupAndModifiesOnlyAGroupThatExists()
+        {
+            string name = "Phòng Kế toán " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Groups);
+            Assert.Contains("Đã tạo nhóm thư mới nhận thành công!", await browser.Post(Groups, Content + "ddlOfficeID", "1", Content + "ddlStatus", "A",
+                Content + "txtEmailGroupName", name, Content + "txtEmailAddressList", "ketoan@example.com", Content + "btSave", "Lưu"));
+            string id = Convert.ToString(Site.Sql("SELECT EmailGroupID FROM tbl_EmailSetting WHERE EmailGroupName = @p0", name));
+            Assert.Equal(20, id.Length);
+            Assert.Contains("Đã cập nhật nhóm thư mới nhận thành công!", await browser.Post(Groups, Content + "txtEmailGroupID", id, Content + "ddlOfficeID", "1",
+                Content + "ddlStatus", "I", Content + "txtEmailGroupName", name, Content + "txtEmailAddressList", "ketoan@example.com;thuquy@example.com", Content + "btSave", "Lưu"));
+            Assert.Equal("I", Site.Sql("SELECT Status FROM tbl_EmailSetting WHERE EmailGroupID = @p0", id));
+            Assert.Contains("Đã có lỗi trong quá trình cập nhật!", await browser.Post(Groups, Content + "txtEmailGroupID", "EG" + Unique(), Content + "ddlOfficeID", "1",
+                Content + "ddlStatus", "A", Content + "txtEmailGroupName", name, Content + "btSave", "Lưu"));
+        }
+
+        [Fact]
+        public async Task EmailGroupFindsGroupsWhateverTheAccentsAndPagesThemThroughItsPageMethod()
+        {
+            string tag = Unique();
+            Site.Sql("INSERT INTO tbl_EmailSetting (EmailGroupID, OfficeID, EmailGroupName, SearchName, Status) VALUES (@p0, '1', @p1, @p2, 'A')",
+                "EG" + tag + "0000000000", "Kinh doanh miền Bắc " + tag, "Kinh doanh mien Bac " + tag);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Groups);
+            Assert.Contains("getCode(\"EG" + tag, await browser.Post(Groups, Content + "txtSearch", "kinh doanh miền bắc " + tag.ToLower(), Content + "btSearch", "Tìm kiếm"));
+            using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
+            {
+                System.Net.Http.StringContent body = new System.Net.Http.StringContent("{\"numberRecords\":10,\"pageIndex\":1,\"sreachvalue\":\"mien bac " + tag + "\"}",
+                    System.Text.Encoding.UTF8, "application/json");
+                string json = await (await client.PostAsync(Site.Address + Groups + "/selectionGetAll", body)).Content.ReadAsStringAsync();
+                Assert.Contains("EG" + tag + "0000000000|Kinh doanh", json);
+            }
+        }
     }
 }
