@@ -265,5 +265,50 @@ namespace fenrebex.Tests
             Assert.Equal("Saved 1 review(s).", Alert(await browser.Post(page, "due" + key, day.AddDays(7).ToString("dd/MM/yyyy"), "st" + key, "Completed", "rm" + key, "ok", Content + "btSave", "Save")));
             Assert.Equal(day.AddDays(7).ToString("yyyy-MM-dd"), Site.Sql("SELECT Report_DueDate FROM tbl_CSR_Logbook_Reviewer WHERE OfficeID = '1' AND Code = @p0 AND Status = 'Completed' AND CompletedOn IS NOT NULL", code));
         }
+
+        /// <summary>A revenue and an expense journal of office 1 on a day of their own; returns the revenue journal's code.</summary>
+        static int Journals(out DateTime day, out string content)
+        {
+            int code = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(Code), 0) + 1 FROM tbl_gl_jrnlmst WHERE OfficeID = '1'"));
+            day = new DateTime(2091, 1, 1).AddDays(code % 20000);
+            content = "Fee " + Unique();
+            for (int i = 0; i < 2; i++)
+            {
+                Site.Sql("INSERT INTO tbl_gl_jrnlmst (Code, OfficeID, JrnlID, JrnlType, TrDate, TrMonth) VALUES (@p0, '1', @p1, @p2, @p3, @p4)",
+                    code + i, "JN" + (code + i), i == 0 ? "REV" : "EXP", day.ToString("yyyy-MM-dd"), day.ToString("yyyy-MM"));
+                Site.Sql("INSERT INTO tbl_gl_jrnldtl (Code, Line, OfficeID, TrDate, TrMonth, DRCR, TrAmt, VATYN, VATRate, VATAmt, TotalAmt, PaymentContent) VALUES (@p0, 1, '1', @p1, @p2, @p3, @p4, 'N', 10, 0, @p4, @p5)",
+                    code + i, day.ToString("yyyy-MM-dd"), day.ToString("yyyy-MM"), i == 0 ? "C" : "D", i == 0 ? 1000 : 300, content + (i == 0 ? " rev" : " exp"));
+            }
+            return code;
+        }
+
+        [Fact]
+        public async Task RevenueAndExpenseSummaryListsTheDaysJournalLinesAndAsksForADay()
+        {
+            const string page = "/Pages/AC_Summary_Rev_Exp.aspx";
+            DateTime day; string content;
+            Journals(out day, out content);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.StartsWith("Enter the transaction date", Alert(await browser.Post(page, Content + "btSearch", "Search")));
+            string html = Regex.Replace(await browser.Post(page, Content + "txtTrDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Search"), "<[^>]*>|\\s+", "");
+            // Payment content, amount, VAT rate, then the revenue or the expense total (zero VAT amounts and totals show blank).
+            Assert.Contains(content.Replace(" ", "") + "rev1,00010%1,000", html);
+            Assert.Contains(content.Replace(" ", "") + "exp30010%300", html);
+        }
+
+        [Fact]
+        public async Task RevenueAndExpenseSummarySavesWhichLinesBearVAT()
+        {
+            const string page = "/Pages/AC_Summary_Rev_Exp.aspx";
+            DateTime day; string content;
+            int code = Journals(out day, out content);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtTrDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Search");
+            Assert.Equal("Saved 1 line(s).", Alert(await browser.Post(page, Content + "gvJrnlDetail$ctl02$ckVATYN", "on", Content + "btSave", "Save")));
+            Assert.Equal(1100m, Convert.ToDecimal(Site.Sql("SELECT TotalAmt FROM tbl_gl_jrnldtl WHERE OfficeID = '1' AND Code = @p0 AND VATYN = 'Y'", code)));
+            Assert.Equal("N", Site.Sql("SELECT VATYN FROM tbl_gl_jrnldtl WHERE OfficeID = '1' AND Code = @p0", code + 1));
+        }
     }
 }

@@ -345,6 +345,95 @@ BEGIN
 END
 GO
 
+-- AC_Summary_Rev_Exp: the journals (cls_tbl_gl_jrnlmst, the columns the pages read) and their lines
+-- (cls_tbl_gl_jrnldtl); a line on the credit side (DRCR 'C') is revenue, on the debit side expense.
+CREATE TABLE dbo.tbl_gl_jrnlmst (
+    Code int NOT NULL,
+    Name nvarchar(200) NULL,
+    OfficeID nvarchar(50) NOT NULL,
+    TrYear nvarchar(4) NULL,
+    TrMonth nvarchar(7) NULL,
+    TrDate nvarchar(10) NULL,
+    JrnlID nvarchar(50) NULL,
+    JrnlType nvarchar(50) NULL,
+    JrnlCategory nvarchar(50) NULL,
+    CurrCode nvarchar(10) NULL,
+    PaymentContent nvarchar(500) NULL,
+    CancelYN nvarchar(1) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn nvarchar(50) NULL,
+    PRIMARY KEY (OfficeID, Code)
+)
+GO
+CREATE TABLE dbo.tbl_gl_jrnldtl (
+    Code int NOT NULL,
+    Line int NOT NULL,
+    OfficeID nvarchar(50) NOT NULL,
+    LineType nvarchar(20) NULL,
+    BaseCode int NULL,
+    BaseLine int NULL,
+    TgrtCode int NULL,
+    TgrtLine int NULL,
+    BA_Code nvarchar(50) NULL,
+    GroupCode nvarchar(50) NULL,
+    BuzCode nvarchar(50) NULL,
+    TrYear nvarchar(4) NULL,
+    TrMonth nvarchar(7) NULL,
+    TrDate nvarchar(10) NULL,
+    RefName nvarchar(200) NULL,
+    AccCode nvarchar(50) NULL,
+    AccName nvarchar(200) NULL,
+    DRCR nvarchar(1) NULL,
+    TrAmt decimal(18, 2) NULL,
+    Culture nvarchar(10) NULL,
+    CurrCode nvarchar(10) NULL,
+    ExchangeRate decimal(18, 4) NULL,
+    ExCurrCode nvarchar(10) NULL,
+    VATYN nvarchar(1) NULL,
+    VATRate decimal(18, 2) NULL,
+    VATAmt decimal(18, 2) NULL,
+    TotalAmt decimal(18, 2) NULL,
+    PaymentContent nvarchar(500) NULL,
+    PaymentContent2 nvarchar(500) NULL,
+    Jrnl_Code int NULL,
+    Jrnl_Name nvarchar(200) NULL,
+    Budget_Code nvarchar(50) NULL,
+    Budget_Line nvarchar(50) NULL,
+    Budget_Name nvarchar(200) NULL,
+    Cap_Code nvarchar(50) NULL,
+    Cap_Line nvarchar(50) NULL,
+    Cap_Name nvarchar(200) NULL,
+    PRIMARY KEY (OfficeID, Code, Line)
+)
+GO
+-- The journal lines of an office on a day (yyyy-MM-dd, '' for any) of a month (yyyy-MM, '' for any),
+-- with their revenue (credit) and expense (debit) totals; cancelled journals left out.
+CREATE PROCEDURE dbo.AC_Summary_Rev_Exp_List @OfficeID nvarchar(50), @TrDate nvarchar(10), @TrMonth nvarchar(7)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT d.Code, m.JrnlID AS JrnlCode, m.JrnlType AS JrnlTypeCode, d.Line, d.TrDate, d.TrMonth, d.CurrCode, d.AccCode, d.DRCR AS DrCr,
+           d.PaymentContent, d.TrAmt, ISNULL(d.VATYN, 'N') AS VATYN, ISNULL(d.VATRate, 0) AS VATRate, ISNULL(d.VATAmt, 0) AS VATAmt,
+           CASE WHEN d.DRCR = 'C' THEN d.TotalAmt ELSE 0 END AS TotalAmt_Rev,
+           CASE WHEN d.DRCR = 'D' THEN d.TotalAmt ELSE 0 END AS TotalAmt_Exp
+    FROM tbl_gl_jrnldtl d
+    INNER JOIN tbl_gl_jrnlmst m ON m.OfficeID = d.OfficeID AND m.Code = d.Code
+    WHERE d.OfficeID = @OfficeID AND ISNULL(m.CancelYN, 'N') <> 'Y'
+      AND (@TrDate = '' OR d.TrDate = @TrDate)
+      AND (@TrMonth = '' OR d.TrMonth = @TrMonth)
+    ORDER BY d.TrDate, d.Code, d.Line;
+END
+GO
+-- Marks whether a journal line bears VAT: its VAT amount and total follow from its rate.
+CREATE PROCEDURE dbo.AC_Summary_Rev_Exp_SaveVAT @OfficeID nvarchar(50), @Code int, @Line int, @VATYN nvarchar(1)
+AS
+    UPDATE tbl_gl_jrnldtl
+    SET VATYN = @VATYN,
+        VATAmt = CASE WHEN @VATYN = 'Y' THEN ROUND(ISNULL(TrAmt, 0) * ISNULL(VATRate, 0) / 100, 2) ELSE 0 END,
+        TotalAmt = ISNULL(TrAmt, 0) + CASE WHEN @VATYN = 'Y' THEN ROUND(ISNULL(TrAmt, 0) * ISNULL(VATRate, 0) / 100, 2) ELSE 0 END
+    WHERE OfficeID = @OfficeID AND Code = @Code AND Line = @Line AND ISNULL(VATYN, 'N') <> @VATYN
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
@@ -354,7 +443,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1604', N'Bảng điều khiển CSR', N'CSR dashboard', N'16', N'~/Pages/CSR_Dashboard.aspx', N'CSR_Dashboard', 4),
     (N'1605', N'Lịch đánh giá', N'Audit booking list', N'16', N'~/Pages/CSR_Schedule_Sheet.aspx', N'CSR_Schedule_Sheet', 5),
     (N'1606', N'Lịch kiểm toán viên', N'Auditors schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Auditors.aspx', N'CSR_Schedule_Sheet_Auditors', 6),
-    (N'1607', N'Lịch người duyệt', N'Reviewers schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Reviewers.aspx', N'CSR_Schedule_Sheet_Reviewers', 7)
+    (N'1607', N'Lịch người duyệt', N'Reviewers schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Reviewers.aspx', N'CSR_Schedule_Sheet_Reviewers', 7),
+    (N'1608', N'So sánh thu chi', N'Revenue and expense summary', N'16', N'~/Pages/AC_Summary_Rev_Exp.aspx', N'AC_Summary_Rev_Exp', 8)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

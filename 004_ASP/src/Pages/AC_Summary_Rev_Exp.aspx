@@ -1,4 +1,4 @@
-<%@ Page Title="Expenditure & Revenue Comparison" Language="C#" MasterPageFile="~/iContent_v3_1.Master" AutoEventWireup="true" Inherits="fenrebex.Pages.AC_Summary_Rev_Exp" %>
+<%@ Page Title="Expenditure & Revenue Comparison" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" Inherits="fenrebex.Pages.AC_Summary_Rev_Exp" %>
 <asp:Content ID="Content1" runat="server" ContentPlaceHolderID="ContentPlaceHolderHome">
     <asp:UpdatePanel runat="server" ID="updMain">
     <ContentTemplate>
