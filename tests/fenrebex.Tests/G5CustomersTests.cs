@@ -288,5 +288,35 @@ namespace fenrebex.Tests
                 Assert.Contains("EG" + tag + "0000000000|Kinh doanh", json);
             }
         }
+
+        const string MailSettings = "/Pages/EmailConfig.aspx";
+
+        [Fact]
+        public async Task EmailConfigSavesASettingWithItsHtmlBodyAndMenusAndLoadsItBack()
+        {
+            string subject = "Hóa đơn tháng " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(MailSettings);
+            Assert.Contains("Đã lưu cài đặt", await browser.Post(MailSettings, Content + "ddlEmailType", "INVOICE", Content + "ddlOffice", "1",
+                Content + "txtEmailFrom", "billing@example.com", Content + "txtSubject", subject, Content + "cke_body", "<p>Kính gửi Quý khách,</p>",
+                Content + "gvMenu$ctl02$ckSelect", "on", Content + "gvMenu$ctl04$ckSelect", "on", Content + "btSave", "Lưu"));
+            string id = Convert.ToString(Site.Sql("SELECT EmailID FROM tbl_EmailConfig WHERE EmailSubject = @p0", subject));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_EmailConfigMenu WHERE EmailID = @p0", id)));
+            await browser.Get(MailSettings);
+            string html = await browser.Post(MailSettings, Content + "hdnCode", id, Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("&lt;p&gt;K&#237;nh gửi Qu&#253; kh&#225;ch,&lt;/p&gt;</textarea>", html);
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(html, "checked=\"checked\"").Count);
+        }
+
+        [Fact]
+        public async Task EmailConfigListsTheSettingsOfAKindAndSaysWhenOneIsMissing()
+        {
+            string subject = "Quotation " + Unique();
+            Site.Sql("INSERT INTO tbl_EmailConfig (EmailID, EmailType, OfficeID, EmailSubject) SELECT ISNULL(MAX(EmailID), 0) + 1, 'QUOTATION', '1', @p0 FROM tbl_EmailConfig", subject);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(MailSettings);
+            Assert.Contains(subject, await browser.Post(MailSettings, Content + "ddlEmailType", "QUOTATION", Content + "ddlOffice", "1", Content + "btSearch", "Tìm kiếm"));
+            Assert.Contains("Không tìm thấy cài đặt 999999.", await browser.Post(MailSettings, Content + "hdnCode", "999999", Content + "btSearch", "Tìm kiếm"));
+        }
     }
 }

@@ -17,7 +17,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using Microsoft.Reporting.WebForms;
     using System.Xml.Linq;
-    using IControl;
     using AjaxControlToolkit;
     using CKEditor.NET;
     using Control = System.Web.UI.Control;
@@ -2377,10 +2376,7 @@ public class pages_emailconfig_aspx : fenrebex.Pages.EmailConfig, System.Web.Ses
             #line default
             #line hidden
             #line 136 "/Pages/EmailConfig.aspx"
-            // With custom paging the grid does not slice the data itself. The bound rows are shown
-            // as one page, and the pager is drawn from VirtualItemCount, which the code behind
-            // must set. For example, 35 items at 10 per page give 4 pager links.
-            __ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             
             #line default
             #line hidden
@@ -3097,9 +3093,8 @@ public class pages_emailconfig_aspx : fenrebex.Pages.EmailConfig, System.Web.Ses
             this.__BuildControlTree(this);
             this.AddWrappedFileDependencies(global::ASP.pages_emailconfig_aspx.__fileDependencies);
             #line 9 "/Pages/EmailConfig.aspx"
-            // Request validation is turned off for this page, so the HTML body posted from
-            // cke_body reaches the server instead of being rejected as markup.
-            this.ValidateRequestMode = System.Web.UI.ValidateRequestMode.Disabled;
+            // ValidateRequestMode is not set: Mono has no such property; request validation is off for the site (web.config),
+            // so the HTML body posted from cke_body reaches the server.
             
             #line default
             #line hidden
