@@ -48,7 +48,6 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ReportNotesAsksForTheNoteThenAddsOpensChangesAndDeletesIt()
         {
-            const string Content = "ctl00$ContentPlaceHolderHome$";
             const string page = "/Pages/ReportNotes.aspx";
             string note = "Note " + Unique();
             Site.Browser browser = await Site.LoggedIn();
@@ -61,6 +60,57 @@ namespace fenrebex.Tests
             Assert.Equal(note + " (revised)", Site.Sql("SELECT NoteEN FROM tbl_ReportNotes WHERE ID = @p0", int.Parse(id)));
             Assert.Contains("Deleting data successful!", await browser.Post(page, Content + "hdnID", id, Content + "btDelete", "Xóa"));
             Assert.Null(Site.Sql("SELECT NoteEN FROM tbl_ReportNotes WHERE ID = @p0", int.Parse(id)));
+        }
+
+        const string Content = "ctl00$ContentPlaceHolderHome$";
+
+        /// <summary>A worksheet (report) of one sample with two results, neither verified yet.</summary>
+        static string Report(string u)
+        {
+            string ws = "WS" + u;
+            Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceivingNo, Applicant, Applicant_CustID, LabDueDate, ReportDueDate) VALUES ('1', '2026', 0, @p0, 'New', @p1, N'Công ty A', 5, '2026-12-20', '2026-12-24')", ws, "R" + u);
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description) VALUES ('1', @p0, @p1, N'Gạo')", "R" + u, "IH" + u);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabMngConfirmYN) VALUES ('1', @p0, @p1, 'PB', 'M1', '0.1', 'Y', 'N')", ws, "R" + u);
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, Result, SubConfirmYN, LabMngConfirmYN) VALUES ('1', @p0, @p1, 'CD', 'M1', '0.2', 'N', 'N')", ws, "R" + u);
+            return ws;
+        }
+
+        [Fact]
+        public async Task VerifyReportFindsTheReportBySampleAndMarksItVerifiedOnceTheLeaderVerifiedEachResult()
+        {
+            string u = Unique(), ws = Report(u);
+            const string page = "/Pages/VerifyReport.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("getcode('" + ws + "')", await browser.Post(page, Content + "txtIHNo", "IH" + u, Content + "btSearch", ""));
+            Assert.Contains("value=\"" + ws + "\"", await browser.Post(page, Content + "hdnWorkSheetNo", ws, Content + "btSearch", ""));
+            Assert.Contains("Not all results are verified yet.", await browser.Post(page, Content + "btSave", ""));
+            Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'Y' WHERE WorkSheetNo = @p0", ws);
+            Assert.Contains("Saving data successful!", await browser.Post(page, Content + "btSave", ""));
+            Assert.Equal("Verified", Site.Sql("SELECT Status FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
+            Assert.Equal("Verified", Site.Sql("SELECT Status FROM tbl_SampleRegisterStatusLog WHERE WorksheetNo = @p0", ws));
+            Assert.Contains("/Pages/LMGVerification.aspx", (await browser.Post(page, Content + "btLMGVerify", "")) != null ? browser.Url : "");
+        }
+
+        [Fact]
+        public async Task FinalizeReportKeepsTheNotesAndFinalizesOnceTheLabManagerVerifiedEachResult()
+        {
+            string u = Unique(), ws = Report(u);
+            const string page = "/Pages/Finalize%20Report.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, Content + "txtWorkSheetNo", ws, Content + "btSearch", "");
+            Assert.Contains("C&#244;ng ty A", html);
+            Match select = Regex.Match(html, "__doPostBack\\(&#39;([^&]*lkbRegistrationNo)&#39;");
+            html = await browser.Post(page, "__EVENTTARGET", select.Groups[1].Value);
+            Assert.Contains("0.2", html);
+            Assert.Contains("Please enter the notes.", await browser.Post(page, Content + "txtNotes", "", Content + "btSave", ""));
+            Assert.Contains("Saving data successful!", await browser.Post(page, Content + "txtNotes", "Mẫu do khách hàng gửi", Content + "btSave", ""));
+            Assert.Equal("Mẫu do khách hàng gửi", Site.Sql("SELECT Note FROM tbl_WorkSheetNote WHERE WorkSheetNo = @p0", ws));
+            Assert.Contains("Not all results are verified by the lab manager.", await browser.Post(page, Content + "btFinalized", ""));
+            Site.Sql("UPDATE tbl_TestRegister SET LabMngConfirmYN = 'Y' WHERE WorkSheetNo = @p0", ws);
+            Assert.Contains("The report is finalized.", await browser.Post(page, Content + "btFinalized", ""));
+            Assert.Equal("Finalized", Site.Sql("SELECT Status FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
         }
     }
 }

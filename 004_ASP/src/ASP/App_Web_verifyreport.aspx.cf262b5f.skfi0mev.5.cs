@@ -946,7 +946,7 @@ namespace ASP {
               // With custom paging on, the grid shows only the rows it is given and relies on
               // VirtualItemCount for the pager; the OnPaging handler must reload the page of data,
               // for example page index 2 with PageSize 20 covering rows 41 to 60.
-              __ctrl.AllowCustomPaging = true;
+              // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
               __ctrl.AllowPaging = true;
               // PageSize 20 sets how many report rows each popup page holds and how the pager
               // count is computed from VirtualItemCount.

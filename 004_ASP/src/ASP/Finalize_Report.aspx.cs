@@ -2027,7 +2027,7 @@ namespace ASP {
             // With custom paging the grid shows only the rows it is given as the current page.
             // VirtualItemCount must be set for the pager to know the page count. With PageSize 20,
             // page index 2 covers rows 41 to 60.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 20;
             this.@__BuildControl__control78(@__ctrl.Columns);

@@ -108,12 +108,72 @@ BEGIN
 END
 GO
 
+-- VerifyReport and Finalize Report: the worksheets (tbl_SampleRegister) of an office by number and
+-- sample, their report status, and the notes of a worksheet's report.
+CREATE PROCEDURE dbo.GetSampleRegisterAdvance @Location nvarchar(50), @RegistrationNo nvarchar(50), @IHNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.WorksheetNo AS WorkSheetNo, r.ReceivingNo, CONVERT(nvarchar(11), r.LabDueDate, 106) AS LabDueDate,
+           CONVERT(nvarchar(11), r.ReportDueDate, 106) AS ReportDueDate, r.TYear, ISNULL(r.Status, '') AS Status,
+           ISNULL(r.Applicant, '') AS [Applicant Name], r.Applicant_CustID
+    FROM tbl_SampleRegister r
+    WHERE r.Location = @Location
+      AND (ISNULL(@RegistrationNo, '') = '' OR r.WorksheetNo LIKE '%' + @RegistrationNo + '%')
+      AND (ISNULL(@IHNo, '') = '' OR EXISTS (SELECT 1 FROM tbl_SampleDetail s WHERE s.OfficeID = r.Location
+           AND s.ReceivingNo = r.ReceivingNo AND s.IHNO LIKE '%' + @IHNo + '%'))
+    ORDER BY r.WorksheetNo DESC;
+END
+GO
+-- A worksheet's report status, kept in its history; the caller counts the rows changed.
+CREATE PROCEDURE dbo.UpdateSampleStatus @Location nvarchar(50), @WorksheetNo nvarchar(50), @Status nvarchar(50),
+    @UdpType nvarchar(50), @UpdatedBy nvarchar(50), @UpdatedTime nvarchar(30)
+AS
+BEGIN
+    UPDATE tbl_SampleRegister SET Status = @Status, LatestUpdatedBy = @UpdatedBy, LatestUpdatedTime = CAST(@UpdatedTime AS datetime)
+    WHERE Location = @Location AND WorksheetNo = @WorksheetNo;
+    INSERT INTO tbl_SampleRegisterStatusLog (WorksheetNo, Status, UpdatedBy, UpdatedTime)
+    SELECT @WorksheetNo, @Status, @UpdatedBy, CAST(@UpdatedTime AS datetime)
+    WHERE EXISTS (SELECT 1 FROM tbl_SampleRegister WHERE Location = @Location AND WorksheetNo = @WorksheetNo);
+END
+GO
+CREATE TABLE dbo.tbl_WorkSheetNote (
+    OfficeID nvarchar(50) NOT NULL,
+    WorkSheetNo nvarchar(50) NOT NULL,
+    Line int NOT NULL,
+    Note nvarchar(max) NULL,
+    PRIMARY KEY (OfficeID, WorkSheetNo, Line)
+)
+GO
+CREATE PROCEDURE dbo.InsertReportNote @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50), @Line int, @Note nvarchar(max)
+AS
+BEGIN
+    DELETE FROM tbl_WorkSheetNote WHERE OfficeID = @OfficeID AND WorkSheetNo = @WorkSheetNo AND Line = @Line;
+    INSERT INTO tbl_WorkSheetNote (OfficeID, WorkSheetNo, Line, Note) VALUES (@OfficeID, @WorkSheetNo, @Line, @Note);
+END
+GO
+CREATE PROCEDURE dbo.GetReportNotes @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT OfficeID, WorkSheetNo, Line, Note FROM tbl_WorkSheetNote WHERE OfficeID = @OfficeID AND WorkSheetNo = @WorkSheetNo ORDER BY Line;
+END
+GO
+CREATE PROCEDURE dbo.DeleteReportNote @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    DELETE FROM tbl_WorkSheetNote WHERE OfficeID = @OfficeID AND WorkSheetNo = @WorkSheetNo;
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
     (N'1401', N'Lý do sửa BC', N'Remark for revised', N'14', N'~/Pages/RemarkRevised.aspx', N'RemarkRevised', 1),
     (N'1402', N'Hình ảnh báo cáo', N'Report images', N'14', N'~/Pages/UploadImage.aspx', N'UploadImage', 2),
-    (N'1403', N'Ghi chú trên báo cáo', N'Report notes', N'14', N'~/Pages/ReportNotes.aspx', N'ReportNotes', 3)
+    (N'1403', N'Ghi chú trên báo cáo', N'Report notes', N'14', N'~/Pages/ReportNotes.aspx', N'ReportNotes', 3),
+    (N'1404', N'Nhập và Duyệt kết quả', N'Verify report', N'14', N'~/Pages/VerifyReport.aspx', N'VerifyReport', 4),
+    (N'1405', N'Finalize Report', N'Finalize Report', N'14', N'~/Pages/Finalize Report.aspx', N'Finalize_Report', 5)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO
