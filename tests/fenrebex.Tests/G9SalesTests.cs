@@ -168,5 +168,77 @@ namespace fenrebex.Tests
             Assert.Equal("0350", Status(rejected));
             Assert.Equal("Thiếu hàng", Site.Sql("SELECT Reject_Reason FROM tbl_SO WHERE Code = @p0", rejected));
         }
+
+        const string PriceList = "/Pages/WH_Sale_PriceList.aspx";
+
+        /// <summary>The page's new-price boxes as the browser would post them, the item's box set to the price given.</summary>
+        static string[] NewPrices(string html, string itemName, string price)
+        {
+            var fields = new System.Collections.Generic.List<string>();
+            foreach (string row in html.Split(new[] { "<tr" }, StringSplitOptions.None))
+            {
+                var box = System.Text.RegularExpressions.Regex.Match(row, "<input[^>]*value=\"([^\"]*)\"[^>]*name=\"([^\"]*txtNewPrice)\"");
+                if (box.Success)
+                {
+                    fields.Add(box.Groups[2].Value);
+                    fields.Add(row.Contains(">" + itemName + "<") ? price : box.Groups[1].Value);
+                }
+            }
+            return fields.ToArray();
+        }
+
+        static string[] With(string[] fields, params string[] more)
+        {
+            var all = new System.Collections.Generic.List<string>(fields);
+            all.AddRange(more);
+            return all.ToArray();
+        }
+
+        [Fact]
+        public async Task PriceListSetsUpTheItemsWithStockThenSavesAndApprovesNewPrices()
+        {
+            int item = Unique();
+            string name = "Pump " + item;
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Price, PRNT_Code, PRNT_Name) VALUES (@p0, @p1, @p2, 100, 60, 'Pumps')", item, "P" + item, name);
+            Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (1, @p0, 8, 0, 2)", item);
+            Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (2, @p0, 4, 0, 1)", item);
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(PriceList, await browser.Get("/Default.aspx"));
+            await browser.Get(PriceList);
+            Assert.Contains("Chưa nhập tên bảng giá.", await browser.Post(PriceList, Content + "txtName", "", Content + "btPriceInit", "Khởi tạo"));
+            string html = await browser.Post(PriceList, Content + "txtName", "List " + item, Content + "txtFromDate", "01/12/2026",
+                Content + "txtToDate", "31/12/2026", Content + "btPriceInit", "Khởi tạo");
+            Assert.Contains("Đã khởi tạo bảng giá", html);
+            string row = html.Substring(html.IndexOf(">" + name + "<"));
+            Assert.Contains("value=\"12\"", row.Substring(0, row.IndexOf("</tr>")));
+            Assert.Contains("value=\"3\"", row.Substring(0, row.IndexOf("</tr>")));
+
+            Assert.Contains("Giá bán không hợp lệ: " + name, await browser.Post(PriceList, With(NewPrices(html, name, "abc"), Content + "btSave", "Lưu")));
+            html = await browser.Post(PriceList, With(NewPrices(html, name, "125.5"), Content + "btSave", "Lưu"));
+            Assert.Contains("Đã lưu", html);
+            Assert.Equal(100m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", item)));
+            html = await browser.Post(PriceList, Content + "btApproval", "Aprroval");
+            Assert.Contains("Đã duyệt bảng giá", html);
+            Assert.Equal(125.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", item)));
+            Assert.Contains("đã được duyệt", await browser.Post(PriceList, Content + "btApproval", "Aprroval"));
+        }
+
+        [Fact]
+        public async Task PriceListIsRejectedWithAReasonOrCancelled()
+        {
+            string name = "List " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(PriceList);
+            await browser.Post(PriceList, Content + "txtName", name, Content + "btPriceInit", "Khởi tạo");
+            object code = Site.Sql("SELECT Code FROM tbl_SL_Price WHERE Name = @p0", name);
+            Assert.Contains("Chưa nhập lý do từ chối", await browser.Post(PriceList, Content + "btReject", "Reject"));
+            Assert.Contains("Đã từ chối bảng giá " + code, await browser.Post(PriceList, Content + "txtSO_Remark", "Giá cao", Content + "btReject", "Reject"));
+            Assert.Equal("R", Site.Sql("SELECT Status FROM tbl_SL_Price WHERE Code = @p0", code));
+            Assert.Contains("getCode(&#39;" + code + "&#39;)", await browser.Post(PriceList, Content + "hdnCode", "", Content + "txtName", name, Content + "btSearch", "Tìm kiếm"));
+            await browser.Post(PriceList, Content + "hdnCode", code.ToString(), Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("Đã hủy bảng giá " + code, await browser.Post(PriceList, Content + "btCal", "Cancel"));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SL_Price1 WHERE Code = @p0", code)));
+        }
     }
 }

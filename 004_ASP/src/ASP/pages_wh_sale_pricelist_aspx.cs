@@ -2003,9 +2003,7 @@ namespace ASP {
             @__ctrl.ID = "gvFA_PO";
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.EnableModelValidation = true;
-            // EnableModelValidation and AllowCustomPaging are set here, but this grid has no
-            // paging handler of its own.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.CssClass = "table table-sm table-bordered small w-100";
             @__ctrl.HeaderStyle.CssClass = "iGridViewHeader";
             // Columns must be added before the first data bind, or rows are built without these
@@ -2671,9 +2669,7 @@ namespace ASP {
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.EnableModelValidation = true;
             @__ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
-            // With AllowCustomPaging, the grid shows only the rows it is bound to. The page count
-            // comes from VirtualItemCount, not from the size of the bound data.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.AllowPaging = true;
             // Each page of the popup list holds 20 rows.
             @__ctrl.PageSize = 20;

@@ -384,12 +384,117 @@ BEGIN
 END
 GO
 
+-- WH_Sale_PriceList: a sale price list of a period (cls_tbl_SL_Price, with its status: N new, A approved, R rejected)
+-- and its lines, one an item (cls_tbl_SL_Price1: stock, incoming quantity, price and the new price).
+CREATE TABLE dbo.tbl_SL_Price (
+    Code int NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NULL,
+    OfficeID nvarchar(50) NULL,
+    TrDate nvarchar(20) NULL,
+    FrDate nvarchar(20) NULL,
+    ToDate nvarchar(20) NULL,
+    Remark nvarchar(500) NULL,
+    Status nvarchar(10) NULL
+)
+GO
+CREATE TABLE dbo.tbl_SL_Price1 (
+    Code int NOT NULL,
+    Line int NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    Cat1_Code int NULL,
+    Cat1_Name nvarchar(400) NULL,
+    CIName nvarchar(400) NULL,
+    WhsQty decimal(18, 4) NULL,
+    Price decimal(18, 4) NULL,
+    PurQty decimal(18, 4) NULL,
+    NewPrice decimal(18, 4) NULL
+)
+GO
+-- A new list of the period (dates yyyy-MM-dd) with every item: its stock and incoming quantity over the warehouses,
+-- its price as the new price. Answers with the list's code.
+CREATE PROCEDURE dbo.WH_Sale_PriceList_Init @Name nvarchar(200), @FrDate nvarchar(20), @ToDate nvarchar(20), @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Code int = (SELECT ISNULL(MAX(Code), 0) + 1 FROM tbl_SL_Price);
+    INSERT INTO tbl_SL_Price (Code, Name, OfficeID, TrDate, FrDate, ToDate, Status)
+    VALUES (@Code, @Name, @OfficeID, CONVERT(nvarchar(10), GETDATE(), 120), @FrDate, @ToDate, 'N');
+    INSERT INTO tbl_SL_Price1 (Code, Line, OfficeID, Cat1_Code, Cat1_Name, CIName, WhsQty, Price, PurQty, NewPrice)
+    SELECT @Code, ROW_NUMBER() OVER (ORDER BY c.Code), @OfficeID, c.Code, c.CatName, ISNULL(c.NameAlias, ''),
+           ISNULL((SELECT SUM(w.OnHand) FROM tbl_CAT_WH w WHERE w.CAT1_Code = c.Code), 0), ISNULL(c.Price, 0),
+           ISNULL((SELECT SUM(w.PR_ORDER) FROM tbl_CAT_WH w WHERE w.CAT1_Code = c.Code), 0), ISNULL(c.Price, 0)
+    FROM tbl_CAT1 c;
+    SELECT @Code AS Code;
+END
+GO
+CREATE PROCEDURE dbo.WH_Sale_PriceList_List @Name nvarchar(200)
+AS
+    SELECT Code, Name, ISNULL(Remark, '') AS Remark FROM tbl_SL_Price
+    WHERE @Name = '' OR Name LIKE '%' + @Name + '%' ORDER BY Code DESC
+GO
+CREATE PROCEDURE dbo.WH_Sale_PriceList_Get @Code nvarchar(20)
+AS
+    SELECT Name, SUBSTRING(FrDate, 9, 2) + '/' + SUBSTRING(FrDate, 6, 2) + '/' + LEFT(FrDate, 4) AS FrDate,
+           SUBSTRING(ToDate, 9, 2) + '/' + SUBSTRING(ToDate, 6, 2) + '/' + LEFT(ToDate, 4) AS ToDate, Status, Remark
+    FROM tbl_SL_Price WHERE CAST(Code AS nvarchar(20)) = @Code
+GO
+-- The list's lines with the category (the item's parent) they are shown under.
+CREATE PROCEDURE dbo.WH_Sale_PriceList_Lines @Code nvarchar(20)
+AS
+    SELECT d.Code, d.Line, d.Cat1_Code AS CAT1_Code, d.Cat1_Name AS CAT1_Name, d.CIName, d.WhsQty, d.Price, d.PurQty, d.NewPrice,
+           CAST(ISNULL(c.PRNT_Code, 0) AS nvarchar(20)) AS CatCode, ISNULL(NULLIF(c.PRNT_Name, ''), N'Khác') AS CatName
+    FROM tbl_SL_Price1 d LEFT JOIN tbl_CAT1 c ON c.Code = d.Cat1_Code
+    WHERE CAST(d.Code AS nvarchar(20)) = @Code
+    ORDER BY CatName, d.Line
+GO
+-- The new price of an item of a list that is not approved yet.
+CREATE PROCEDURE dbo.WH_Sale_PriceList_SaveLine @Code nvarchar(20), @Cat1_Code nvarchar(20), @NewPrice decimal(18, 4)
+AS
+    UPDATE tbl_SL_Price1 SET NewPrice = @NewPrice
+    WHERE CAST(Code AS nvarchar(20)) = @Code AND CAST(Cat1_Code AS nvarchar(20)) = @Cat1_Code
+      AND EXISTS (SELECT 1 FROM tbl_SL_Price p WHERE p.Code = tbl_SL_Price1.Code AND ISNULL(p.Status, 'N') <> 'A')
+GO
+-- Approves a list (SIGN: its new prices become the items' prices), rejects it with the reason (REJECT: the new prices
+-- go back to the prices) or cancels it (CAL: the list is removed); an approved list stays as it is.
+CREATE PROCEDURE dbo.WH_Sale_PriceList_Decide @Code nvarchar(20), @Action nvarchar(10), @Reason nvarchar(500), @UserID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Status nvarchar(10) = (SELECT ISNULL(Status, 'N') FROM tbl_SL_Price WHERE CAST(Code AS nvarchar(20)) = @Code);
+    IF @Status IS NULL
+        SELECT N'Không tìm thấy bảng giá ' + @Code + N'.' AS Msg;
+    ELSE IF @Status = 'A'
+        SELECT N'Bảng giá ' + @Code + N' đã được duyệt.' AS Msg;
+    ELSE IF @Action = 'SIGN'
+    BEGIN
+        UPDATE tbl_CAT1 SET Price = (SELECT d.NewPrice FROM tbl_SL_Price1 d WHERE CAST(d.Code AS nvarchar(20)) = @Code AND d.Cat1_Code = tbl_CAT1.Code),
+            LatestUpdatedOn = CONVERT(nvarchar(19), GETDATE(), 120), LatestUpdatedBy = @UserID
+        WHERE Code IN (SELECT d.Cat1_Code FROM tbl_SL_Price1 d WHERE CAST(d.Code AS nvarchar(20)) = @Code);
+        UPDATE tbl_SL_Price SET Status = 'A' WHERE CAST(Code AS nvarchar(20)) = @Code;
+        SELECT N'Đã duyệt bảng giá ' + @Code + N'.' AS Msg;
+    END
+    ELSE IF @Action = 'REJECT'
+    BEGIN
+        UPDATE tbl_SL_Price1 SET NewPrice = Price WHERE CAST(Code AS nvarchar(20)) = @Code;
+        UPDATE tbl_SL_Price SET Status = 'R', Remark = @Reason WHERE CAST(Code AS nvarchar(20)) = @Code;
+        SELECT N'Đã từ chối bảng giá ' + @Code + N'.' AS Msg;
+    END
+    ELSE
+    BEGIN
+        DELETE FROM tbl_SL_Price1 WHERE CAST(Code AS nvarchar(20)) = @Code;
+        DELETE FROM tbl_SL_Price WHERE CAST(Code AS nvarchar(20)) = @Code;
+        SELECT N'Đã hủy bảng giá ' + @Code + N'.' AS Msg;
+    END
+END
+GO
+
 -- The menu of G9 (top entry 19).
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'19', N'Bán hàng', N'Sales', NULL, NULL, NULL, 19),
-    (N'1901', N'Báo cáo đơn hàng', N'Sale order report', N'19', N'~/Pages/WH_Order_PO_Factory_Report.aspx', N'WH_SaleOrder_Report', 1)
+    (N'1901', N'Báo cáo đơn hàng', N'Sale order report', N'19', N'~/Pages/WH_Order_PO_Factory_Report.aspx', N'WH_SaleOrder_Report', 1),
+    (N'1902', N'Giá bán', N'Sale price list', N'19', N'~/Pages/WH_Sale_PriceList.aspx', N'WH_Sale_PriceList', 2)
 GO
-INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'19', N'1901')
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'19', N'1901', N'1902')
 GO
-INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'19', N'1901')
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'19', N'1901', N'1902')
 GO
