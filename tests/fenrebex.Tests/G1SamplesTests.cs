@@ -302,5 +302,25 @@ namespace fenrebex.Tests
             await page.Send("/Pages/ReportSampleClassification.aspx", null, null, F + "txtFDate", "", F + "txtToDate", "31-Dec-2026", F + "btGenerate", "Xuất báo cáo");
             Assert.Contains("Vui lòng nhập Từ ngày", page.Html);
         }
+        [Fact]
+        public async Task SampleSpecifyFieldsKeepsTheBuyersFieldsOfAWorksheet()
+        {
+            string ws = NewWorkSheet(NewName("Buyer "));
+            object custID = Site.Sql("SELECT Applicant_CustID FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws);
+            Site.Sql("INSERT INTO tbl_BuyerBSF (CustID, BSFID, BSFDisplayName, BSFOrder) VALUES (@p0, 1, 'PO number', '1'), (@p0, 2, 'Style', '2')", custID);
+            const string grid = F + "gvSampleBSF$";
+
+            Site.Browser browser = await Open("/Pages/SampleSpecifyFields.aspx");
+            string html = await browser.Post("/Pages/SampleSpecifyFields.aspx", F + "txtWorkSheetNo", ws + "X", F + "btSearch", "Tìm kiếm");
+            Assert.Contains("Không tìm thấy số BC", html);
+            html = await browser.Post("/Pages/SampleSpecifyFields.aspx", F + "txtWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(">PO number<", html);
+            html = await browser.Post("/Pages/SampleSpecifyFields.aspx", F + "txtWorkSheetNo", ws, grid + "ctl02$txtBSFContent", "PO-778",
+                grid + "ctl03$txtBSFContent", "Polo", F + "btSave", "Lưu");
+            Assert.Contains("Đã lưu 2 trường.", html);
+            Assert.Equal("Polo", Site.Sql("SELECT BSFContent FROM tbl_SampleBSF WHERE WorkSheetNo = @p0 AND BSFID = '2'", ws));
+            html = await browser.Post("/Pages/SampleSpecifyFields.aspx", F + "txtWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains("value=\"PO-778\"", html);
+        }
     }
 }

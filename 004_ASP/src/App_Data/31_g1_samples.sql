@@ -381,3 +381,77 @@ BEGIN
     ORDER BY r.Location, d.SampleType;
 END
 GO
+
+-- A worksheet (or all of an office's worksheets of a status), every column.
+CREATE PROCEDURE dbo.GetdataSampleRegister @Location nvarchar(50), @RegistrationNo nvarchar(50), @Status nvarchar(50) = ''
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM tbl_SampleRegister
+    WHERE Location = @Location
+      AND (ISNULL(@RegistrationNo, '') = '' OR CAST(RegistrationNo AS nvarchar(50)) = @RegistrationNo OR WorksheetNo = @RegistrationNo)
+      AND (ISNULL(@Status, '') = '' OR Status = @Status)
+    ORDER BY WorksheetNo;
+END
+GO
+-- SampleSpecifyFields: the fields a buyer (customer) asks to be given for its samples
+-- (cls_BuyerBSF's columns), and the values of a worksheet.
+CREATE TABLE dbo.tbl_BuyerBSF (
+    OfficeID nvarchar(50) NULL,
+    CustID int NOT NULL,
+    BSFID int NOT NULL,
+    BSFName nvarchar(200) NULL,
+    BSFDisplayName nvarchar(200) NULL,
+    BSFOrder nvarchar(10) NULL,
+    ForReport nvarchar(1) NULL,
+    ForDebit nvarchar(1) NULL,
+    ForInvoice nvarchar(1) NULL,
+    ForEmail nvarchar(1) NULL,
+    Other nvarchar(200) NULL,
+    Status nvarchar(20) NULL,
+    CreatedOn datetime NULL DEFAULT GETDATE(),
+    CreatedBy nvarchar(50) NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL,
+    PRIMARY KEY (CustID, BSFID)
+)
+GO
+CREATE TABLE dbo.tbl_SampleBSF (
+    OfficeID nvarchar(50) NULL,
+    WorkSheetNo nvarchar(50) NOT NULL,
+    CustID nvarchar(50) NOT NULL,
+    BSFID nvarchar(50) NOT NULL,
+    BSFContent nvarchar(2000) NULL,
+    PRIMARY KEY (WorkSheetNo, CustID, BSFID)
+)
+GO
+-- The buyer's fields (one, or all for '') with the worksheet's value of each.
+CREATE PROCEDURE dbo.GetSampleBSF @WorkSheetNo nvarchar(50), @CustID nvarchar(50), @BSFID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(b.BSFID AS nvarchar(50)) AS BSFID, b.BSFDisplayName, ISNULL(s.BSFContent, '') AS BSFContent
+    FROM tbl_BuyerBSF b
+    LEFT JOIN tbl_SampleBSF s ON s.WorkSheetNo = @WorkSheetNo AND s.CustID = CAST(b.CustID AS nvarchar(50))
+         AND s.BSFID = CAST(b.BSFID AS nvarchar(50))
+    WHERE CAST(b.CustID AS nvarchar(50)) = @CustID AND (@BSFID = '' OR CAST(b.BSFID AS nvarchar(50)) = @BSFID)
+      AND ISNULL(b.Status, 'A') <> 'I'
+    ORDER BY CAST(b.BSFOrder AS int), b.BSFID;
+END
+GO
+-- Keeps the value of one field of a worksheet.
+CREATE PROCEDURE dbo.InsertSampleBSF @WorkSheetNo nvarchar(50), @CustID nvarchar(50), @BSFID nvarchar(50), @BSFContent nvarchar(2000)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM tbl_SampleBSF WHERE WorkSheetNo = @WorkSheetNo AND CustID = @CustID AND BSFID = @BSFID)
+        UPDATE tbl_SampleBSF SET BSFContent = @BSFContent WHERE WorkSheetNo = @WorkSheetNo AND CustID = @CustID AND BSFID = @BSFID;
+    ELSE
+        INSERT INTO tbl_SampleBSF (WorkSheetNo, CustID, BSFID, BSFContent) VALUES (@WorkSheetNo, @CustID, @BSFID, @BSFContent);
+END
+GO
+CREATE PROCEDURE dbo.DeleteSampleBSF @WorkSheetNo nvarchar(50), @CustID nvarchar(50), @BSFID nvarchar(50)
+AS
+BEGIN
+    DELETE FROM tbl_SampleBSF WHERE WorkSheetNo = @WorkSheetNo AND CustID = @CustID AND (@BSFID = '' OR BSFID = @BSFID);
+END
+GO
