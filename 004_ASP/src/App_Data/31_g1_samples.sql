@@ -356,3 +356,102 @@ BEGIN
     FROM tbl_Method ORDER BY MethodID;
 END
 GO
+
+-- ReportSampleClassification: the samples of the worksheets received in the period (at an office,
+-- or all for '0'), counted by sample type, with their tests: all registered ('Reg') or only the
+-- completed ones (any other option: confirmed by the lab manager).
+CREATE PROCEDURE dbo.RptSamplesClass @Location nvarchar(50), @FromDate nvarchar(20), @ToDate nvarchar(20),
+    @Year nvarchar(4), @RptOptions nvarchar(10), @DeptType nvarchar(50) = '', @DeptName nvarchar(50) = ''
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.Location, ISNULL(d.SampleType, '') AS SampleType, COUNT(DISTINCT r.WorksheetNo) AS WorkSheets,
+           COUNT(DISTINCT d.IHNO) AS Samples,
+           (SELECT COUNT(*) FROM tbl_TestRegister t JOIN tbl_SampleRegister r2 ON r2.WorksheetNo = t.WorkSheetNo
+              WHERE r2.Location = r.Location
+                AND EXISTS (SELECT 1 FROM tbl_SampleDetail d2 WHERE d2.OfficeID = r2.Location AND d2.ReceivingNo = r2.ReceivingNo
+                            AND ISNULL(d2.SampleType, '') = ISNULL(d.SampleType, ''))
+                AND CAST(r2.ReceiveDate AS date) BETWEEN CAST(@FromDate AS date) AND CAST(@ToDate AS date)
+                AND (@RptOptions = 'Reg' OR t.LabMngConfirmYN = 'Y')) AS Tests
+    FROM tbl_SampleRegister r
+    JOIN tbl_SampleDetail d ON d.OfficeID = r.Location AND d.ReceivingNo = r.ReceivingNo
+    WHERE (@Location = '0' OR r.Location = @Location)
+      AND CAST(r.ReceiveDate AS date) BETWEEN CAST(@FromDate AS date) AND CAST(@ToDate AS date)
+    GROUP BY r.Location, d.SampleType
+    ORDER BY r.Location, d.SampleType;
+END
+GO
+
+-- A worksheet (or all of an office's worksheets of a status), every column.
+CREATE PROCEDURE dbo.GetdataSampleRegister @Location nvarchar(50), @RegistrationNo nvarchar(50), @Status nvarchar(50) = ''
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM tbl_SampleRegister
+    WHERE Location = @Location
+      AND (ISNULL(@RegistrationNo, '') = '' OR CAST(RegistrationNo AS nvarchar(50)) = @RegistrationNo OR WorksheetNo = @RegistrationNo)
+      AND (ISNULL(@Status, '') = '' OR Status = @Status)
+    ORDER BY WorksheetNo;
+END
+GO
+-- SampleSpecifyFields: the fields a buyer (customer) asks to be given for its samples
+-- (cls_BuyerBSF's columns), and the values of a worksheet.
+CREATE TABLE dbo.tbl_BuyerBSF (
+    OfficeID nvarchar(50) NULL,
+    CustID int NOT NULL,
+    BSFID int NOT NULL,
+    BSFName nvarchar(200) NULL,
+    BSFDisplayName nvarchar(200) NULL,
+    BSFOrder nvarchar(10) NULL,
+    ForReport nvarchar(1) NULL,
+    ForDebit nvarchar(1) NULL,
+    ForInvoice nvarchar(1) NULL,
+    ForEmail nvarchar(1) NULL,
+    Other nvarchar(200) NULL,
+    Status nvarchar(20) NULL,
+    CreatedOn datetime NULL DEFAULT GETDATE(),
+    CreatedBy nvarchar(50) NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL,
+    PRIMARY KEY (CustID, BSFID)
+)
+GO
+CREATE TABLE dbo.tbl_SampleBSF (
+    OfficeID nvarchar(50) NULL,
+    WorkSheetNo nvarchar(50) NOT NULL,
+    CustID nvarchar(50) NOT NULL,
+    BSFID nvarchar(50) NOT NULL,
+    BSFContent nvarchar(2000) NULL,
+    PRIMARY KEY (WorkSheetNo, CustID, BSFID)
+)
+GO
+-- The buyer's fields (one, or all for '') with the worksheet's value of each.
+CREATE PROCEDURE dbo.GetSampleBSF @WorkSheetNo nvarchar(50), @CustID nvarchar(50), @BSFID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(b.BSFID AS nvarchar(50)) AS BSFID, b.BSFDisplayName, ISNULL(s.BSFContent, '') AS BSFContent
+    FROM tbl_BuyerBSF b
+    LEFT JOIN tbl_SampleBSF s ON s.WorkSheetNo = @WorkSheetNo AND s.CustID = CAST(b.CustID AS nvarchar(50))
+         AND s.BSFID = CAST(b.BSFID AS nvarchar(50))
+    WHERE CAST(b.CustID AS nvarchar(50)) = @CustID AND (@BSFID = '' OR CAST(b.BSFID AS nvarchar(50)) = @BSFID)
+      AND ISNULL(b.Status, 'A') <> 'I'
+    ORDER BY CAST(b.BSFOrder AS int), b.BSFID;
+END
+GO
+-- Keeps the value of one field of a worksheet.
+CREATE PROCEDURE dbo.InsertSampleBSF @WorkSheetNo nvarchar(50), @CustID nvarchar(50), @BSFID nvarchar(50), @BSFContent nvarchar(2000)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM tbl_SampleBSF WHERE WorkSheetNo = @WorkSheetNo AND CustID = @CustID AND BSFID = @BSFID)
+        UPDATE tbl_SampleBSF SET BSFContent = @BSFContent WHERE WorkSheetNo = @WorkSheetNo AND CustID = @CustID AND BSFID = @BSFID;
+    ELSE
+        INSERT INTO tbl_SampleBSF (WorkSheetNo, CustID, BSFID, BSFContent) VALUES (@WorkSheetNo, @CustID, @BSFID, @BSFContent);
+END
+GO
+CREATE PROCEDURE dbo.DeleteSampleBSF @WorkSheetNo nvarchar(50), @CustID nvarchar(50), @BSFID nvarchar(50)
+AS
+BEGIN
+    DELETE FROM tbl_SampleBSF WHERE WorkSheetNo = @WorkSheetNo AND CustID = @CustID AND (@BSFID = '' OR BSFID = @BSFID);
+END
+GO
