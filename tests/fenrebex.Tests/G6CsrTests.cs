@@ -310,5 +310,31 @@ namespace fenrebex.Tests
             Assert.Equal(1100m, Convert.ToDecimal(Site.Sql("SELECT TotalAmt FROM tbl_gl_jrnldtl WHERE OfficeID = '1' AND Code = @p0 AND VATYN = 'Y'", code)));
             Assert.Equal("N", Site.Sql("SELECT VATYN FROM tbl_gl_jrnldtl WHERE OfficeID = '1' AND Code = @p0", code + 1));
         }
+
+        [Fact]
+        public async Task CategoryIsSavedListedWithItsGroupAndEdited()
+        {
+            const string page = "/Pages/AC_Cateogry.aspx";
+            string code = "C" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, Content + "ddlGroup_Code", "REV", Content + "txtCode", code, Content + "txtName", "Audit fee", Content + "txtAccCode", "511", Content + "ddlDrCr", "All", Content + "btSave", "Save");
+            Assert.Contains("getCategory(\"" + code + "\",\"Audit fee\",\"511\"", html);
+            await browser.Post(page, Content + "ddlGroup_Code", "REV", Content + "txtCode", code, Content + "hdnCode", code, Content + "txtName", "Audit fee CSR", Content + "ddlStatus", "I", Content + "btSave", "Save");
+            Assert.Equal("Audit fee CSR|C|REV|I|admin", Site.Sql("SELECT Name + '|' + DrCr + '|' + Group_Code + '|' + Status + '|' + LatestUpdatedBy FROM tbl_GL_Category WHERE Code = @p0", code));
+            Assert.DoesNotContain("getCategory(\"" + code + "\"", await browser.Post(page, "__EVENTTARGET", Content + "ddlGroup_Code", Content + "ddlGroup_Code", "EXP"));
+        }
+
+        [Fact]
+        public async Task CategoryWithACodeInUseIsNotAddedAgain()
+        {
+            const string page = "/Pages/AC_Cateogry.aspx";
+            string code = "C" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            await browser.Post(page, Content + "ddlGroup_Code", "EXP", Content + "txtCode", code, Content + "txtName", "Air ticket", Content + "btSave", "Save");
+            Assert.StartsWith("Violation of PRIMARY KEY", Alert(await browser.Post(page, Content + "txtCode", code, Content + "hdnCode", "", Content + "txtName", "Again", Content + "btSave", "Save")));
+            Assert.Equal("Air ticket", Site.Sql("SELECT Name FROM tbl_GL_Category WHERE Code = @p0", code));
+        }
     }
 }

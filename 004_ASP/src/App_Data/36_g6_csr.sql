@@ -434,6 +434,73 @@ AS
     WHERE OfficeID = @OfficeID AND Code = @Code AND Line = @Line AND ISNULL(VATYN, 'N') <> @VATYN
 GO
 
+-- AC_Cateogry: the accounting (GL) categories, by group, with the accounts they post to.
+CREATE TABLE dbo.tbl_GL_Category_Group (
+    Group_Code nvarchar(20) NOT NULL PRIMARY KEY,
+    Group_Name nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO tbl_GL_Category_Group (Group_Code, Group_Name) VALUES
+    (N'REV', N'Doanh thu (Revenue)'), (N'EXP', N'Chi phí (Expense)'), (N'ADV', N'Tạm ứng (Advance)')
+GO
+CREATE TABLE dbo.tbl_GL_Category (
+    Code nvarchar(20) NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NULL,
+    AccCode nvarchar(50) NULL,
+    Prefix nvarchar(20) NULL,
+    DrCr nvarchar(1) NULL,
+    Group_Code nvarchar(20) NULL,
+    OfficeID nvarchar(50) NULL,
+    Status nvarchar(1) NULL,
+    OrderNo nvarchar(10) NULL,
+    DrAccLst nvarchar(500) NULL,
+    CrAccLst nvarchar(500) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+CREATE PROCEDURE dbo.GL_Category_Groups
+AS
+    SELECT Group_Code, Group_Name FROM tbl_GL_Category_Group ORDER BY Group_Code
+GO
+CREATE PROCEDURE dbo.GL_Category_Accounts
+AS
+    SELECT AccCode, AccCode + ' - ' + ISNULL(AccName, '') AS AccName FROM tbl_glacc ORDER BY AccCode
+GO
+-- The categories of a group ('All' for every group) whose code or name holds the text.
+CREATE PROCEDURE dbo.sp_Lst_GL_Category @Group_Code nvarchar(20), @Name nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT c.Code, c.Name, c.AccCode, c.Prefix, c.DrCr, c.Group_Code, g.Group_Name, c.OfficeID, c.Status, c.OrderNo, c.DrAccLst, c.CrAccLst,
+           c.CreatedBy, c.CreatedOn, c.LatestUpdatedBy, c.LatestUpdatedOn
+    FROM tbl_GL_Category c LEFT JOIN tbl_GL_Category_Group g ON g.Group_Code = c.Group_Code
+    WHERE (@Group_Code = 'All' OR c.Group_Code = @Group_Code)
+      AND (@Name = '' OR c.Name LIKE '%' + @Name + '%' OR c.Code LIKE '%' + @Name + '%')
+    ORDER BY c.Group_Code, c.OrderNo, c.Code;
+END
+GO
+-- Saves a category: @IsNew 'Y' adds it, 'N' updates the one with the old code (and may rename its code).
+CREATE PROCEDURE dbo.sp_Upd_GL_Category @IsNew nvarchar(1), @CodeOld nvarchar(20), @Code nvarchar(20), @Name nvarchar(200),
+    @AccCode nvarchar(50), @Prefix nvarchar(20), @DrCr nvarchar(1), @Group_Code nvarchar(20), @UserName nvarchar(50),
+    @UpdatedOn datetime, @OfficeID nvarchar(50), @Status nvarchar(1), @OrderNo nvarchar(10), @DrAccLst nvarchar(500), @CrAccLst nvarchar(500)
+AS
+BEGIN
+    IF @IsNew = 'Y'
+        INSERT INTO tbl_GL_Category (Code, Name, AccCode, Prefix, DrCr, Group_Code, OfficeID, Status, OrderNo, DrAccLst, CrAccLst,
+            CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn)
+        VALUES (@Code, @Name, @AccCode, @Prefix, @DrCr, @Group_Code, @OfficeID, @Status, @OrderNo, @DrAccLst, @CrAccLst,
+            @UserName, @UpdatedOn, @UserName, @UpdatedOn);
+    ELSE
+        UPDATE tbl_GL_Category
+        SET Code = @Code, Name = @Name, AccCode = @AccCode, Prefix = @Prefix, DrCr = @DrCr, Group_Code = @Group_Code, OfficeID = @OfficeID,
+            Status = @Status, OrderNo = @OrderNo, DrAccLst = @DrAccLst, CrAccLst = @CrAccLst, LatestUpdatedBy = @UserName, LatestUpdatedOn = @UpdatedOn
+        WHERE Code = @CodeOld;
+END
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
@@ -444,7 +511,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1605', N'Lịch đánh giá', N'Audit booking list', N'16', N'~/Pages/CSR_Schedule_Sheet.aspx', N'CSR_Schedule_Sheet', 5),
     (N'1606', N'Lịch kiểm toán viên', N'Auditors schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Auditors.aspx', N'CSR_Schedule_Sheet_Auditors', 6),
     (N'1607', N'Lịch người duyệt', N'Reviewers schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Reviewers.aspx', N'CSR_Schedule_Sheet_Reviewers', 7),
-    (N'1608', N'So sánh thu chi', N'Revenue and expense summary', N'16', N'~/Pages/AC_Summary_Rev_Exp.aspx', N'AC_Summary_Rev_Exp', 8)
+    (N'1608', N'So sánh thu chi', N'Revenue and expense summary', N'16', N'~/Pages/AC_Summary_Rev_Exp.aspx', N'AC_Summary_Rev_Exp', 8),
+    (N'1609', N'Danh mục kế toán', N'Accounting categories', N'16', N'~/Pages/AC_Cateogry.aspx', N'AC_Cateogry', 9)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

@@ -8,7 +8,6 @@ using System.Security.Principal;
 using System.Security.Permissions;
 using System.Security.AccessControl;
 using CKEditor.NET;
-using Utility;
 
 namespace fenrebex.Pages
 {
@@ -16,7 +15,7 @@ namespace fenrebex.Pages
     /// Category lookup and maintenance page. Search results are cached in session so the grid can
     /// page without calling the procedure again.
     /// </summary>
-    public class AC_Cateogry : fenrebex.modWebBase
+    public partial class AC_Cateogry : fenrebex.Base.BasePage
     {
         #region PAGING
         private void getTOP()
