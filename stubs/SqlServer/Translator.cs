@@ -176,7 +176,7 @@ class Translator
         return res.Count > 0 ? res : new List<ElemMeta> { new() { Star = true } };
     }
 
-    static string FuncName(TableReference t) => (t as SchemaObjectFunctionTableReference)?.SchemaObject.BaseIdentifier.Value ?? (t as GlobalFunctionTableReference)?.Name.Value;
+    static string FuncName(TableReference t) => (t as SchemaObjectFunctionTableReference)?.SchemaObject.BaseIdentifier.Value ?? (t as GlobalFunctionTableReference)?.Name.Value ?? (t is OpenJsonTableReference ? "OPENJSON" : null);
 
     List<ElemMeta> TableCols(string t) => cteCols.TryGetValue(t, out var m) ? m : s.Columns(t).Values.Select(c => new ElemMeta { Name = c.Name, Type = c.Type }).ToList();
     ElemMeta ColOf(string t, string col) => TableCols(t).FirstOrDefault(m => col.Equals(m.Name, StringComparison.OrdinalIgnoreCase));
@@ -212,6 +212,16 @@ class Translator
             case QueryDerivedTable d: { var (q, m) = Inner(() => Query(d.QueryExpression)); return (q, m, false); }
             case GlobalFunctionTableReference f when f.Name.Value.Equals("STRING_SPLIT", StringComparison.OrdinalIgnoreCase):
                 return ("SELECT value FROM json_each(tsql_split(" + Expr(f.Parameters[0]) + ", " + Expr(f.Parameters[1]) + "))", new List<ElemMeta> { new() { Name = "value", Type = SqlType.NVarChar } }, false);
+            case OpenJsonTableReference o:
+                {
+                    // OPENJSON: the elements of a JSON array or object (key, value, type), or with WITH the columns read from each
+                    var src = "json_each(" + Expr(o.Variable) + (o.RowPattern != null ? ", " + Expr(o.RowPattern) : "") + ")";
+                    if (o.SchemaDeclarationItems.Count == 0)
+                        return ("SELECT key AS `key`, value AS `value`, type AS `type` FROM " + src, new List<ElemMeta> { new() { Name = "key", Type = SqlType.NVarChar }, new() { Name = "value", Type = SqlType.NVarChar }, new() { Name = "type", Type = SqlType.NVarChar } }, false);
+                    var cols = o.SchemaDeclarationItems.Select(c => new ElemMeta { Name = c.ColumnDefinition.ColumnIdentifier.Value, Type = SqlType.From(c.ColumnDefinition.DataType) }).ToList();
+                    var items = o.SchemaDeclarationItems.Select((c, i) => "tsql_convert(" + Lit(cols[i].Type.Encode()) + ", json_extract(value, " + (c.Mapping != null ? Expr(c.Mapping) : Lit("$." + cols[i].Name)) + "), NULL) AS " + Q(cols[i].Name));
+                    return ("SELECT " + string.Join(", ", items) + " FROM " + src, cols, false);
+                }
             case SchemaObjectFunctionTableReference f:
                 {
                     var name = TableName(f.SchemaObject);
@@ -276,7 +286,7 @@ class Translator
                     return left + (u.UnqualifiedJoinType == UnqualifiedJoinType.OuterApply ? " LEFT JOIN " : " JOIN ") + "json_each(" + sql + ") AS " + Q(alias) + " ON 1";
                 }
             case JoinParenthesisTableReference p: return "(" + TableRef(p.Join) + ")";
-            case QueryDerivedTable or SchemaObjectFunctionTableReference or GlobalFunctionTableReference:
+            case QueryDerivedTable or SchemaObjectFunctionTableReference or GlobalFunctionTableReference or OpenJsonTableReference:
                 {
                     var alias = ((TableReferenceWithAlias)t).Alias?.Value ?? FuncName(t);
                     var (sql, cols, json) = Source(t);
@@ -445,6 +455,7 @@ class Translator
         switch (name)
         {
             case "ISNULL": return "ifnull(" + A(0) + ", " + A(1) + ")";
+            case "JSON_VALUE": return "json_extract(" + A(0) + ", " + A(1) + ")";
             case "GETDATE": case "SYSDATETIME": case "SYSDATETIMEOFFSET": case "CURRENT_TIMESTAMP": return Now;
             case "GETUTCDATE": case "SYSUTCDATETIME": return "strftime('%Y-%m-%d %H:%M:%f','now')";
             case "LEN": return "tsql_len(" + A(0) + ")";

@@ -260,5 +260,52 @@ namespace fenrebex.Tests
             Assert.Contains("<tr><td>D" + key + "</td><td>3</td></tr>", html);
             Assert.Contains("alert(\"Tháng không hợp lệ (MMM-yyyy): 13-2026\")", await browser.Post(InventoryDashboard, DashboardContent + "txtTrDate", "13-2026", DashboardContent + "btLoadDashBoard", "Load"));
         }
+            const string Inventory = "/Pages/WH_Inventory.aspx";
+
+        /// <summary>The grid row (its name prefix) that holds the item.</summary>
+        static string InventoryRow(string html, string code)
+        {
+            return Regex.Match(html, "value=\"" + code + "\" name=\"([^\"]*)txtCode\"").Groups[1].Value;
+        }
+
+        /// <summary>Two items and a warehouse made through their own pages; the inventory page opened on them.</summary>
+        static async Task<(Site.Browser browser, string warehouse, string a, string b, string html)> InventoryData(string key)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveWarehouse(browser, "Kho KK " + key, "3 Nguyễn Huệ");
+            await SaveItem(browser, "M" + key, "Giấy lọc", "Filter " + key, "HC", "1");
+            await SaveItem(browser, "N" + key, "Ống nghiệm", "Tube " + key, "HC", "1");
+            return (browser, CodeOf("Kho KK " + key), "M" + key, "N" + key, await browser.Get(Inventory));
+        }
+
+        [Fact]
+        public async Task InventoryLinesTickedAreSavedWithTheirWarehouseAndUntickedOrWithoutOneRefused()
+        {
+            string key = Unique();
+            var (browser, warehouse, a, b, html) = await InventoryData(key);
+            string rowA = InventoryRow(html, a), rowB = InventoryRow(html, b);
+            Assert.Contains("alert(\"Please tick the lines to save.\")", await browser.Post(Inventory, Content + "btnSave", "Add New"));
+            Assert.Contains("alert(\"Please enter the warehouse of item " + b + ".\")", await browser.Post(Inventory, rowA + "ckSelect", "on", rowA + "txtCode", a, rowA + "txtWhsCode", warehouse,
+                rowB + "ckSelect", "on", rowB + "txtCode", b, rowB + "txtWhsCode", "", Content + "btnSave", "Add New"));
+            html = await browser.Post(Inventory, rowA + "ckSelect", "on", rowA + "txtCode", a, rowA + "txtWhsCode", warehouse, rowA + "txtProDate", "05/12/2026",
+                rowB + "ckSelect", "on", rowB + "txtCode", b, rowB + "txtWhsCode", warehouse, Content + "btnSave", "Add New");
+            Assert.Contains("alert(\"Saved 2 line(s).\")", html);
+            Assert.Contains("value=\"05/12/2026\" name=\"" + InventoryRow(html, a) + "txtProDate\"", html);
+            Assert.Contains("value=\"" + warehouse + "\" name=\"" + InventoryRow(html, b) + "txtWhsCode\"", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_Inventory_M WHERE WhsCode = @p0 AND Status = 'SAVE' AND Code IN (@p1, @p2)", warehouse, a, b)));
+        }
+
+        [Fact]
+        public async Task ConfirmingTakesTheFirstLinesWarehouseWhichMustExistAndHoldSavedLines()
+        {
+            string key = Unique();
+            var (browser, warehouse, a, b, html) = await InventoryData(key);
+            string rowA = InventoryRow(html, a), rowB = InventoryRow(html, b), first = Content + "gvTran$ctl02$txtWhsCode";
+            await browser.Post(Inventory, rowA + "ckSelect", "on", rowA + "txtCode", a, rowA + "txtWhsCode", warehouse, rowB + "ckSelect", "on", rowB + "txtCode", b, rowB + "txtWhsCode", warehouse, Content + "btnSave", "Add New");
+            Assert.Contains("alert(\"Warehouse X" + key + " does not exist.\")", await browser.Post(Inventory, first, "X" + key, Content + "btnSaveAll", "My Confirmed"));
+            Assert.Contains("alert(\"Confirmed 2 line(s) of warehouse " + warehouse + ".\")", await browser.Post(Inventory, first, warehouse, Content + "btnSaveAll", "My Confirmed"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_Inventory_M WHERE WhsCode = @p0 AND Status = 'CONFIRMED'", warehouse)));
+            Assert.Contains("alert(\"Warehouse " + warehouse + " has no saved lines.\")", await browser.Post(Inventory, first, warehouse, Content + "btnSaveAll", "My Confirmed"));
+        }
     }
 }

@@ -11,12 +11,11 @@ using System.Web.UI.WebControls;
 using Util;
 using DBConnection;
 
-using fenrebex.Utils.Approve;
 
 
 namespace fenrebex.Pages
 {
-    public partial class WH_Inventory : PageBase
+    public partial class WH_Inventory : fenrebex.Base.BasePage
     {
         private DBManager DB = new DBManager();
 
@@ -98,7 +97,7 @@ EXEC spWH_LOAD_INVENTORY_BY_USER '" + (Request.Form["ctrl$txtGoodsID"] ?? "").Re
                         RefreshData();
 
                         msg = DB.ExecuteCommand(@"
-                                                EXEC dbo.spWH_SAVE_INVENTORY_M_JSON " + QuoteValue(Request.Form["ctrl$gvTran$ctl02$txtWhCode"]) + "," + QuoteValue("SAVE") + "," + QuoteValue("ALL") + @"," + QuoteValue(UserID) + @" ");
+                                                EXEC dbo.spWH_SAVE_INVENTORY_M_JSON " + QuoteValue(Request.Form[gvTran.UniqueID + "$ctl02$txtWhsCode"]) + "," + QuoteValue("SAVE") + "," + QuoteValue("ALL") + @"," + QuoteValue(UserID) + @" ");
                         Show(msg, true);
                         RefreshData();
                     }
@@ -118,7 +117,7 @@ EXEC spWH_LOAD_INVENTORY_BY_USER '" + (Request.Form["ctrl$txtGoodsID"] ?? "").Re
             if (resultValidate == true)
             {
                     string msg = DB.ExecuteCommand(@"
-EXEC spWH_SAVE_INVENTORY_M_JSON2 '" + (Request.Form["ctrl$gvTran$ctl01$txtWhCode"] ?? "").Replace("'", "''") + @"', 'SAVE', '" + (jsonWHInventoryM ?? "").Replace("'", "''") + @"', '" + UserID + @"'");
+EXEC spWH_SAVE_INVENTORY_M_JSON2 '" + (Request.Form[gvTran.UniqueID + "$ctl02$txtWhsCode"] ?? "").Replace("'", "''") + @"', 'SAVE', '" + (jsonWHInventoryM ?? "").Replace("'", "''") + @"', '" + UserID + @"'");
                     Show(msg, true);
                     RefreshData();
 
@@ -132,7 +131,7 @@ EXEC spWH_SAVE_INVENTORY_M_JSON2 '" + (Request.Form["ctrl$gvTran$ctl01$txtWhCode
             Boolean result = false;
 
             string msg = DB.ExecuteCommand(@"
-            EXEC dbo.spWH_VALIDATE_WAREHOUSE " + QuoteValue(Request.Form["ctrl$gvTran$ctl02$txtWhCode"]) + "," + QuoteValue("DATA") + @" ");
+            EXEC dbo.spWH_VALIDATE_WAREHOUSE " + QuoteValue(Request.Form[gvTran.UniqueID + "$ctl02$txtWhsCode"]) + "," + QuoteValue("DATA") + @" ");
 
             if (msg != null && msg.Contains("NO_MSG"))
             {

@@ -1,6 +1,6 @@
-<%@ Page Language="C#" MasterPageFile="~/MasterPages/Site.Master" AutoEventWireup="true" CodeBehind="WH_Inventory.aspx.cs"
+<%@ Page Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_Inventory.aspx.cs"
     Inherits="fenrebex.Pages.WH_Inventory" Title="Warehouse Inventory" %>
-<asp:Content ID="Content1" ContentPlaceHolderID="Content" runat="Server">
+<asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="Server">
     
     <div class="pane-toolbar">
         <div class="content">
@@ -111,6 +111,7 @@
     <asp:HiddenField runat="server" ID="hidTaxGroup" />
 
     <asp:TextBox ID="txtCatalog" runat="server" EnableViewState="true" CssClass="d-none"></asp:TextBox>
+    <asp:TextBox ID="txtSearch" runat="server" CssClass="d-none"></asp:TextBox>
     <%-- Style --%>
     <style>
         .hide-column {
