@@ -322,5 +322,28 @@ namespace fenrebex.Tests
             html = await browser.Post("/Pages/SampleSpecifyFields.aspx", F + "txtWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
             Assert.Contains("value=\"PO-778\"", html);
         }
+        [Fact]
+        public async Task TrfExtendedFieldsAreSavedInTheirGroupListedAndOpened()
+        {
+            string group = NewName("G"), other = NewName("G");
+            Site.Sql("INSERT INTO CUS_ServicesRequst_Advance_Config (ID, Name, OrderNo) VALUES (@p0, @p0, '1'), (@p1, @p1, '2')", group, other);
+            const string page = "/Pages/CUS_ServicesRequest_Advance.aspx";
+            Site.Browser browser = await Open(page);
+            Assert.Contains("value=\"" + group + "\"", browser.Html);
+            string html = await browser.Post(page, F + "ddlGroup", group, F + "txtName", "", F + "txtNameVN", "x", F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng chọn nhóm TRF", html);
+
+            await browser.Post(page, F + "ddlGroup", group, F + "txtName", "Sampling date", F + "txtNameVN", "Ngày lấy mẫu", F + "txtPrefix", "SD",
+                F + "txttrf_checkbox_id", "chkSamplingDate", F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            html = await browser.Post(page, F + "ddlGroup", group, F + "txtName", "Storage", F + "txtNameVN", "Bảo quản", F + "txtOrderNo", "2", F + "btSave", "Lưu");
+            Assert.Contains("Đã lưu Storage.", html);
+            html = await browser.Post(page, F + "ddlGroup", group, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(">Sampling date</a>", html);
+            Assert.Contains(">Storage</a>", html);
+            html = await browser.Post(page, F + "ddlGroup", group, F + "hdnID", "0001", F + "btSearch", "Tìm kiếm");
+            Assert.Equal("chkSamplingDate", Field(html, "txttrf_checkbox_id"));
+            html = await browser.Post(page, F + "ddlGroup", other, F + "btSearch", "Tìm kiếm");
+            Assert.DoesNotContain(">Storage</a>", html);
+        }
     }
 }

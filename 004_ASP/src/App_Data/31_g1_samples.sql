@@ -455,3 +455,32 @@ BEGIN
     DELETE FROM tbl_SampleBSF WHERE WorkSheetNo = @WorkSheetNo AND CustID = @CustID AND (@BSFID = '' OR BSFID = @BSFID);
 END
 GO
+
+-- The TRF groups (CUS_ServicesRequst_Advance_Config's list): the groups of the lab requisition
+-- form's extended fields. DelFlag 1 marks a deleted group.
+CREATE TABLE dbo.CUS_ServicesRequst_Advance_Config (
+    ID nvarchar(50) NOT NULL PRIMARY KEY,
+    OfficeID nvarchar(50) NULL,
+    Prefix nvarchar(20) NULL,
+    Name nvarchar(500) NULL,
+    NameVN nvarchar(500) NULL,
+    OrderNo nvarchar(20) NULL,
+    OthersOption nvarchar(1) NULL,
+    Description nvarchar(2000) NULL,
+    DelFlag int NOT NULL DEFAULT 0,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL DEFAULT GETDATE(),
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+-- CUS_ServicesRequest_Advance: the TRF groups of an office (and the common ones) for its group list.
+CREATE PROCEDURE dbo.CUS_ServicesRequest_Advance_Groups @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ID, Name FROM CUS_ServicesRequst_Advance_Config
+    WHERE DelFlag = 0 AND (ISNULL(OfficeID, '') IN ('', @OfficeID))
+    ORDER BY OrderNo, ID;
+END
+GO
