@@ -29,16 +29,16 @@ namespace fenrebex.Tests
         [Fact]
         public async Task FollowingListsTheOpenLinesOfThePeriodWithTotalAndDebt()
         {
-            DateTime day = new DateTime(2000 + random.Next(0, 900), 1 + random.Next(0, 12), 10);
+            DateTime day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000));
             int po = Unique(), other = Unique();
             PurchaseOrder(po, day, "Supplier " + po, 500, new[] { 10m, 4m, 110m }, new[] { 5m, 0m, 66m });
-            PurchaseOrder(other, day.AddMonths(1), "Supplier " + other, 9, new[] { 1m, 0m, 9m });
+            PurchaseOrder(other, day.AddDays(1), "Supplier " + other, 9, new[] { 1m, 0m, 9m });
 
             Site.Browser browser = await Site.LoggedIn();
             Assert.Contains("WH_PurchaseOrder_Following.aspx", await browser.Get("/Default.aspx"));
             await browser.Get("/Pages/WH_PurchaseOrder_Following.aspx");
-            string html = await browser.Post("/Pages/WH_PurchaseOrder_Following.aspx", Content + "txtFromDate", day.ToString("01/MM/yyyy"),
-                Content + "txtToDate", day.ToString("28/MM/yyyy"), Content + "btSearch", "Search (F3)");
+            string html = await browser.Post("/Pages/WH_PurchaseOrder_Following.aspx", Content + "txtFromDate", day.ToString("dd/MM/yyyy"),
+                Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Search (F3)");
             Assert.Contains("<td>" + po + "</td>", html);
             Assert.Contains("<td>6.0000</td>", html);
             Assert.DoesNotContain("<td>" + other + "</td>", html);
@@ -52,7 +52,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task FollowingExportsThePeriodAsAWorkbook()
         {
-            DateTime day = new DateTime(2000 + random.Next(0, 900), 1 + random.Next(0, 12), 10);
+            DateTime day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000));
             PurchaseOrder(Unique(), day, "Exported supplier", 0, new[] { 2m, 1m, 20m });
 
             Site.Browser browser = await Site.LoggedIn();

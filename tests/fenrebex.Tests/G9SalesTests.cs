@@ -88,13 +88,13 @@ namespace fenrebex.Tests
         [Fact]
         public async Task SaleOrderReportListsTheOrdersOfThePeriodAndTheCustomerPicked()
         {
-            DateTime day = new DateTime(2000 + random.Next(0, 900), 1 + random.Next(0, 12), 10);
+            DateTime day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000));
             int buyer = Unique(), other = Unique(), so = Unique(), late = Unique(), others = Unique();
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Alias, CustType) VALUES (@p0, @p1, @p2, 'C')", buyer, "Buyer " + buyer, "B" + buyer);
             SaleOrder(so, day, buyer, "0353", new[] { 10m, 3m, 110m }, new[] { 5m, 0m, 66m });
-            SaleOrder(late, day.AddMonths(1), buyer, "0350", new[] { 1m, 0m, 9m });
+            SaleOrder(late, day.AddDays(1), buyer, "0350", new[] { 1m, 0m, 9m });
             SaleOrder(others, day, other, "0350", new[] { 2m, 0m, 20m });
-            string from = day.ToString("01/MM/yyyy"), to = day.ToString("28/MM/yyyy");
+            string from = day.ToString("dd/MM/yyyy"), to = from;
 
             Site.Browser browser = await Site.LoggedIn();
             Assert.Contains(Report, await browser.Get("/Default.aspx"));
