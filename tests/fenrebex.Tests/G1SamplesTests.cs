@@ -325,10 +325,10 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TrfExtendedFieldsAreSavedInTheirGroupListedAndOpened()
         {
-            string group = NewName("G"), other = NewName("G");
-            Site.Sql("INSERT INTO CUS_ServicesRequst_Advance_Config (ID, Name, OrderNo) VALUES (@p0, @p0, '1'), (@p1, @p1, '2')", group, other);
+            Site.Browser browser = await Site.LoggedIn();
+            string group = await NewTrfGroup(browser), other = await NewTrfGroup(browser);
             const string page = "/Pages/CUS_ServicesRequest_Advance.aspx";
-            Site.Browser browser = await Open(page);
+            await browser.Get(page);
             Assert.Contains("value=\"" + group + "\"", browser.Html);
             string html = await browser.Post(page, F + "ddlGroup", group, F + "txtName", "", F + "txtNameVN", "x", F + "btSave", "Lưu");
             Assert.Contains("Vui lòng chọn nhóm TRF", html);
@@ -344,6 +344,43 @@ namespace fenrebex.Tests
             Assert.Equal("chkSamplingDate", Field(html, "txttrf_checkbox_id"));
             html = await browser.Post(page, F + "ddlGroup", other, F + "btSearch", "Tìm kiếm");
             Assert.DoesNotContain(">Storage</a>", html);
+        }
+        const string Config = "/Pages/CUS_ServicesRequst_Advance_Config.aspx";
+
+        /// <summary>A TRF group made on CUS_ServicesRequst_Advance_Config; returns its ID.</summary>
+        static async Task<string> NewTrfGroup(Site.Browser browser)
+        {
+            string prefix = NewName("P"), name = NewName("TRF ");
+            await browser.Get(Config);
+            await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", name, F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            return (string)Site.Sql("SELECT ID FROM CUS_ServicesRequst_Advance_Config WHERE Prefix = @p0", prefix);
+        }
+
+        [Fact]
+        public async Task TrfGroupsAreSavedListedOpenedAndADuplicateOrEmptyCodeRefused()
+        {
+            Site.Browser browser = await Open(Config);
+            string html = await browser.Post(Config, F + "txtPrefix", "", F + "txtName", "x", F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng nhập mã nhóm TRF!", html);
+
+            string prefix = NewName("P"), name = NewName("TRF ");
+            await browser.Get(Config);
+            html = await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", name + " VN", F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            Assert.Contains("Dữ liệu đã được lưu", html);
+            string id = (string)Site.Sql("SELECT ID FROM CUS_ServicesRequst_Advance_Config WHERE Prefix = @p0", prefix);
+            string second = await NewTrfGroup(browser);
+
+            await browser.Get(Config);
+            html = await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", "again", F + "txtNameVN", "again", F + "btSave", "Lưu");
+            Assert.Contains("Mã nhóm TRF đã tồn tại!", html);
+
+            html = await browser.Post(Config, F + "btSearch", "Tìm kiếm");
+            Assert.Matches("getCode\\((&#39;|')" + id + "(&#39;|')\\);\">" + name + "</a>", html);
+            Assert.Matches("getCode\\((&#39;|')" + second + "(&#39;|')\\);\">", html);
+            html = await browser.Post(Config, F + "hdnID", id, F + "btSearch", "Tìm kiếm");
+            Assert.Equal(name + " VN", Field(html, "txtNameVN"));
+            await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", name + " 2", F + "txtNameVN", name, F + "btSave", "Lưu");
+            Assert.Equal(name + " 2", Site.Sql("SELECT Name FROM CUS_ServicesRequst_Advance_Config WHERE ID = @p0", id));
         }
     }
 }

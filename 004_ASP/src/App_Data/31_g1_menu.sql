@@ -9,7 +9,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1106', N'Chuyển đổi dữ liệu vào hệ thống', N'Import data', N'11', N'~/Pages/ImportData.aspx', N'ImportData', 6),
     (N'1107', N'Báo cáo phân loại mẫu', N'Sample classification report', N'11', N'~/Pages/ReportSampleClassification.aspx', N'ReportSampleClassification', 7),
     (N'1108', N'Thông tin mẫu theo khách hàng', N'Sample specify fields', N'11', N'~/Pages/SampleSpecifyFields.aspx', N'SampleSpecifyFields', 8),
-    (N'1109', N'Định nghĩa thông tin mở rộng TRF', N'TRF extended fields', N'11', N'~/Pages/CUS_ServicesRequest_Advance.aspx', N'CUS_ServicesRequest_Advance', 9)
+    (N'1109', N'Nhóm thông tin mở rộng TRF', N'TRF groups', N'11', N'~/Pages/CUS_ServicesRequst_Advance_Config.aspx', N'CUS_ServicesRequst_Advance_Config', 9),
+    (N'1110', N'Định nghĩa thông tin mở rộng TRF', N'TRF extended fields', N'11', N'~/Pages/CUS_ServicesRequest_Advance.aspx', N'CUS_ServicesRequest_Advance', 10)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'11' OR ParentID = N'11'
 GO

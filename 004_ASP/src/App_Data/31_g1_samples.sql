@@ -456,8 +456,8 @@ BEGIN
 END
 GO
 
--- The TRF groups (CUS_ServicesRequst_Advance_Config's list): the groups of the lab requisition
--- form's extended fields. DelFlag 1 marks a deleted group.
+-- The TRF groups (kept by the page of the same name): the groups of the lab requisition form's
+-- extended fields, with the code the page builds from the prefix. DelFlag 1 marks a deleted group.
 CREATE TABLE dbo.CUS_ServicesRequst_Advance_Config (
     ID nvarchar(50) NOT NULL PRIMARY KEY,
     OfficeID nvarchar(50) NULL,
@@ -467,6 +467,7 @@ CREATE TABLE dbo.CUS_ServicesRequst_Advance_Config (
     OrderNo nvarchar(20) NULL,
     OthersOption nvarchar(1) NULL,
     Description nvarchar(2000) NULL,
+    Code nvarchar(200) NULL,
     DelFlag int NOT NULL DEFAULT 0,
     CreatedBy nvarchar(50) NULL,
     CreatedOn datetime NULL DEFAULT GETDATE(),

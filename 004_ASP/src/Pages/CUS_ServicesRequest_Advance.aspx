@@ -223,7 +223,7 @@
                         <div class="table-responsive" style="height: 70vh!important;">
                             <asp:GridView ID="gvCommon" runat="server" Width="100%" EnableModelValidation="True" AutoGenerateColumns="False"
                                 CssClass="table table-sm table-bordered table-hover w-100" ShowHeaderWhenEmpty="True" EmptyDataText="No Status found."
-                                AllowPaging="True" PageSize="10" OnPageIndexChanging="OnPaging">
+                                AllowPaging="True" AllowCustomPaging="True" PageSize="10" OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="True" BackColor="#284775" />
                                 <HeaderStyle CssClass="iGridViewHeader" />
                                 <Columns>

@@ -29,7 +29,7 @@ namespace fenrebex.Pages
                 if (!string.IsNullOrEmpty(id))
                 {
                     hdnID.Value = id;
-                    Edit(txtID.Text);
+                    Edit(id);
                 }
             }
         }
