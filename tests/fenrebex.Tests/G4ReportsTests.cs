@@ -112,5 +112,24 @@ namespace fenrebex.Tests
             Assert.Contains("The report is finalized.", await browser.Post(page, Content + "btFinalized", ""));
             Assert.Equal("Finalized", Site.Sql("SELECT Status FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
         }
+
+        [Fact]
+        public async Task ReportBackAsksForTheReasonThenChangesTheStatusKeepsTheReasonAndMailsTheGroup()
+        {
+            string u = Unique(), ws = Report(u), group = "G" + u;
+            Site.Sql("INSERT INTO tbl_EmailSetting (EmailGroupID, OfficeID, EmailGroupName, EmailAddressList, Status) VALUES (@p0, '1', @p0, @p1, 'A')", group, "lab" + u + "@example.com");
+            const string page = "/Pages/ReportBack.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("value=\"New\"", await browser.Post(page, Content + "hdnWorkSheetNo", ws, Content + "btSearch", ""));
+            Assert.Contains("Please enter the reason.", await browser.Post(page, Content + "ddlNewStatus", "Lab Processing", Content + "txtReason", "", Content + "btUpdate", ""));
+            await browser.Post(page, "__EVENTTARGET", Content + "ddlEmailList", Content + "ddlEmailList", group);
+            string html = await browser.Post(page, Content + "ddlEmailList", group, Content + "ddlNewStatus", "Lab Processing", Content + "txtReason", "Sai kết quả " + u, Content + "ckSend", "on", Content + "btUpdate", "");
+            Assert.Contains("Saving data successful!", html);
+            Assert.Contains("Sai kết quả " + u, html);
+            Assert.Equal("Lab Processing", Site.Sql("SELECT Status FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT MAX(Times) FROM tbl_ReportBackReason WHERE WorksheetNo = @p0", ws)));
+            Assert.Contains("To: lab" + u + "@example.com", File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log")));
+        }
     }
 }

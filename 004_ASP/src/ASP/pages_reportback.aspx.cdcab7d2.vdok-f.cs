@@ -10,8 +10,6 @@ namespace ASP {
     using global::fenrebex;
     using global::fenrebex.Pages;
     using AjaxControlToolkit;
-    using AjaxControlToolkit.HTMLEditor;
-    using AjaxControlToolkit.HTMLEditor.ToolbarButton;
     
 
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
@@ -1620,7 +1618,7 @@ namespace ASP {
             // With custom paging the grid does not slice the data. It shows whatever rows are
             // bound as the current page, and the page count comes from the item count set when
             // binding. At PageSize 20, page index 2 is expected to hold rows 41–60.
-            @__ctrl.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 20;
             // The pager row gets the "paging" class. The grid itself uses "gridview".
@@ -1966,7 +1964,7 @@ namespace ASP {
             // The title and master are set before content templates are added, because the master
             // is fixed for the rest of the page lifecycle.
             @__ctrl.Title = "Cập nhật trạng thái báo cáo";
-            @__ctrl.MasterPageFile = "~/iContent_v3_1.Master";
+            @__ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             // Culture is set before any content is built. Bindings that format with
             // CurrentCulture, such as the update time and counts in the history grid, then use the
             // culture chosen there.

@@ -166,6 +166,53 @@ BEGIN
 END
 GO
 
+-- ReportBack: each change of a report's status with its reason (the times counted per worksheet),
+-- and the mail groups (EmailSetting's tbl_EmailSetting) it can tell.
+CREATE TABLE dbo.tbl_ReportBackReason (
+    WorksheetNo nvarchar(50) NOT NULL,
+    Times int NOT NULL,
+    Reason nvarchar(max) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedTime datetime NULL,
+    PRIMARY KEY (WorksheetNo, Times)
+)
+GO
+CREATE PROCEDURE dbo.InsertReportBackReason @WorksheetNo nvarchar(50), @Times nvarchar(10), @Reason nvarchar(max),
+    @CreatedBy nvarchar(50), @CreatedTime nvarchar(30)
+AS
+BEGIN
+    INSERT INTO tbl_ReportBackReason (WorksheetNo, Times, Reason, CreatedBy, CreatedTime)
+    VALUES (@WorksheetNo, CAST(@Times AS int), @Reason, @CreatedBy, CAST(@CreatedTime AS datetime));
+END
+GO
+CREATE PROCEDURE dbo.GetFullReportBackReason @WorksheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT WorksheetNo AS WorkSheetNo, Times, Reason, CreatedBy, CONVERT(nvarchar(30), CreatedTime, 120) AS CreatedTime
+    FROM tbl_ReportBackReason WHERE WorksheetNo = @WorksheetNo ORDER BY Times DESC;
+END
+GO
+-- The last time (0 when none) a worksheet's status was changed back.
+CREATE PROCEDURE dbo.GetMaxTimesReason @WorksheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(MAX(Times), 0) FROM tbl_ReportBackReason WHERE WorksheetNo = @WorksheetNo;
+END
+GO
+CREATE PROCEDURE dbo.GetdataEmailGroup @EmailGroupID nvarchar(20), @EmailGroupName nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT OfficeID, EmailGroupID, EmailGroupName, EmailAddressList AS EmailAddress, Status AS EmailGroupStatus, CreatedBy,
+           CONVERT(nvarchar(30), CreatedOn, 120) AS CreatedOn, ModifiedBy AS LatestUpdateBy, CONVERT(nvarchar(30), ModifiedOn, 120) AS LatestUpdateOn
+    FROM tbl_EmailSetting
+    WHERE (ISNULL(@EmailGroupID, '') = '' OR EmailGroupID = @EmailGroupID) AND (ISNULL(@EmailGroupName, '') = '' OR EmailGroupName LIKE '%' + @EmailGroupName + '%')
+    ORDER BY EmailGroupName;
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
@@ -173,7 +220,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1402', N'Hình ảnh báo cáo', N'Report images', N'14', N'~/Pages/UploadImage.aspx', N'UploadImage', 2),
     (N'1403', N'Ghi chú trên báo cáo', N'Report notes', N'14', N'~/Pages/ReportNotes.aspx', N'ReportNotes', 3),
     (N'1404', N'Nhập và Duyệt kết quả', N'Verify report', N'14', N'~/Pages/VerifyReport.aspx', N'VerifyReport', 4),
-    (N'1405', N'Finalize Report', N'Finalize Report', N'14', N'~/Pages/Finalize Report.aspx', N'Finalize_Report', 5)
+    (N'1405', N'Finalize Report', N'Finalize Report', N'14', N'~/Pages/Finalize Report.aspx', N'Finalize_Report', 5),
+    (N'1406', N'Cập nhật trạng thái báo cáo', N'Report back', N'14', N'~/Pages/ReportBack.aspx', N'ReportBack', 6)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO
