@@ -87,6 +87,29 @@ namespace fenrebex.Base
         }
         #endregion
 
+        #region Labels
+        /// <summary>A page registers the labels and lists it shows in the user's language; BasePage has none.</summary>
+        public virtual void CreateLableRes()
+        {
+        }
+
+        /// <summary>A page shows its registered labels and lists in the user's language; BasePage has none.</summary>
+        public virtual void InitLabel()
+        {
+        }
+
+        /// <summary>After the page has loaded its data the first time, its labels are registered and shown in the user's language.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!IsPostBack)
+            {
+                CreateLableRes();
+                InitLabel();
+            }
+        }
+        #endregion
+
         #region Paging and list binding
         /// <summary>Binds the page's grid again; pages with a grid override it.</summary>
         protected virtual void BindGrid()

@@ -14,7 +14,7 @@ namespace fenrebex.Pages
     /// control with the same ID, so renaming a field or an ID on only one side leaves the field
     /// null at run time.
     /// </summary>
-    public class BaseCASlip : BasePage
+    public class BaseCASlip : fenrebex.Base.BasePage
     {
 
         protected HiddenField hdInv_No;
