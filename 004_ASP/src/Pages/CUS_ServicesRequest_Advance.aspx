@@ -5,7 +5,7 @@
     MasterPageFile="~/iContent_v3_1_1.Master" 
     Inherits="fenrebex.Pages.CUS_ServicesRequest_Advance" 
     EnableEventValidation="false" 
-    CodeFile="CUS_ServicesRequest_Advance.aspx.cs" 
+    CodeBehind="CUS_ServicesRequest_Advance.aspx.cs" 
     EnableSessionState="True" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
