@@ -4283,7 +4283,7 @@ namespace ASP {
             #line hidden
             
             #line 257 "/Pages/CSR_AuditType.aspx"
-            // "ContentPlaceHolderHome" must match a ContentPlaceHolder ID in iContent_CSR.Master,
+            // "ContentPlaceHolderHome" must match a ContentPlaceHolder ID in iContent_v3_1_1.Master,
             // or the page fails when the master is applied.
             this.AddContentTemplate("ContentPlaceHolderHome", new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControlContent1)));
             
