@@ -131,5 +131,24 @@ namespace fenrebex.Tests
             Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT MAX(Times) FROM tbl_ReportBackReason WHERE WorksheetNo = @p0", ws)));
             Assert.Contains("To: lab" + u + "@example.com", File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log")));
         }
+
+        [Fact]
+        public async Task ReportSendingAsksForTheFileThenKeepsItMailsItToTheClientAndListsIt()
+        {
+            string u = Unique(), ws = "WS" + u, file = ws + "_signed.pdf";
+            int cust = new Random().Next(100000, 999999999);
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Email) VALUES (@p0, N'Công ty A', @p1)", cust, "client" + u + "@example.com");
+            Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceivingNo, Applicant_CustID) VALUES ('1', '2026', 0, @p0, 'Finalized', @p1, @p2)", ws, "R" + u, cust);
+            string page = "/Pages/ReportSending.aspx?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws, true));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Please choose the signed report file.", await browser.Post(page, "btUpload", "Upload"));
+            string html = await browser.PostFile(page, "uplAttach", file, new byte[] { 0x25, 0x50, 0x44, 0x46 }, "btUpload", "Upload");
+            Assert.Contains("The report is sent to client" + u + "@example.com.", html);
+            Assert.Contains("~/Reports/Sent/" + ws + "/" + file, html);
+            Assert.True(File.Exists(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", ws, file)));
+            Assert.Contains("To: client" + u + "@example.com", File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log")));
+            Directory.Delete(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", ws), true);
+        }
     }
 }

@@ -431,7 +431,7 @@ namespace ASP {
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(12, System.Web.UI.WebControls.UnitType.Pixel));
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(770, System.Web.UI.WebControls.UnitType.Pixel);
             // Only one file per post, so the click handler sees at most one posted file.
-            @__ctrl.AllowMultiple = false;
+            // AllowMultiple is not set: Mono's FileUpload has no such property and takes one file.
             object[] @__parameters = new object[5];
             @__parameters[0] = @__ctrl;
             @__parameters[2] = 2034;

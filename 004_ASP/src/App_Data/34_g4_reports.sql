@@ -213,6 +213,46 @@ BEGIN
 END
 GO
 
+-- ReportSending: the signed reports sent for a worksheet, and whom its report goes to (the e-mail
+-- of the applicant, a customer).
+CREATE TABLE dbo.tbl_UploadedReport (
+    SendDate datetime NOT NULL,
+    WorkSheetNo nvarchar(50) NOT NULL,
+    Sequency int NOT NULL,
+    EmailObject nvarchar(500) NULL,
+    Sender nvarchar(50) NULL,
+    Receiver nvarchar(500) NULL,
+    Attachment nvarchar(500) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedTime datetime NULL,
+    PRIMARY KEY (WorkSheetNo, Sequency)
+)
+GO
+CREATE PROCEDURE dbo.InsertUploadedReport @SendDate nvarchar(30), @WorkSheetNo nvarchar(50), @Sequency nvarchar(10), @EmailObject nvarchar(500),
+    @Sender nvarchar(50), @Receiver nvarchar(500), @Attachment nvarchar(500), @CreatedBy nvarchar(50), @CreatedTime nvarchar(30)
+AS
+BEGIN
+    INSERT INTO tbl_UploadedReport (SendDate, WorkSheetNo, Sequency, EmailObject, Sender, Receiver, Attachment, CreatedBy, CreatedTime)
+    VALUES (CAST(@SendDate AS datetime), @WorkSheetNo, CAST(@Sequency AS int), @EmailObject, @Sender, @Receiver, @Attachment, @CreatedBy, CAST(@CreatedTime AS datetime));
+END
+GO
+CREATE PROCEDURE dbo.GetUploadedReport @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT WorkSheetNo, Sequency, CONVERT(nvarchar(30), SendDate, 120) AS SendDate, EmailObject, Sender, Receiver, Attachment
+    FROM tbl_UploadedReport WHERE WorkSheetNo = @WorkSheetNo ORDER BY Sequency DESC;
+END
+GO
+CREATE PROCEDURE dbo.GetReportReceiver @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(c.Email, '') AS Email FROM tbl_SampleRegister r INNER JOIN tbl_Customer c ON c.CustID = r.Applicant_CustID
+    WHERE r.WorksheetNo = @WorkSheetNo;
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
@@ -221,7 +261,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1403', N'Ghi chú trên báo cáo', N'Report notes', N'14', N'~/Pages/ReportNotes.aspx', N'ReportNotes', 3),
     (N'1404', N'Nhập và Duyệt kết quả', N'Verify report', N'14', N'~/Pages/VerifyReport.aspx', N'VerifyReport', 4),
     (N'1405', N'Finalize Report', N'Finalize Report', N'14', N'~/Pages/Finalize Report.aspx', N'Finalize_Report', 5),
-    (N'1406', N'Cập nhật trạng thái báo cáo', N'Report back', N'14', N'~/Pages/ReportBack.aspx', N'ReportBack', 6)
+    (N'1406', N'Cập nhật trạng thái báo cáo', N'Report back', N'14', N'~/Pages/ReportBack.aspx', N'ReportBack', 6),
+    (N'1407', N'eSign Report', N'Report sending', N'14', N'~/Pages/ReportSending.aspx', N'ReportSending', 7)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO
