@@ -155,8 +155,9 @@ namespace fenrebex.Tests
             await browser.Get(page);
             await browser.Post(page, Content + "txtContactName", name, Content + "txtEmail", "lan@example.com", Content + "ckDefault", "on", Content + "btSave", "Lưu");
             await browser.Get(page);
-            await browser.Post(page, Content + "txtContactName", "Trần Văn " + Unique(), Content + "btSave", "Lưu");
+            await browser.Post(page, Content + "txtContactName", "Trần Văn " + Unique(), Content + "ckDefault", "on", Content + "btSave", "Lưu");
             Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_ClientContact WHERE CustID = @p0", id)));
+            Assert.Equal("N", Site.Sql("SELECT ReceiverDefault FROM tbl_ClientContact WHERE Contact_Name = @p0", name));
             await browser.Get(page);
             string html = await browser.Post(page, Content + "txtContactName", name, Content + "btSearch", "Tìm kiếm");
             Assert.Contains("<td>lan@example.com</td>", html);
@@ -247,9 +248,15 @@ namespace fenrebex.Tests
             await browser.Get(Invoice);
             Assert.Contains(">" + invNo + "<", await browser.Post(Invoice, Content + "txtInvoiceNo", invNo, Content + "btSearch", "Tìm kiếm"));
             Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, "__EVENTTARGET", Content + "gvInvoice", "__EVENTARGUMENT", "Select$0"));
+            Assert.Contains(debit, await browser.Post(Invoice, Content + "btExportDebit", "Export Debit"));
+            await browser.Get(Invoice);
+            Assert.DoesNotContain(debit, await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm"));
+            await browser.Post(Invoice, Content + "txtInvoiceNo", invNo, Content + "btSearch", "Tìm kiếm");
+            await browser.Post(Invoice, "__EVENTTARGET", Content + "gvInvoice", "__EVENTARGUMENT", "Select$0");
             Assert.Contains("Đã hủy hóa đơn " + invNo + ".", await browser.Post(Invoice, Content + "btCancel", "Cancel"));
             Assert.Equal("C", Site.Sql("SELECT InvStatus FROM tbl_InvoiceMas WHERE InvNo = @p0", invNo));
-            Assert.Contains(debit, await browser.Post(Invoice, Content + "btExportDebit", "Export Debit"));
+            await browser.Get(Invoice);
+            Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm"));
         }
 
         const string Groups = "/Pages/EmailGroup.aspx";
