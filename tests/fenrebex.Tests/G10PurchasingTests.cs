@@ -61,5 +61,62 @@ namespace fenrebex.Tests
                 Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "btSave", "Export (F2)");
             Assert.StartsWith("PK", file);
         }
+
+        /// <summary>An approved production order of the warehouse dated on the day (dd/MM/yyyy), for the product, with
+        /// its BOM lines (line id, stock code, name, quantity).</summary>
+        static void ProductionOrder(int order, string whs, string day, string product, string approval, params object[][] bom)
+        {
+            Site.Sql("INSERT INTO alhpro1 (DocEntry, DocNum, Orders, DocDate, CASALE, DueDate, Denddat, NG_Status, OfficeID, WhsCode, Price, Amt, " +
+                "Discount_RT, Discount, VAT_RT, VAT, Amt_Total, Cat1_Code, Cat1_Name) VALUES (@p0, @p0, @p1, @p2, @p3, @p2, @p2, '1', '1', @p4, 10, 100, 0, 0, 10, 10, 100, @p3, 'Product')",
+                order, "DH-" + order, day, product, whs);
+            Site.Sql("INSERT INTO aopnotification (entry, status, handle, objectname) VALUES (@p0, @p1, 'Y', '0012-SX')", order, approval);
+            foreach (object[] line in bom)
+                Site.Sql("INSERT INTO aopdt2 (DocEntry, BOMDoc, CodItem, StatusMRP, barcode, frgnname, purplanqty, unitMsr, qnty) VALUES (@p0, @p1, @p2, 0, @p3, @p4, 0, 'pc', @p5)",
+                    line[0], order, product, line[1], line[2], line[3]);
+        }
+
+        [Fact]
+        public async Task MrpListsTheApprovedOrderLinesOfTheWarehouseAndPeriod()
+        {
+            int n = Unique();
+            string whs = "W" + n, day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000)).ToString("dd/MM/yyyy");
+            Site.Sql("INSERT INTO whsmasterdata (Code, Name, Status) VALUES (@p0, @p1, 0)", whs, "Warehouse " + n);
+            ProductionOrder(n, whs, day, "P" + n, "A", new object[] { n, "BC" + n, "Wood " + n, 4 }, new object[] { n + 1, "", "Screw " + n, 40 });
+            ProductionOrder(n + 2, whs, day, "Q" + n, "N", new object[] { n + 3, "", "Glue " + n, 1 });
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("WH_PRO_MRP.aspx", await browser.Get("/Default.aspx"));
+            Assert.Contains("value=\"" + whs + "\"", await browser.Get("/Pages/WH_PRO_MRP.aspx"));
+            string html = await browser.Post("/Pages/WH_PRO_MRP.aspx", Content + "txtFrom", day, Content + "txtTo", day, Content + "ddlWhsCode", whs, Content + "btSearch", "x");
+            Assert.Contains("value=\"BC" + n + "\"", html);
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(html, "value=\"DH-" + n + "\"").Count);
+            Assert.DoesNotContain("DH-" + (n + 2), html);
+
+            html = await browser.Post("/Pages/WH_PRO_MRP.aspx", Content + "txtFrom", "", Content + "btSearch", "x");
+            Assert.Contains("DateEmpty!!!", html);
+        }
+
+        [Fact]
+        public async Task MrpConfirmsTheChosenLinesIntoThePlanAndTheWarehouseMrp()
+        {
+            int n = Unique();
+            string whs = "W" + n, day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000)).ToString("dd/MM/yyyy");
+            Site.Sql("INSERT INTO whsmasterdata (Code, Name, Status) VALUES (@p0, @p1, 0)", whs, "Warehouse " + n);
+            ProductionOrder(n, whs, day, "P" + n, "A", new object[] { n, "BC" + n, "Wood " + n, 4 }, new object[] { n + 1, "", "Screw " + n, 40 });
+
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/WH_PRO_MRP.aspx");
+            await browser.Post("/Pages/WH_PRO_MRP.aspx", Content + "txtFrom", day, Content + "txtTo", day, Content + "ddlWhsCode", whs, Content + "btSearch", "x");
+            string html = await browser.Post("/Pages/WH_PRO_MRP.aspx", Content + "txtFrom", day, Content + "txtTo", day, Content + "ddlWhsCode", whs,
+                Content + "gvFA_PO1$ctl02$ckSelect", "on", Content + "gvFA_PO1$ctl03$ckSelect", "on", Content + "btSave", "x");
+            Assert.Contains("Cập nhật xong!", html);
+            Assert.DoesNotContain("DH-" + n, html);
+            Assert.Equal(2L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM WH_PRO_MRP_PR WHERE WhsCode = @p0 AND MRP = 1", whs)));
+            Assert.Equal(4m, Convert.ToDecimal(Site.Sql("SELECT Qnty FROM WH_PRO_MRP WHERE WhsCode = @p0 AND Stock = 1 AND ItemCode = @p1", whs, "BC" + n)));
+            Assert.Equal(40m, Convert.ToDecimal(Site.Sql("SELECT Qnty FROM WH_PRO_MRP WHERE WhsCode = @p0 AND Stock = 0 AND ItemName = @p1", whs, "Screw " + n)));
+
+            html = await browser.Post("/Pages/WH_PRO_MRP.aspx", Content + "txtFrom", day, Content + "txtTo", day, Content + "ddlWhsCode", whs, Content + "btSave", "x");
+            Assert.Contains("Nodata", html);
+        }
     }
 }

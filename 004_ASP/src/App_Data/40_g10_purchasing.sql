@@ -151,9 +151,108 @@ GO
 -- The menu of G10 (top entry 20).
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'20', N'Mua hàng - Sản xuất', N'Purchasing and production', NULL, NULL, NULL, 20),
-    (N'2001', N'Theo dõi đơn mua hàng', N'Purchase order follow-up', N'20', N'~/Pages/WH_PurchaseOrder_Following.aspx', N'WH_PurchaseOrder_Following', 1)
+    (N'2001', N'Theo dõi đơn mua hàng', N'Purchase order follow-up', N'20', N'~/Pages/WH_PurchaseOrder_Following.aspx', N'WH_PurchaseOrder_Following', 1),
+    (N'2002', N'MRP sản xuất', N'Production MRP', N'20', N'~/Pages/WH_PRO_MRP.aspx', N'WH_PRO_MRP', 2)
 GO
-INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'20', N'2001')
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002')
 GO
-INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'20', N'2001')
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002')
+GO
+
+-- WH_PRO_MRP: the warehouses, the production-order lines (alhpro1), the BOM lines of each order (aopdt2, BOMDoc = the
+-- order's DocEntry, CodItem = the line's CASALE), the approval notifications, and what the MRP saves: the purchase
+-- request / purchase plan lines of the confirmed BOM lines and the MRP of each warehouse.
+CREATE TABLE dbo.whsmasterdata (
+    [Code] nvarchar(50) NULL,
+    [Name] nvarchar(400) NULL,
+    [Status] int NULL
+)
+GO
+CREATE TABLE dbo.alhpro1 (
+    [DocEntry] int NULL, [DocNum] nvarchar(50) NULL, [Orders] nvarchar(100) NULL, [DocDate] nvarchar(20) NULL,
+    [CASALE] nvarchar(100) NULL, [DueDate] nvarchar(20) NULL, [Denddat] nvarchar(20) NULL, [NG_Status] nvarchar(10) NULL,
+    [OfficeID] nvarchar(50) NULL, [WhsCode] nvarchar(50) NULL, [cardname] nvarchar(400) NULL, [address] nvarchar(400) NULL,
+    [zfantouru] nvarchar(400) NULL, [Price] decimal(18,4) NULL, [Amt] decimal(18,4) NULL, [Discount_RT] decimal(18,4) NULL,
+    [Discount] decimal(18,4) NULL, [VAT_RT] decimal(18,4) NULL, [VAT] decimal(18,4) NULL, [Amt_Total] decimal(18,4) NULL,
+    [Cat0_Code] nvarchar(50) NULL, [Cat0_Name] nvarchar(400) NULL, [Cat1_Code] nvarchar(50) NULL, [Cat1_Name] nvarchar(400) NULL,
+    [Cat2_Code] nvarchar(50) NULL, [Cat2_Name] nvarchar(400) NULL, [Cat3_Code] nvarchar(50) NULL, [Cat3_Name] nvarchar(400) NULL,
+    [Cat4_Code] nvarchar(50) NULL, [Cat4_Name] nvarchar(400) NULL, [Cat5_Code] nvarchar(50) NULL, [Cat5_Name] nvarchar(400) NULL,
+    [Cat6_Code] nvarchar(50) NULL, [Cat6_Name] nvarchar(400) NULL, [Cat7_Code] nvarchar(50) NULL, [Cat7_Name] nvarchar(400) NULL,
+    [Sub_CatID] nvarchar(50) NULL, [Sub_CatName] nvarchar(400) NULL
+)
+GO
+CREATE TABLE dbo.aopdt2 (
+    [DocEntry] int NULL, [BOMDoc] int NULL, [CodItem] nvarchar(100) NULL, [StatusMRP] int NULL, [barcode] nvarchar(100) NULL,
+    [frgnname] nvarchar(400) NULL, [U_Articles] nvarchar(400) NULL, [LeadTime] decimal(18,4) NULL, [purplanqty] decimal(18,4) NULL,
+    [qauntity] decimal(18,4) NULL, [zlabel] decimal(18,4) NULL, [unitMsr] nvarchar(50) NULL, [qnty] decimal(18,4) NULL
+)
+GO
+CREATE TABLE dbo.aopnotification (
+    [entry] int NULL, [status] nvarchar(10) NULL, [handle] nvarchar(10) NULL, [objectname] nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.WH_PRO_MRP_PR (
+    [DocEntry] int NULL, [BOMDoc] int NULL, [CodItem] nvarchar(100) NULL, [ItemCode] nvarchar(100) NULL,
+    [ItemName] nvarchar(400) NULL, [Unit] nvarchar(50) NULL, [Qnty] decimal(18,4) NULL, [WhsCode] nvarchar(50) NULL,
+    [PurchasePlan] int NULL, [MRP] int NULL, [CreatedBy] nvarchar(50) NULL, [CreatedOn] datetime NULL
+)
+GO
+CREATE TABLE dbo.WH_PRO_MRP (
+    [WhsCode] nvarchar(50) NULL, [ItemCode] nvarchar(100) NULL, [ItemName] nvarchar(400) NULL, [Unit] nvarchar(50) NULL,
+    [Qnty] decimal(18,4) NULL, [Stock] int NULL, [CreatedOn] datetime NULL
+)
+GO
+
+-- The BOM lines of the order @Code that no MRP has taken yet, as purchase request lines (PurchasePlan 0) of the user.
+CREATE PROCEDURE dbo.SP_SAVE_PR_MRP1 @UserID nvarchar(50), @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO WH_PRO_MRP_PR (DocEntry, BOMDoc, CodItem, ItemCode, ItemName, Unit, Qnty, WhsCode, PurchasePlan, MRP, CreatedBy, CreatedOn)
+    SELECT e.DocEntry, e.BOMDoc, e.CodItem, e.barcode, e.frgnname, e.unitMsr, ISNULL(e.qnty, 0) - ISNULL(e.purplanqty, 0), d.WhsCode, 0, 0, @UserID, GETDATE()
+    FROM aopdt2 e JOIN alhpro1 d ON d.DocEntry = e.BOMDoc AND d.CASALE = e.CodItem
+    WHERE CAST(e.DocEntry AS nvarchar(50)) = @Code AND ISNULL(e.StatusMRP, 0) = 0
+      AND NOT EXISTS (SELECT 1 FROM WH_PRO_MRP_PR p WHERE p.DocEntry = e.DocEntry AND p.BOMDoc = e.BOMDoc AND p.CodItem = e.CodItem);
+    SELECT '';
+END
+GO
+-- The same lines of a warehouse (or an account) into the purchase plan: the plan takes their open quantity.
+CREATE PROCEDURE dbo.SP_SAVE_PR_MRP_FPurcasePlan @UserID nvarchar(50), @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO WH_PRO_MRP_PR (DocEntry, BOMDoc, CodItem, ItemCode, ItemName, Unit, Qnty, WhsCode, PurchasePlan, MRP, CreatedBy, CreatedOn)
+    SELECT e.DocEntry, e.BOMDoc, e.CodItem, e.barcode, e.frgnname, e.unitMsr, ISNULL(e.qnty, 0) - ISNULL(e.purplanqty, 0), d.WhsCode, 1, 0, @UserID, GETDATE()
+    FROM aopdt2 e JOIN alhpro1 d ON d.DocEntry = e.BOMDoc AND d.CASALE = e.CodItem
+    WHERE CAST(e.DocEntry AS nvarchar(50)) = @Code AND ISNULL(e.StatusMRP, 0) = 0
+      AND NOT EXISTS (SELECT 1 FROM WH_PRO_MRP_PR p WHERE p.DocEntry = e.DocEntry AND p.BOMDoc = e.BOMDoc AND p.CodItem = e.CodItem);
+    UPDATE aopdt2 SET purplanqty = qnty WHERE CAST(DocEntry AS nvarchar(50)) = @Code AND ISNULL(StatusMRP, 0) = 0;
+    SELECT '';
+END
+GO
+-- The MRP of the warehouse's new lines whose item has a stock code (barcode): the quantity of each item.
+CREATE PROCEDURE dbo.SP_PURCHASE_MRP2 @WhsCode nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO WH_PRO_MRP (WhsCode, ItemCode, ItemName, Unit, Qnty, Stock, CreatedOn)
+    SELECT @WhsCode, ItemCode, MAX(ItemName), MAX(Unit), SUM(Qnty), 1, GETDATE()
+    FROM WH_PRO_MRP_PR WHERE WhsCode = @WhsCode AND MRP = 0 AND ISNULL(ItemCode, '') <> ''
+    GROUP BY ItemCode;
+    UPDATE WH_PRO_MRP_PR SET MRP = 1 WHERE WhsCode = @WhsCode AND MRP = 0 AND ISNULL(ItemCode, '') <> '';
+    SELECT '';
+END
+GO
+-- The MRP of the warehouse's new lines whose item has no stock code: the quantity of each item name.
+CREATE PROCEDURE dbo.SP_PURCHASE_MRP3 @WhsCode nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO WH_PRO_MRP (WhsCode, ItemCode, ItemName, Unit, Qnty, Stock, CreatedOn)
+    SELECT @WhsCode, '', ItemName, MAX(Unit), SUM(Qnty), 0, GETDATE()
+    FROM WH_PRO_MRP_PR WHERE WhsCode = @WhsCode AND MRP = 0 AND ISNULL(ItemCode, '') = ''
+    GROUP BY ItemName;
+    UPDATE WH_PRO_MRP_PR SET MRP = 1 WHERE WhsCode = @WhsCode AND MRP = 0 AND ISNULL(ItemCode, '') = '';
+    SELECT '';
+END
 GO

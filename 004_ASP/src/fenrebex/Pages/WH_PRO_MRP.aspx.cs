@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_PRO_MRP : PageBase
+    public partial class WH_PRO_MRP : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -17,7 +17,7 @@ namespace fenrebex.Pages
                 //Load Data
                 txtFrom.Text = Convert.ToDateTime(Session["ss_Date1"]).ToString("dd/MM/yyyy");
                 txtTo.Text= Convert.ToDateTime(Session["ss_Date2"]).ToString("dd/MM/yyyy");
-                int _index = ddlWhsCode.Items.IndexOf(ddlWhsCode.Items.FindByValue(Session["ss_Status"].ToString()));
+                int _index = ddlWhsCode.Items.IndexOf(ddlWhsCode.Items.FindByValue(Convert.ToString(Session["ss_Status"])));
                 ddlWhsCode.SelectedIndex = _index == -1 ? 0 : _index;
                 LoadData(txtFrom.Text, txtTo.Text, ddlWhsCode.SelectedValue,"");
             }
@@ -43,14 +43,14 @@ namespace fenrebex.Pages
             //aday la ds hang muon  dat vao danh sach mrp
             SQLString = string.Format(@"select e.StatusMRP,'1' as Choose,'0' as Del, d.DocEntry as DocEntry, d.DocNum as DocNum, d.Orders as Orders, d.DocDate as DocDate, '' as AccCode, e.barcode, e.frgnname, e.U_Articles,
                                         isnull(cast(e.LeadTime as int),0) LeadTime,isnull(e.purplanqty,0) opened,
-                                        d.CASALE as Orders01, convert(Date,d.DueDate,103) as DueDate,convert(Date,d.Denddat,103) as Denddat, e.qauntity as moq ,e.zlabel as mpq,  '' as Code, unitMsr as Unit,
+                                        d.CASALE as Orders01, convert(Date,d.DueDate,103) as DueDate,convert(Date,d.Denddat,103) as Denddat, e.qauntity as moq ,e.zlabel as mpq,  e.DocEntry as Code, unitMsr as Unit,
                                         cast(e.qnty as float) as Qnty, cast(e.qnty as float) as CmpltQty, (cast(e.qnty as float) - cast(isnull(e.purplanqty,0) as float)) as OpenQty,
                                         cast(e.qnty as int) as OriginalQty, cast(e.qnty as int) as RealOrdQty, cast(e.qnty as int) as OriginalLine, cast(e.qnty as int) as RealOrdUnit, cast(e.qnty as int) as OriginalCode, cast(e.qnty as int) as RealOrdCode,
                                         cast(d.Discount_RT as float) as Discount_RT, cast(d.Discount as float) as Discount, cast(d.VAT_RT as float) as VAT_RT, cast(d.VAT as float) as VAT, cast(d.VAT as float) + cast(d.Amt_Total as float) as Amt_Total,
                                         cast(d.Price as float) as Price, cast(d.Amt as float) as Amt, d.WhsCode, 0.0 as WeightUnit, '' as CustName,  d.Cat1_Code , d.Cat1_Code as ItemCode, d.Cat1_Name as ItemName, d.Cat1_Name as FrgnName,
                                         '' as FirmCode, '' as FirmName, 1 as UomEntry,    d.Cat0_Code, d.Cat0_Name, d.Cat1_Code, d.Cat1_Name, d.Cat2_Code, d.Cat2_Name, d.Cat3_Code, d.Cat3_Name, d.Cat4_Code, d.Cat4_Name,
                                         d.Cat5_Code, d.Cat5_Name, d.Cat6_Code, d.Cat6_Name, d.Cat7_Code, d.Cat7_Name,
-                                        d.Sub_CatID, d.Sub_CatName, upper(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(
+                                        d.Sub_CatID, d.Sub_CatName, upper(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(replace(
                                         convert(nvarchar(MAX),d.Cat1_Name),'̀',''),'̣',''),'̃',''),'́',''),'̉',''),'̀',''),'̉',''),'̃',''),'́',''),'̣',''),'̆',''),'́',''),'̃',''),'̆',''),'̀',''),'̉',''),'̀',''),'̉',''),'̃',''),'̣',''),'́',''),'̃',''),'́',''),'̣','')) as NosignName
                                         from alhpro1 d (nolock)
                                         left join aopdt2 e (nolock) on d.DocEntry=e.BOMDoc
@@ -65,6 +65,7 @@ namespace fenrebex.Pages
                                         );
 
             LoadDataSet(SQLString, ds, "CashSale");
+            gvFA_PO1.DataSource = ds.Tables["CashSale"];
             gvFA_PO1.DataBind();
             ds.Dispose();
         }

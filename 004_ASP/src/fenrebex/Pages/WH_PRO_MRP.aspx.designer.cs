@@ -14,6 +14,12 @@ namespace fenrebex.Pages
 
         protected global::System.Web.UI.WebControls.DropDownList ddlOfficeID;
 
+        protected global::System.Web.UI.WebControls.TextBox txtFrom;
+
+        protected global::System.Web.UI.WebControls.TextBox txtTo;
+
+        protected global::System.Web.UI.WebControls.TextBox tbSearch;
+
         protected global::System.Web.UI.WebControls.GridView gvFA_PO1;
     }
 }

@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/iContent_v3_1.Master" AutoEventWireup="true" CodeBehind="WH_PRO_MRP.aspx.cs" Inherits="fenrebex.Pages.WH_PRO_MRP" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_PRO_MRP.aspx.cs" Inherits="fenrebex.Pages.WH_PRO_MRP" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
         function refresh() {
@@ -86,6 +86,18 @@
                         <div class="col-xl-5 col-lg-5 col-md-5 col-sm-3 col-3 pr-0 pl-0">
                             <asp:DropDownList ID="ddlOfficeID" runat="server" CssClass="form-control form-control-sm" OnDataBound="DropDataBound"></asp:DropDownList>
                         </div>
+                        <div class="col-xl-1 col-lg-1 col-md-1 col-sm-3 col-3 text-left ">Từ ngày</div>
+                        <div class="col-xl-2 col-lg-2 col-md-2 col-sm-3 col-3 pr-0 pl-0">
+                            <asp:TextBox ID="txtFrom" runat="server" CssClass="form-control form-control-sm" placeholder="dd/MM/yyyy"></asp:TextBox>
+                        </div>
+                        <div class="col-xl-1 col-lg-1 col-md-1 col-sm-3 col-3 text-left ">Đến ngày</div>
+                        <div class="col-xl-2 col-lg-2 col-md-2 col-sm-3 col-3 pr-0 pl-0">
+                            <asp:TextBox ID="txtTo" runat="server" CssClass="form-control form-control-sm" placeholder="dd/MM/yyyy"></asp:TextBox>
+                        </div>
+                        <div class="col-xl-1 col-lg-1 col-md-1 col-sm-3 col-3 text-left ">Tìm</div>
+                        <div class="col-xl-5 col-lg-5 col-md-5 col-sm-3 col-3 pr-0 pl-0">
+                            <asp:TextBox ID="tbSearch" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
+                        </div>
 
 
                     </div>
@@ -105,11 +117,13 @@
                                 <asp:TemplateField HeaderText="#" ItemStyle-Width="2%" ItemStyle-HorizontalAlign="Center" ItemStyle-CssClass="d-none" HeaderStyle-CssClass="d-none">
                                     <ItemTemplate>
                                         <asp:Label ID="lblCode" runat="server" Text='<%# Eval("Code").ToString() %>'></asp:Label>
+                                        <asp:Label ID="lblOrders" runat="server" Text='<%# Eval("DocEntry").ToString() %>'></asp:Label>
+                                        <asp:Label ID="lblOrders01" runat="server" Text='<%# Eval("Orders01").ToString() %>'></asp:Label>
                                     </ItemTemplate>
                                 </asp:TemplateField>
                                 <asp:TemplateField HeaderText="ĐH" ItemStyle-HorizontalAlign="Center" ItemStyle-Width="8%">
                                     <ItemTemplate>
-                                        <asp:TextBox ID="txtOrderName" runat="server" CssClass="form-control form-control-sm" Text='<%# Server.HtmlDecode(Eval("OrderName").ToString()) %>'></asp:TextBox>
+                                        <asp:TextBox ID="txtOrderName" runat="server" CssClass="form-control form-control-sm" Text='<%# Server.HtmlDecode(Eval("Orders").ToString()) %>'></asp:TextBox>
                                     </ItemTemplate>
                                 </asp:TemplateField>
                                 <asp:TemplateField HeaderText="Tên hàng" ItemStyle-Width="15%">
