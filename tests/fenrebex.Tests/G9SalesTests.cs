@@ -240,5 +240,50 @@ namespace fenrebex.Tests
             Assert.Contains("Đã hủy bảng giá " + code, await browser.Post(PriceList, Content + "btCal", "Cancel"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SL_Price1 WHERE Code = @p0", code)));
         }
+
+        const string ItemsClients = "/Pages/WH_Items_Clients.aspx";
+
+        /// <summary>The name of the grid box or tick (ending in the suffix) in the row of the good named.</summary>
+        static string RowField(string html, string itemName, string suffix)
+        {
+            foreach (string row in html.Split(new[] { "<tr" }, StringSplitOptions.None))
+                if (row.Contains(">" + itemName + "<"))
+                    return System.Text.RegularExpressions.Regex.Match(row, "name=\"([^\"]*" + suffix + ")\"").Groups[1].Value;
+            return null;
+        }
+
+        [Fact]
+        public async Task ItemsPriceListSavesThePricesOfTheCategoryAndDeletesGoodsNotOnAnOrder()
+        {
+            int cat = Unique(), a = Unique(), b = Unique();
+            string nameA = "Valve " + a, nameB = "Hose " + b;
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'pcs', 10, 8, @p3, 'Fittings', '1')", a, "V" + a, nameA, cat);
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'm', 20, 8, @p3, 'Fittings', '1')", b, "H" + b, nameB, cat);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code) VALUES (@p0, 1, @p1)", b, b);
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(ItemsClients, await browser.Get("/Default.aspx"));
+            await browser.Get(ItemsClients);
+            string html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), Content + "btLoad_Cat", "Gets");
+            Assert.Contains(">" + nameA + "<", html);
+            Assert.Contains(">" + nameB + "<", html);
+            Assert.DoesNotContain(">Widget ", html);
+
+            html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameA, "txtPrice"), "15.5",
+                RowField(html, nameA, "txtVAT_RT"), "10", RowField(html, nameA, "txtDiscount_RT"), "0.05", RowField(html, nameA, "txtOrder"), "2",
+                RowField(html, nameB, "txtPrice"), "", Content + "btSave", "Save");
+            Assert.Equal(15.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.Equal(10m, Convert.ToDecimal(Site.Sql("SELECT VAT_RT FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT [Order] FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.Equal(20m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", b)));
+            Assert.Contains("15.50", html);
+
+            Assert.Contains("không xoá được", await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameB, "ckSelect_DEL"), "on", Content + "btDelGood", "Delete"));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CAT1 WHERE Code = @p0", b)));
+            html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameA, "ckSelect_DEL"), "on", Content + "btDelGood", "Delete");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.DoesNotContain(">" + nameA + "<", html);
+            Assert.Contains(">" + nameB + "<", html);
+        }
     }
 }

@@ -498,3 +498,94 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WH
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'19', N'1901', N'1902')
 GO
+
+-- WH_Items_Clients (price list of the goods): the lists its drop-downs read through proc_get_LoadAnyCombo (the categories are
+-- the items' parents, the offices and owners the site's own), the goods with their prices, and their price save or delete.
+CREATE VIEW dbo.CA_PRCATEGORY AS
+    SELECT DISTINCT PRNT_Code AS Code, PRNT_Name AS CatName FROM tbl_CAT1 WHERE PRNT_Code IS NOT NULL
+GO
+CREATE VIEW dbo.CA_Office AS
+    SELECT CAST(OfficeID AS nvarchar(20)) AS VisibilityCd, OfficeNm AS VisibilityName FROM tbl_office
+GO
+CREATE VIEW dbo.SA_Owner AS
+    SELECT UserID AS OwnerID, ISNULL(FullName, UserID) AS OwnerName FROM tbl_User
+GO
+-- Any table's label and value columns as TEN and KEY1, in the order of the column named by @p_condition_id.
+CREATE PROCEDURE dbo.proc_get_LoadAnyCombo @p_n_field_label nvarchar(128), @p_n_field_values nvarchar(128), @p_n_table nvarchar(128),
+    @p_ucm_id nvarchar(50), @p_field nvarchar(50), @p_condition nvarchar(400), @p_condition_id nvarchar(128)
+AS
+BEGIN
+    DECLARE @sql nvarchar(max) = N'SELECT ' + QUOTENAME(@p_n_field_label) + N' AS TEN, ' + QUOTENAME(@p_n_field_values) + N' AS KEY1 FROM dbo.'
+        + QUOTENAME(@p_n_table) + N' ORDER BY ' + QUOTENAME(ISNULL(NULLIF(LTRIM(@p_condition_id), ''), @p_n_field_label));
+    EXEC sp_executesql @sql;
+END
+GO
+-- The goods of the office ('ALL' or empty: every office), category and item (empty: all) with their prices;
+-- CustID is the client the list is looked at for.
+CREATE PROCEDURE dbo.HD_Price_Net @p_Command nvarchar(50), @p_Code_From nvarchar(50), @p_Code_To nvarchar(50), @p_ItemID nvarchar(50),
+    @p_OfficeID nvarchar(50), @p_CatCd nvarchar(50), @p_SupplierID nvarchar(50), @p_SupplierTypeID nvarchar(50), @p_OwnerID nvarchar(50),
+    @p_ReportName nvarchar(200), @p_EffectDate nvarchar(20), @p_UserID nvarchar(50), @p_LangID nvarchar(20), @p_VisibilityCd nvarchar(50),
+    @p_PriceCat nvarchar(50), @p_UnInLvCode_From nvarchar(50), @p_UnInLvCode_To nvarchar(50)
+AS
+    SELECT c.Code, ISNULL(@p_SupplierID, '') AS CustID, c.CatCd, c.PRNT_Code, c.CatName, c.Unit, c.Price, c.VAT_RT, c.Discount_RT,
+           c.PurPrice, c.[Order]
+    FROM tbl_CAT1 c
+    WHERE (ISNULL(@p_OfficeID, '') IN ('', 'ALL') OR c.OfficeID = @p_OfficeID)
+      AND (ISNULL(@p_CatCd, '') = '' OR CAST(c.PRNT_Code AS nvarchar(50)) = @p_CatCd)
+      AND (ISNULL(@p_Code_From, '') = '' OR CAST(c.Code AS nvarchar(50)) BETWEEN @p_Code_From AND @p_Code_To)
+    ORDER BY c.PRNT_Code, c.[Order], c.Code
+GO
+-- SAVE: the lists hold one entry a good ('♠' between them), in the same order: 'parent^price', 'parent^discount', 'parent^VAT'
+-- and 'parent^order❁code^'; each good's price, discount, VAT and order are saved (a price left empty stays as it was).
+-- DEL_DETAILS: @p_arrKey holds the codes of the goods to delete ('^' between them); goods on a sale order line stay,
+-- and the answer is then a message (strMsg).
+CREATE PROCEDURE dbo.HD_Price_Control @p_arrKey nvarchar(max), @p_arrPrice nvarchar(max) = '', @p_arrDiscount_RT nvarchar(max) = '',
+    @p_arrVAT_RT nvarchar(max) = '', @p_arrOrder nvarchar(max) = '', @p_options nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @n int = 0;
+    IF @p_options = 'SAVE'
+    BEGIN
+        DECLARE @price nvarchar(max) = @p_arrPrice + N'♠', @disc nvarchar(max) = @p_arrDiscount_RT + N'♠',
+                @vat nvarchar(max) = @p_arrVAT_RT + N'♠', @ord nvarchar(max) = @p_arrOrder + N'♠';
+        DECLARE @p nvarchar(400), @d nvarchar(400), @v nvarchar(400), @o nvarchar(400), @code nvarchar(50);
+        WHILE CHARINDEX(N'♠', @ord) > 0
+        BEGIN
+            SET @p = LEFT(@price, CHARINDEX(N'♠', @price) - 1); SET @price = SUBSTRING(@price, CHARINDEX(N'♠', @price) + 1, LEN(@price));
+            SET @d = LEFT(@disc, CHARINDEX(N'♠', @disc) - 1); SET @disc = SUBSTRING(@disc, CHARINDEX(N'♠', @disc) + 1, LEN(@disc));
+            SET @v = LEFT(@vat, CHARINDEX(N'♠', @vat) - 1); SET @vat = SUBSTRING(@vat, CHARINDEX(N'♠', @vat) + 1, LEN(@vat));
+            SET @o = LEFT(@ord, CHARINDEX(N'♠', @ord) - 1); SET @ord = SUBSTRING(@ord, CHARINDEX(N'♠', @ord) + 1, LEN(@ord));
+            SET @p = SUBSTRING(@p, CHARINDEX('^', @p) + 1, 400);
+            SET @d = SUBSTRING(@d, CHARINDEX('^', @d) + 1, 400);
+            SET @v = SUBSTRING(@v, CHARINDEX('^', @v) + 1, 400);
+            SET @code = REPLACE(SUBSTRING(@o, CHARINDEX(N'❁', @o) + 1, 400), '^', '');
+            SET @o = SUBSTRING(@o, CHARINDEX('^', @o) + 1, CHARINDEX(N'❁', @o) - CHARINDEX('^', @o) - 1);
+            UPDATE tbl_CAT1 SET Price = ISNULL(CAST(NULLIF(@p, '') AS decimal(18, 4)), Price),
+                Discount_RT = ISNULL(CAST(NULLIF(@d, '') AS decimal(18, 4)), Discount_RT),
+                VAT_RT = ISNULL(CAST(NULLIF(@v, '') AS decimal(18, 4)), VAT_RT),
+                [Order] = CAST(NULLIF(@o, '') AS int), LatestUpdatedOn = CONVERT(nvarchar(19), GETDATE(), 120)
+            WHERE CAST(Code AS nvarchar(50)) = @code;
+            SET @n = @n + @@ROWCOUNT;
+        END
+        SELECT @n AS Saved;
+    END
+    ELSE IF @p_options = 'DEL_DETAILS'
+    BEGIN
+        IF EXISTS (SELECT 1 FROM tbl_SO1 l WHERE '^' + @p_arrKey + '^' LIKE '%^' + CAST(l.Cat1_Code AS nvarchar(50)) + '^%')
+            SELECT N'Mặt hàng đã có trong đơn bán hàng, không xoá được.' AS strMsg;
+        ELSE
+        BEGIN
+            DELETE FROM tbl_CAT1 WHERE '^' + @p_arrKey + '^' LIKE '%^' + CAST(Code AS nvarchar(50)) + '^%';
+            SELECT @@ROWCOUNT AS Deleted;
+        END
+    END
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1903', N'Bảng giá', N'Price list of the goods', N'19', N'~/Pages/WH_Items_Clients.aspx', N'WH_Items_Clients', 3)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1903')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1903', N'Y', N'Y')
+GO

@@ -170,6 +170,7 @@ namespace fenrebex.Pages
         protected void Load_Data_D0(Object sender, string options)
         {
             T_Conn = new T_Sql(conn);
+            hdnOptions.Value = options;
             object[,] parm = new object[18, 3];
             parm[0, 0] = "@p_Command"; parm[0, 1] = options; parm[0, 2] = SqlDbType.VarChar;
             parm[1, 0] = "@p_Code_From"; parm[1, 1] = hdnCode_SubPrCat.Value.Trim(); parm[1, 2] = SqlDbType.VarChar;
@@ -231,7 +232,7 @@ namespace fenrebex.Pages
                 /// save gw grid
                 foreach (GridViewRow gr in gvFA_CAT1.Rows)
                 {
-                    Label lblPRNT_Code = (Label)gr.FindControl("lblPRNT_Code");
+                    Label lblPRNT_Code = (Label)gr.FindControl("lblID");
                     CheckBox ckSelect_DEL = (CheckBox)gr.FindControl("ckSelect_DEL");
                     if ((gr.RowType == DataControlRowType.DataRow))
                     {
