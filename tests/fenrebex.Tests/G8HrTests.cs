@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -9,6 +10,14 @@ namespace fenrebex.Tests
     public class G8HrTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
+
+        static string[] Concat(string[] fields, params string[] more)
+        {
+            string[] all = new string[fields.Length + more.Length];
+            fields.CopyTo(all, 0);
+            more.CopyTo(all, fields.Length);
+            return all;
+        }
 
         static string Unique()
         {
@@ -94,6 +103,45 @@ namespace fenrebex.Tests
             Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_glacc WHERE OfficeID = '1' AND AccCode = '331'")));
             string form = await browser.Post(Account, Content + "hdnCode", "331", Content + "btSearch", "Tìm kiếm");
             Assert.Contains("value=\"Payables to suppliers\"", form);
+        }
+
+        const string Dashboard = "/Pages/GL_ReportDashbord.aspx";
+
+        [Fact]
+        public async Task DashboardRunsThePickedReportWithItsParametersAndRefusesAnEmptyOne()
+        {
+            string code = "97" + new Random().Next(100000, 999999), today = DateTime.Today.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            Site.Sql("INSERT INTO tbl_glacc (AccCode, AccNameVN, DrCr, OfficeID, CreatedOn) VALUES (@p0, N'Phải thu khác', 'D', '1', GETDATE()), (@p1, N'Phải trả khác', 'C', '1', GETDATE())", code, code + "1");
+            Site.Browser browser = await FromMenu(Dashboard);
+            Assert.Contains("getQueryCode('1801'", browser.Html);
+            Assert.Contains("alert(\"Chọn báo cáo.\")", await browser.Post(Dashboard, Content + "btGenerate", "Generate"));
+            string parameters = await browser.Post(Dashboard, Content + "hdnCode", "1801", Content + "hdnRptName", "GL", Content + "btParameters", "Parameters");
+            Assert.Contains("value=\"Số tài khoản bắt đầu bằng\"", parameters);
+            string[] period = { Content + "txtFromDate", today, Content + "txtToDate", today };
+            Assert.Contains("alert(\"Nhập giá trị cho tham số Số tài khoản bắt đầu bằng.\")", await browser.Post(Dashboard, Concat(period, Content + "btGenerate", "Generate")));
+            string html = await browser.Post(Dashboard, Concat(period, Content + "gvParameters$ctl02$txtValue", code, Content + "gvParameters$ctl03$ddlValue", "D", Content + "btGenerate", "Generate"));
+            Assert.Contains("<td>" + code + "</td><td>Phải thu khác</td>", WebUtility.HtmlDecode(html));
+            Assert.DoesNotContain("<td>" + code + "1</td>", html);
+        }
+
+        [Fact]
+        public async Task DashboardTakesTheCustomerPickedFromTheList()
+        {
+            int id = new Random().Next(900000000, 999999999);
+            string name = "KH" + Unique();
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, ClientCode) VALUES (@p0, @p1, N'Cần Thơ', 'SH')", id, name);
+            Site.Browser browser = await FromMenu(Dashboard);
+            Assert.Contains("getCode('" + id + "')", await browser.Post(Dashboard, Content + "txtClients", name, Content + "btGet", "..."));
+            Assert.Contains("value=\"" + name + "\"", await browser.Post(Dashboard, Content + "hdnCustID", id.ToString(), Content + "btGet", "..."));
+        }
+
+        [Fact]
+        public async Task PayslipOpensAndItsButtonsPostBack()
+        {
+            Site.Browser browser = await FromMenu("/Pages/HR_Payslip.aspx");
+            Assert.Contains("btSave", browser.Html);
+            Assert.Contains("Người tạo:", await browser.Post("/Pages/HR_Payslip.aspx", Content + "btSave", "Save"));
+            Assert.Contains("Người tạo:", await browser.Post("/Pages/HR_Payslip.aspx", Content + "btSearch", "Search"));
         }
     }
 }

@@ -743,9 +743,8 @@ namespace ASP {
             @__ctrl.HeaderStyle.CssClass = "iGridViewHeader";
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.ShowHeader = true;
-            // With custom paging, the grid treats its data source as the current page only. The
-            // page count comes from VirtualItemCount, not from the number of rows bound.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no custom paging: the grid is bound to the whole list and pages it
+            // itself.
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 20;
             @__ctrl.ShowHeaderWhenEmpty = true;
@@ -1513,7 +1512,6 @@ namespace ASP {
             @__ctrl.EnableModelValidation = true;
             // Paging works as it does for gvQuery. Page changes go to OnPaging, which has to
             // rebind the requested page.
-            @__ctrl.AllowCustomPaging = true;
             @__ctrl.AllowPaging = true;
             @__ctrl.PageSize = 20;
             this.@__BuildControl__control72(@__ctrl.PagerStyle);
@@ -1810,7 +1808,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(global::ASP.pages_gl_reportdashbord_aspx @__ctrl) {
             @__ctrl.Title = "GL Books Dashboard";
-            @__ctrl.MasterPageFile = "~/iContent_v3_1.Master";
+            @__ctrl.MasterPageFile = "~/iContent_v3_1_1.Master";
             // The culture is set before any child control is built, so formats that depend on
             // culture apply from the start.
             this.InitializeCulture();

@@ -193,12 +193,66 @@ BEGIN
 END
 GO
 
+-- GL_ReportDashbord: the GL query reports (QueryReports, 20_admin.sql, group GL) and their parameters
+-- (cls_tbl_QueryParameter); a report's Query1 may use @FromDate, @ToDate, @Location, @CustID and its
+-- own parameters.
+CREATE TABLE dbo.tbl_QueryParameter (
+    OfficeID nvarchar(50) NULL,
+    Code int NOT NULL,
+    Line int NOT NULL,
+    ParaName nvarchar(100) NOT NULL,
+    ParaDes nvarchar(200) NULL,
+    DataType nvarchar(20) NULL,
+    DataLength nvarchar(20) NULL,
+    OrderBy int NULL,
+    ListValue nvarchar(500) NULL,
+    PRIMARY KEY (Code, Line)
+)
+GO
+INSERT INTO QueryReports (Code, OfficeID, Name, NameOnReportEN, NameOnReportVN, ShowOnConfig, QueryGroup, SQLType, Query1)
+VALUES (1801, N'1', N'GL_NewAccounts', N'Accounts opened in the period', N'Tài khoản mở trong kỳ', N'Y', N'GL', N'TEXT',
+    N'SELECT AccCode, AccNameVN, DrCr FROM tbl_glacc WHERE OfficeID = @Location AND AccCode LIKE @AccPrefix + ''%'' AND (@DrCr = ''All'' OR DrCr = @DrCr) AND CreatedOn >= @FromDate AND CreatedOn < DATEADD(day, 1, @ToDate) ORDER BY AccCode')
+GO
+INSERT INTO tbl_QueryParameter (OfficeID, Code, Line, ParaName, ParaDes, DataType, DataLength, OrderBy, ListValue) VALUES
+    (N'1', 1801, 1, N'AccPrefix', N'Số tài khoản bắt đầu bằng', N'TEXT', N'50', 1, NULL),
+    (N'1', 1801, 2, N'DrCr', N'Nợ / Có', N'LIST', N'10', 2, N'All;D;C')
+GO
+CREATE PROCEDURE dbo.GL_ReportDashbord_Queries
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name, NameOnReportVN AS NameOnReport, Query1 FROM QueryReports WHERE QueryGroup = N'GL' ORDER BY Code;
+END
+GO
+CREATE PROCEDURE dbo.GL_ReportDashbord_Parameters @Code nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ParaName, ParaDes, DataType, ISNULL(ListValue, '') AS ListValue
+    FROM tbl_QueryParameter WHERE Code = CAST(NULLIF(@Code, '') AS int) ORDER BY OrderBy, Line;
+END
+GO
+-- The customers (tbl_Customer, 35_g5_customers.sql): one by its id, or those whose name or code holds the text.
+CREATE PROCEDURE dbo.GL_ReportDashbord_Customers @CustID nvarchar(20), @Name nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(CustID AS nvarchar(20)) AS CustID, CustName, Address, ClientCode
+    FROM tbl_Customer
+    WHERE (@CustID = '' OR CAST(CustID AS nvarchar(20)) = @CustID)
+      AND (@Name = '' OR CustName LIKE '%' + @Name + '%' OR ClientCode LIKE '%' + @Name + '%')
+    ORDER BY CustName;
+END
+GO
+
 -- Menu entries of the G8 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'18', N'Nhân sự - Kế toán', N'HR and accounting', NULL, NULL, NULL, 18),
     (N'1801', N'Loại hợp đồng', N'Contract types', N'18', N'~/Pages/HR_Contract_Type.aspx', N'HR_Contract_Type', 1),
     (N'1802', N'Quốc tịch', N'Nationalities', N'18', N'~/Pages/HR_National.aspx', N'HR_National', 2),
-    (N'1803', N'Tài khoản kế toán', N'Chart of accounts', N'18', N'~/Pages/GL_Account.aspx', N'GL_Account', 3)
+    (N'1803', N'Tài khoản kế toán', N'Chart of accounts', N'18', N'~/Pages/GL_Account.aspx', N'GL_Account', 3),
+    (N'1804', N'Sổ sách kế toán', N'GL books dashboard', N'18', N'~/Pages/GL_ReportDashbord.aspx', N'GL_ReportDashbord', 4),
+    (N'1805', N'Phiếu lương', N'Payslips', N'18', N'~/Pages/HR_Payslip.aspx', N'HR_Payslip', 5)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'18' OR ParentID = N'18'
 GO
