@@ -382,5 +382,46 @@ namespace fenrebex.Tests
             await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", name + " 2", F + "txtNameVN", name, F + "btSave", "Lưu");
             Assert.Equal(name + " 2", Site.Sql("SELECT Name FROM CUS_ServicesRequst_Advance_Config WHERE ID = @p0", id));
         }
+        [Fact]
+        public async Task AgSampleReceivingSavesAReceivingWithItsLinesFindsItAndDeletesIt()
+        {
+            string customer = NewName("Agri ");
+            int custID = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(CustID), 0) + 1 FROM tbl_Customer"));
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName) VALUES (@p0, @p1)", custID, customer);
+            Site.Browser browser = await Site.LoggedIn();
+            string status = NewName("St ");
+            await browser.Get("/Pages/SampleStatus.aspx");
+            await browser.Post("/Pages/SampleStatus.aspx", F + "txtName", status, F + "txtNameVN", status, F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            string statusID = (string)Site.Sql("SELECT ID FROM tbl_SampleCommon WHERE Name = @p0 AND [Group] = 'SampleStatus'", status);
+            const string page = "/Pages/AG_SampleReceiving.aspx", grid = F + "gvSampleInfor$";
+
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtCustName", customer, F + "btGetCustName", "...");
+            Assert.Matches("getcode\\((&#39;|')" + custID + "(&#39;|'),(&#39;|')CUST(&#39;|')\\)\">" + customer + "<", html);
+            html = await browser.Post(page, F + "hdnCustID", custID.ToString(), F + "btGetCustName", "...");
+            Assert.Equal(customer, Field(html, "txtCustName"));
+            html = await browser.Post(page, F + "txtNumberOfSample", "2", F + "btGo", "Add Detail");
+            Assert.Contains(grid + "ctl03$txtSampleInfor", html);
+
+            html = await browser.Post(page, F + "txtAttn", "", F + "btSave", "Save");
+            Assert.Contains("Vui lòng nhập Applicant, Attn.", html);
+            html = await browser.Post(page, F + "hdnCustID", custID.ToString(), F + "txtAttn", "Mr An", F + "txtTime", "2026-12-14 09:30",
+                F + "txtDisposalTime", "14-Jan-2027", grid + "ctl02$txtSampleInfor", "Jasmine rice", grid + "ctl02$ddlStatus", statusID,
+                grid + "ctl03$txtSampleInfor", "Sticky rice", F + "btSave", "Save");
+            string full = Field(html, "txtReceivingNo");
+            Assert.Contains("Đã lưu " + full + ".", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SampleDetail WHERE ReceivingNo = @p0 AND IHNO <> ''", full)));
+            Assert.Equal(statusID, Site.Sql("SELECT SampleStatus FROM tbl_SampleDetail WHERE ReceivingNo = @p0 AND SampleInfo = 'Jasmine rice'", full));
+
+            await browser.Get(page);
+            html = await browser.Post(page, F + "btSearch", "Search");
+            Assert.Contains(">" + full + "<", html);
+            html = await browser.Post(page, F + "hdnReceivingNo", full, F + "btSearch", "Search");
+            Assert.Equal("Mr An", Field(html, "txtAttn"));
+            Assert.Contains("Sticky rice</textarea>", html);
+            html = await browser.Post(page, F + "btDelete", "Delete");
+            Assert.Contains("Đã xóa " + full, html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_ReceivingSample WHERE FullReceivingNo = @p0", full)));
+        }
     }
 }

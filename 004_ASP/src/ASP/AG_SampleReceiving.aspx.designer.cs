@@ -69,7 +69,7 @@ namespace ASP {
             SetStringResourcePointer(stringResource, 0);
             BuildControlTree();
             AddWrappedFileDependencies(fileDependencies);
-            ValidateRequestMode = ValidateRequestMode.Disabled;
+            // Request validation is off in web.config (Mono's System.Web has no ValidateRequestMode).
         }
         
         public override int GetTypeHashCode() {
@@ -623,7 +623,7 @@ namespace ASP {
             grid.ShowHeaderWhenEmpty = true;
             grid.EmptyDataText = "No Data Found!!!!";
             grid.CssClass = "w-100 gridview";
-            grid.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             grid.AllowPaging = true;
             grid.PageSize = 20;
             grid.PagerStyle.CssClass = "paging";
@@ -679,7 +679,7 @@ namespace ASP {
             grid.CssClass = "w-100";
             grid.ShowHeaderWhenEmpty = true;
             grid.EmptyDataText = "No Data Found!!!!";
-            grid.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             grid.AllowPaging = true;
             grid.PageSize = 15;
             grid.PagerStyle.CssClass = "paging";

@@ -485,3 +485,162 @@ BEGIN
     ORDER BY OrderNo, ID;
 END
 GO
+
+-- AG_SampleReceiving: the receiving's applicant, attn., disposal time and number of samples, and
+-- the commodity lines' fields.
+ALTER TABLE dbo.tbl_ReceivingSample ADD
+    Attn nvarchar(200) NULL,
+    DisposalTime datetime NULL,
+    NumberSample nvarchar(10) NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedTime datetime NULL
+GO
+ALTER TABLE dbo.tbl_SampleDetail ADD
+    FullReceivingNo nvarchar(50) NULL,
+    Line int NULL,
+    Code nvarchar(50) NULL,
+    SampleInfo nvarchar(2000) NULL,
+    SampleCode nvarchar(50) NULL,
+    SealNo nvarchar(200) NULL,
+    SourceSample nvarchar(200) NULL,
+    Weight nvarchar(50) NULL,
+    SampleStatus nvarchar(50) NULL,
+    UrgentChecking nvarchar(1) NULL,
+    TYear nvarchar(4) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedTime datetime NULL
+GO
+-- Saves a receiving: updates the one with the number, or adds the office's next one of the year
+-- (AG<yy>-0001, ...); gives back its number and year.
+CREATE PROCEDURE dbo.AG_SampleReceiving_Save @Location nvarchar(50), @FullReceivingNo nvarchar(50), @CustID nvarchar(50),
+    @Attn nvarchar(200), @ReceivingTime nvarchar(30), @DisposalTime nvarchar(30), @WorkSheetNo nvarchar(50),
+    @NumberSample nvarchar(10), @User nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @TYear nvarchar(4), @No int;
+    IF EXISTS (SELECT 1 FROM tbl_ReceivingSample WHERE Location = @Location AND FullReceivingNo = @FullReceivingNo)
+        UPDATE tbl_ReceivingSample
+        SET CustID = @CustID, Attn = @Attn, ReceivingTime = CAST(@ReceivingTime AS datetime), DisposalTime = CAST(@DisposalTime AS datetime),
+            WorkSheetNo = @WorkSheetNo, NumberSample = @NumberSample, LatestUpdatedBy = @User, LatestUpdatedTime = GETDATE()
+        WHERE Location = @Location AND FullReceivingNo = @FullReceivingNo;
+    ELSE
+    BEGIN
+        SET @TYear = CAST(YEAR(GETDATE()) AS nvarchar(4));
+        SELECT @No = ISNULL(MAX(CAST(ReceivingNo AS int)), 0) + 1 FROM tbl_ReceivingSample
+        WHERE Location = @Location AND TYear = @TYear AND ISNUMERIC(ReceivingNo) = 1;
+        SET @FullReceivingNo = 'AG' + RIGHT(@TYear, 2) + '-' + RIGHT('0000' + CAST(@No AS nvarchar(10)), 4);
+        INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, FullReceivingNo, CustID, ReceivingTime, SampleStatus, WorkSheetNo,
+            CreatedBy, CreatedTime, Attn, DisposalTime, NumberSample)
+        VALUES (@Location, @TYear, CAST(@No AS nvarchar(10)), @FullReceivingNo, @CustID, CAST(@ReceivingTime AS datetime), 'R', @WorkSheetNo,
+            @User, GETDATE(), @Attn, CAST(@DisposalTime AS datetime), @NumberSample);
+    END
+    SELECT FullReceivingNo, TYear FROM tbl_ReceivingSample WHERE Location = @Location AND FullReceivingNo = @FullReceivingNo;
+END
+GO
+-- One commodity line of a receiving.
+CREATE PROCEDURE dbo.AG_SampleDetail_Save @OfficeID nvarchar(50), @ReceivingNo nvarchar(50), @IHNO nvarchar(50), @Line nvarchar(10),
+    @SampleInfo nvarchar(2000), @Description nvarchar(500), @SealNo nvarchar(200), @SourceSample nvarchar(200), @Weight nvarchar(50),
+    @SampleType nvarchar(50), @SampleStatus nvarchar(50), @UrgentChecking nvarchar(1), @TYear nvarchar(4), @User nvarchar(50)
+AS
+BEGIN
+    INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, FullReceivingNo, Line, SampleInfo, Description, SealNo, SourceSample,
+        Weight, SampleType, SampleStatus, UrgentChecking, TYear, CreatedBy, CreatedTime)
+    VALUES (@OfficeID, @ReceivingNo, @IHNO, @ReceivingNo, CAST(@Line AS int), @SampleInfo, @Description, @SealNo, @SourceSample,
+        @Weight, @SampleType, @SampleStatus, @UrgentChecking, @TYear, @User, GETDATE());
+END
+GO
+-- The next IHNOs of an office's year: <yy><000001>, ...
+CREATE PROCEDURE dbo.GenerateIHNO @TYear nvarchar(4), @NumOfSample int, @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @Last int;
+    SELECT @Last = ISNULL(MAX(CAST(SUBSTRING(IHNO, 3, 6) AS int)), 0) FROM tbl_SampleDetail
+    WHERE OfficeID = @OfficeID AND LEFT(IHNO, 2) = RIGHT(@TYear, 2) AND LEN(IHNO) = 8 AND ISNUMERIC(IHNO) = 1;
+    WITH n AS (SELECT 1 AS i UNION ALL SELECT i + 1 FROM n WHERE i < @NumOfSample)
+    SELECT RIGHT(@TYear, 2) + RIGHT('000000' + CAST(@Last + i AS nvarchar(10)), 6) AS IHNO FROM n ORDER BY i;
+END
+GO
+-- A receiving with its applicant (every column a cls_SampleReceiving reads), or the office's
+-- receivings of a year.
+CREATE PROCEDURE dbo.GetdataSampleReceiving @Location nvarchar(50), @ReceivingNo nvarchar(50), @TYear nvarchar(4)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.Location, r.ReceivingNo, r.TYear, r.FullReceivingNo, ISNULL(c.CustName, '') AS Applicant, CAST(r.CustID AS nvarchar(50)) AS CustID,
+           r.Attn, CONVERT(nvarchar(30), r.ReceivingTime, 120) AS ReceivingTime, CONVERT(nvarchar(30), r.DisposalTime, 120) AS DisposalTime,
+           r.WorkSheetNo, r.NumberSample, r.SampleStatus, NULL AS SampleType, NULL AS SampleInfo, NULL AS SampleCode, NULL AS SealNo,
+           NULL AS SourceSample, NULL AS Weight, NULL AS Description, r.CreatedBy, CONVERT(nvarchar(30), r.CreatedTime, 120) AS CreatedTime,
+           r.LatestUpdatedBy, CONVERT(nvarchar(30), r.LatestUpdatedTime, 120) AS LatestUpdatedTime
+    FROM tbl_ReceivingSample r
+    LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = r.CustID
+    WHERE r.Location = @Location AND (@ReceivingNo = '' OR r.FullReceivingNo = @ReceivingNo) AND (@TYear = '' OR r.TYear = @TYear);
+END
+GO
+-- The office's receivings (newest first) with their applicant and receipt time.
+CREATE PROCEDURE dbo.GetSampleReceivingWithPaging @Location nvarchar(50), @ReceivingNo nvarchar(50), @TYear nvarchar(4),
+    @PageNum int = 0, @PageSize int = 0
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.FullReceivingNo, ISNULL(c.CustName, '') AS Applicant, CONVERT(nvarchar(30), r.ReceivingTime, 120) AS ReceivingTime
+    FROM tbl_ReceivingSample r
+    LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = r.CustID
+    WHERE r.Location = @Location AND r.FullReceivingNo IS NOT NULL AND r.ReceivingTime IS NOT NULL
+      AND (@ReceivingNo = '' OR r.FullReceivingNo LIKE '%' + @ReceivingNo + '%') AND (@TYear = '' OR r.TYear = @TYear)
+    ORDER BY r.CreatedTime DESC, r.FullReceivingNo DESC
+    OFFSET CASE WHEN @PageSize > 0 THEN (@PageNum - 1) * @PageSize ELSE 0 END ROWS
+    FETCH NEXT CASE WHEN @PageSize > 0 THEN @PageSize ELSE 1000000 END ROWS ONLY;
+END
+GO
+-- The commodity lines of a receiving.
+CREATE PROCEDURE dbo.GetdataSampleDetail @OfficeID nvarchar(50), @ReceivingNo nvarchar(50), @FullReceivingNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT FullReceivingNo, ReceivingNo, CAST(Line AS nvarchar(10)) AS Line, ISNULL(UrgentChecking, 'N') AS UrgentChecking,
+           ISNULL(SampleInfo, '') AS SampleInfo, ISNULL(Description, '') AS Description, ISNULL(SealNo, '') AS SealNo,
+           ISNULL(SourceSample, '') AS SourceSample, ISNULL(Weight, '') AS Weight, ISNULL(SampleType, '') AS SampleType,
+           ISNULL(SampleStatus, '') AS SampleStatus, ISNULL(Code, '') AS Code, IHNO, SampleCode, CreatedBy,
+           CONVERT(nvarchar(30), CreatedTime, 120) AS CreatedTime
+    FROM tbl_SampleDetail
+    WHERE OfficeID = @OfficeID AND ReceivingNo = @ReceivingNo AND ISNULL(FullReceivingNo, ReceivingNo) = @FullReceivingNo
+    ORDER BY Line, IHNO;
+END
+GO
+CREATE PROCEDURE dbo.DeletefromSampleDetail @ReceivingNo nvarchar(50), @FullReceivingNo nvarchar(50)
+AS
+BEGIN
+    DELETE FROM tbl_SampleDetail WHERE ReceivingNo = @ReceivingNo AND ISNULL(FullReceivingNo, ReceivingNo) = @FullReceivingNo;
+END
+GO
+-- Removes a receiving and its lines.
+CREATE PROCEDURE dbo.DeleteSample @ReceivingNo nvarchar(50)
+AS
+BEGIN
+    DELETE FROM tbl_SampleDetail WHERE ReceivingNo = @ReceivingNo;
+    DELETE FROM tbl_ReceivingSample WHERE FullReceivingNo = @ReceivingNo;
+END
+GO
+-- Re-IHNO: the lines of a receiving take the office's next IHNOs of the year, in line order.
+CREATE PROCEDURE dbo.AG_SampleReceiving_ReIHNO @OfficeID nvarchar(50), @FullReceivingNo nvarchar(50)
+AS
+BEGIN
+    DECLARE @TYear nvarchar(4), @Last int;
+    SELECT @TYear = TYear FROM tbl_ReceivingSample WHERE Location = @OfficeID AND FullReceivingNo = @FullReceivingNo;
+    SELECT @Last = ISNULL(MAX(CAST(SUBSTRING(IHNO, 3, 6) AS int)), 0) FROM tbl_SampleDetail
+    WHERE OfficeID = @OfficeID AND LEFT(IHNO, 2) = RIGHT(@TYear, 2) AND LEN(IHNO) = 8 AND ISNUMERIC(IHNO) = 1;
+    UPDATE tbl_SampleDetail
+    SET IHNO = RIGHT(@TYear, 2) + RIGHT('000000' + CAST(@Last + Line AS nvarchar(10)), 6)
+    WHERE OfficeID = @OfficeID AND ReceivingNo = @FullReceivingNo;
+END
+GO
+-- Promissory: the receiving's status.
+CREATE PROCEDURE dbo.AG_SampleReceiving_Status @Location nvarchar(50), @FullReceivingNo nvarchar(50), @SampleStatus nvarchar(20)
+AS
+BEGIN
+    UPDATE tbl_ReceivingSample SET SampleStatus = @SampleStatus, LatestUpdatedTime = GETDATE()
+    WHERE Location = @Location AND FullReceivingNo = @FullReceivingNo;
+END
+GO
