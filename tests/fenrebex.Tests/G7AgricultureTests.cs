@@ -12,6 +12,14 @@ namespace fenrebex.Tests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
+        static string[] Concat(string[] fields, params string[] more)
+        {
+            string[] all = new string[fields.Length + more.Length];
+            fields.CopyTo(all, 0);
+            more.CopyTo(all, fields.Length);
+            return all;
+        }
+
         static string Unique()
         {
             return Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
@@ -177,6 +185,57 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"" + doc + "\"", await browser.Get(page));
             await browser.Post(page, Content + "btSave", "Save");
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM AG_Booking_Doc WHERE Booking_Code = @p0", booking)));
+        }
+
+        const string Loading = "/Pages/AG_DailyLoading2Container.aspx";
+
+        /// <summary>A commodity of a new worksheet with two lines; its code.</summary>
+        static int Commodity(string worksheet)
+        {
+            int code = new Random().Next(100000, 999999999);
+            Site.Sql("INSERT INTO tbl_AG_Commodity (Code, Name, OfficeID, WorkSheetNo, TYear) VALUES (@p0, N'Gạo trắng 5%', '1', @p1, '2026')", code, worksheet);
+            Site.Sql("INSERT INTO tbl_AG_Commodity_Detail (Code, Line, TYear, SampleInfo, Weight) VALUES (@p0, 1, '2026', N'Lô 1 - 500 tấn', 500), (@p0, 2, '2026', N'Lô 2 - 300 tấn', 300)", code);
+            return code;
+        }
+
+        [Fact]
+        public async Task LoadingListsTheLinesAndTotalsTheContainersSavedOnTheDay()
+        {
+            string worksheet = "WS" + Unique();
+            int code = Commodity(worksheet);
+            Site.Browser browser = await FromMenu(Loading);
+            Assert.Contains("alert(\"Please enter the date (dd/MM/yyyy).\")", await browser.Post(Loading, Content + "btSearch", "Search"));
+            string[] day = { Content + "txtDate", "14/12/2026", Content + "txtWorkSheetNo", worksheet };
+            string html = await browser.Post(Loading, Concat(day, Content + "btSearch", "Search"));
+            Assert.Contains("Lô 1 - 500 tấn", html);
+            Assert.Contains("Lô 2 - 300 tấn", html);
+            Assert.Contains("alert(\"Please enter the date, the container number, and bags and weights as numbers.\")",
+                await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1", Content + "txtNumber", "", Content + "btSave", "Save")));
+            await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1", Content + "txtNumber", "TCLU1234567",
+                Content + "txtBags", "1,000", Content + "txtNetWeight", "25,000.5", Content + "txtGrossWeight", "25100", Content + "btSave", "Save"));
+            html = await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1", Content + "txtNumber", "TCLU7654321",
+                Content + "txtBags", "500", Content + "txtNetWeight", "12500", Content + "txtGrossWeight", "12550", Content + "btSave", "Save"));
+            Assert.Contains("TCLU1234567", html);
+            Assert.Contains("lblSumBags\">1,500<", html);
+            Assert.Contains("lblSumNet\">37,500.50<", html);
+            Assert.DoesNotContain("TCLU1234567", await browser.Post(Loading, Content + "txtDate", "15/12/2026", Content + "txtWorkSheetNo", worksheet, Content + "btSearch", "Search"));
+        }
+
+        [Fact]
+        public async Task LoadingLoadsThePickedContainerAndSavesItsChanges()
+        {
+            string worksheet = "WS" + Unique();
+            int code = Commodity(worksheet);
+            Site.Sql("INSERT INTO tbl_AG_Booking_Container (LineNum, Code, Line, Date, Number, Bags, NetWeight, GrossWeight) SELECT ISNULL(MAX(LineNum), 0) + 1, @p0, 2, '2026-12-14', 'MSKU0000001', 200, 5000, 5020 FROM tbl_AG_Booking_Container", code);
+            string lineNum = Site.Sql("SELECT LineNum FROM tbl_AG_Booking_Container WHERE Code = @p0", code).ToString();
+            Site.Browser browser = await FromMenu(Loading);
+            string[] day = { Content + "txtDate", "14/12/2026", Content + "txtWorkSheetNo", worksheet };
+            string html = await browser.Post(Loading, Concat(day, Content + "hdnLineNum", lineNum, Content + "btSearch", "Search"));
+            Assert.Contains("value=\"MSKU0000001\"", html);
+            Assert.Contains("value=\"2\"", html);
+            await browser.Post(Loading, Concat(day, Content + "txtNumber", "MSKU0000001", Content + "txtBags", "240", Content + "txtNetWeight", "6000", Content + "txtGrossWeight", "6030", Content + "btSave", "Save"));
+            Assert.Equal(240m, Convert.ToDecimal(Site.Sql("SELECT Bags FROM tbl_AG_Booking_Container WHERE LineNum = @p0", int.Parse(lineNum))));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_AG_Booking_Container WHERE Code = @p0", code)));
         }
     }
 }

@@ -273,6 +273,109 @@ BEGIN
 END
 GO
 
+-- AGDailyLoading2Container: the commodities received for a worksheet and their lines (cls_tbl_AG_Commodity,
+-- cls_tbl_AG_Commodity_Detail), and the containers each line is loaded into (cls_tbl_AG_Booking_Container).
+CREATE TABLE dbo.tbl_AG_Commodity (
+    Code int NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    ReceivingNo nvarchar(50) NULL,
+    TYear nvarchar(4) NULL,
+    WorkSheetNo nvarchar(50) NULL,
+    CustID nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedTime datetime NULL DEFAULT GETDATE()
+)
+GO
+CREATE TABLE dbo.tbl_AG_Commodity_Detail (
+    Code int NOT NULL,
+    Line int NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    TYear nvarchar(4) NULL,
+    SampleInfo nvarchar(500) NULL,
+    Weight decimal(18, 3) NULL,
+    PRIMARY KEY (Code, Line)
+)
+GO
+CREATE TABLE dbo.tbl_AG_Booking_Container (
+    LineNum int NOT NULL PRIMARY KEY,
+    Code int NOT NULL,
+    Line int NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    WorksheetNo nvarchar(50) NULL,
+    Date datetime NULL,
+    Number nvarchar(50) NULL,
+    ShippingSeal nvarchar(50) NULL,
+    ItsSealNo nvarchar(50) NULL,
+    Bags decimal(18, 2) NULL,
+    NetWeight decimal(18, 3) NULL,
+    GrossWeight decimal(18, 3) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+CREATE PROCEDURE dbo.AG_Loading_Goods
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(Code AS nvarchar(20)) AS Code, Name FROM tbl_AG_Commodity ORDER BY Name;
+END
+GO
+-- The commodity lines of the worksheet, office and good (each left empty for all).
+CREATE PROCEDURE dbo.AG_Loading_Lines @WorkSheetNo nvarchar(50), @OfficeID nvarchar(50), @Good nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT d.Code, d.Line, d.TYear, d.SampleInfo, d.Weight
+    FROM tbl_AG_Commodity_Detail d JOIN tbl_AG_Commodity c ON c.Code = d.Code
+    WHERE (@WorkSheetNo = '' OR c.WorkSheetNo = @WorkSheetNo)
+      AND (@OfficeID = '' OR c.OfficeID = @OfficeID)
+      AND (@Good = '' OR CAST(c.Code AS nvarchar(20)) = @Good)
+    ORDER BY d.Code, d.Line;
+END
+GO
+-- The containers of a commodity line loaded on the day (yyyy-MM-dd).
+CREATE PROCEDURE dbo.AG_Loading_Containers @Code nvarchar(20), @Line nvarchar(20), @TYear nvarchar(4), @Date nvarchar(10)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT LineNum, Date, Number, ShippingSeal, ItsSealNo, Bags, NetWeight, GrossWeight
+    FROM tbl_AG_Booking_Container
+    WHERE Code = CAST(@Code AS int) AND Line = CAST(@Line AS int) AND CONVERT(nvarchar(10), Date, 120) = @Date
+    ORDER BY LineNum;
+END
+GO
+CREATE PROCEDURE dbo.AG_Loading_Container @LineNum nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT LineNum, Code, Line, Number, ShippingSeal, ItsSealNo, ISNULL(Bags, 0) AS Bags, ISNULL(NetWeight, 0) AS NetWeight,
+           ISNULL(GrossWeight, 0) AS GrossWeight
+    FROM tbl_AG_Booking_Container WHERE LineNum = CAST(@LineNum AS int);
+END
+GO
+-- Saves a container of a commodity line: no LineNum adds one under the next number, a LineNum updates it.
+CREATE PROCEDURE dbo.AG_Loading_Container_Save @Code nvarchar(20), @Line nvarchar(20), @LineNum nvarchar(20), @WorksheetNo nvarchar(50),
+    @OfficeID nvarchar(50), @Date datetime, @Number nvarchar(50), @ShippingSeal nvarchar(50), @ItsSealNo nvarchar(50),
+    @Bags decimal(18, 2), @NetWeight decimal(18, 3), @GrossWeight decimal(18, 3), @UserID nvarchar(50)
+AS
+BEGIN
+    IF @LineNum = ''
+        INSERT INTO tbl_AG_Booking_Container (LineNum, Code, Line, OfficeID, WorksheetNo, Date, Number, ShippingSeal, ItsSealNo, Bags,
+            NetWeight, GrossWeight, CreatedBy, CreatedOn)
+        SELECT ISNULL(MAX(LineNum), 0) + 1, CAST(@Code AS int), CAST(@Line AS int), @OfficeID, @WorksheetNo, @Date, @Number, @ShippingSeal,
+            @ItsSealNo, @Bags, @NetWeight, @GrossWeight, @UserID, GETDATE()
+        FROM tbl_AG_Booking_Container;
+    ELSE
+        UPDATE tbl_AG_Booking_Container
+        SET Date = @Date, Number = @Number, ShippingSeal = @ShippingSeal, ItsSealNo = @ItsSealNo, Bags = @Bags, NetWeight = @NetWeight,
+            GrossWeight = @GrossWeight, LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE()
+        WHERE LineNum = CAST(@LineNum AS int);
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
@@ -280,7 +383,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1702', N'Dịch vụ khử trùng', N'Fumigation services', N'17', N'~/Pages/AG_Fumigationservices.aspx', N'AG_Fumigationservices', 2),
     (N'1703', N'BSF khách hàng', N'Client BSF', N'17', N'~/Pages/AG_ClientBSF.aspx', N'AGClientBSF', 3),
     (N'1704', N'Dịch vụ nông sản', N'Agricultural services', N'17', N'~/Pages/AG_Services.aspx', N'AG_Services', 4),
-    (N'1705', N'Chứng từ của booking', N'Booking documents', N'17', N'~/Pages/AG_Booking_DocumentList.aspx', N'AG_Booking_DocumentList', 5)
+    (N'1705', N'Chứng từ của booking', N'Booking documents', N'17', N'~/Pages/AG_Booking_DocumentList.aspx', N'AG_Booking_DocumentList', 5),
+    (N'1706', N'Đóng hàng vào container', N'Loading into containers', N'17', N'~/Pages/AG_DailyLoading2Container.aspx', N'AGDailyLoading2Container', 6)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO
