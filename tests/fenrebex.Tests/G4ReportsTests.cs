@@ -150,5 +150,28 @@ namespace fenrebex.Tests
             Assert.Contains("To: client" + u + "@example.com", File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log")));
             Directory.Delete(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", ws), true);
         }
+
+        [Fact]
+        public async Task ReportHistoryFindsTheReportsOfTheClientPickedAndSendsAReportsFile()
+        {
+            string u = Unique();
+            int cust = new Random().Next(100000, 999999999);
+            string file = "history" + u + ".pdf";
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address) VALUES (@p0, @p1, N'Hà Nội')", cust, "Client " + u);
+            Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceivingNo, Applicant_CustID, ReceiveDate, ReportPath) VALUES ('1', '2026', 0, @p0, 'Finalized', @p1, @p2, GETDATE(), @p3)", "WS1" + u, "R1" + u, cust, "~/Reports/Sent/" + file);
+            Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceivingNo, ReceiveDate) VALUES ('1', '2026', 0, @p0, 'Finalized', @p1, GETDATE())", "WS2" + u, "R2" + u);
+            File.WriteAllText(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", file), "%PDF-1.4");
+            const string page = "/Pages/ReportHistory.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("getCode(&#39;" + cust + "&#39;)", await browser.Post(page, Content + "txtAgent", "Client " + u, Content + "btGetAgent", ""));
+            Assert.Contains("value=\"Client " + u + "\"", await browser.Post(page, Content + "hdnCustID", cust.ToString(), Content + "btGetAgent", ""));
+            string html = await browser.Post(page, Content + "txtReportNo", u, Content + "btViewList", "");
+            Assert.Contains("getcode_ws(&#39;WS1" + u + "&#39;)", html);
+            Assert.DoesNotContain("WS2" + u, html);
+            Assert.Contains("The report file is not found.", await browser.Post(page, Content + "hdnCode_WS", "WS2" + u, Content + "btDownload", ""));
+            Assert.Equal("%PDF-1.4", await browser.Post(page, Content + "hdnCode_WS", "WS1" + u, Content + "btDownload", ""));
+            File.Delete(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", file));
+        }
     }
 }

@@ -253,6 +253,57 @@ BEGIN
 END
 GO
 
+-- ReportHistory: the reports (worksheets) of an office by number, receiving dates, client (applicant
+-- or bill-to), test and method; a page of them, and their count.
+CREATE PROCEDURE dbo.ReportHistory @Location nvarchar(50), @WorkSheetNo nvarchar(50), @FromDate nvarchar(30), @ToDate nvarchar(30),
+    @CustID nvarchar(50), @TestName nvarchar(500), @MethodName nvarchar(500), @PageIndex int, @PageSize int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.WorksheetNo AS WorkSheetNo, ISNULL(c.CustName, ISNULL(r.Applicant, '')) AS CustName,
+           CONVERT(nvarchar(11), r.ReceiveDate, 106) AS ReceiveDate, CONVERT(nvarchar(11), r.ReportDueDate, 106) AS ReportDueDate
+    FROM tbl_SampleRegister r
+    LEFT JOIN tbl_Customer c ON c.CustID = r.Applicant_CustID
+    WHERE r.Location = @Location
+      AND (ISNULL(@WorkSheetNo, '') = '' OR r.WorksheetNo LIKE '%' + @WorkSheetNo + '%')
+      AND (ISNULL(@FromDate, '') = '' OR r.ReceiveDate >= CAST(@FromDate AS datetime))
+      AND (ISNULL(@ToDate, '') = '' OR r.ReceiveDate < DATEADD(day, 1, CAST(@ToDate AS datetime)))
+      AND (ISNULL(@CustID, '') = '' OR CAST(r.Applicant_CustID AS nvarchar(50)) = @CustID OR CAST(r.BillTo_CustID AS nvarchar(50)) = @CustID)
+      AND (ISNULL(@TestName, '') = '' OR EXISTS (SELECT 1 FROM tbl_TestRegister t LEFT JOIN tbl_TestDetail d ON d.OfficeID = t.OfficeID AND d.TestID = t.TestID
+           WHERE t.WorkSheetNo = r.WorksheetNo AND ISNULL(d.TestName, t.TestID) LIKE '%' + @TestName + '%'))
+      AND (ISNULL(@MethodName, '') = '' OR EXISTS (SELECT 1 FROM tbl_TestRegister t WHERE t.WorkSheetNo = r.WorksheetNo AND t.MethodName LIKE '%' + @MethodName + '%'))
+    ORDER BY r.WorksheetNo DESC
+    OFFSET @PageIndex * @PageSize ROWS FETCH NEXT @PageSize ROWS ONLY;
+END
+GO
+CREATE PROCEDURE dbo.CountHistories @Location nvarchar(50), @WorkSheetNo nvarchar(50), @FromDate nvarchar(30), @ToDate nvarchar(30),
+    @CustID nvarchar(50), @TestName nvarchar(500), @MethodName nvarchar(500)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(COUNT(*) AS int)
+    FROM tbl_SampleRegister r
+    LEFT JOIN tbl_Customer c ON c.CustID = r.Applicant_CustID
+    WHERE r.Location = @Location
+      AND (ISNULL(@WorkSheetNo, '') = '' OR r.WorksheetNo LIKE '%' + @WorkSheetNo + '%')
+      AND (ISNULL(@FromDate, '') = '' OR r.ReceiveDate >= CAST(@FromDate AS datetime))
+      AND (ISNULL(@ToDate, '') = '' OR r.ReceiveDate < DATEADD(day, 1, CAST(@ToDate AS datetime)))
+      AND (ISNULL(@CustID, '') = '' OR CAST(r.Applicant_CustID AS nvarchar(50)) = @CustID OR CAST(r.BillTo_CustID AS nvarchar(50)) = @CustID)
+      AND (ISNULL(@TestName, '') = '' OR EXISTS (SELECT 1 FROM tbl_TestRegister t LEFT JOIN tbl_TestDetail d ON d.OfficeID = t.OfficeID AND d.TestID = t.TestID
+           WHERE t.WorkSheetNo = r.WorksheetNo AND ISNULL(d.TestName, t.TestID) LIKE '%' + @TestName + '%'))
+      AND (ISNULL(@MethodName, '') = '' OR EXISTS (SELECT 1 FROM tbl_TestRegister t WHERE t.WorkSheetNo = r.WorksheetNo AND t.MethodName LIKE '%' + @MethodName + '%'));
+END
+GO
+
+-- The file of a report (the worksheet's ReportPath, under the site).
+CREATE PROCEDURE dbo.GetReportFile @Location nvarchar(50), @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(ReportPath, '') AS ReportPath FROM tbl_SampleRegister WHERE Location = @Location AND WorksheetNo = @WorkSheetNo;
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
@@ -262,7 +313,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1404', N'Nhập và Duyệt kết quả', N'Verify report', N'14', N'~/Pages/VerifyReport.aspx', N'VerifyReport', 4),
     (N'1405', N'Finalize Report', N'Finalize Report', N'14', N'~/Pages/Finalize Report.aspx', N'Finalize_Report', 5),
     (N'1406', N'Cập nhật trạng thái báo cáo', N'Report back', N'14', N'~/Pages/ReportBack.aspx', N'ReportBack', 6),
-    (N'1407', N'eSign Report', N'Report sending', N'14', N'~/Pages/ReportSending.aspx', N'ReportSending', 7)
+    (N'1407', N'eSign Report', N'Report sending', N'14', N'~/Pages/ReportSending.aspx', N'ReportSending', 7),
+    (N'1408', N'Lịch sử báo cáo', N'Report history', N'14', N'~/Pages/ReportHistory.aspx', N'ReportHistory', 8)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO

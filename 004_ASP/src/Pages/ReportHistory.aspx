@@ -179,7 +179,7 @@
                     <div class="col-md-12 text-center">
                         <div class="table-responsive">
                             <asp:GridView ID="gvReportListing" CssClass="table table-sm table-bordered table-hover w-100"
-                                AutoGenerateColumns="False" AllowPaging="True" AllowCustomPaging="True"
+                                AutoGenerateColumns="False" AllowPaging="True"
                                 HeaderStyle-CssClass="iGridViewHeader" runat="server"
                                 OnPageIndexChanging="OnPagingHistory" PageSize="30">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left"
@@ -188,7 +188,7 @@
                                 <Columns>
                                     <asp:TemplateField HeaderText="Báo cáo" ItemStyle-HorizontalAlign="Left">
                                         <ItemTemplate>
-                                                <a href="#" class="btn btn-sm btn-link"  onclick="<%# Server.HtmlEncode(String.Format("javascript:getcode('{0}');", HttpUtility.JavaScriptStringEncode(Eval("WorkSheetNo").ToString()))) %>"><%# Server.HtmlEncode(Convert.ToString(Eval("WorkSheetNo"))) %></a>
+                                                <a href="#" class="btn btn-sm btn-link"  onclick="<%# Server.HtmlEncode(String.Format("javascript:getcode_ws('{0}');", HttpUtility.JavaScriptStringEncode(Eval("WorkSheetNo").ToString()))) %>"><%# Server.HtmlEncode(Convert.ToString(Eval("WorkSheetNo"))) %></a>
                                             </ItemTemplate>
                                     </asp:TemplateField>
 
@@ -248,7 +248,7 @@
                     </div>
                     <div class="card-body pl-0 pr-0" style="margin-top: -17px!important;">
                         <asp:GridView ID="gvListofCust" EnableModelValidation="True" CssClass="table table-sm table-bordered table-hover w-100"
-                            AutoGenerateColumns="False" AllowPaging="True" AllowCustomPaging="True"
+                            AutoGenerateColumns="False" AllowPaging="True"
                             HeaderStyle-CssClass="iGridViewHeader" runat="server"
                             OnPageIndexChanging="OnPaging" PageSize="15"
                             ShowHeaderWhenEmpty="True" EmptyDataText="Không tìm thấy dữ liệu!!">
