@@ -229,5 +229,33 @@ namespace fenrebex.Tests
                 F + "hdnCustID", custID.ToString(), F + "btGenerate", "Xuất BC");
             Assert.StartsWith("PK", html);
         }
+        [Fact]
+        public async Task TestPackageTakesCatalogueTestsIsSavedAndReopened()
+        {
+            const string page = "/Pages/TestPakage.aspx";
+            string first = new Random().Next(100000, 999999).ToString(), second = (int.Parse(first) + 1).ToString();
+            string name = NewName("Kim loại ");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, first, "Chì (Pb) " + name);
+            await SaveTest(browser, second, "Cadimi (Cd) " + name);
+
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtTestName", name, F + "btLoad", "...");
+            Assert.Contains("data-value='" + second + "'", html);
+            await browser.Post(page, F + "hdnselected", first + ";" + second, F + "btAdd", "Add");
+            html = await browser.Post(page, F + "txtPackageName", "", F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng nhập tên gói", html);
+            html = await browser.Post(page, F + "txtPackageName", name, F + "txtPackageNameReport", name, F + "txtPrice", "250,000", F + "txtTAT", "48",
+                F + "ddlLocation", "1", F + "gvTestOnPackage$ctl02$ckEnable", "on", F + "gvTestOnPackage$ctl03$ckEnable", "on", F + "btSave", "Lưu");
+            Assert.Contains("Lưu thành công", html);
+            string packageID = Convert.ToString(Site.Sql("SELECT PackageID FROM tbl_TestPackage WHERE PackageName = @p0", name));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_TestPackageDetail WHERE PackageID = @p0 AND TestEnable = 'Y'", packageID)));
+
+            await browser.Get(page);
+            html = await browser.Post(page, F + "hdnPackageID", packageID, F + "ddlLocation", "1", F + "btSearch", "Tìm kiếm");
+            Assert.Equal("250,000", Value(html, "txtPrice"));
+            Assert.Contains("Cadimi (Cd) " + name, WebUtility.HtmlDecode(html));
+        }
     }
 }

@@ -1,5 +1,6 @@
 <%@ Page Title="Test Package Settings" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" EnableEventValidation="false" AutoEventWireup="true" Inherits="fenrebex.Pages.TestPakage" Codebehind="TestPakage.aspx.cs" %>
 <%@ Register Assembly="CKEditor.NET" Namespace="CKEditor.NET" TagPrefix="CKEditor" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" Runat="Server" >  
 
@@ -412,7 +413,7 @@
                     <div class="card-body m-0 p-0">
                         <div class="table-responsive" style="height: 70vh!important;">
                             <asp:GridView ID="gvListofTestPackage" OnPageIndexChanging="gvListofTestPackage_PageIndexChanging" runat="server" CssClass="table table-sm table-bordered table-hover w-100"
-                                HeaderStyle-CssClass="iGridViewHeader" EnableModelValidation="True" AutoGenerateColumns="False" Width="100%" AllowPaging="True" AllowCustomPaging="True" PageSize="10">
+                                HeaderStyle-CssClass="iGridViewHeader" EnableModelValidation="True" AutoGenerateColumns="False" Width="100%" AllowPaging="True" PageSize="10">
                                 <Columns>
                                     <asp:TemplateField HeaderText="Tên gói C.tiêu" ItemStyle-HorizontalAlign="Left" ItemStyle-CssClass="p-0 m-0">
                                         <ItemTemplate>
@@ -438,7 +439,7 @@
 
                             <asp:GridView ID="gvListofCust" OnPageIndexChanging="Cust_OnPaging" runat="server" AutoGenerateColumns="False" EnableModelValidation="True"
                                 CssClass="table table-sm table-bordered table-hover w-100" HeaderStyle-CssClass="iGridViewHeader" Width="100%"
-                                ShowHeaderWhenEmpty="True" EmptyDataText="Không tìm thấy dữ liệu" AllowCustomPaging="True" AllowPaging="True" PageSize="10" RowStyle-Wrap="True">
+                                ShowHeaderWhenEmpty="True" EmptyDataText="Không tìm thấy dữ liệu" AllowPaging="True" PageSize="10" RowStyle-Wrap="True">
                                 <Columns>
                                     <asp:TemplateField HeaderText="Khách hàng" ItemStyle-HorizontalAlign="Left">
                                         <ItemTemplate>
