@@ -307,5 +307,74 @@ namespace fenrebex.Tests
             Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_Inventory_M WHERE WhsCode = @p0 AND Status = 'CONFIRMED'", warehouse)));
             Assert.Contains("alert(\"Warehouse " + warehouse + " has no saved lines.\")", await browser.Post(Inventory, first, warehouse, Content + "btnSaveAll", "My Confirmed"));
         }
+            const string Transfer = "/Pages/WH_RM_Transfer.aspx";
+
+        /// <summary>The transfer page opened with no slip of the office left to show (earlier ones set aside).</summary>
+        static async Task<(Site.Browser browser, string html)> FreshTransfer()
+        {
+            Site.Sql("UPDATE WH_RM_Transfer_Mst SET IsDeleted = 1");
+            Site.Browser browser = await Site.LoggedIn();
+            return (browser, await browser.Get(Transfer));
+        }
+
+        static string TransferField(string html, string id)
+        {
+            return Regex.Match(html, "<input(?:[^>]*?value=\"([^\"]*)\")?[^>]*name=\"" + Regex.Escape(Content + id) + "\"").Groups[1].Value;
+        }
+
+        [Fact]
+        public async Task ATransferSlipIsNumberedSavedSentAndThenShownWithItsSender()
+        {
+            var (browser, html) = await FreshTransfer();
+            string code = TransferField(html, "txtTransferNo");
+            Assert.Matches("^RM1-" + DateTime.Today.ToString("yyMM") + "-\\d{4}$", code);
+            Assert.Contains("Gửi kho", html);
+            await browser.Post(Transfer, Content + "btnSave", "Lưu");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_RM_Transfer_Mst WHERE Wh_RM_Transfer_Code = @p0 AND User_Input IS NULL", code)));
+            await browser.Post(Transfer, "__EVENTTARGET", Content + "btnAccept");
+            Assert.Equal("admin", Site.Sql("SELECT User_Input FROM WH_RM_Transfer_Mst WHERE Wh_RM_Transfer_Code = @p0", code));
+            html = await browser.Get(Transfer);
+            Assert.Equal(code, TransferField(html, "txtTransferNo"));
+            Assert.Equal("Administrator", TransferField(html, "txtNguoiGiao"));
+            Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), TransferField(html, "txtEffectDate"));
+            Assert.Contains("In phiếu", html);
+        }
+
+        [Fact]
+        public async Task TheStorekeeperSignsASlipAndItsPrintButtonTurnsBackToSending()
+        {
+            var (browser, html) = await FreshTransfer();
+            string code = TransferField(html, "txtTransferNo");
+            await browser.Post(Transfer, Content + "sw_sig", "1", Content + "btnSave", "Lưu");
+            Assert.Equal("admin", Site.Sql("SELECT User_Pass FROM WH_RM_Transfer_Mst WHERE Wh_RM_Transfer_Code = @p0", code));
+            html = await browser.Get(Transfer);
+            Assert.Equal("Administrator", TransferField(html, "txtThuKho"));
+            Assert.Contains("In phiếu", html);
+            html = await browser.Post(Transfer, "__EVENTTARGET", Content + "btnAccept");
+            Assert.Contains("Gửi kho", html);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_RM_Transfer_Mst WHERE Wh_RM_Transfer_Code = @p0 AND User_Input IS NULL", code)));
+        }
+
+        [Fact]
+        public async Task TransferLookupFindsTheItemsOfACategoryAndRefusesQuotedText()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveItem(browser, "R" + key, "Axit " + key, "a", "HC", "1");
+            await SaveItem(browser, "S" + key, "Cồn " + key, "c", "HC", "1");
+            await SaveItem(browser, "T" + key, "Pipet " + key, "p", "DC", "1");
+            using (System.Net.Http.HttpClient client = new System.Net.Http.HttpClient())
+            {
+                System.Net.Http.HttpResponseMessage response = await client.PostAsync(Site.Address + Transfer + "/CATEGORY",
+                    new System.Net.Http.StringContent("{\"searchtext\":\"" + key + "\",\"datatable\":\"HC\",\"option_num\":\"10\"}", System.Text.Encoding.UTF8, "application/json"));
+                string d = await response.Content.ReadAsStringAsync();
+                Assert.Contains("\\\"Code\\\":\\\"R" + key + "\\\"", d);
+                Assert.Contains("\\\"Code\\\":\\\"S" + key + "\\\"", d);
+                Assert.DoesNotContain("T" + key, d);
+                response = await client.PostAsync(Site.Address + Transfer + "/CATEGORY",
+                    new System.Net.Http.StringContent("{\"searchtext\":\"a'--\",\"datatable\":\"\",\"option_num\":\"10\"}", System.Text.Encoding.UTF8, "application/json"));
+                Assert.Equal("{\"d\":\"[-1,0]\"}", await response.Content.ReadAsStringAsync());
+            }
+        }
     }
 }

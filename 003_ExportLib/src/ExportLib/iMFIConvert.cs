@@ -47,5 +47,17 @@ namespace ExportLib
                 return number.ToString(format, provider ?? CultureInfo.InvariantCulture);
             return value;
         }
+
+        /// <summary>A value (a list of records, a table's rows) as JSON text.</summary>
+        public string Serialize(object value)
+        {
+            return new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(value);
+        }
+
+        /// <summary>A value as text; null and DBNull as an empty string.</summary>
+        public string ConvertToString(object value)
+        {
+            return value == null || value == DBNull.Value ? string.Empty : value.ToString();
+        }
     }
 }

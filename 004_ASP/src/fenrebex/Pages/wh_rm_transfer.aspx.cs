@@ -57,14 +57,14 @@ namespace fenrebex.Pages
         {
             try
             {
-                if (Session["EmpID_M_Login"] == null || string.IsNullOrEmpty(Session["EmpID_M_Login"].ToString()))
+                if (Session["UserID"] == null || string.IsNullOrEmpty(Session["UserID"].ToString()))
                 {
                     Response.Redirect("/Pages/Login.aspx?go=" + txtHiddenValue.ClientID);
                 }
                 if (!this.IsPostBack)
                 {
                     string Store_Procedure = @"EXEC dbo.CHECKING_USER_ROLE @Pro_Code = 'WH_RM_TRANSFER',@EmpID = @0"; 
-                    int[] iResult = cm.CHECKING_USER_ROLE(Store_Procedure, Session["EmpID_M_Login"].ToString());
+                    int[] iResult = cm.CHECKING_USER_ROLE(Store_Procedure, Session["UserID"].ToString());
                     if (iResult[0] == 0)
                     {
                         Response.Redirect("/Default.aspx");
@@ -72,9 +72,9 @@ namespace fenrebex.Pages
                     else
                     {
                         hdn_right_code.Value = Convert.ToString(iResult[1]);
-                        hdn_user_code.Value = Convert.ToString(Session["EmpID_M_Login"]);
-                        hdn_deptid.Value = Session["Dept_M_Login"].ToString();
-                        hdn_factory_id.Value = Session["Factory_M_Login"].ToString();
+                        hdn_user_code.Value = Convert.ToString(Session["UserID"]);
+                        hdn_deptid.Value = Convert.ToString(Session["Dept_M_Login"]);
+                        hdn_factory_id.Value = Session["OfficeID"].ToString();
                         switch (SubDept.Value)
                         {
                             case "CTY":
@@ -336,9 +336,11 @@ ORDER BY
             }
 
             list_Master.Add(info_param);
-            SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["connStr"].ToString());
+            SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ToString());
             SqlCommand cmd = new SqlCommand("WH_RM_TRANSFER_2_UPDATE", conn) { CommandType = CommandType.StoredProcedure };
             cmd.Parameters.AddWithValue("@DetailList", cls.Serialize(list_Master));
+            cmd.Parameters.Add("@Wh_RM_Transfer_Auto", SqlDbType.NVarChar, 50).Direction = ParameterDirection.Output;
+            cmd.Parameters.Add("@Wh_RM_Transfer_Code", SqlDbType.NVarChar, 50).Direction = ParameterDirection.Output;
             cmd.CommandTimeout = 180;
             conn.Open();
             cmd.ExecuteNonQuery();
@@ -363,9 +365,11 @@ ORDER BY
                 info_param.Wh_RM_Transfer_Code = txtTransferNo.Text;
                 info_param.User_Input = hdn_user_code.Value;
                 list_Master.Add(info_param);
-                SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["connStr"].ToString());
+                SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["ConnectionDB"].ToString());
                 SqlCommand cmd = new SqlCommand("WH_RM_TRANSFER_2_UPDATE", conn) { CommandType = CommandType.StoredProcedure };
                 cmd.Parameters.AddWithValue("@DetailList", cls.Serialize(list_Master));
+                cmd.Parameters.Add("@Wh_RM_Transfer_Auto", SqlDbType.NVarChar, 50).Direction = ParameterDirection.Output;
+                cmd.Parameters.Add("@Wh_RM_Transfer_Code", SqlDbType.NVarChar, 50).Direction = ParameterDirection.Output;
                 cmd.CommandTimeout = 180;
                 conn.Open();
                 cmd.ExecuteNonQuery();
