@@ -112,5 +112,43 @@ namespace fenrebex.Tests
             Assert.Contains("The report is finalized.", await browser.Post(page, Content + "btFinalized", ""));
             Assert.Equal("Finalized", Site.Sql("SELECT Status FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
         }
+
+        [Fact]
+        public async Task ReportBackAsksForTheReasonThenChangesTheStatusKeepsTheReasonAndMailsTheGroup()
+        {
+            string u = Unique(), ws = Report(u), group = "G" + u;
+            Site.Sql("INSERT INTO tbl_EmailSetting (EmailGroupID, OfficeID, EmailGroupName, EmailAddressList, Status) VALUES (@p0, '1', @p0, @p1, 'A')", group, "lab" + u + "@example.com");
+            const string page = "/Pages/ReportBack.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("value=\"New\"", await browser.Post(page, Content + "hdnWorkSheetNo", ws, Content + "btSearch", ""));
+            Assert.Contains("Please enter the reason.", await browser.Post(page, Content + "ddlNewStatus", "Lab Processing", Content + "txtReason", "", Content + "btUpdate", ""));
+            await browser.Post(page, "__EVENTTARGET", Content + "ddlEmailList", Content + "ddlEmailList", group);
+            string html = await browser.Post(page, Content + "ddlEmailList", group, Content + "ddlNewStatus", "Lab Processing", Content + "txtReason", "Sai kết quả " + u, Content + "ckSend", "on", Content + "btUpdate", "");
+            Assert.Contains("Saving data successful!", html);
+            Assert.Contains("Sai kết quả " + u, html);
+            Assert.Equal("Lab Processing", Site.Sql("SELECT Status FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT MAX(Times) FROM tbl_ReportBackReason WHERE WorksheetNo = @p0", ws)));
+            Assert.Contains("To: lab" + u + "@example.com", File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log")));
+        }
+
+        [Fact]
+        public async Task ReportSendingAsksForTheFileThenKeepsItMailsItToTheClientAndListsIt()
+        {
+            string u = Unique(), ws = "WS" + u, file = ws + "_signed.pdf";
+            int cust = new Random().Next(100000, 999999999);
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Email) VALUES (@p0, N'Công ty A', @p1)", cust, "client" + u + "@example.com");
+            Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceivingNo, Applicant_CustID) VALUES ('1', '2026', 0, @p0, 'Finalized', @p1, @p2)", ws, "R" + u, cust);
+            string page = "/Pages/ReportSending.aspx?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws, true));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Please choose the signed report file.", await browser.Post(page, "btUpload", "Upload"));
+            string html = await browser.PostFile(page, "uplAttach", file, new byte[] { 0x25, 0x50, 0x44, 0x46 }, "btUpload", "Upload");
+            Assert.Contains("The report is sent to client" + u + "@example.com.", html);
+            Assert.Contains("~/Reports/Sent/" + ws + "/" + file, html);
+            Assert.True(File.Exists(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", ws, file)));
+            Assert.Contains("To: client" + u + "@example.com", File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log")));
+            Directory.Delete(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", ws), true);
+        }
     }
 }
