@@ -173,5 +173,18 @@ namespace fenrebex.Tests
             Assert.Equal("%PDF-1.4", await browser.Post(page, Content + "hdnCode_WS", "WS1" + u, Content + "btDownload", ""));
             File.Delete(Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Sent", file));
         }
+
+        [Fact]
+        public async Task LIMSReportShowsTheYearsReportsByStatusAndTestsByStage()
+        {
+            string u = Unique(), ws = Report(u);
+            Site.Sql("UPDATE tbl_SampleRegister SET Status = @p0, TYear = @p1 WHERE WorksheetNo = @p2", "Status" + u, DateTime.Now.Year.ToString(), ws);
+            const string page = "/Pages/LIMSReport.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, Content + "btChart", "");
+            Assert.Matches("Status" + u + "</td>\\s*<td[^>]*>1</td>", html);
+            Assert.Contains("Checked", html);
+        }
     }
 }

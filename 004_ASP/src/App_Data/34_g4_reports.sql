@@ -304,6 +304,26 @@ BEGIN
 END
 GO
 
+-- LIMSReport: the office's reports (worksheets) of a year by status ('Reports'), or its tests by
+-- stage: no result, entered, checked by the leader, verified by the lab manager ('Tests').
+CREATE PROCEDURE dbo.LIMS_Summary @Location nvarchar(50), @Year nvarchar(4), @Part nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Part = 'Reports'
+        SELECT ISNULL(Status, '') AS Status, COUNT(*) AS Reports FROM tbl_SampleRegister
+        WHERE Location = @Location AND TYear = @Year GROUP BY ISNULL(Status, '') ORDER BY Status;
+    ELSE
+        SELECT CASE WHEN t.LabMngConfirmYN = 'Y' THEN 'Verified' WHEN t.SubConfirmYN = 'Y' THEN 'Checked'
+                    WHEN ISNULL(t.Result, '') <> '' THEN 'Entered' ELSE 'No result' END AS Stage, COUNT(*) AS Tests
+        FROM tbl_TestRegister t INNER JOIN tbl_SampleRegister r ON r.Location = t.OfficeID AND r.WorksheetNo = t.WorkSheetNo
+        WHERE t.OfficeID = @Location AND r.TYear = @Year
+        GROUP BY CASE WHEN t.LabMngConfirmYN = 'Y' THEN 'Verified' WHEN t.SubConfirmYN = 'Y' THEN 'Checked'
+                      WHEN ISNULL(t.Result, '') <> '' THEN 'Entered' ELSE 'No result' END
+        ORDER BY Stage;
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
@@ -314,7 +334,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1405', N'Finalize Report', N'Finalize Report', N'14', N'~/Pages/Finalize Report.aspx', N'Finalize_Report', 5),
     (N'1406', N'Cập nhật trạng thái báo cáo', N'Report back', N'14', N'~/Pages/ReportBack.aspx', N'ReportBack', 6),
     (N'1407', N'eSign Report', N'Report sending', N'14', N'~/Pages/ReportSending.aspx', N'ReportSending', 7),
-    (N'1408', N'Lịch sử báo cáo', N'Report history', N'14', N'~/Pages/ReportHistory.aspx', N'ReportHistory', 8)
+    (N'1408', N'Lịch sử báo cáo', N'Report history', N'14', N'~/Pages/ReportHistory.aspx', N'ReportHistory', 8),
+    (N'1409', N'LIMS Charts', N'LIMS Charts', N'14', N'~/Pages/LIMSReport.aspx', N'LIMSReport', 9)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO
