@@ -257,5 +257,25 @@ namespace fenrebex.Tests
             Assert.Equal("250,000", Value(html, "txtPrice"));
             Assert.Contains("Cadimi (Cd) " + name, WebUtility.HtmlDecode(html));
         }
+        [Fact]
+        public async Task LimsServiceIsAddedFoundUpdatedAndAnEmptyNameRefused()
+        {
+            const string page = "/Pages/LIMS_Services.aspx";
+            string name = NewName("Vi sinh ");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtName", "", F + "txtNameOnReport", "", F + "txtValue", "", F + "btSave", "Save");
+            Assert.Contains("Vui lòng nhập đủ thông tin bắt buộc.", html);
+            html = await browser.Post(page, F + "txtName", name, F + "txtNameOnReport", name, F + "txtValue", "24", F + "ddlOfficeID", "1",
+                F + "ddlStatus", "Active", F + "ddlOtherYN", "N", F + "ddlGroup", "Testing", F + "btSave", "Save");
+            Assert.Contains("Lưu dữ liệu thành công", html);
+
+            html = await browser.Post(page, F + "txtName", name.ToUpper(), F + "ddlOfficeID", "1", F + "btSearch", "Search");
+            Match code = Regex.Match(html, "getCode\\('(\\d+)'\\)");
+            Assert.True(code.Success);
+            await browser.Post(page, F + "hdnCode", code.Groups[1].Value, F + "txtName", name, F + "txtNameOnReport", name, F + "txtValue", "48",
+                F + "ddlOfficeID", "1", F + "btSave", "Save");
+            Assert.Equal(48m, Convert.ToDecimal(Site.Sql("SELECT Value FROM LIMS_Menu WHERE Code = @p0", int.Parse(code.Groups[1].Value))));
+        }
     }
 }

@@ -246,7 +246,7 @@
                             <asp:GridView ID="gvLIMSServices" runat="server" AutoGenerateColumns="false"
                                 EnableModelValidation="True" CssClass="table table-sm table-bordered table-hover w-100"
                                 HeaderStyle-CssClass="iGridViewHeader" ShowHeaderWhenEmpty="True" EmptyDataText="No Status found."
-                                AllowPaging="true" AllowCustomPaging="True" PageSize="15" OnPageIndexChanging="OnPaging">
+                                AllowPaging="true" PageSize="15" OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt"
                                     Wrap="True" BackColor="#284775" />
                                 <Columns>

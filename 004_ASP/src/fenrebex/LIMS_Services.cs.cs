@@ -15,7 +15,7 @@ namespace fenrebex
     namespace Pages
     {
         #region LIMS_Services
-        public class LIMS_Services : CYRITRAMasterPageIContentBaseClass
+        public partial class LIMS_Services : fenrebex.Base.BasePage
         {
             #region Controls
             protected global::System.Web.UI.UpdatePanel udpMain;
@@ -134,7 +134,7 @@ namespace fenrebex
                         , txtValue.Text.Trim(), txtControlID.Text.Trim(), txtUnit.Text.Trim(), ddlGroup.SelectedValue.ToString());
                     if (!string.IsNullOrEmpty(sCode))
                     {
-                        string sPath = Server.MapPath(@"\WebSite\LIMS\img\Services");
+                        string sPath = Server.MapPath("~/WebSite/LIMS/img/Services");
                         sCode = cls_LIMS_Code.CUTF8(sCode);
                         string sStatus = SaveImage(sCode, sPath);
                         if (sStatus == "OK")
@@ -154,7 +154,7 @@ namespace fenrebex
                         ddlOtherYN.SelectedValue.ToString(), txtRemark.Text.Trim()
                         , txtValue.Text.Trim(), txtControlID.Text.Trim(), txtUnit.Text.Trim(), ddlGroup.SelectedValue.ToString()))
                     {
-                        string sPath = Server.MapPath(@"\WebSite\LIMS\img\Services");
+                        string sPath = Server.MapPath("~/WebSite/LIMS/img/Services");
                         string sID = cls_LIMS_Code.CUTF8(hdnCode.Value);
                         string sStatus = SaveImage(sID, sPath);
                         if (sStatus == "OK")
