@@ -118,5 +118,72 @@ namespace fenrebex.Tests
             html = await browser.Post("/Pages/WH_PRO_MRP.aspx", Content + "txtFrom", day, Content + "txtTo", day, Content + "ddlWhsCode", whs, Content + "btSave", "x");
             Assert.Contains("Nodata", html);
         }
+
+        /// <summary>A purchase order of the supplier in the currency, with one line.</summary>
+        static void SupplierOrder(int code, DateTime date, string supplier, string ccy)
+        {
+            Site.Sql("INSERT INTO tbl_PO (OfficeID, Code, TrDate, CustName, CustID, CCY, Amt_Total, DebtAmt_Remain, Status) VALUES ('1', @p0, @p1, @p2, @p3, @p4, 100, 0, 'O')",
+                code, date.ToString("yyyy-MM-dd"), supplier, "S" + code, ccy);
+            Site.Sql("INSERT INTO tbl_PO1 (Code, Line, Cat1_Code, Cat1_Name, Qnty, Price, Amt_Total) VALUES (@p0, 1, 1, 'Item', 1, 100, 100)", code);
+        }
+
+        [Fact]
+        public async Task ReportSearchesTheOrdersOfThePeriodSupplierAndCurrency()
+        {
+            DateTime day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000));
+            int a = Unique(), b = Unique(), c = Unique();
+            SupplierOrder(a, day, "Timber " + a, "VND");
+            SupplierOrder(b, day, "Steel " + b, "USD");
+            SupplierOrder(c, day.AddDays(1), "Timber " + c, "VND");
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("WH_PurchaseOrder_Report.aspx", await browser.Get("/Default.aspx"));
+            await browser.Get("/Pages/WH_PurchaseOrder_Report.aspx");
+            string d = day.ToString("dd/MM/yyyy");
+            string html = await browser.Post("/Pages/WH_PurchaseOrder_Report.aspx", Content + "txtFromDate", d, Content + "txtToDate", d, Content + "btSearch", "Search (F3)");
+            Assert.Contains("<td>" + a + "</td>", html);
+            Assert.Contains("<td>" + b + "</td>", html);
+            Assert.DoesNotContain("<td>" + c + "</td>", html);
+
+            html = await browser.Post("/Pages/WH_PurchaseOrder_Report.aspx", Content + "txtFromDate", d, Content + "txtToDate", d,
+                Content + "txtCustomer", "Timber " + a, Content + "txtCCY", "VND", Content + "btSearch", "Search (F3)");
+            Assert.Contains("<td>" + a + "</td>", html);
+            Assert.DoesNotContain("<td>" + b + "</td>", html);
+
+            html = await browser.Post("/Pages/WH_PurchaseOrder_Report.aspx", Content + "txtCustomer", "Timber " + a, Content + "txtCCY", "USD", Content + "btSearch", "Search (F3)");
+            Assert.Contains("- Record not found -", html);
+        }
+
+        [Fact]
+        public async Task ReportExportsTheOrderLinesOfThePeriod()
+        {
+            DateTime day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000));
+            SupplierOrder(Unique(), day, "Exported " + Unique(), "VND");
+            string folder = System.IO.Path.Combine(Site.Root, "004_ASP/src/Pages/Excels");
+            int before = System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, "PO_*.xlsx").Length : 0;
+
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/WH_PurchaseOrder_Report.aspx");
+            string d = day.ToString("dd/MM/yyyy");
+            string html = await browser.Post("/Pages/WH_PurchaseOrder_Report.aspx", Content + "txtFromDate", d, Content + "txtToDate", d, Content + "btSave", "Export (F2)");
+            Assert.Contains("All right!", html);
+            Assert.True(System.IO.Directory.GetFiles(folder, "PO_*.xlsx").Length > before);
+        }
+
+        [Fact]
+        public async Task ReportRejectsTheChosenOrder()
+        {
+            DateTime day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000));
+            int a = Unique();
+            SupplierOrder(a, day, "Rejected " + a, "VND");
+
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/WH_PurchaseOrder_Report.aspx");
+            string d = day.ToString("dd/MM/yyyy");
+            string html = await browser.Post("/Pages/WH_PurchaseOrder_Report.aspx", Content + "txtFromDate", d, Content + "txtToDate", d,
+                Content + "hdnOptions", "REJECT", Content + "hdnCode", a.ToString(), Content + "btSearch", "Search (F3)");
+            Assert.DoesNotContain("<td>" + a + "</td>", html);
+            Assert.Equal("C", Site.Sql("SELECT Status FROM tbl_PO WHERE Code = @p0", a));
+        }
     }
 }

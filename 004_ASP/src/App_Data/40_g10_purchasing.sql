@@ -152,11 +152,12 @@ GO
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'20', N'Mua hàng - Sản xuất', N'Purchasing and production', NULL, NULL, NULL, 20),
     (N'2001', N'Theo dõi đơn mua hàng', N'Purchase order follow-up', N'20', N'~/Pages/WH_PurchaseOrder_Following.aspx', N'WH_PurchaseOrder_Following', 1),
-    (N'2002', N'MRP sản xuất', N'Production MRP', N'20', N'~/Pages/WH_PRO_MRP.aspx', N'WH_PRO_MRP', 2)
+    (N'2002', N'MRP sản xuất', N'Production MRP', N'20', N'~/Pages/WH_PRO_MRP.aspx', N'WH_PRO_MRP', 2),
+    (N'2003', N'Báo cáo đơn mua hàng', N'Purchase order report', N'20', N'~/Pages/WH_PurchaseOrder_Report.aspx', N'WH_PurchaseOrder_Report', 3)
 GO
-INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002')
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002', N'2003')
 GO
-INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002')
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002', N'2003')
 GO
 
 -- WH_PRO_MRP: the warehouses, the production-order lines (alhpro1), the BOM lines of each order (aopdt2, BOMDoc = the
@@ -254,5 +255,77 @@ BEGIN
     GROUP BY ItemName;
     UPDATE WH_PRO_MRP_PR SET MRP = 1 WHERE WhsCode = @WhsCode AND MRP = 0 AND ISNULL(ItemCode, '') = '';
     SELECT '';
+END
+GO
+
+-- WH_PurchaseOrder_Report (program 125): the rights of each user on the buttons of a program (val_0 search/save,
+-- val_2 reject), and the report's procedure: S the open orders dated from @P_CODE (all when empty); S2 the orders of
+-- @P_CODE = from|to|supplier|supplier id|currency (dd/MM/yyyy; empty parts take all); S3 their lines for the export;
+-- CATSH rejects (cancels) the order @P_CODE.
+CREATE TABLE dbo.WH_AUTH_USER_PROGRAM (
+    [UserID] nvarchar(50) NULL, [PROGRAM_ID] nvarchar(20) NULL, [ctrl_id] nvarchar(50) NULL,
+    [val_0] int NULL, [val_1] int NULL, [val_2] int NULL
+)
+GO
+INSERT INTO WH_AUTH_USER_PROGRAM (UserID, PROGRAM_ID, ctrl_id, val_0, val_1, val_2) VALUES
+    (N'admin', N'125', N'btSearch', 1, 1, 1), (N'admin', N'125', N'btSave', 1, 1, 1), (N'admin', N'125', N'btReject', 1, 1, 1)
+GO
+CREATE PROCEDURE dbo.AUTH_USER_PROGRAM_V2 @p_userid nvarchar(50), @PROGRAM_ID nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ctrl_id, val_0, val_1, val_2 FROM WH_AUTH_USER_PROGRAM WHERE UserID = @p_userid AND PROGRAM_ID = @PROGRAM_ID;
+END
+GO
+CREATE PROCEDURE dbo.IM_WH_REPORT_SEL @P_CODE nvarchar(400), @P_STATUS nvarchar(10), @P_UserId nvarchar(50), @P_Pid nvarchar(20),
+    @P_GEN_BY nvarchar(50) = NULL, @P_UPD_BY nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @P_STATUS = 'CATSH'
+    BEGIN
+        UPDATE tbl_PO SET Status = 'C', LatestUpdatedBy = @P_UPD_BY, LatestUpdatedOn = CONVERT(nvarchar(20), GETDATE(), 120)
+        WHERE CAST(Code AS nvarchar(50)) = @P_CODE;
+        RETURN;
+    END
+    IF @P_STATUS = 'S'
+    BEGIN
+        DECLARE @Since nvarchar(10) = CASE WHEN LEN(@P_CODE) = 10
+            THEN SUBSTRING(@P_CODE, 7, 4) + '-' + SUBSTRING(@P_CODE, 4, 2) + '-' + SUBSTRING(@P_CODE, 1, 2) ELSE '' END;
+        SELECT Code, LEFT(TrDate, 10) AS [Date], CustName AS Supplier, CCY, ISNULL(Amt_Total, 0) AS Amount,
+               ISNULL(DebtAmt_Remain, 0) AS Debt, Status
+        FROM tbl_PO WHERE ISNULL(Status, '') = 'O' AND LEFT(TrDate, 10) >= @Since ORDER BY Code;
+        RETURN;
+    END
+    DECLARE @s nvarchar(400) = @P_CODE + '|||||';
+    DECLARE @FromDate nvarchar(20) = LEFT(@s, CHARINDEX('|', @s) - 1);
+    SET @s = SUBSTRING(@s, CHARINDEX('|', @s) + 1, 400);
+    DECLARE @ToDate nvarchar(20) = LEFT(@s, CHARINDEX('|', @s) - 1);
+    SET @s = SUBSTRING(@s, CHARINDEX('|', @s) + 1, 400);
+    DECLARE @Supplier nvarchar(400) = LEFT(@s, CHARINDEX('|', @s) - 1);
+    SET @s = SUBSTRING(@s, CHARINDEX('|', @s) + 1, 400);
+    DECLARE @SupplierID nvarchar(50) = LEFT(@s, CHARINDEX('|', @s) - 1);
+    SET @s = SUBSTRING(@s, CHARINDEX('|', @s) + 1, 400);
+    DECLARE @CCY nvarchar(20) = LEFT(@s, CHARINDEX('|', @s) - 1);
+    DECLARE @From nvarchar(10) = CASE WHEN LEN(@FromDate) = 10
+        THEN SUBSTRING(@FromDate, 7, 4) + '-' + SUBSTRING(@FromDate, 4, 2) + '-' + SUBSTRING(@FromDate, 1, 2) ELSE '' END;
+    DECLARE @To nvarchar(10) = CASE WHEN LEN(@ToDate) = 10
+        THEN SUBSTRING(@ToDate, 7, 4) + '-' + SUBSTRING(@ToDate, 4, 2) + '-' + SUBSTRING(@ToDate, 1, 2) ELSE '9999-12-31' END;
+    IF @P_STATUS = 'S2'
+        SELECT p.Code, LEFT(p.TrDate, 10) AS [Date], p.CustName AS Supplier, p.CCY, ISNULL(p.Amt_Total, 0) AS Amount,
+               ISNULL(p.DebtAmt_Remain, 0) AS Debt, p.Status
+        FROM tbl_PO p
+        WHERE LEFT(p.TrDate, 10) BETWEEN @From AND @To AND ISNULL(p.Status, '') <> 'C'
+          AND (@Supplier = '' OR p.CustName LIKE '%' + @Supplier + '%') AND (@SupplierID = '' OR p.CustID = @SupplierID)
+          AND (@CCY = '' OR p.CCY = @CCY)
+        ORDER BY p.Code;
+    ELSE
+        SELECT p.Code, LEFT(p.TrDate, 10) AS [Date], p.CustName AS Supplier, d.Line, d.Cat1_Code AS [Item Code],
+               d.Cat1_Name AS [Item Name], ISNULL(d.Qnty, 0) AS Qty, ISNULL(d.Price, 0) AS Price, ISNULL(d.Amt_Total, 0) AS Amount
+        FROM tbl_PO p JOIN tbl_PO1 d ON d.Code = p.Code
+        WHERE LEFT(p.TrDate, 10) BETWEEN @From AND @To AND ISNULL(p.Status, '') <> 'C'
+          AND (@Supplier = '' OR p.CustName LIKE '%' + @Supplier + '%') AND (@SupplierID = '' OR p.CustID = @SupplierID)
+          AND (@CCY = '' OR p.CCY = @CCY)
+        ORDER BY p.Code, d.Line;
 END
 GO

@@ -23,7 +23,7 @@ namespace fenrebex.Pages
         {
             try
             {
-                if (Session["client"] == null)
+                if (Session["UserID"] == null)
                 {
                     Session.Contents.RemoveAll();
                     Response.Redirect("~/default.aspx");

@@ -18,6 +18,12 @@ namespace fenrebex.Pages
 
         protected global::AjaxControlToolkit.CalendarExtender calToDate;
 
+        protected global::System.Web.UI.WebControls.TextBox txtCustomer;
+
+        protected global::System.Web.UI.WebControls.HiddenField hdnContactID;
+
+        protected global::System.Web.UI.WebControls.TextBox txtCCY;
+
         protected global::System.Web.UI.WebControls.HiddenField hdnOptions;
 
         protected global::System.Web.UI.WebControls.HiddenField hdnCode;
@@ -25,6 +31,8 @@ namespace fenrebex.Pages
         protected global::System.Web.UI.WebControls.TextBox txtTotal;
 
         protected global::System.Web.UI.WebControls.TextBox txtDebit;
+
+        protected global::System.Web.UI.WebControls.Label lblMessage;
 
         protected global::System.Web.UI.WebControls.GridView gvFA_PO;
     }
