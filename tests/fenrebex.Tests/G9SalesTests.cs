@@ -285,5 +285,34 @@ namespace fenrebex.Tests
             Assert.DoesNotContain(">" + nameA + "<", html);
             Assert.Contains(">" + nameB + "<", html);
         }
+
+        const string Revenue = "/Pages/WH_Sales_Revenue.aspx", Body = "ctl00$ContentPlaceHolder1$";
+
+        [Fact]
+        public async Task SalesRevenueSumsTheOrdersOfTheYearAndSavesTheTickedRows()
+        {
+            int n = Unique();
+            string owner = "sale" + n, customer = "Client " + n;
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, OfficeID) VALUES (@p0, @p1, 1)", owner, "Seller " + n);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, TrDate, Owner, CustName, Amt_Total) VALUES ('1', @p0, '2031-03-05', @p1, @p2, 1000)", n, owner, customer);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, TrDate, Owner, CustName, Amt_Total) VALUES ('1', @p0, '2031-03-20', @p1, @p2, 500)", n + 1, owner, customer);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, TrDate, Owner, CustName, Amt_Total) VALUES ('1', @p0, '2031-07-01', @p1, @p2, 250)", n + 2, owner, customer + "B");
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(Revenue, await browser.Get("/Default.aspx"));
+            await browser.Get(Revenue);
+            string[] filter = { Body + "ddlTrYear", "2031", Body + "ddlOfficeID", "1", Body + "ddlOwner", owner };
+            string html = await browser.Post(Revenue, With(filter, Body + "btSearch", "Tìm kiếm"));
+            Assert.Contains(">Tháng 3<", html);
+            Assert.Contains("value=\"1,500.00\"", html);
+            Assert.Contains(customer + "B", html);
+            Assert.Contains("250.00", html);
+
+            string row = Body + "gvRevenue$ctl02$";
+            Assert.Contains("Doanh số không hợp lệ", await browser.Post(Revenue, With(filter, row + "ckSelect", "on", row + "txtMar", "abc", Body + "btSave", "Ghi")));
+            html = await browser.Post(Revenue, With(filter, row + "ckSelect", "on", row + "txtMar", "2,000.00", row + "txtJul", "250", Body + "btSave", "Ghi"));
+            Assert.Equal(2000m, Convert.ToDecimal(Site.Sql("SELECT [Mar] FROM tbl_SalesRevenue WHERE Owner = @p0 AND TrYear = '2031'", owner)));
+            Assert.Contains("value=\"2,000.00\"", html);
+        }
     }
 }

@@ -589,3 +589,108 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1903')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1903', N'Y', N'Y')
 GO
+
+-- WH_Sales_Revenue: the salespeople (owners) and offices of its lists, the user's own (ilb_glb_org_info_q), the months
+-- whose revenue is locked (tbl_LockPeriod, yyyy-MM), the revenue saved per year, office and salesperson
+-- (tbl_SalesRevenue), and the revenue of a year: per salesperson and month (the saved figures, else the sum of
+-- the sale orders' totals) and per customer and month.
+CREATE TABLE dbo.tbl_LockPeriod (
+    Period nvarchar(7) NOT NULL PRIMARY KEY,
+    LockYN nvarchar(1) NOT NULL DEFAULT 'N'
+)
+GO
+CREATE TABLE dbo.tbl_SalesRevenue (
+    TrYear nvarchar(4) NOT NULL,
+    OfficeID nvarchar(20) NOT NULL,
+    Owner nvarchar(50) NOT NULL,
+    [Jan] decimal(18, 2) NULL, [Feb] decimal(18, 2) NULL, [Mar] decimal(18, 2) NULL, [Apr] decimal(18, 2) NULL, [May] decimal(18, 2) NULL, [Jun] decimal(18, 2) NULL, [Jul] decimal(18, 2) NULL, [Aug] decimal(18, 2) NULL, [Sep] decimal(18, 2) NULL, [Oct] decimal(18, 2) NULL, [Nov] decimal(18, 2) NULL, [Dec] decimal(18, 2) NULL,
+    LatestUpdatedOn nvarchar(19) NULL
+)
+GO
+CREATE PROCEDURE dbo.ilb_glb_owner_q
+AS
+    SELECT OwnerID AS CODE, OwnerName AS NAME FROM SA_Owner ORDER BY OwnerName
+GO
+CREATE PROCEDURE dbo.ilb_glb_office_id_q @Owner nvarchar(50)
+AS
+    SELECT CAST(o.OfficeID AS nvarchar(20)) AS CODE, o.OfficeNm AS NAME FROM tbl_office o
+    WHERE ISNULL(@Owner, '') = '' OR o.OfficeID IN (SELECT u.OfficeID FROM tbl_User u WHERE u.UserID = @Owner)
+    ORDER BY o.OfficeID
+GO
+CREATE PROCEDURE dbo.ilb_glb_org_info_q @HrCode nvarchar(50)
+AS
+    SELECT UserID AS OWNER_CODE, CAST(OfficeID AS nvarchar(20)) AS OFFICE_ID FROM tbl_User WHERE UserID = @HrCode
+GO
+CREATE PROCEDURE dbo.ilb_glb_lock_period_q @Period nvarchar(7)
+AS
+    SELECT ISNULL((SELECT LockYN FROM tbl_LockPeriod WHERE Period = @Period), 'N') AS LockYN
+GO
+CREATE PROCEDURE dbo.ilb_sales_revenue_q @TrYear nvarchar(4), @OfficeID nvarchar(20), @Owner nvarchar(50)
+AS
+BEGIN
+    SELECT @TrYear AS TrYear, w.Owner,
+           COALESCE(r.[Jan], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-01'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jan],
+           COALESCE(r.[Feb], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-02'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Feb],
+           COALESCE(r.[Mar], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-03'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Mar],
+           COALESCE(r.[Apr], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-04'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Apr],
+           COALESCE(r.[May], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-05'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [May],
+           COALESCE(r.[Jun], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-06'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jun],
+           COALESCE(r.[Jul], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-07'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jul],
+           COALESCE(r.[Aug], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-08'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Aug],
+           COALESCE(r.[Sep], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-09'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Sep],
+           COALESCE(r.[Oct], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-10'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Oct],
+           COALESCE(r.[Nov], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-11'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Nov],
+           COALESCE(r.[Dec], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-12'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Dec]
+    FROM (SELECT Owner FROM tbl_SO WHERE LEFT(TrDate, 4) = @TrYear AND (@OfficeID = '' OR OfficeID = @OfficeID) AND ISNULL(Owner, '') <> ''
+          UNION SELECT Owner FROM tbl_SalesRevenue WHERE TrYear = @TrYear AND OfficeID = @OfficeID) w
+    LEFT JOIN tbl_SalesRevenue r ON r.TrYear = @TrYear AND r.OfficeID = @OfficeID AND r.Owner = w.Owner
+    WHERE @Owner = '' OR w.Owner = @Owner
+    ORDER BY w.Owner;
+    SELECT ISNULL(s.CustName, '') AS [Khách hàng],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '01' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Jan],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '02' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Feb],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '03' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Mar],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '04' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Apr],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '05' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [May],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '06' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Jun],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '07' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Jul],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '08' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Aug],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '09' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Sep],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '10' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Oct],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '11' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Nov],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '12' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Dec],
+           SUM(ISNULL(s.Amt_Total, 0)) AS [Total]
+    FROM tbl_SO s
+    WHERE LEFT(s.TrDate, 4) = @TrYear AND (@OfficeID = '' OR s.OfficeID = @OfficeID) AND (@Owner = '' OR s.Owner = @Owner)
+    GROUP BY ISNULL(s.CustName, '')
+    ORDER BY [Khách hàng];
+END
+GO
+CREATE PROCEDURE dbo.ilb_sales_revenue_save @TrYear nvarchar(4), @OfficeID nvarchar(20), @Owner nvarchar(50), @Jan nvarchar(30), @Feb nvarchar(30), @Mar nvarchar(30), @Apr nvarchar(30), @May nvarchar(30), @Jun nvarchar(30), @Jul nvarchar(30), @Aug nvarchar(30), @Sep nvarchar(30), @Oct nvarchar(30), @Nov nvarchar(30), @Dec nvarchar(30)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM tbl_SalesRevenue WHERE TrYear = @TrYear AND OfficeID = @OfficeID AND Owner = @Owner;
+    INSERT INTO tbl_SalesRevenue (TrYear, OfficeID, Owner, [Jan], [Feb], [Mar], [Apr], [May], [Jun], [Jul], [Aug], [Sep], [Oct], [Nov], [Dec], LatestUpdatedOn)
+    VALUES (@TrYear, @OfficeID, @Owner, CAST(@Jan AS decimal(18, 2)), CAST(@Feb AS decimal(18, 2)), CAST(@Mar AS decimal(18, 2)), CAST(@Apr AS decimal(18, 2)), CAST(@May AS decimal(18, 2)), CAST(@Jun AS decimal(18, 2)), CAST(@Jul AS decimal(18, 2)), CAST(@Aug AS decimal(18, 2)), CAST(@Sep AS decimal(18, 2)), CAST(@Oct AS decimal(18, 2)), CAST(@Nov AS decimal(18, 2)), CAST(@Dec AS decimal(18, 2)), CONVERT(nvarchar(19), GETDATE(), 120));
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1904', N'Doanh số', N'Sales revenue', N'19', N'~/Pages/WH_Sales_Revenue.aspx', N'WH_Sales_Revenue', 4)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1904')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1904', N'Y', N'Y')
+GO

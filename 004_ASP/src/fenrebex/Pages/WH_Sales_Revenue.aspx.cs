@@ -253,7 +253,7 @@ namespace fenrebex.Pages
             {
                 // HeaderRow is null until the grid has been bound, so this must run after
                 // DataBind.
-                gvRevenue.HeaderRow.Cells[i + 2].Text = "Tháng " + i;
+                gvRevenue.HeaderRow.Cells[i + 3].Text = "Tháng " + i;
             }
         }
     }

@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/iDashboard_v2.Master" AutoEventWireup="true" CodeBehind="WH_Sales_Revenue.aspx.cs" Inherits="fenrebex.Pages.WH_Sales_Revenue" Title="Sale Revenue" %>
+<%@ Page Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_Sales_Revenue.aspx.cs" Inherits="fenrebex.Pages.WH_Sales_Revenue" Title="Sale Revenue" %>
 
 <asp:Content ID="Content1" runat="server" ContentPlaceHolderID="ContentPlaceHolder1">
     <script>
