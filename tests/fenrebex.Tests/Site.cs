@@ -20,6 +20,9 @@ namespace fenrebex.Tests
 
         public Site()
         {
+            // A new database from the schema, so that no test meets what an earlier run left.
+            foreach (string file in Directory.GetFiles(Path.Combine(Root, ".run"), "labdb.db*"))
+                File.Delete(file);
             Run("start");
         }
 
