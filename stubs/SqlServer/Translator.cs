@@ -502,6 +502,8 @@ class Translator
             case "ROWCOUNT_BIG": return Var("@@ROWCOUNT");
             case "ERROR_MESSAGE": case "ERROR_NUMBER": case "ERROR_SEVERITY": case "ERROR_STATE": case "ERROR_LINE": case "ERROR_PROCEDURE": case "XACT_STATE":
                 return Var("@@" + name);
+            case "OBJECTPROPERTY": // IsUserTable, IsView, IsProcedure of an object of sysobjects; NULL for another property
+                return "(SELECT CASE " + A(1) + " WHEN 'IsUserTable' THEN type = 'U' WHEN 'IsView' THEN type = 'V' WHEN 'IsProcedure' THEN type = 'P' END FROM sysobjects WHERE id = " + A(0) + ")";
             case "OBJECT_ID":
                 {
                     if (a.Count == 0 || a[0] is not StringLiteral sl) throw new TsqlException("OBJECT_ID needs a literal name in the stand-in server.");

@@ -277,5 +277,27 @@ namespace fenrebex.Tests
                 F + "ddlOfficeID", "1", F + "btSave", "Save");
             Assert.Equal(48m, Convert.ToDecimal(Site.Sql("SELECT Value FROM LIMS_Menu WHERE Code = @p0", int.Parse(code.Groups[1].Value))));
         }
+        [Fact]
+        public async Task RegulationsAreSavedUnderCodesOfTheirOwnAndTheirLinesEdited()
+        {
+            const string page = "/Pages/LIMS_Regulations.aspx";
+            string first = NewName("QCVN 8-2 "), second = NewName("QCVN 01 ");
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string name in new string[] { first, second })
+            {
+                await browser.Get(page);
+                await browser.Post(page, F + "txtName", name, F + "ddlOfficeID", "1", F + "txtAlias", name.Substring(0, 8), F + "btSave", "Lưu");
+            }
+            string code = Convert.ToString(Site.Sql("SELECT Code FROM Lab_Regulations WHERE Name = @p0", first));
+            Assert.NotEqual(code, Convert.ToString(Site.Sql("SELECT Code FROM Lab_Regulations WHERE Name = @p0", second)));
+
+            Site.Sql("INSERT INTO Lab_Regulations (Code, Name, NameOnReport, [Order], IsActive) VALUES (@p0, 'Pb', 'Chì', 1, 1)", code);
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "btSearch", "Tìm kiếm");
+            Assert.Equal("QCVN 8-2", Value(html, "txtAlias"));
+            await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "gv_lab_regulation1$ctl02$txtName", "Pb tổng",
+                F + "gv_lab_regulation1$ctl02$txtNameOnReport", "Chì tổng", F + "gv_lab_regulation1$ctl02$txtOrder", "2", F + "btSave", "Lưu");
+            Assert.Equal("Chì tổng", Site.Sql("SELECT NameOnReport FROM Lab_Regulations WHERE Code = @p0 AND [Order] = 2", code));
+        }
     }
 }

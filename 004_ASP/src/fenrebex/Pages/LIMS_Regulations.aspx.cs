@@ -13,7 +13,7 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            ((UpdatePanel)Master.FindControl("updMain")).Visible = true;
+            updMain.Visible = true;
             // Binding the office list and loading page settings only on the first request keeps
             // the office chosen by the user across postbacks.
             if (!IsPostBack)
@@ -73,7 +73,7 @@ namespace fenrebex.Pages
             btSave.Visible = option == "New" || option == "Copy" || option == "Search";
             btDelete.Visible = option == "Search";
 
-            UpdatePanel updMain = (UpdatePanel)this.Master.FindControl("updMain");
+            UpdatePanel updMain = this.updMain;
             updMain.Visible = true;
             updMain.Update();
             this.RefreshForm();
@@ -112,6 +112,9 @@ namespace fenrebex.Pages
         /// </summary>
         protected void btSave_Click(object sender, EventArgs e)
         {
+            // A new regulation takes a code of its own before it is saved.
+            if (hdnCode.Value == "")
+                initData("New");
             updateAllEditItem();
             DataAccess.SQLHelper.ExecuteScalar(CommandType.Text, @"Insert Lab_Regulations(Code, Name, NameOnReport, ReportPosition, OfficeID, Alias, Description, DescriptionOnReport, IsForm, IsActive, CreatedBy)
             Select * From (Select @Code Code, @Name Name, '' NameOnReport, '' PositionOnReport, @OfficeId OfficeId, @Alias Alias , '' Description, 
@@ -125,7 +128,7 @@ namespace fenrebex.Pages
             new System.Data.SqlClient.SqlParameter("@CreatedBy", SysProperty.PageProperty.UserId));
 
             DataAccess.SQLHelper.ExecuteScalar(CommandType.Text, @"Update Lab_Regulations Set  Name = @Name, NameOnReport = '', HTML_NameOnReport = '', OfficeID = @OfficeId, Alias=@Alias, 
-                           ModifiedBy=@ModifiedBy, ModifiedAt=Getdate()  Where Code = @Code",
+                           ModifiedBy=@ModifiedBy, ModifiedAt=Getdate()  Where Code = @Code And [Order] Is Null",
                            new System.Data.SqlClient.SqlParameter("@Name", txtName.Text),
                            new System.Data.SqlClient.SqlParameter("@OfficeId", ddlOfficeID.SelectedItem.Value),
                            new System.Data.SqlClient.SqlParameter("@Alias", txtAlias.Text),
@@ -228,7 +231,7 @@ namespace fenrebex.Pages
 
         private void EnableDisableInit(bool value)
         {
-            SysProperty.PageProperty.ButtonVisible("btSave", "btDelete", value, (UpdatePanel)this.Master.FindControl("updMain"));
+            SysProperty.PageProperty.ButtonVisible("btSave", "btDelete", value, this.updMain);
 
         }
 
