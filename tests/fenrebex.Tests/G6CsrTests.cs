@@ -336,5 +336,68 @@ namespace fenrebex.Tests
             Assert.StartsWith("Violation of PRIMARY KEY", Alert(await browser.Post(page, Content + "txtCode", code, Content + "hdnCode", "", Content + "txtName", "Again", Content + "btSave", "Save")));
             Assert.Equal("Air ticket", Site.Sql("SELECT Name FROM tbl_GL_Category WHERE Code = @p0", code));
         }
+            const string Logbook = "ctl00$ContentPlaceHolder1$";
+
+        /// <summary>An auditor with a reviewer on a new booking, saved through the auditors page; returns the booking's code.</summary>
+        static async Task<string> AuditorWithReviewer(Site.Browser browser, string user)
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor.aspx";
+            string code = (Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(Code), 0) FROM tbl_CSR_Logbook_Auditor")) + 1).ToString();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, OfficeID, Email) VALUES (@p0, @p1, 1, @p2)", user, "Auditor " + user, user + "@lab.local");
+            await browser.Get(page);
+            await browser.Post(page, Content + "hdnCode", user, Content + "btSearch", "Search");
+            Assert.Equal("Saved.", Alert(await browser.Post(page, Content + "txtCode", code, Content + "txtAuditor_Role", "Lead", Content + "txtReviewer_ID", "rv" + user,
+                Content + "txtReviewer_Name", "Reviewer", Content + "txtReviewer_Email", "rv@lab.local", Content + "btSave", "Save")));
+            return code;
+        }
+
+        /// <summary>The name of the tick box of the reviewer grid's row of the auditor.</summary>
+        static string Tick(string html, string auditor)
+        {
+            Match row = Regex.Match(html, "id=\"ctl00_ContentPlaceHolder1_gvAuditor_(ctl\\d+)_lblAuditor_ID(?:_\\d+)?\">\\s*" + auditor + "\\s*<");
+            Assert.True(row.Success, "no reviewer row of " + auditor);
+            return Logbook + "gvAuditor$" + row.Groups[1].Value + "$chbox";
+        }
+
+        [Fact]
+        public async Task LogbookIsSavedAsADraftWithTheTickedReviewer()
+        {
+            string user = "lb" + Unique().ToLower();
+            Site.Browser browser = await Site.LoggedIn();
+            string code = await AuditorWithReviewer(browser, user);
+            string page = "/Pages/CSR_LOGBOOK.aspx?rev=0";
+            string html = await browser.Get(page);
+            DateTime from = DateTime.Today.AddDays(1).AddHours(9), to = DateTime.Today.AddDays(1).AddHours(16);
+            await browser.Post(page, Logbook + "ddl_Scope", "FULL", Logbook + "ddl_Risk", "HIGH", Logbook + "ddl_Squad", user, Logbook + "ddl_Audit_Plan", code,
+                Logbook + "ddl_From", from.ToString("yyyy-MM-dd HH:mm"), Logbook + "ddl_To", to.ToString("yyyy-MM-dd HH:mm"), Logbook + "CK_Edit", "Factory walk-through",
+                Tick(html, user), "on", Logbook + "btSave", "Save");
+            string oid = Site.Sql("SELECT CAST(MAX(OID) AS nvarchar(20)) FROM tbLogbook WHERE Audit_Plan_ID = @p0", code).ToString();
+            Assert.Equal("FULL|HIGH|Auditor " + user + "|" + from.ToString("dd/MM/yyyy HH:mm") + "|" + to.ToString("dd/MM/yyyy HH:mm") + "|Factory walk-through|LOGBOOK_STATUS_DRAFT|admin",
+                Site.Sql("SELECT Scope + '|' + Risk + '|' + Squad_Name + '|' + From_Date + '|' + To_Date + '|' + Text + '|' + Status_Code + '|' + CreatedBy FROM tbLogbook WHERE OID = @p0", int.Parse(oid)));
+            Assert.Equal(user + "|rv" + user + "|Lead|LOGBOOK_REV_NREV", Site.Sql("SELECT sAuditor_ID + '|' + sReviewer_ID + '|' + sAuditor_Role + '|' + sReview_Code FROM tbLogbookReview WHERE sLogbook_ID = @p0", oid));
+        }
+
+        [Fact]
+        public async Task LogbookIsEditedIntoReviewWithItsReviewersReplacedAndGivenAVerdict()
+        {
+            string user = "lb" + Unique().ToLower();
+            Site.Browser browser = await Site.LoggedIn();
+            string code = await AuditorWithReviewer(browser, user);
+            await browser.Get("/Pages/CSR_LOGBOOK.aspx?rev=0");
+            await browser.Post("/Pages/CSR_LOGBOOK.aspx?rev=0", Logbook + "ddl_Audit_Plan", code, Logbook + "btSave", "Save");
+            int oid = Convert.ToInt32(Site.Sql("SELECT MAX(OID) FROM tbLogbook WHERE Audit_Plan_ID = @p0", code));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbLogbookReview WHERE sLogbook_ID = @p0", oid.ToString())));
+
+            string page = "/Pages/CSR_LOGBOOK.aspx?action=edit&id=" + oid + "&rev=1";
+            await browser.Get(page);
+            string html = await browser.Post(page, Logbook + "btSearch", "Search");
+            Assert.Single(Regex.Matches(html, "_lblAuditor_ID(?:_\\d+)?\">"));
+            await browser.Post(page, Logbook + "ddl_Audit_Plan", code, Logbook + "ddl_Risk", "LOW", Tick(html, user), "on", Logbook + "btSave", "Save");
+            Assert.Equal("LOW|LOGBOOK_STATUS_INRV|admin", Site.Sql("SELECT Risk + '|' + Status_Code + '|' + LatestUpdatedBy FROM tbLogbook WHERE OID = @p0", oid));
+            Assert.Equal(user, Site.Sql("SELECT sAuditor_ID FROM tbLogbookReview WHERE sLogbook_ID = @p0", oid.ToString()));
+
+            await browser.Post(page, Logbook + "btCommon", "Clear");
+            Assert.Equal("LOGBOOK_TYPE_YES", Site.Sql("SELECT Logbook_Type_Code FROM tbLogbook WHERE OID = @p0", oid));
+        }
     }
 }

@@ -501,6 +501,124 @@ BEGIN
 END
 GO
 
+-- CSR_LOGBOOK: the logbooks of an audit plan (tbLogbook) and the reviewers each takes (tbLogbookReview).
+CREATE TABLE dbo.tbLogbook (
+    OID int IDENTITY(1,1) PRIMARY KEY,
+    Audit_Plan_ID nvarchar(50) NULL,
+    Scope nvarchar(50) NULL,
+    Risk nvarchar(50) NULL,
+    Squad nvarchar(50) NULL,
+    Squad_Name nvarchar(200) NULL,
+    Company nvarchar(50) NULL,
+    Topic nvarchar(50) NULL,
+    From_Date nvarchar(20) NULL,
+    To_Date nvarchar(20) NULL,
+    Text nvarchar(max) NULL,
+    Logbook_Type_Code nvarchar(50) NULL,
+    Logbook_Type_Name nvarchar(200) NULL,
+    Status_Code nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn nvarchar(20) NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn nvarchar(20) NULL
+)
+GO
+CREATE TABLE dbo.tbLogbookReview (
+    OID int IDENTITY(1,1) PRIMARY KEY,
+    sLogbook_ID nvarchar(50) NOT NULL,
+    sAuditor_ID nvarchar(50) NULL,
+    sReviewer_ID nvarchar(50) NULL,
+    sReview_Code nvarchar(50) NULL,
+    sAuditor_Role nvarchar(100) NULL,
+    sReviewer_Role nvarchar(100) NULL
+)
+GO
+-- The scopes and risks a logbook takes.
+CREATE TABLE dbo.tbl_CSR_Logbook_Option (
+    Type nvarchar(20) NOT NULL,
+    Code nvarchar(50) NOT NULL,
+    Name nvarchar(200) NOT NULL,
+    PRIMARY KEY (Type, Code)
+)
+GO
+INSERT INTO tbl_CSR_Logbook_Option (Type, Code, Name) VALUES
+    (N'SCOPE', N'FULL', N'Full audit'), (N'SCOPE', N'FOLLOWUP', N'Follow-up audit'),
+    (N'RISK', N'LOW', N'Low'), (N'RISK', N'MEDIUM', N'Medium'), (N'RISK', N'HIGH', N'High')
+GO
+CREATE PROCEDURE dbo.CSR_LOGBOOK_Options @Type nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name FROM tbl_CSR_Logbook_Option WHERE Type = @Type ORDER BY Name;
+END
+GO
+-- The audit plans: the office's bookings that have auditors (tbl_CSR_Logbook_Auditor).
+CREATE PROCEDURE dbo.CSR_LOGBOOK_Plans @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DISTINCT a.Code, CAST(a.Code AS nvarchar(20)) + ISNULL(' ' + b.CustName, '') AS Name
+    FROM tbl_CSR_Logbook_Auditor a
+    LEFT JOIN tbl_CSR_Logbook b ON b.OfficeID = a.OfficeID AND b.Code = a.Code
+    WHERE a.OfficeID = @OfficeID
+    ORDER BY a.Code DESC;
+END
+GO
+-- The CSR clients.
+CREATE PROCEDURE dbo.CSR_LOGBOOK_Companies
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CustID, CustName FROM tbl_Customer WHERE CustType = N'CSR' ORDER BY CustName;
+END
+GO
+CREATE PROCEDURE dbo.tbLogbook_Insert @Audit_Plan_ID nvarchar(50), @Scope nvarchar(50), @Risk nvarchar(50), @Squad nvarchar(50),
+    @Squad_Name nvarchar(200), @Company nvarchar(50), @Topic nvarchar(50), @From_Date nvarchar(20), @To_Date nvarchar(20),
+    @Text nvarchar(max), @Logbook_Type_Code nvarchar(50), @Status_Code nvarchar(50), @CreatedBy nvarchar(50), @CreatedOn nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    INSERT INTO tbLogbook (Audit_Plan_ID, Scope, Risk, Squad, Squad_Name, Company, Topic, From_Date, To_Date, Text,
+        Logbook_Type_Code, Status_Code, CreatedBy, CreatedOn)
+    VALUES (@Audit_Plan_ID, @Scope, @Risk, @Squad, @Squad_Name, @Company, @Topic, @From_Date, @To_Date, @Text,
+        @Logbook_Type_Code, @Status_Code, @CreatedBy, @CreatedOn);
+    SELECT CAST(SCOPE_IDENTITY() AS int) AS OID;
+END
+GO
+CREATE PROCEDURE dbo.tbLogbook_Update @OID int, @Audit_Plan_ID nvarchar(50), @Scope nvarchar(50), @Risk nvarchar(50), @Squad nvarchar(50),
+    @Squad_Name nvarchar(200), @Company nvarchar(50), @Topic nvarchar(50), @From_Date nvarchar(20), @To_Date nvarchar(20),
+    @Text nvarchar(max), @Logbook_Type_Code nvarchar(50), @Status_Code nvarchar(50), @LatestUpdatedBy nvarchar(50), @LatestUpdatedOn nvarchar(20)
+AS
+BEGIN
+    UPDATE tbLogbook
+    SET Audit_Plan_ID = @Audit_Plan_ID, Scope = @Scope, Risk = @Risk, Squad = @Squad, Squad_Name = @Squad_Name, Company = @Company,
+        Topic = @Topic, From_Date = @From_Date, To_Date = @To_Date, Text = @Text, Logbook_Type_Code = @Logbook_Type_Code,
+        Status_Code = @Status_Code, LatestUpdatedBy = @LatestUpdatedBy, LatestUpdatedOn = @LatestUpdatedOn
+    WHERE OID = @OID;
+END
+GO
+CREATE PROCEDURE dbo.tbLogbookReview_Insert @Logbook_ID nvarchar(50), @Auditor_ID nvarchar(50), @Reviewer_ID nvarchar(50),
+    @Review_Code nvarchar(50), @Auditor_Role nvarchar(100), @Reviewer_Role nvarchar(100)
+AS
+BEGIN
+    INSERT INTO tbLogbookReview (sLogbook_ID, sAuditor_ID, sReviewer_ID, sReview_Code, sAuditor_Role, sReviewer_Role)
+    VALUES (@Logbook_ID, @Auditor_ID, @Reviewer_ID, @Review_Code, @Auditor_Role, @Reviewer_Role);
+END
+GO
+-- The auditor and reviewer pairs of the logbook's audit plan (of every plan for OID 0).
+CREATE PROCEDURE dbo.tbLogbookReview_LoadByLogbook @OID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.Code, a.Auditor_ID, a.Auditor_Name, a.Auditor_Role, a.Reviewer_ID, a.Reviewer_Name, a.Reviewer_Email,
+           N'Reviewer' AS Reviewer_Role, a.Remark
+    FROM tbl_CSR_Logbook_Auditor a
+    WHERE ISNULL(a.Reviewer_ID, '') <> ''
+      AND (@OID = 0 OR EXISTS (SELECT 1 FROM tbLogbook l WHERE l.OID = @OID AND l.Audit_Plan_ID = CAST(a.Code AS nvarchar(20))))
+    ORDER BY a.Code DESC, a.Auditor_ID;
+END
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
@@ -512,7 +630,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1606', N'Lịch kiểm toán viên', N'Auditors schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Auditors.aspx', N'CSR_Schedule_Sheet_Auditors', 6),
     (N'1607', N'Lịch người duyệt', N'Reviewers schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Reviewers.aspx', N'CSR_Schedule_Sheet_Reviewers', 7),
     (N'1608', N'So sánh thu chi', N'Revenue and expense summary', N'16', N'~/Pages/AC_Summary_Rev_Exp.aspx', N'AC_Summary_Rev_Exp', 8),
-    (N'1609', N'Danh mục kế toán', N'Accounting categories', N'16', N'~/Pages/AC_Cateogry.aspx', N'AC_Cateogry', 9)
+    (N'1609', N'Danh mục kế toán', N'Accounting categories', N'16', N'~/Pages/AC_Cateogry.aspx', N'AC_Cateogry', 9),
+    (N'1610', N'Sổ nhật ký CSR', N'CSR logbook', N'16', N'~/Pages/CSR_LOGBOOK.aspx?rev=0', N'CSR_LOGBOOK', 10)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

@@ -1,5 +1,6 @@
-<%@ Page Title="Add and Edit CSR Logbook" Language="C#" MasterPageFile="~/MasterPage.master" AutoEventWireup="true"  CodeBehind="csr_logbook.aspx.cs" Inherits="fenrebex.Pages.CSR_LOGBOOK" %>
-<%@ MasterType VirtualPath="~/MasterPage.master" %>
+<%@ Page Title="Add and Edit CSR Logbook" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true"  CodeBehind="csr_logbook.aspx.cs" Inherits="fenrebex.Pages.CSR_LOGBOOK" %>
+<%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajax" %>
+<%@ Register Assembly="CKEditor.NET" Namespace="CKEditor.NET" TagPrefix="CKEditor" %>
 <script runat="server">
 
     protected void gvAuditor_RowDataBound(object sender, GridViewRowEventArgs e)
@@ -103,14 +104,14 @@
                                             <div class="row mw-100 w-100">
                                                 <asp:HiddenField ID="ids" runat="server" />
                                                 <asp:GridView ID="gvAuditor" runat="server" AutoGenerateColumns="False"
-                                                    Width="100%" EnableModelValidation="True" AllowCustomPaging="True" AllowPaging="true"
+                                                    Width="100%" EnableModelValidation="True" AllowCustomPaging="False" AllowPaging="true"
                                                     PageSize="10" OnRowDataBound="gvAuditor_RowDataBound" OnPageIndexChanging="OnPaging" class="table table-bordered table-hover" HeaderStyle-CssClass="gv_header">
                                                     <PagerStyle CssClass="PagerStyle" HorizontalAlign="Right" ForeColor= "White"  />
                                                     
                                                      
                                                     <Columns>
                                                         <asp:TemplateField HeaderText="Auditor" ItemStyle-Width="10%">
-                                                        <ItemTemplate><asp:CheckBox ID="chbox" runat="server" Width="1px" /></ItemTemplate>
+                                                        <ItemTemplate><asp:CheckBox ID="chbox" runat="server" Width="1px" /><asp:Label ID="lblAuditor_ID" runat="server" Text='<%# Eval("Auditor_ID") %>'></asp:Label><asp:Label ID="lblReviewer_ID" runat="server" Visible="false" Text='<%# Eval("Reviewer_ID") %>'></asp:Label><asp:Label ID="lblReviewer_Role" runat="server" Visible="false" Text='<%# Eval("Reviewer_Role") %>'></asp:Label></ItemTemplate>
                                                         </asp:TemplateField>
 
                                                         <asp:TemplateField HeaderText="Reponsibility" ItemStyle-Width="10%">

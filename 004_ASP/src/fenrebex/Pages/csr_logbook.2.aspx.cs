@@ -11,7 +11,7 @@ using CKEditor.NET;
 
 namespace fenrebex.Pages
 {
-    public partial class CSR_LOGBOOK : Main
+    public partial class CSR_LOGBOOK : fenrebex.Base.BasePage
     {
         #region Methods
         //Nếu Vaildate trả về true, hệ thống tiếp tục lưu dữ liệu, còn ngược lại sẽ dừng lưu dữ liệu
@@ -92,7 +92,7 @@ namespace fenrebex.Pages
             }
             if (Request.QueryString["action"] == null)
             {
-                logbook.CreatedBy = Request.Cookies["logcook"]["id"];
+                logbook.CreatedBy = SessionUserID;
                 logbook.CreatedOn = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
                 if (Request.QueryString["typedefault"] != null && Request.QueryString["typedefault"].ToString() == "export")
                 {
@@ -159,7 +159,7 @@ namespace fenrebex.Pages
             }
             else
             {
-                logbook.LatestUpdatedBy = Request.Cookies["logcook"]["id"];
+                logbook.LatestUpdatedBy = SessionUserID;
                 logbook.LatestUpdatedOn = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
                 logbook.Update();
                 if (Request.QueryString["typedefault"] != null && Request.QueryString["typedefault"].ToString() == "export")
