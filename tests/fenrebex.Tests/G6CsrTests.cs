@@ -397,7 +397,7 @@ namespace fenrebex.Tests
             Assert.Equal(user, Site.Sql("SELECT sAuditor_ID FROM tbLogbookReview WHERE sLogbook_ID = @p0", oid.ToString()));
 
             await browser.Post(page, Logbook + "btCommon", "Clear");
-            Assert.Equal("LOGBOOK_TYPE_YES", Site.Sql("SELECT Logbook_Type_Code FROM tbLogbook WHERE OID = @p0", oid));
+            Assert.Equal("LOGBOOK_TYPE_YES|admin", Site.Sql("SELECT Logbook_Type_Code + '|' + LatestUpdatedBy FROM tbLogbook WHERE OID = @p0", oid));
         }
     }
 }

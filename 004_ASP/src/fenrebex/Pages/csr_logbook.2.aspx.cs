@@ -251,6 +251,8 @@ namespace fenrebex.Pages
         {
             tbLogbook objLogbook = new tbLogbook();
             objLogbook.iOID = Convert.ToInt32(Request.QueryString["id"].ToString());
+            objLogbook.LatestUpdatedBy = SessionUserID;
+            objLogbook.LatestUpdatedOn = DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss");
             if ((Request.QueryString["rev"] != null) && (Request.QueryString["rev"].ToString() == "0"))
             {
                 objLogbook.Logbook_Type_Code = "LOGBOOK_TYPE_NO";
