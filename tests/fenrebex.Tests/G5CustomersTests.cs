@@ -325,5 +325,85 @@ namespace fenrebex.Tests
             Assert.Contains(subject, await browser.Post(MailSettings, Content + "ddlEmailType", "QUOTATION", Content + "ddlOffice", "1", Content + "btSearch", "Tìm kiếm"));
             Assert.Contains("Không tìm thấy cài đặt 999999.", await browser.Post(MailSettings, Content + "hdnCode", "999999", Content + "btSearch", "Tìm kiếm"));
         }
+
+        const string Calendar = "/Pages/SL_Calendar_Dashboard.aspx";
+
+        /// <summary>Saves a new appointment of today on the to-do calendar (hdnCode empty, as the page's "New Appointment" leaves it).</summary>
+        static Task<string> SaveAppointment(Site.Browser browser, string custID, string custName, string description, string status = "ORDERED")
+        {
+            return browser.Post(Calendar, Content + "hdnCode", "", Content + "txtCustID", custID, Content + "txtCustName", custName, Content + "txtName", description,
+                Content + "txtDscription", description, Content + "txtStart", "09:00", Content + "txtEnd", "10:00", Content + "ddlStatus", status,
+                Content + "ddlPriority", "High", Content + "ddlOfficeID", "", Content + "btSave", "Save");
+        }
+
+        [Fact]
+        public async Task SLCalendarDashboardSavesAnAppointmentOnlyForACustomerAndShowsItOnTheDay()
+        {
+            string name = "KH " + Unique(), note = "Hẹn " + Unique();
+            int id = NewCustomer(name);
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("SL_Calendar_Dashboard.aspx", await browser.Get("/Pages/UserInformation.aspx"));
+            await browser.Get(Calendar);
+            await SaveAppointment(browser, "", name, note);
+            Assert.Null(Site.Sql("SELECT Code FROM SL_CalendarEvents_Data WHERE Description = @p0", note));
+            await browser.Get(Calendar);
+            await SaveAppointment(browser, id.ToString(), name, note);
+            Assert.Equal("CHQ", Site.Sql("SELECT office_id FROM SL_CalendarEvents_Data WHERE CustomerID = @p0 AND Description = @p1", id.ToString(), note));
+            string count = Convert.ToString(Site.Sql("SELECT COUNT(*) FROM SL_CalendarEvents_Data WHERE Start_Date >= @p0 AND Start_Date < @p1", DateTime.Today, DateTime.Today.AddDays(1)));
+            string html = await browser.Get(Calendar);
+            Assert.Contains(">" + DateTime.Today.Day + "</button></a><p class=\"text-center h12 mt-2 text-bold\">" + count + "<", html);
+            Assert.Contains("');\">" + note + "</a>", html);
+        }
+
+        [Fact]
+        public async Task SLCalendarDashboardChangesTheDescriptionAndStatusOfAnAppointment()
+        {
+            string name = "KH " + Unique(), note = "Hẹn " + Unique();
+            int id = NewCustomer(name);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Calendar);
+            await SaveAppointment(browser, id.ToString(), name, note);
+            string code = Convert.ToString(Site.Sql("SELECT Code FROM SL_CalendarEvents_Data WHERE Description = @p0", note));
+            await browser.Post(Calendar, Content + "hdnCode", code, Content + "txtCustID", id.ToString(), Content + "txtDscription", "Khách hoãn " + note,
+                Content + "ddlStatus", "CANCELLED", Content + "btSave", "Save");
+            Assert.Equal("CANCELLED", Site.Sql("SELECT Status FROM SL_CalendarEvents_Data WHERE Code = @p0", code));
+            Assert.Equal("Khách hoãn " + note, Site.Sql("SELECT Description FROM SL_CalendarEvents_Data WHERE Code = @p0", code));
+            Assert.Equal("admin", Site.Sql("SELECT Update_By FROM SL_CalendarEvents_Data WHERE Code = @p0", code));
+        }
+
+        [Fact]
+        public async Task SLCalendarDashboardShowsASellerOnlyTheEventsOfTheSellersHeAnswersFor()
+        {
+            string seller = "sl" + Unique().ToLower(), other = "sl" + Unique().ToLower(), name = "KH " + Unique();
+            int id = NewCustomer(name);
+            foreach (string user in new[] { seller, other })
+                Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, 'pw', 1, '9', 'Y')", user);
+            Site.Sql("INSERT INTO SL_Admin_Seller (Admin_User, Seller) VALUES (@p0, @p1)", seller, other);
+            Site.Browser admin = await Site.LoggedIn();
+            await admin.Get(Calendar);
+            await SaveAppointment(admin, id.ToString(), name, "Admin " + name);
+            Site.Browser browser = await Site.LoggedIn(other, "pw");
+            await browser.Get(Calendar);
+            await SaveAppointment(browser, id.ToString(), name, "Other " + name);
+            string html = await (await Site.LoggedIn(seller, "pw")).Get(Calendar);
+            Assert.Contains(">Other " + name + "</a>", html);
+            Assert.DoesNotContain(">Admin " + name + "</a>", html);
+            Assert.Contains(">Admin " + name + "</a>", await admin.Get(Calendar));
+        }
+
+        [Fact]
+        public async Task SLCalendarDashboardListsTheCustomersToPickFromByDateAndPage()
+        {
+            string name = "KH " + Unique();
+            for (int i = 1; i <= 16; i++)
+                NewCustomer(name + " " + i.ToString("00"));
+            const string byName = "SELECT CustID FROM tbl_Customer ORDER BY CustName OFFSET @p0 ROWS FETCH NEXT 1 ROWS ONLY";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Calendar);
+            Assert.Contains("getpopupcode('" + Site.Sql(byName, 0) + "');", await browser.Post(Calendar, Content + "hnSelectedDate", DateTime.Today.ToString("yyyy-MM-01 00:00:00.000"), Content + "btCalByDate", "Load"));
+            string second = await browser.Post(Calendar, "__EVENTTARGET", Content + "gvClient", "__EVENTARGUMENT", "Page$2");
+            Assert.Contains("getpopupcode('" + Site.Sql(byName, 15) + "');", second);
+            Assert.DoesNotContain("getpopupcode('" + Site.Sql(byName, 0) + "');", second);
+        }
     }
 }

@@ -46,7 +46,7 @@ namespace fenrebex.Pages
                     ViewState["user1"] = tmp;
                     DateTime date1 = DateTime.Now;
                     string date3 = date1.Year + "-" + date1.Month.ToString("00") + "-" + date1.Day.ToString("00");
-                    BL_SL_Cal.BL_GET_SL_CALENDAR_EVENTS(Convert.ToDateTime(date3).AddDays(-1).ToString("yyyy-MM-dd"), date1.Month.ToString(), date1.Year.ToString(), ViewState["user1"].ToString(), ViewState["per"].ToString(), "", "Name");
+                    DataTable events = BL_SL_Cal.BL_GET_SL_CALENDAR_EVENTS(Convert.ToDateTime(date3).AddDays(-1).ToString("yyyy-MM-dd"), date1.Month.ToString(), date1.Year.ToString(), ViewState["user1"].ToString(), ViewState["per"].ToString(), "", "Name");
                     string tmp1 = "<div class=\"table-responsive fit_340_noScroll \">";
                     tmp1 = tmp1 + "<table class=\"table table-bordered table-hover table-sm small \">";
                     tmp1 = tmp1 + "<tbody>";
@@ -217,7 +217,7 @@ namespace fenrebex.Pages
                     ddlStatus.Items.Insert(0, new ListItem("--Select One--", ""));
                     ddlPriority.Items.Insert(0, new ListItem("--Select One--", ""));
                     ddlOfficeID.Items.Insert(0, new ListItem("--Select One--", ""));
-                    gvsalecalendar.DataSource = ds.Tables["Data"];
+                    gvsalecalendar.DataSource = events;
                     gvsalecalendar.DataBind();
                     btClear.Attributes.Add("Style", "display: none");
                     btSearch.Attributes.Add("Style", "display: none");
