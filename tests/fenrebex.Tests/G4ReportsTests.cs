@@ -186,5 +186,30 @@ namespace fenrebex.Tests
             Assert.Matches("Status" + u + "</td>\\s*<td[^>]*>1</td>", html);
             Assert.Contains("Checked", html);
         }
+
+        [Fact]
+        public async Task QueryReportSettingAsksForTheQuerysParametersThenSavesTheReportAndLoadsItAgain()
+        {
+            int code = new Random().Next(100000, 999999999);
+            const string page = "/Pages/QueryReportSetting.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string[] form = { Content + "txtCode", code.ToString(), Content + "txtNameOnReportVN", "Mẫu theo khách", Content + "txtNameOnReportEN", "Samples " + code,
+                Content + "ddlOfficeID", "1", Content + "ddlShowOnConfig", "Y", Content + "ddlSQLType", "T", Content + "ddlQueryGroup", "S" };
+            Assert.Contains("Các trường [CustID] cần nhập trong danh sách tham số.", await browser.Post(page, Concat(form, Content + "txtQuery1", "SELECT WorksheetNo FROM tbl_SampleRegister WHERE Applicant_CustID = @CustID", Content + "btSave", "Lưu")));
+            Assert.Null(Site.Sql("SELECT Code FROM QueryReports WHERE Code = @p0", code));
+            await browser.Post(page, Concat(form, Content + "txtQuery1", "SELECT WorksheetNo FROM tbl_SampleRegister", Content + "btSave", "Lưu"));
+            Assert.Equal("Samples " + code, Site.Sql("SELECT NameOnReportEN FROM QueryReports WHERE Code = @p0", code));
+            await browser.Get(page);
+            Assert.Contains("SELECT WorksheetNo FROM tbl_SampleRegister</textarea>", await browser.Post(page, Content + "hdnCode", code.ToString(), Content + "txtCode", code.ToString(), Content + "btSearch", ""));
+        }
+
+        static string[] Concat(string[] fields, params string[] more)
+        {
+            string[] all = new string[fields.Length + more.Length];
+            fields.CopyTo(all, 0);
+            more.CopyTo(all, fields.Length);
+            return all;
+        }
     }
 }

@@ -324,6 +324,107 @@ BEGIN
 END
 GO
 
+-- QueryReportSetting: the query reports (QueryReports, 20_admin.sql) with their parameters
+-- (tbl_QueryParameter); a report is read as three results: '0' (or the reason it can't be), the
+-- report, its parameters, their data type as the page's list names it (TEXT is its nvarchar).
+CREATE PROCEDURE dbo.QueryReportSetting_List
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, NameOnReportVN, NameOnReportEN, SQLType FROM QueryReports ORDER BY Code;
+END
+GO
+CREATE PROCEDURE dbo.PR_QueryReports @Code nvarchar(50), @usercode nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF NOT EXISTS (SELECT 1 FROM QueryReports WHERE CAST(Code AS nvarchar(50)) = @Code)
+        SELECT N'No query report ' + ISNULL(@Code, '') AS Code;
+    ELSE
+    BEGIN
+        SELECT '0' AS Code;
+        SELECT Code, Name, OfficeID, NameOnReportVN, NameOnReportEN, ShowOnConfig, QueryGroup, SQLType, Query1, Query2, Query3, Query4
+        FROM QueryReports WHERE CAST(Code AS nvarchar(50)) = @Code;
+        SELECT CAST(Code AS nvarchar(50)) AS Code, Line, ParaDes, ParaName,
+               CASE LOWER(ISNULL(DataType, '')) WHEN 'text' THEN 'nvarchar' ELSE LOWER(ISNULL(DataType, '')) END AS DataType, ListValue, DataLength, OrderBy
+        FROM tbl_QueryParameter WHERE CAST(Code AS nvarchar(50)) = @Code ORDER BY Line;
+    END
+END
+GO
+CREATE PROCEDURE dbo.LoadQueryReportParameters @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF NOT EXISTS (SELECT 1 FROM QueryReports WHERE CAST(Code AS nvarchar(50)) = @Code)
+        SELECT N'No query report ' + ISNULL(@Code, '') AS Code;
+    ELSE
+    BEGIN
+        SELECT '0' AS Code;
+        SELECT Code, Name, OfficeID, NameOnReportVN, NameOnReportEN, ShowOnConfig, QueryGroup, SQLType, Query1, Query2, Query3, Query4
+        FROM QueryReports WHERE CAST(Code AS nvarchar(50)) = @Code;
+        SELECT CAST(Code AS nvarchar(50)) AS Code, Line, ParaDes, ParaName,
+               CASE LOWER(ISNULL(DataType, '')) WHEN 'text' THEN 'nvarchar' ELSE LOWER(ISNULL(DataType, '')) END AS DataType, ListValue, DataLength, OrderBy
+        FROM tbl_QueryParameter WHERE CAST(Code AS nvarchar(50)) = @Code ORDER BY Line;
+    END
+END
+GO
+-- Adds (@AddEdit 'Add') or changes a query report; the caller counts the rows.
+CREATE PROCEDURE dbo.AddQueryReport @Code nvarchar(50), @UserID nvarchar(50), @NameOnReportVN nvarchar(200), @NameOnReportEN nvarchar(200),
+    @SQLType nvarchar(20), @BarByGroup nvarchar(1), @Query nvarchar(max), @Query1 nvarchar(max), @Query2 nvarchar(max), @Query3 nvarchar(max),
+    @AddEdit nvarchar(10), @ShowOnConfig nvarchar(1), @PrintMulti nvarchar(1), @OfficeID nvarchar(50), @QueryGroup nvarchar(50)
+AS
+BEGIN
+    IF @AddEdit = 'Add'
+        INSERT INTO QueryReports (Code, OfficeID, Name, NameOnReportEN, NameOnReportVN, ShowOnConfig, QueryGroup, SQLType, Query1, Query2, Query3, Query4)
+        VALUES (CAST(@Code AS int), @OfficeID, @NameOnReportEN, @NameOnReportEN, @NameOnReportVN, @ShowOnConfig, @QueryGroup, @SQLType, @Query, @Query1, @Query2, @Query3);
+    ELSE
+        UPDATE QueryReports SET OfficeID = @OfficeID, NameOnReportEN = @NameOnReportEN, NameOnReportVN = @NameOnReportVN, ShowOnConfig = @ShowOnConfig,
+            QueryGroup = @QueryGroup, SQLType = @SQLType, Query1 = @Query, Query2 = @Query1, Query3 = @Query2, Query4 = @Query3
+        WHERE CAST(Code AS nvarchar(50)) = @Code;
+END
+GO
+-- The @names the query uses that the parameter names (one string, as the page joins them) don't hold,
+-- comma-separated; empty when it uses none other.
+CREATE FUNCTION dbo.FindNotExistParameter (@Query nvarchar(max), @Params nvarchar(max))
+RETURNS nvarchar(max)
+AS
+BEGIN
+    DECLARE @Result nvarchar(max) = '', @Pos int = CHARINDEX('@', @Query), @End int, @Name nvarchar(200);
+    WHILE @Pos > 0
+    BEGIN
+        SET @End = @Pos + 1;
+        WHILE @End <= LEN(@Query) AND SUBSTRING(@Query, @End, 1) LIKE '[A-Za-z0-9_]'
+            SET @End = @End + 1;
+        SET @Name = SUBSTRING(@Query, @Pos + 1, @End - @Pos - 1);
+        IF @Name <> '' AND CHARINDEX(@Name, ISNULL(@Params, '')) = 0 AND CHARINDEX(',' + @Name + ',', ',' + @Result + ',') = 0
+            SET @Result = CASE WHEN @Result = '' THEN @Name ELSE @Result + ',' + @Name END;
+        SET @Pos = CHARINDEX('@', @Query, @End);
+    END
+    RETURN @Result;
+END
+GO
+-- The log of what users do on the pages.
+CREATE TABLE dbo.tbl_WebLog (
+    LogID int IDENTITY(1,1) PRIMARY KEY,
+    UserID nvarchar(50) NULL,
+    Host nvarchar(200) NULL,
+    IP nvarchar(50) NULL,
+    LogTime datetime NULL,
+    Page nvarchar(300) NULL,
+    Action nvarchar(20) NULL,
+    Actions nvarchar(100) NULL,
+    Note nvarchar(500) NULL
+)
+GO
+CREATE PROCEDURE dbo.WriteToLog @UserID nvarchar(50), @Host nvarchar(200), @IP nvarchar(50), @LogTime nvarchar(30), @Page nvarchar(300),
+    @Action nvarchar(20), @Actions nvarchar(100), @Note nvarchar(500)
+AS
+BEGIN
+    INSERT INTO tbl_WebLog (UserID, Host, IP, LogTime, Page, Action, Actions, Note)
+    VALUES (@UserID, @Host, @IP, CAST(@LogTime AS datetime), @Page, @Action, @Actions, @Note);
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
@@ -335,7 +436,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1406', N'Cập nhật trạng thái báo cáo', N'Report back', N'14', N'~/Pages/ReportBack.aspx', N'ReportBack', 6),
     (N'1407', N'eSign Report', N'Report sending', N'14', N'~/Pages/ReportSending.aspx', N'ReportSending', 7),
     (N'1408', N'Lịch sử báo cáo', N'Report history', N'14', N'~/Pages/ReportHistory.aspx', N'ReportHistory', 8),
-    (N'1409', N'LIMS Charts', N'LIMS Charts', N'14', N'~/Pages/LIMSReport.aspx', N'LIMSReport', 9)
+    (N'1409', N'LIMS Charts', N'LIMS Charts', N'14', N'~/Pages/LIMSReport.aspx', N'LIMSReport', 9),
+    (N'1410', N'Cài đặt Truy vấn, Báo cáo', N'Query report setting', N'14', N'~/Pages/QueryReportSetting.aspx', N'QueryReportSetting', 10)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO

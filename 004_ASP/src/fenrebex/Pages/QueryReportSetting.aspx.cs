@@ -77,7 +77,7 @@ namespace fenrebex.Pages
                     WriteLogType(txtCode.Text, 0);
                 int ok = dblink.Exec(sql,
                 "@Code", txtCode.Text,
-                "@UserID", Session["loginname"].ToString(),
+                "@UserID", Session["UserID"].ToString(),
                 "@NameOnReportVN", txtNameOnReportVN.Text,
                 "@NameOnReportEN", txtNameOnReportEN.Text,
                 "@SQLType", ddlSQLType.SelectedValue,
@@ -223,7 +223,7 @@ namespace fenrebex.Pages
                 ",@BarByGroup,@Query,@Query1,@Query2,@Query3,@AddEdit,@ShowOnConfig,@PrintMulti" +
                 ",@OfficeID, @QueryGroup",
             "@Code", txtCode.Text,
-            "@UserID", Session["loginname"].ToString(),
+            "@UserID", Session["UserID"].ToString(),
             "@NameOnReportVN", txtNameOnReportVN.Text,
             "@NameOnReportEN", txtNameOnReportEN.Text,
             "@SQLType", ddlSQLType.SelectedValue,
@@ -255,11 +255,11 @@ namespace fenrebex.Pages
                 Actions = Parameters.Trim();
             else
                 Actions = Parameters.Trim().Substring(0, 100);
-            var page = Session["LastUrl"].ToString().Split('/');
+            var page = Request.Url.AbsolutePath.Split('/');
             new Log().WriteToLog(
                 0,
-                Session["loginname"].ToString(),
-                Session["host"].ToString(), Session["ip"].ToString(), System.DateTime.Now, page[page.Length - 1],
+                Session["UserID"].ToString(),
+                Request.UserHostName, Request.UserHostAddress, System.DateTime.Now, page[page.Length - 1],
                 type == 0 ? "ADD" : (type == 1 ? "Save" : "Copy"),
                 Actions,
                 "");
@@ -298,7 +298,7 @@ namespace fenrebex.Pages
         #region private method
         private void SearchData(int rowIndex = 0)
         {
-            DataSet data = dblink.GetDataSet("exec PR_QueryReports @Code, @usercode", "@Code", txtCode.Text, "@usercode", Session["loginname"].ToString());
+            DataSet data = dblink.GetDataSet("exec PR_QueryReports @Code, @usercode", "@Code", txtCode.Text, "@usercode", Session["UserID"].ToString());
             if (data != null && data.Tables.Count > 1)
             {
                 if (data.Tables[0].Rows[0]["Code"].ToString() != "0")

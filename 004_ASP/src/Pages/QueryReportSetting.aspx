@@ -98,7 +98,7 @@
                                         <div class="col-2">
                                             <asp:TextBox ID="txtCode" runat="server" CssClass="form-control form-control-sm disabled form-control-readonly"></asp:TextBox>
                                             <asp:HiddenField ID="hdnCode" runat="server" />
-                                            <asp:HiddenField ID="hdnRowIndex" runat="server" />
+                                            <asp:HiddenField ID="hdnRowIndex" runat="server" Value="0" />
                                         </div>
                                     </div>
                                 </div>
@@ -265,19 +265,19 @@
                     <div class="card-body m-0 p-0">
                         <div class="table-responsive" style="height: 70vh!important;">
                             <asp:GridView ID="gvQueryReports" runat="server" AutoGenerateColumns="False" EnableModelValidation="True"
-                                HorizontalAlign="Center" AllowCustomPaging="True" AllowPaging="True" PageSize="15"
+                                HorizontalAlign="Center" AllowPaging="True" PageSize="15"
                                 HeaderStyle-CssClass="iGridViewHeader" CssClass="table table-bordered table-hover table-sm w-100"
                                 OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="True" BackColor="#284775" />
                                 <Columns>
                                     <asp:TemplateField HeaderText="Tên truy vấn" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="40%">
                                         <ItemTemplate>
-                                            <a href="#" class="btn btn-link btn-sm" onclick="<%#: string.Format("getcode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))) %>"><%#: Eval("NameOnReportVN") %></a>
+                                            <a href="#" class="btn btn-link btn-sm" onclick="<%# Server.HtmlEncode(Convert.ToString(string.Format("getcode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))))) %>"><%# Server.HtmlEncode(Convert.ToString(Eval("NameOnReportVN"))) %></a>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Tên truy vấn (TA) " ItemStyle-Width="40%">
                                         <ItemTemplate>
-                                            <a href="#" class="btn btn-link btn-sm" onclick="<%#: string.Format("getcode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))) %>"><%#: Eval("NameOnReportEN") %></a>
+                                            <a href="#" class="btn btn-link btn-sm" onclick="<%# Server.HtmlEncode(Convert.ToString(string.Format("getcode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))))) %>"><%# Server.HtmlEncode(Convert.ToString(Eval("NameOnReportEN"))) %></a>
                                             
                                         </ItemTemplate>
                                     </asp:TemplateField>
