@@ -185,5 +185,18 @@ namespace fenrebex.Tests
             Assert.DoesNotContain("<td>" + a + "</td>", html);
             Assert.Equal("C", Site.Sql("SELECT Status FROM tbl_PO WHERE Code = @p0", a));
         }
+
+        [Fact]
+        public async Task ReportShowsTheButtonsTheUsersRightsAllow()
+        {
+            string user = "po" + Unique();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, N'po123', 1, N'1', N'Y')", user);
+            Site.Sql("INSERT INTO WH_AUTH_USER_PROGRAM (UserID, PROGRAM_ID, ctrl_id, val_0, val_1, val_2) VALUES (@p0, '125', 'btSearch', 1, 1, 1), (@p0, '125', 'btSave', 0, 1, 1)", user);
+
+            Site.Browser browser = await Site.LoggedIn(user, "po123");
+            string html = await browser.Get("/Pages/WH_PurchaseOrder_Report.aspx");
+            Assert.Contains("name=\"" + Content + "btSearch\"", html);
+            Assert.DoesNotContain("name=\"" + Content + "btSave\"", html);
+        }
     }
 }
