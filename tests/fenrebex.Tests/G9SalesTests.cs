@@ -314,5 +314,36 @@ namespace fenrebex.Tests
             Assert.Equal(2000m, Convert.ToDecimal(Site.Sql("SELECT [Mar] FROM tbl_SalesRevenue WHERE Owner = @p0 AND TrYear = '2031'", owner)));
             Assert.Contains("value=\"2,000.00\"", html);
         }
+
+        [Fact]
+        public async Task ItemsPriceListShowsTheGoodsOfTheCategoryForTheClientPicked()
+        {
+            int cat = Unique(), item = Unique(), client = Unique();
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'pcs', 5, @p3, 'Seals', '1')", item, "S" + item, "Seal " + item, cat);
+
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ItemsClients);
+            string html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), Content + "hdnOptions", "SUP",
+                Content + "hdnCode_Sup", client.ToString(), Content + "hdn_r_index", "0", Content + "btGet", "Gets");
+            Assert.Contains(">Seal " + item + "<", html);
+            Assert.Contains(">" + client + "<", html);
+        }
+
+        [Fact]
+        public async Task SalesRevenueOfALockedMonthCannotBeSaved()
+        {
+            string period = DateTime.Now.ToString("yyyy-MM");
+            Site.Sql("INSERT INTO tbl_LockPeriod (Period, LockYN) VALUES (@p0, 'Y')", period);
+            try
+            {
+                Site.Browser browser = await Site.LoggedIn();
+                Assert.DoesNotContain("name=\"" + Body + "btSave\"", await browser.Get(Revenue));
+            }
+            finally
+            {
+                Site.Sql("DELETE FROM tbl_LockPeriod WHERE Period = @p0", period);
+            }
+            Assert.Contains("name=\"" + Body + "btSave\"", await (await Site.LoggedIn()).Get(Revenue));
+        }
     }
 }
