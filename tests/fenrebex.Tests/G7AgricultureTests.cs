@@ -237,5 +237,56 @@ namespace fenrebex.Tests
             Assert.Equal(240m, Convert.ToDecimal(Site.Sql("SELECT Bags FROM tbl_AG_Booking_Container WHERE LineNum = @p0", int.Parse(lineNum))));
             Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_AG_Booking_Container WHERE Code = @p0", code)));
         }
+
+        const string Tracking = "/Pages/AG_DailyTracking.aspx";
+
+        [Fact]
+        public async Task TrackingListsTheWorksheetsAndLoadsThePickedOneWithItsContainersAndTotals()
+        {
+            string worksheet = "WT" + Unique();
+            int code = Commodity(worksheet);
+            Commodity(worksheet + "X");
+            Site.Sql("INSERT INTO tbl_AG_Booking_Container (LineNum, Code, Line, WorksheetNo, Date, Number, Bags, NetWeight, GrossWeight) SELECT ISNULL(MAX(LineNum), 0) + 1, @p0, 1, @p1, '2026-12-14', 'MSKU1000001', 1000, 25000, 25100 FROM tbl_AG_Booking_Container", code, worksheet);
+            Site.Sql("INSERT INTO tbl_AG_Booking_Container (LineNum, Code, Line, WorksheetNo, Date, Number, Bags, NetWeight, GrossWeight) SELECT ISNULL(MAX(LineNum), 0) + 1, @p0, 2, @p1, '2026-12-15', 'MSKU1000002', 500, 12500.5, 12550 FROM tbl_AG_Booking_Container", code, worksheet);
+            Site.Browser browser = await FromMenu(Tracking);
+            string list = await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "btSearch", "Search");
+            Assert.Contains("getCode(&#39;" + worksheet + "&#39;)", list);
+            Assert.Contains("getCode(&#39;" + worksheet + "X&#39;)", list);
+            string html = await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
+            Assert.Contains("lblWorkSheetNo\">" + worksheet + "<", html);
+            Assert.Contains("MSKU1000001", html);
+            Assert.Contains("MSKU1000002", html);
+            Assert.Contains("lblSumBags\">1,500<", html);
+            Assert.Contains("lblSumNet\">37,500.50<", html);
+        }
+
+        [Fact]
+        public async Task TrackingSubmitsTheDailyReportOnlyOnceItIsGenerated()
+        {
+            string worksheet = "WT" + Unique();
+            Commodity(worksheet);
+            Site.Browser browser = await FromMenu(Tracking);
+            await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
+            Assert.Contains("generate it first.", await browser.Post(Tracking, Content + "btSubmit", "Submit"));
+            await browser.Post(Tracking, Content + "btGenerate", "Generate");
+            await browser.Post(Tracking, Content + "btGenerate", "Generate");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM TEST.IHDailyReport WHERE WorkSheetNo = @p0", worksheet)));
+            string number = Site.Sql("SELECT IHNO FROM TEST.IHDailyReport WHERE WorkSheetNo = @p0", worksheet).ToString();
+            Assert.Contains("value=\"" + number + "\"", await browser.Post(Tracking, Content + "btSearch", "Search"));
+            Assert.Contains("Daily report " + number + " submitted.", await browser.Post(Tracking, Content + "btSubmit", "Submit"));
+            Assert.Equal("Y", Site.Sql("SELECT Submitted FROM TEST.IHDailyReport WHERE WorkSheetNo = @p0", worksheet).ToString());
+        }
+
+        [Fact]
+        public async Task TrackingPreviewGivesTheReportLinkOfTheWorksheet()
+        {
+            string worksheet = "WT" + Unique();
+            Commodity(worksheet);
+            Site.Browser browser = await FromMenu(Tracking);
+            await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
+            string html = await browser.Post(Tracking, "__EVENTTARGET", Content + "lkPreview");
+            Assert.Contains("/Pages/ReportViewer.aspx?report=IHDailyReport&amp;WorkSheetNo=" + worksheet + "&amp;format=Xls&amp;pcode=", html);
+            Assert.DoesNotContain("print=Y", html);
+        }
     }
 }

@@ -376,6 +376,90 @@ BEGIN
 END
 GO
 
+-- AG_DailyTracking: the daily report (IH) of a worksheet's commodities, made and then submitted.
+CREATE TABLE TEST.IHDailyReport (
+    IHNO nvarchar(20) NOT NULL PRIMARY KEY,
+    PlantCode nvarchar(50) NULL,
+    TYear nvarchar(4) NULL,
+    WorkSheetNo nvarchar(50) NOT NULL,
+    Submitted nvarchar(1) NOT NULL DEFAULT 'N',
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    SubmittedBy nvarchar(50) NULL,
+    SubmittedOn datetime NULL
+)
+GO
+-- The worksheets of the commodities whose number holds the text, with their lines.
+CREATE PROCEDURE dbo.AG_DailyTracking_WorkSheets @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT c.WorkSheetNo, MAX(c.ReceivingNo) AS ReceivingNo, MAX(c.TYear) AS TYear, MAX(c.CustID) AS CustID, COUNT(d.Line) AS Samples
+    FROM tbl_AG_Commodity c LEFT JOIN tbl_AG_Commodity_Detail d ON d.Code = c.Code
+    WHERE c.WorkSheetNo LIKE '%' + @WorkSheetNo + '%'
+    GROUP BY c.WorkSheetNo
+    ORDER BY c.WorkSheetNo;
+END
+GO
+-- A worksheet with its daily report (first table) and its commodity lines (second table).
+CREATE PROCEDURE dbo.AG_DailyTracking_Get @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT c.WorkSheetNo, MAX(c.ReceivingNo) AS ReceivingNo, MAX(c.TYear) AS TYear, MAX(c.CustID) AS CustID, MAX(c.CreatedBy) AS CreatedBy,
+           MAX(c.CreatedTime) AS CreatedOn, COUNT(d.Line) AS Samples, MAX(r.IHNO) AS IHNO, MAX(r.Submitted) AS Submitted,
+           MAX(r.SubmittedBy) AS SubmittedBy, MAX(r.SubmittedOn) AS SubmittedOn
+    FROM tbl_AG_Commodity c LEFT JOIN tbl_AG_Commodity_Detail d ON d.Code = c.Code
+        LEFT JOIN TEST.IHDailyReport r ON r.WorkSheetNo = c.WorkSheetNo
+    WHERE c.WorkSheetNo = @WorkSheetNo
+    GROUP BY c.WorkSheetNo;
+    SELECT d.Code AS Commodity_Code, d.Line AS Commodity_Line, d.TYear, c.Name, d.SampleInfo, d.Weight, r.IHNO
+    FROM tbl_AG_Commodity_Detail d JOIN tbl_AG_Commodity c ON c.Code = d.Code
+        LEFT JOIN TEST.IHDailyReport r ON r.WorkSheetNo = c.WorkSheetNo
+    WHERE c.WorkSheetNo = @WorkSheetNo
+    ORDER BY d.Code, d.Line;
+END
+GO
+-- Type '' makes the worksheet's daily report under the next number; type IH submits the one made.
+-- Returns the message for the user.
+CREATE PROCEDURE TEST.uSP_IHDailyReportGen @Type nvarchar(10), @PlantCode nvarchar(50), @User nvarchar(50), @TYear nvarchar(4),
+    @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF NOT EXISTS (SELECT 1 FROM tbl_AG_Commodity WHERE WorkSheetNo = @WorkSheetNo)
+        SELECT N'Worksheet ' + @WorkSheetNo + N' not found.' AS Message;
+    ELSE IF @Type = 'IH' AND NOT EXISTS (SELECT 1 FROM TEST.IHDailyReport WHERE WorkSheetNo = @WorkSheetNo)
+        SELECT N'Worksheet ' + @WorkSheetNo + N' has no daily report yet: generate it first.' AS Message;
+    ELSE IF @Type = 'IH'
+    BEGIN
+        UPDATE TEST.IHDailyReport SET Submitted = 'Y', SubmittedBy = @User, SubmittedOn = GETDATE() WHERE WorkSheetNo = @WorkSheetNo;
+        SELECT N'Daily report ' + IHNO + N' submitted.' AS Message FROM TEST.IHDailyReport WHERE WorkSheetNo = @WorkSheetNo;
+    END
+    ELSE IF NOT EXISTS (SELECT 1 FROM TEST.IHDailyReport WHERE WorkSheetNo = @WorkSheetNo)
+    BEGIN
+        INSERT INTO TEST.IHDailyReport (IHNO, PlantCode, TYear, WorkSheetNo, CreatedBy, CreatedOn)
+        SELECT N'IH' + @TYear + RIGHT(N'00000' + CAST(COUNT(*) + 1 AS nvarchar(10)), 5), @PlantCode, @TYear, @WorkSheetNo, @User, GETDATE()
+        FROM TEST.IHDailyReport WHERE TYear = @TYear;
+        SELECT N'Daily report ' + IHNO + N' made.' AS Message FROM TEST.IHDailyReport WHERE WorkSheetNo = @WorkSheetNo;
+    END
+    ELSE
+        SELECT N'Daily report ' + IHNO + N' was made already.' AS Message FROM TEST.IHDailyReport WHERE WorkSheetNo = @WorkSheetNo;
+END
+GO
+-- The containers a commodity line of the worksheet was loaded into.
+CREATE PROCEDURE TEST.uSp_IHDailyReport_11QuanlityGet @PlantCode nvarchar(50), @WorkSheetNo nvarchar(50), @Code nvarchar(20),
+    @Line nvarchar(20), @TYear nvarchar(4)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT LineNum, CONVERT(nvarchar(10), Date, 103) AS Date, Number, ShippingSeal, ItsSealNo, Bags, NetWeight, GrossWeight
+    FROM tbl_AG_Booking_Container
+    WHERE Code = CAST(@Code AS int) AND Line = CAST(@Line AS int)
+    ORDER BY Date, LineNum;
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
@@ -384,7 +468,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1703', N'BSF khách hàng', N'Client BSF', N'17', N'~/Pages/AG_ClientBSF.aspx', N'AGClientBSF', 3),
     (N'1704', N'Dịch vụ nông sản', N'Agricultural services', N'17', N'~/Pages/AG_Services.aspx', N'AG_Services', 4),
     (N'1705', N'Chứng từ của booking', N'Booking documents', N'17', N'~/Pages/AG_Booking_DocumentList.aspx', N'AG_Booking_DocumentList', 5),
-    (N'1706', N'Đóng hàng vào container', N'Loading into containers', N'17', N'~/Pages/AG_DailyLoading2Container.aspx', N'AGDailyLoading2Container', 6)
+    (N'1706', N'Đóng hàng vào container', N'Loading into containers', N'17', N'~/Pages/AG_DailyLoading2Container.aspx', N'AGDailyLoading2Container', 6),
+    (N'1707', N'Theo dõi hằng ngày', N'Daily tracking', N'17', N'~/Pages/AG_DailyTracking.aspx', N'AG_DailyTracking', 7)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO

@@ -14,6 +14,12 @@ namespace fenrebex
             get { return ConfigurationManager.AppSettings["RegistrationCode"] ?? "0"; }
         }
 
+        /// <summary>The connection string of the site's database (ConnectionDB).</summary>
+        public static string conString
+        {
+            get { return ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString; }
+        }
+
         public string ApplicationTitle
         {
             get { return ConfigurationManager.AppSettings["ApplicationTitle"] ?? string.Empty; }

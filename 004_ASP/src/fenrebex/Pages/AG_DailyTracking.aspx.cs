@@ -65,7 +65,7 @@ namespace fenrebex.Pages
             try
             {
                 string vYear = hdnCode.Value;
-                DataSet ds = dl.ExecuteDataSet("CommonlyUse", "TEST.uSP_IHDailyReportGen", "IH", PlantCode, vUser, vYear, hdnWorkSheetNo.Value);
+                DataSet ds = dl.ExecuteDataSet("CommonlyUse", "TEST.uSP_IHDailyReportGen", Global.conString, "IH", PlantCode, vUser, vYear, hdnWorkSheetNo.Value);
 
                 if (ds.Tables.Count > 0)
                 {
