@@ -498,3 +498,199 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WH
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'19', N'1901', N'1902')
 GO
+
+-- WH_Items_Clients (price list of the goods): the lists its drop-downs read through proc_get_LoadAnyCombo (the categories are
+-- the items' parents, the offices and owners the site's own), the goods with their prices, and their price save or delete.
+CREATE VIEW dbo.CA_PRCATEGORY AS
+    SELECT DISTINCT PRNT_Code AS Code, PRNT_Name AS CatName FROM tbl_CAT1 WHERE PRNT_Code IS NOT NULL
+GO
+CREATE VIEW dbo.CA_Office AS
+    SELECT CAST(OfficeID AS nvarchar(20)) AS VisibilityCd, OfficeNm AS VisibilityName FROM tbl_office
+GO
+CREATE VIEW dbo.SA_Owner AS
+    SELECT UserID AS OwnerID, ISNULL(FullName, UserID) AS OwnerName FROM tbl_User
+GO
+-- Any table's label and value columns as TEN and KEY1, in the order of the column named by @p_condition_id.
+CREATE PROCEDURE dbo.proc_get_LoadAnyCombo @p_n_field_label nvarchar(128), @p_n_field_values nvarchar(128), @p_n_table nvarchar(128),
+    @p_ucm_id nvarchar(50), @p_field nvarchar(50), @p_condition nvarchar(400), @p_condition_id nvarchar(128)
+AS
+BEGIN
+    DECLARE @sql nvarchar(max) = N'SELECT ' + QUOTENAME(@p_n_field_label) + N' AS TEN, ' + QUOTENAME(@p_n_field_values) + N' AS KEY1 FROM dbo.'
+        + QUOTENAME(@p_n_table) + N' ORDER BY ' + QUOTENAME(ISNULL(NULLIF(LTRIM(@p_condition_id), ''), @p_n_field_label));
+    EXEC sp_executesql @sql;
+END
+GO
+-- The goods of the office ('ALL' or empty: every office), category and item (empty: all) with their prices;
+-- CustID is the client the list is looked at for.
+CREATE PROCEDURE dbo.HD_Price_Net @p_Command nvarchar(50), @p_Code_From nvarchar(50), @p_Code_To nvarchar(50), @p_ItemID nvarchar(50),
+    @p_OfficeID nvarchar(50), @p_CatCd nvarchar(50), @p_SupplierID nvarchar(50), @p_SupplierTypeID nvarchar(50), @p_OwnerID nvarchar(50),
+    @p_ReportName nvarchar(200), @p_EffectDate nvarchar(20), @p_UserID nvarchar(50), @p_LangID nvarchar(20), @p_VisibilityCd nvarchar(50),
+    @p_PriceCat nvarchar(50), @p_UnInLvCode_From nvarchar(50), @p_UnInLvCode_To nvarchar(50)
+AS
+    SELECT c.Code, ISNULL(@p_SupplierID, '') AS CustID, c.CatCd, c.PRNT_Code, c.CatName, c.Unit, c.Price, c.VAT_RT, c.Discount_RT,
+           c.PurPrice, c.[Order]
+    FROM tbl_CAT1 c
+    WHERE (ISNULL(@p_OfficeID, '') IN ('', 'ALL') OR c.OfficeID = @p_OfficeID)
+      AND (ISNULL(@p_CatCd, '') = '' OR CAST(c.PRNT_Code AS nvarchar(50)) = @p_CatCd)
+      AND (ISNULL(@p_Code_From, '') = '' OR CAST(c.Code AS nvarchar(50)) BETWEEN @p_Code_From AND @p_Code_To)
+    ORDER BY c.PRNT_Code, c.[Order], c.Code
+GO
+-- SAVE: the lists hold one entry a good ('♠' between them), in the same order: 'parent^price', 'parent^discount', 'parent^VAT'
+-- and 'parent^order❁code^'; each good's price, discount, VAT and order are saved (a price left empty stays as it was).
+-- DEL_DETAILS: @p_arrKey holds the codes of the goods to delete ('^' between them); goods on a sale order line stay,
+-- and the answer is then a message (strMsg).
+CREATE PROCEDURE dbo.HD_Price_Control @p_arrKey nvarchar(max), @p_arrPrice nvarchar(max) = '', @p_arrDiscount_RT nvarchar(max) = '',
+    @p_arrVAT_RT nvarchar(max) = '', @p_arrOrder nvarchar(max) = '', @p_options nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DECLARE @n int = 0;
+    IF @p_options = 'SAVE'
+    BEGIN
+        DECLARE @price nvarchar(max) = @p_arrPrice + N'♠', @disc nvarchar(max) = @p_arrDiscount_RT + N'♠',
+                @vat nvarchar(max) = @p_arrVAT_RT + N'♠', @ord nvarchar(max) = @p_arrOrder + N'♠';
+        DECLARE @p nvarchar(400), @d nvarchar(400), @v nvarchar(400), @o nvarchar(400), @code nvarchar(50);
+        WHILE CHARINDEX(N'♠', @ord) > 0
+        BEGIN
+            SET @p = LEFT(@price, CHARINDEX(N'♠', @price) - 1); SET @price = SUBSTRING(@price, CHARINDEX(N'♠', @price) + 1, LEN(@price));
+            SET @d = LEFT(@disc, CHARINDEX(N'♠', @disc) - 1); SET @disc = SUBSTRING(@disc, CHARINDEX(N'♠', @disc) + 1, LEN(@disc));
+            SET @v = LEFT(@vat, CHARINDEX(N'♠', @vat) - 1); SET @vat = SUBSTRING(@vat, CHARINDEX(N'♠', @vat) + 1, LEN(@vat));
+            SET @o = LEFT(@ord, CHARINDEX(N'♠', @ord) - 1); SET @ord = SUBSTRING(@ord, CHARINDEX(N'♠', @ord) + 1, LEN(@ord));
+            SET @p = SUBSTRING(@p, CHARINDEX('^', @p) + 1, 400);
+            SET @d = SUBSTRING(@d, CHARINDEX('^', @d) + 1, 400);
+            SET @v = SUBSTRING(@v, CHARINDEX('^', @v) + 1, 400);
+            SET @code = REPLACE(SUBSTRING(@o, CHARINDEX(N'❁', @o) + 1, 400), '^', '');
+            SET @o = SUBSTRING(@o, CHARINDEX('^', @o) + 1, CHARINDEX(N'❁', @o) - CHARINDEX('^', @o) - 1);
+            UPDATE tbl_CAT1 SET Price = ISNULL(CAST(NULLIF(@p, '') AS decimal(18, 4)), Price),
+                Discount_RT = ISNULL(CAST(NULLIF(@d, '') AS decimal(18, 4)), Discount_RT),
+                VAT_RT = ISNULL(CAST(NULLIF(@v, '') AS decimal(18, 4)), VAT_RT),
+                [Order] = CAST(NULLIF(@o, '') AS int), LatestUpdatedOn = CONVERT(nvarchar(19), GETDATE(), 120)
+            WHERE CAST(Code AS nvarchar(50)) = @code;
+            SET @n = @n + @@ROWCOUNT;
+        END
+        SELECT @n AS Saved;
+    END
+    ELSE IF @p_options = 'DEL_DETAILS'
+    BEGIN
+        IF EXISTS (SELECT 1 FROM tbl_SO1 l WHERE '^' + @p_arrKey + '^' LIKE '%^' + CAST(l.Cat1_Code AS nvarchar(50)) + '^%')
+            SELECT N'Mặt hàng đã có trong đơn bán hàng, không xoá được.' AS strMsg;
+        ELSE
+        BEGIN
+            DELETE FROM tbl_CAT1 WHERE '^' + @p_arrKey + '^' LIKE '%^' + CAST(Code AS nvarchar(50)) + '^%';
+            SELECT @@ROWCOUNT AS Deleted;
+        END
+    END
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1903', N'Bảng giá', N'Price list of the goods', N'19', N'~/Pages/WH_Items_Clients.aspx', N'WH_Items_Clients', 3)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1903')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1903', N'Y', N'Y')
+GO
+
+-- WH_Sales_Revenue: the salespeople (owners) and offices of its lists, the user's own (ilb_glb_org_info_q), the months
+-- whose revenue is locked (tbl_LockPeriod, yyyy-MM), the revenue saved per year, office and salesperson
+-- (tbl_SalesRevenue), and the revenue of a year: per salesperson and month (the saved figures, else the sum of
+-- the sale orders' totals) and per customer and month.
+CREATE TABLE dbo.tbl_LockPeriod (
+    Period nvarchar(7) NOT NULL PRIMARY KEY,
+    LockYN nvarchar(1) NOT NULL DEFAULT 'N'
+)
+GO
+CREATE TABLE dbo.tbl_SalesRevenue (
+    TrYear nvarchar(4) NOT NULL,
+    OfficeID nvarchar(20) NOT NULL,
+    Owner nvarchar(50) NOT NULL,
+    [Jan] decimal(18, 2) NULL, [Feb] decimal(18, 2) NULL, [Mar] decimal(18, 2) NULL, [Apr] decimal(18, 2) NULL, [May] decimal(18, 2) NULL, [Jun] decimal(18, 2) NULL, [Jul] decimal(18, 2) NULL, [Aug] decimal(18, 2) NULL, [Sep] decimal(18, 2) NULL, [Oct] decimal(18, 2) NULL, [Nov] decimal(18, 2) NULL, [Dec] decimal(18, 2) NULL,
+    LatestUpdatedOn nvarchar(19) NULL
+)
+GO
+CREATE PROCEDURE dbo.ilb_glb_owner_q
+AS
+    SELECT OwnerID AS CODE, OwnerName AS NAME FROM SA_Owner ORDER BY OwnerName
+GO
+CREATE PROCEDURE dbo.ilb_glb_office_id_q @Owner nvarchar(50)
+AS
+    SELECT CAST(o.OfficeID AS nvarchar(20)) AS CODE, o.OfficeNm AS NAME FROM tbl_office o
+    WHERE ISNULL(@Owner, '') = '' OR o.OfficeID IN (SELECT u.OfficeID FROM tbl_User u WHERE u.UserID = @Owner)
+    ORDER BY o.OfficeID
+GO
+CREATE PROCEDURE dbo.ilb_glb_org_info_q @HrCode nvarchar(50)
+AS
+    SELECT UserID AS OWNER_CODE, CAST(OfficeID AS nvarchar(20)) AS OFFICE_ID FROM tbl_User WHERE UserID = @HrCode
+GO
+CREATE PROCEDURE dbo.ilb_glb_lock_period_q @Period nvarchar(7)
+AS
+    SELECT ISNULL((SELECT LockYN FROM tbl_LockPeriod WHERE Period = @Period), 'N') AS LockYN
+GO
+CREATE PROCEDURE dbo.ilb_sales_revenue_q @TrYear nvarchar(4), @OfficeID nvarchar(20), @Owner nvarchar(50)
+AS
+BEGIN
+    SELECT @TrYear AS TrYear, w.Owner,
+           COALESCE(r.[Jan], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-01'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jan],
+           COALESCE(r.[Feb], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-02'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Feb],
+           COALESCE(r.[Mar], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-03'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Mar],
+           COALESCE(r.[Apr], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-04'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Apr],
+           COALESCE(r.[May], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-05'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [May],
+           COALESCE(r.[Jun], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-06'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jun],
+           COALESCE(r.[Jul], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-07'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jul],
+           COALESCE(r.[Aug], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-08'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Aug],
+           COALESCE(r.[Sep], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-09'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Sep],
+           COALESCE(r.[Oct], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-10'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Oct],
+           COALESCE(r.[Nov], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-11'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Nov],
+           COALESCE(r.[Dec], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-12'
+               AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Dec]
+    FROM (SELECT Owner FROM tbl_SO WHERE LEFT(TrDate, 4) = @TrYear AND (@OfficeID = '' OR OfficeID = @OfficeID) AND ISNULL(Owner, '') <> ''
+          UNION SELECT Owner FROM tbl_SalesRevenue WHERE TrYear = @TrYear AND OfficeID = @OfficeID) w
+    LEFT JOIN tbl_SalesRevenue r ON r.TrYear = @TrYear AND r.OfficeID = @OfficeID AND r.Owner = w.Owner
+    WHERE @Owner = '' OR w.Owner = @Owner
+    ORDER BY w.Owner;
+    SELECT ISNULL(s.CustName, '') AS [Khách hàng],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '01' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Jan],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '02' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Feb],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '03' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Mar],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '04' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Apr],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '05' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [May],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '06' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Jun],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '07' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Jul],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '08' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Aug],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '09' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Sep],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '10' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Oct],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '11' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Nov],
+           SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '12' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Dec],
+           SUM(ISNULL(s.Amt_Total, 0)) AS [Total]
+    FROM tbl_SO s
+    WHERE LEFT(s.TrDate, 4) = @TrYear AND (@OfficeID = '' OR s.OfficeID = @OfficeID) AND (@Owner = '' OR s.Owner = @Owner)
+    GROUP BY ISNULL(s.CustName, '')
+    ORDER BY [Khách hàng];
+END
+GO
+CREATE PROCEDURE dbo.ilb_sales_revenue_save @TrYear nvarchar(4), @OfficeID nvarchar(20), @Owner nvarchar(50), @Jan nvarchar(30), @Feb nvarchar(30), @Mar nvarchar(30), @Apr nvarchar(30), @May nvarchar(30), @Jun nvarchar(30), @Jul nvarchar(30), @Aug nvarchar(30), @Sep nvarchar(30), @Oct nvarchar(30), @Nov nvarchar(30), @Dec nvarchar(30)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM tbl_SalesRevenue WHERE TrYear = @TrYear AND OfficeID = @OfficeID AND Owner = @Owner;
+    INSERT INTO tbl_SalesRevenue (TrYear, OfficeID, Owner, [Jan], [Feb], [Mar], [Apr], [May], [Jun], [Jul], [Aug], [Sep], [Oct], [Nov], [Dec], LatestUpdatedOn)
+    VALUES (@TrYear, @OfficeID, @Owner, CAST(@Jan AS decimal(18, 2)), CAST(@Feb AS decimal(18, 2)), CAST(@Mar AS decimal(18, 2)), CAST(@Apr AS decimal(18, 2)), CAST(@May AS decimal(18, 2)), CAST(@Jun AS decimal(18, 2)), CAST(@Jul AS decimal(18, 2)), CAST(@Aug AS decimal(18, 2)), CAST(@Sep AS decimal(18, 2)), CAST(@Oct AS decimal(18, 2)), CAST(@Nov AS decimal(18, 2)), CAST(@Dec AS decimal(18, 2)), CONVERT(nvarchar(19), GETDATE(), 120));
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1904', N'Doanh số', N'Sales revenue', N'19', N'~/Pages/WH_Sales_Revenue.aspx', N'WH_Sales_Revenue', 4)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1904')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1904', N'Y', N'Y')
+GO
