@@ -299,5 +299,38 @@ namespace fenrebex.Tests
                 F + "gv_lab_regulation1$ctl02$txtNameOnReport", "Chì tổng", F + "gv_lab_regulation1$ctl02$txtOrder", "2", F + "btSave", "Lưu");
             Assert.Equal("Chì tổng", Site.Sql("SELECT NameOnReport FROM Lab_Regulations WHERE Code = @p0 AND [Order] = 2", code));
         }
+        [Fact]
+        public async Task WorkSheetIsOpenedNarrowedToATestAndSubmitted()
+        {
+            const string page = "/Pages/WorkSheet.aspx";
+            string ws = NewName("WSG"), receiving = ws + "R", lead = NewName("PB"), cadmium = NewName("CD");
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, ReceivingTime, SampleStatus, WorkSheetNo) VALUES ('1', '2026', @p0, 'C1', GETDATE(), 'R', @p1)", receiving, ws);
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description) VALUES ('1', @p0, @p1, 'Nước mắm')", receiving, ws + "IH");
+            foreach (string test in new string[] { lead, cadmium })
+            {
+                Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department) VALUES ('1', @p0, @p0, 'LAB')", test);
+                Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, MethodName) VALUES ('1', @p0, @p1, @p2, 'M1', 'AOAC')", ws, receiving, test);
+            }
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "btGenerate", "Generate");
+            Assert.Contains("Vui lòng chọn worksheet.", html);
+            html = await browser.Post(page, F + "txtRegistrationNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(receiving, html);
+            html = await browser.Post(page, F + "hdnWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(lead, html);
+            Assert.Contains(cadmium, html);
+
+            html = await browser.Post(page, F + "hdnOption", "PAR", F + "btGetData", "");
+            string box = Regex.Match(html, "name=\"(" + Regex.Escape(F) + "ckParameter\\$\\d+)\" value=\"" + cadmium + "\"").Groups[1].Value;
+            html = await browser.Post(page, box, cadmium, F + "btGenerate", "Generate");
+            Assert.DoesNotContain(lead, html.Substring(html.IndexOf("gvTest\"")));
+            Assert.Contains(cadmium, html);
+            await browser.Post(page, F + "btSubmit", "Submit WS");
+            Assert.Equal("WorkSheet Generated", Site.Sql("SELECT SampleStatus FROM tbl_ReceivingSample WHERE WorkSheetNo = @p0", ws));
+            html = await browser.Post(page, "__EVENTTARGET", F + "lkPreview", "__EVENTARGUMENT", "");
+            Assert.Equal("/CheckingPopup.aspx", browser.Url);
+            Assert.Contains(cadmium, html);
+        }
     }
 }

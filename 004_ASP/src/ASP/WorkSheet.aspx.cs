@@ -1,15 +1,8 @@
 using AjaxControlToolkit;
-using AjaxControlToolkit.HTMLEditor;
 using DataAccess;
 using ExportLib;
-using iLabs2021.LabManage.Protocols.WorkSheet;
-using iLabs2021.LabManage.Protocols.WorkSheetDetail;
-using fenrebex.Accounts;
 using fenrebex.Pages;
-using Microsoft.ReportingServices.ReportProcessing.OnDemandReportObjectModel;
-using Microsoft.ReportingServices.ReportRendering;
 using Microsoft.Reporting.WebForms;
-using Microsoft.Reporting.WebForms.Internal.Soap.ReportingServices2005.Execution;
 using System;
 using System.CodeDom;
 using System.Collections.Generic;
@@ -501,10 +494,7 @@ namespace ASP
             gvWorkSheet.CssClass = "table table-sm table-bordered table-hover w-100";
             gvWorkSheet.HeaderStyle.CssClass = "iGridViewHeader";
             gvWorkSheet.Width = WebControls.Unit.Percentage(100);
-            // With custom paging, the grid shows only the rows it is given for the current page.
-            // The binding code must supply one 20-row page and the total row count for the pager
-            // to work. OnPaging handles the move to another page.
-            gvWorkSheet.AllowCustomPaging = true;
+            // AllowCustomPaging is not set: Mono's GridView has no such property, so the grid pages the rows it is given.
             gvWorkSheet.AllowPaging = true;
             // Each page holds 20 rows. For example, 45 worksheets give three pages of 20, 20 and 5
             // rows.
