@@ -198,5 +198,54 @@ namespace fenrebex.Tests
             Assert.Contains("name=\"" + Content + "btSearch\"", html);
             Assert.DoesNotContain("name=\"" + Content + "btSave\"", html);
         }
+
+        [Fact]
+        public async Task PurchaseOrderWritesTheLineColumnsOfItsGridAndNeedsALogOn()
+        {
+            Site.Browser browser = new Site.Browser();
+            await browser.Get("/Pages/WH_PurchaseOrder.aspx");
+            Assert.Equal("/Pages/Login_BK.aspx", browser.Url);
+            browser = await Site.LoggedIn();
+            Assert.Contains("WH_PurchaseOrder.aspx\"", await browser.Get("/Default.aspx"));
+            string html = await browser.Get("/Pages/WH_PurchaseOrder.aspx");
+            Assert.Contains("colNames__tbl_WH_PurchaseOrderD=['#','Mã hàng','Tên hàng','Đóng gói','Xuất xứ','Số lượng'];", html);
+            Assert.Contains("colModel_Qnty={", html);
+            Assert.DoesNotContain("colModel_Code=", html);
+            Assert.DoesNotContain("colModel_CreatedOn=", html);
+            Assert.Matches("hdcreate_by\"[^>]*value=\"admin\"", html);
+        }
+
+        [Fact]
+        public async Task PurchaseOrderContextMenuListsTheUsersModules()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/WH_PurchaseOrder.aspx");
+            string json = await browser.PostJson("/Pages/WH_PurchaseOrder.aspx/Get_DTContextMenu", "{}");
+            Assert.Contains("\"MenuID\":\"2004\",\"MenuName\":\"Đơn mua hàng\",\"MenuPage\":\"~/Pages/WH_PurchaseOrder.aspx\"", json);
+            Assert.DoesNotContain("\"MenuID\":\"20\",", json);
+        }
+
+        [Fact]
+        public async Task PurchaseOrderMenuActionGivesTheNewStatusesOfTheTransaction()
+        {
+            string tran = "T" + Unique();
+            Site.Sql("INSERT INTO tbl_sys_tran_status (Tran_Id, Status_Code, Status_Name, Orders, IsNew) VALUES (@p0, 'S2', 'Second', 2, 'Y'), (@p0, 'S1', 'First', 1, 'Y'), (@p0, 'X', 'Closed', 3, 'N')", tran);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/WH_PurchaseOrder.aspx");
+            string json = await browser.PostJson("/Pages/WH_PurchaseOrder.aspx/Get_Menu_Action?Data=" + tran, "{}");
+            Assert.Equal("{\"d\":{\"Table\":[{\"Status_Code\":\"S1\",\"Status_Name\":\"First\",\"Orders\":1},{\"Status_Code\":\"S2\",\"Status_Name\":\"Second\",\"Orders\":2}],\"Table1\":[]}}", json);
+        }
+
+        [Fact]
+        public async Task PurchaseOrderMessagesAreTheUsersLanguageWithItsCode()
+        {
+            string code = "M" + Unique();
+            Site.Sql("INSERT INTO tbl_sys_msg (Comp_Id, Gen_Code, Lang_Code, Lang_Name, Lang_Note) VALUES ('1', @p0, 'vi', 'VN', 'Mới'), ('1', @p0, 'en', 'EN', 'New')", code);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/WH_PurchaseOrder.aspx");
+            string json = await browser.PostJson("/Pages/WH_PurchaseOrder.aspx/getLangauge", "{}");
+            Assert.Contains("\"Gen_Code\":\"" + code + "\",\"Lang_Code\":\"vi\",\"Lang_Name\":\"VN\",\"Lang_Note\":\"vi_Mới\"", json);
+            Assert.DoesNotContain("\"Lang_Note\":\"en_New\"", json);
+        }
     }
 }

@@ -104,6 +104,13 @@ namespace fenrebex.Tests
                 return Html = await response.Content.ReadAsStringAsync();
             }
 
+            /// <summary>Posts a JSON body (a page method's call) and returns the answer.</summary>
+            public async Task<string> PostJson(string path, string json)
+            {
+                HttpResponseMessage response = await client.PostAsync(Address + path, new StringContent(json, System.Text.Encoding.UTF8, "application/json"));
+                return await response.Content.ReadAsStringAsync();
+            }
+
             /// <summary>Posts the page's form as multipart, with one file in the given file field.</summary>
             public async Task<string> PostFile(string path, string fileField, string fileName, byte[] file, params string[] fields)
             {

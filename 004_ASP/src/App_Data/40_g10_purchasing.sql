@@ -153,11 +153,12 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'20', N'Mua hàng - Sản xuất', N'Purchasing and production', NULL, NULL, NULL, 20),
     (N'2001', N'Theo dõi đơn mua hàng', N'Purchase order follow-up', N'20', N'~/Pages/WH_PurchaseOrder_Following.aspx', N'WH_PurchaseOrder_Following', 1),
     (N'2002', N'MRP sản xuất', N'Production MRP', N'20', N'~/Pages/WH_PRO_MRP.aspx', N'WH_PRO_MRP', 2),
-    (N'2003', N'Báo cáo đơn mua hàng', N'Purchase order report', N'20', N'~/Pages/WH_PurchaseOrder_Report.aspx', N'WH_PurchaseOrder_Report', 3)
+    (N'2003', N'Báo cáo đơn mua hàng', N'Purchase order report', N'20', N'~/Pages/WH_PurchaseOrder_Report.aspx', N'WH_PurchaseOrder_Report', 3),
+    (N'2004', N'Đơn mua hàng', N'Purchase order', N'20', N'~/Pages/WH_PurchaseOrder.aspx', N'WH_PurchaseOrder', 4)
 GO
-INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002', N'2003')
+INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002', N'2003', N'2004')
 GO
-INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002', N'2003')
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'20', N'2001', N'2002', N'2003', N'2004')
 GO
 
 -- WH_PRO_MRP: the warehouses, the production-order lines (alhpro1), the BOM lines of each order (aopdt2, BOMDoc = the
@@ -327,5 +328,104 @@ BEGIN
           AND (@Supplier = '' OR p.CustName LIKE '%' + @Supplier + '%') AND (@SupplierID = '' OR p.CustID = @SupplierID)
           AND (@CCY = '' OR p.CCY = @CCY)
         ORDER BY p.Code, d.Line;
+END
+GO
+
+-- WH_PurchaseOrder: the grid field definitions a page reads for a table (the purchase-order lines' columns), the
+-- statuses of a new transaction, the user's modules for the context menu and the system messages by language.
+CREATE TABLE dbo.tbl_sys_field (
+    [table_name] nvarchar(100) NOT NULL,
+    [field_column_name] nvarchar(100) NOT NULL,
+    [field_lbl_excel] nvarchar(200) NULL,
+    [field_width] int NULL,
+    [field_hidden] nvarchar(10) NULL,
+    [input_search] nvarchar(10) NULL,
+    [input_editable] nvarchar(10) NULL,
+    [input_edittype] nvarchar(20) NULL,
+    [input_sorttype] nvarchar(20) NULL,
+    [input_editoptions] nvarchar(200) NULL,
+    [input_format] nvarchar(20) NULL,
+    [id_excel_col] int NOT NULL
+)
+GO
+INSERT INTO tbl_sys_field (table_name, field_column_name, field_lbl_excel, field_width, field_hidden, input_search, input_editable,
+    input_edittype, input_sorttype, input_editoptions, input_format, id_excel_col) VALUES
+    (N'tbl_WH_PurchaseOrderD', N'ID', N'ID', 40, N'true', N'false', N'false', N'text', N'int', N'{}', N'integer', 0),
+    (N'tbl_WH_PurchaseOrderD', N'Code', N'PO No', 60, N'true', N'false', N'false', N'text', N'int', N'{}', N'integer', 1),
+    (N'tbl_WH_PurchaseOrderD', N'Line', N'#', 30, N'false', N'false', N'false', N'text', N'int', N'{}', N'integer', 2),
+    (N'tbl_WH_PurchaseOrderD', N'Cat1_Code', N'Mã hàng', 80, N'false', N'true', N'true', N'text', N'text', N'{}', N'', 3),
+    (N'tbl_WH_PurchaseOrderD', N'Cat1_Name', N'Tên hàng', 200, N'false', N'true', N'true', N'text', N'text', N'{}', N'', 4),
+    (N'tbl_WH_PurchaseOrderD', N'Packing', N'Đóng gói', 80, N'false', N'false', N'true', N'text', N'text', N'{}', N'', 5),
+    (N'tbl_WH_PurchaseOrderD', N'Origin', N'Xuất xứ', 60, N'false', N'false', N'true', N'text', N'text', N'{}', N'', 6),
+    (N'tbl_WH_PurchaseOrderD', N'Qnty', N'Số lượng', 60, N'false', N'false', N'true', N'text', N'float', N'{}', N'number', 7),
+    (N'tbl_WH_PurchaseOrderD', N'CreatedOn', N'Created', 80, N'true', N'false', N'false', N'text', N'date', N'{}', N'date', 8)
+GO
+CREATE PROCEDURE dbo.sys_field_count @table_name nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT field_column_name, field_lbl_excel, field_width, field_hidden, input_search, input_editable, input_edittype,
+           input_sorttype, input_editoptions, input_format, id_excel_col
+    FROM tbl_sys_field WHERE table_name = @table_name ORDER BY id_excel_col;
+END
+GO
+CREATE TABLE dbo.tbl_sys_tran_status (
+    [Tran_Id] nvarchar(50) NOT NULL,
+    [Status_Code] nvarchar(10) NOT NULL,
+    [Status_Name] nvarchar(100) NULL,
+    [Orders] int NOT NULL,
+    [IsNew] nvarchar(1) NOT NULL DEFAULT 'N'
+)
+GO
+INSERT INTO tbl_sys_tran_status (Tran_Id, Status_Code, Status_Name, Orders, IsNew) VALUES
+    (N'PO', N'N', N'Mới', 1, N'Y'),
+    (N'PO', N'RQA', N'Chờ duyệt', 2, N'Y'),
+    (N'PO', N'A', N'Đã duyệt', 3, N'N'),
+    (N'PO', N'C', N'Hủy', 4, N'N')
+GO
+CREATE PROCEDURE dbo.sys_tran_status_new @Tran_Id nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Status_Code, Status_Name, Orders FROM tbl_sys_tran_status
+    WHERE Tran_Id = @Tran_Id AND IsNew = 'Y' ORDER BY Orders;
+END
+GO
+CREATE PROCEDURE dbo.web_sys_get_public_module_DT @UserID nvarchar(50), @Lang_Code nvarchar(10), @FromRow int, @ToRow int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    WITH granted AS (
+        SELECT ra.MenuID FROM tbl_RoleAccess ra
+        JOIN tbl_User u ON u.Role = ra.RoleID
+        JOIN tbl_menu_office mo ON mo.OfficeID = u.OfficeID AND mo.MenuID = ra.MenuID
+        WHERE u.UserID = @UserID AND ra.Readable = 'Y'
+    ), modules AS (
+        SELECT m.MenuID, CASE WHEN @Lang_Code = 'vi' THEN m.MenuNm ELSE ISNULL(m.MenuNmEN, m.MenuNm) END AS MenuName,
+               m.MenuPage, m.ParentID, ROW_NUMBER() OVER (ORDER BY m.OrderBy, m.MenuID) AS RowNo
+        FROM tbl_menu m WHERE m.MenuPage IS NOT NULL AND m.MenuID IN (SELECT MenuID FROM granted)
+    )
+    SELECT MenuID, MenuName, MenuPage, ParentID FROM modules WHERE RowNo BETWEEN @FromRow AND @ToRow ORDER BY RowNo;
+END
+GO
+CREATE TABLE dbo.tbl_sys_msg (
+    [Comp_Id] nvarchar(10) NOT NULL,
+    [Gen_Code] nvarchar(50) NOT NULL,
+    [Lang_Code] nvarchar(10) NOT NULL,
+    [Lang_Name] nvarchar(50) NULL,
+    [Lang_Note] nvarchar(400) NULL
+)
+GO
+INSERT INTO tbl_sys_msg (Comp_Id, Gen_Code, Lang_Code, Lang_Name, Lang_Note) VALUES
+    (N'1', N'MSG_SAVED', N'vi', N'Tiếng Việt', N'Đã lưu'),
+    (N'1', N'MSG_EMPTY', N'vi', N'Tiếng Việt', N'Chưa nhập dữ liệu'),
+    (N'1', N'MSG_SAVED', N'en', N'English', N'Saved'),
+    (N'1', N'MSG_EMPTY', N'en', N'English', N'No data entered')
+GO
+CREATE PROCEDURE dbo.web_sys_get_msg_system @Lang_Code nvarchar(10)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Comp_Id, Gen_Code, Lang_Code, Lang_Name, Lang_Note FROM tbl_sys_msg WHERE Lang_Code = @Lang_Code ORDER BY Gen_Code;
 END
 GO

@@ -54,6 +54,8 @@ namespace fenrebex.Pages {
         protected global::System.Web.UI.WebControls.TextBox txtDebt_DueDate;
         
         protected global::System.Web.UI.WebControls.GridView grdData1;
+        
+        protected global::System.Web.UI.WebControls.Literal ltrScripts;
     }
 }
 #pragma warning restore 1591

@@ -63,7 +63,7 @@ namespace fenrebex.Pages
                 if (i == 0) myTable = (DataTable)RetStatusCls.AddNew_Status(Tran_Id);
                 else myTable = new DataTable();
 
-                if (i == 1) { myTable.TableName = "Table1"; ds.Tables.Add(myTable); }
+                myTable.TableName = i == 0 ? "Table" : "Table1"; ds.Tables.Add(myTable);
 
             }
             return ds;

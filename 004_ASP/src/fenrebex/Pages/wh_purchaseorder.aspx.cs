@@ -21,9 +21,9 @@ namespace fenrebex.Pages
             // Builds the column script only on the first request, not on postbacks.
             if (!Page.IsPostBack)
             {
-                if (Session["USER_ID"] == null)
+                if (Session["UserID"] == null)
                 {
-                    Response.Redirect("login-adminlte.aspx");
+                    Response.Redirect("~/Pages/Login_BK.aspx");
                     return;
                 }
                 helper.PageLoad(this);

@@ -1,29 +1,25 @@
-<%@ Page AutoEventWireup="true" CodeBehind="WH_PurchaseOrder.aspx.cs" Inherits="fenrebex.Pages.WH_PurchaseOrder" Language="C#" %>
+<%@ Page MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_PurchaseOrder.aspx.cs" Inherits="fenrebex.Pages.WH_PurchaseOrder" Language="C#" %>
 
 <%@ Register Assembly="System.Web.Extensions, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31BF3856AD364E35" Namespace="System.Web.UI" TagPrefix="asp" %>
 <%@ Register Assembly="System.Web.DataVisualization, Version=4.0.0.0, Culture=neutral, PublicKeyToken=31BF3856AD364E35" Namespace="System.Web.UI.DataVisualization.Charting" TagPrefix="asp" %>
 <%@ Register Assembly="CKEditor.NET" Namespace="CKEditor.NET" TagPrefix="CKEditor" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="cc1" %>
-<%@ Register Assembly="fenrebex" Namespace="fenrebex.ControlsLibrary.UIToolbarButton" TagPrefix="fenreBex" %>
-<%@ Register Assembly="App_global.asax" Namespace="base" TagPrefix="base" %>
 <%@ Register Assembly="Microsoft.ReportViewer.WebForms, Version=15.0.0.0, Culture=neutral, PublicKeyToken=89845dcd8080cc91" Namespace="Microsoft.Reporting.WebForms" TagPrefix="rsweb" %>
 
-<%@ Import Namespace="fenrebex.Library" %>
-<%@ Import Namespace="fenrebex.Library.ECR" %>
 <%@ Import Namespace="System.Data" %>
 <%@ Import Namespace="System.Globalization" %>
 <%@ Import Namespace="System.Web" %>
 <%@ Import Namespace="System.Web.UI" %>
 <%@ Import Namespace="System.Web.UI.WebControls" %>
-<%@ Import Namespace="System.Web.UI.WebControls.Expressions" %>
 <%@ Import Namespace="System.Web.Services" %>
 <%@ Import Namespace="System.Web.Script.Serialization" %>
-<%@ Import Namespace="System.Web.Extensions" %>
 <%@ Import Namespace="System.Runtime.Serialization" %>
 <%@ Import Namespace="System.Web.Security" %>
 <%@ Import Namespace="System.Net" %>
 <%@ Import Namespace="System.ComponentModel" %>
 
+<asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
+<asp:Literal ID="ltrScripts" runat="server" />
 <div class="">
     <asp:HiddenField ID="hdtable" runat="server" />
     <asp:HiddenField ID="hdsp" runat="server" />
@@ -226,6 +222,7 @@
                                                 <div class="input-group-append d-none">
                                                     <button class="btn btn-xs btn-outline-primary" type="button" onclick="get_data('PRCAT',this);"><i class="fa  fa-xs fa-plus"></i></button>
                                                 </div>
+                                            </div>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Tên hàng" ItemStyle-Width="20%">
@@ -249,3 +246,13 @@
                                             <asp:TextBox ID="txtQnty" onfocus="SetCursorToTextEnd(this.id);" CssClass="form-control form-control-sm quantity  text-right" EnableViewState="true" Text='<%# Server.HtmlDecode(Eval("Qnty", "{0:n2}").ToString()) %>' runat="server" />
                                         </ItemTemplate>
                                     </asp:TemplateField>
+                                </Columns>
+                            </asp:GridView>
+                        </div>
+                    </div>
+                </div>
+            </div>
+        </div>
+    </div>
+</div>
+</asp:Content>

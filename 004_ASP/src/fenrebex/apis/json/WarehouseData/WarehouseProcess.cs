@@ -1,0 +1,7 @@
+namespace fenrebex.apis.json.WarehouseData
+{
+    /// <summary>The warehouse process the purchase-order page holds; the page calls none of its members.</summary>
+    public class WarehouseProcess
+    {
+    }
+}
