@@ -211,5 +211,24 @@ namespace fenrebex.Tests
             more.CopyTo(all, fields.Length);
             return all;
         }
+
+        [Fact]
+        public async Task TestReportSettingAsksForTheCodeThenKeepsTheTemplateItsFileAndFields()
+        {
+            int code = new Random().Next(100000, 999999999);
+            const string page = "/Pages/TestReportSetting.aspx";
+            string folder = Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Templates", code.ToString());
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("Nhập mã (số) và tên báo cáo.", await browser.Post(page, Content + "txtCode", "", Content + "txtReportName", "Phiếu", Content + "btSave", ""));
+            string html = await browser.PostFile(page, Content + "fu_File", "phieu.docx", new byte[] { 0x50, 0x4B }, Content + "txtCode", code.ToString(), Content + "txtReportName", "Phiếu " + code,
+                Content + "ddlOfficeID", "1", Content + "gvData$ctl02$txtField_Report", "«CustName»", Content + "gvData$ctl02$txtField_Value", "CustName", Content + "btSave", "");
+            Assert.Contains("Lưu dữ liệu thành công", html);
+            Assert.True(File.Exists(Path.Combine(folder, "phieu.docx")));
+            Assert.Equal("CustName", Site.Sql("SELECT Field_Value FROM tbl_ReportTemplate WHERE Code = @p0 AND Field_Report = N'«CustName»'", code));
+            await browser.Get(page);
+            Assert.Contains("value=\"Phiếu " + code + "\"", await browser.Post(page, Content + "hdnCode", code.ToString(), Content + "btSearch", ""));
+            Directory.Delete(folder, true);
+        }
     }
 }

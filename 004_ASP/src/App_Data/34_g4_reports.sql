@@ -425,6 +425,130 @@ BEGIN
 END
 GO
 
+-- TestReportSetting: the report templates (cls_ReportTemplateMaster), the fields the Word report
+-- builder fills from each (cls_ReportTemplate; proc_GetFormatCommon reads them) and their files per
+-- language (cls_ReportTemplate_lang).
+CREATE TABLE dbo.tbl_ReportTemplateMaster (
+    OfficeID nvarchar(50) NULL,
+    Code int NOT NULL PRIMARY KEY,
+    ReportName nvarchar(200) NOT NULL,
+    PathFile nvarchar(500) NULL,
+    XsltFile nvarchar(500) NULL,
+    ReportType nvarchar(50) NULL,
+    Dscription nvarchar(500) NULL,
+    Status nvarchar(10) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+CREATE TABLE dbo.tbl_ReportTemplate (
+    OfficeID nvarchar(50) NULL,
+    Code int NOT NULL,
+    Line int NOT NULL,
+    Field_Report nvarchar(500) NOT NULL,
+    Field_Value nvarchar(200) NULL,
+    Field_Type nvarchar(50) NULL,
+    table_id nvarchar(50) NULL,
+    rowid nvarchar(50) NULL,
+    Row_Repeated nvarchar(1) NULL,
+    PRIMARY KEY (Code, Line)
+)
+GO
+CREATE TABLE dbo.tbl_ReportTemplate_lang (
+    OfficeID nvarchar(50) NULL,
+    Code int NOT NULL,
+    Lang_Code nvarchar(10) NOT NULL,
+    PathFile nvarchar(500) NULL,
+    XsltFile nvarchar(500) NULL,
+    PRIMARY KEY (Code, Lang_Code)
+)
+GO
+CREATE TABLE dbo.tbl_ReportLanguage (
+    Lang_Code nvarchar(10) NOT NULL PRIMARY KEY,
+    Lang_Name nvarchar(100) NOT NULL
+)
+GO
+INSERT INTO tbl_ReportLanguage (Lang_Code, Lang_Name) VALUES (N'VN', N'Tiếng Việt'), (N'EN', N'English'), (N'MUL', N'Multilingual')
+GO
+CREATE PROCEDURE dbo.ReportTemplate_Langs
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Lang_Code, Lang_Name FROM tbl_ReportLanguage ORDER BY Lang_Code;
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplateMaster_List
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, ReportName, ISNULL(PathFile, '') AS PathFile FROM tbl_ReportTemplateMaster ORDER BY Code;
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplateMaster_Get @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(OfficeID, '') AS OfficeID, Code, ReportName, ISNULL(PathFile, '') AS PathFile, ISNULL(XsltFile, '') AS XsltFile,
+           ISNULL(ReportType, '') AS ReportType, ISNULL(Dscription, '') AS Dscription, ISNULL(CreatedBy, '') AS CreatedBy,
+           CONVERT(nvarchar(30), CreatedOn, 120) AS CreatedOn, ISNULL(LatestUpdatedBy, '') AS LatestUpdatedBy,
+           CONVERT(nvarchar(30), LatestUpdatedOn, 120) AS LatestUpdatedOn
+    FROM tbl_ReportTemplateMaster WHERE CAST(Code AS nvarchar(50)) = @Code;
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplateMaster_Save @OfficeID nvarchar(50), @Code int, @ReportName nvarchar(200), @PathFile nvarchar(500),
+    @XsltFile nvarchar(500), @ReportType nvarchar(50), @Dscription nvarchar(500), @UserID nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM tbl_ReportTemplateMaster WHERE Code = @Code)
+        UPDATE tbl_ReportTemplateMaster SET OfficeID = @OfficeID, ReportName = @ReportName, PathFile = @PathFile, XsltFile = @XsltFile,
+            ReportType = @ReportType, Dscription = @Dscription, LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE()
+        WHERE Code = @Code;
+    ELSE
+        INSERT INTO tbl_ReportTemplateMaster (OfficeID, Code, ReportName, PathFile, XsltFile, ReportType, Dscription, Status, CreatedBy, CreatedOn)
+        VALUES (@OfficeID, @Code, @ReportName, @PathFile, @XsltFile, @ReportType, @Dscription, 'A', @UserID, GETDATE());
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplate_Fields @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(Code AS nvarchar(50)) AS Code, Field_Report, ISNULL(Field_Value, '') AS Field_Value, ISNULL(Field_Type, '') AS Field_Type,
+           ISNULL(table_id, '') AS table_id, ISNULL(rowid, '') AS rowid, ISNULL(Row_Repeated, 'N') AS Row_Repeated
+    FROM tbl_ReportTemplate WHERE CAST(Code AS nvarchar(50)) = @Code ORDER BY Line;
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplate_DeleteFields @Code int
+AS
+BEGIN
+    DELETE FROM tbl_ReportTemplate WHERE Code = @Code;
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplate_SaveField @OfficeID nvarchar(50), @Code int, @Line int, @Field_Report nvarchar(500), @Field_Value nvarchar(200),
+    @Field_Type nvarchar(50), @table_id nvarchar(50), @rowid nvarchar(50), @Row_Repeated nvarchar(1)
+AS
+BEGIN
+    INSERT INTO tbl_ReportTemplate (OfficeID, Code, Line, Field_Report, Field_Value, Field_Type, table_id, rowid, Row_Repeated)
+    VALUES (@OfficeID, @Code, @Line, @Field_Report, @Field_Value, @Field_Type, @table_id, @rowid, @Row_Repeated);
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplate_LangFiles @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(Code AS nvarchar(50)) AS Code, Lang_Code, ISNULL(PathFile, '') AS PathFile, ISNULL(XsltFile, '') AS XsltFile
+    FROM tbl_ReportTemplate_lang WHERE CAST(Code AS nvarchar(50)) = @Code ORDER BY Lang_Code;
+END
+GO
+CREATE PROCEDURE dbo.ReportTemplate_SaveLang @OfficeID nvarchar(50), @Code int, @Lang_Code nvarchar(10), @PathFile nvarchar(500), @XsltFile nvarchar(500)
+AS
+BEGIN
+    DELETE FROM tbl_ReportTemplate_lang WHERE Code = @Code AND Lang_Code = @Lang_Code;
+    INSERT INTO tbl_ReportTemplate_lang (OfficeID, Code, Lang_Code, PathFile, XsltFile) VALUES (@OfficeID, @Code, @Lang_Code, @PathFile, @XsltFile);
+END
+GO
+
 -- Menu of the G4 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
@@ -437,7 +561,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1407', N'eSign Report', N'Report sending', N'14', N'~/Pages/ReportSending.aspx', N'ReportSending', 7),
     (N'1408', N'Lịch sử báo cáo', N'Report history', N'14', N'~/Pages/ReportHistory.aspx', N'ReportHistory', 8),
     (N'1409', N'LIMS Charts', N'LIMS Charts', N'14', N'~/Pages/LIMSReport.aspx', N'LIMSReport', 9),
-    (N'1410', N'Cài đặt Truy vấn, Báo cáo', N'Query report setting', N'14', N'~/Pages/QueryReportSetting.aspx', N'QueryReportSetting', 10)
+    (N'1410', N'Cài đặt Truy vấn, Báo cáo', N'Query report setting', N'14', N'~/Pages/QueryReportSetting.aspx', N'QueryReportSetting', 10),
+    (N'1411', N'Cập nhật Báo cáo phân tích', N'Report templates', N'14', N'~/Pages/TestReportSetting.aspx', N'TestReportSetting', 11)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO

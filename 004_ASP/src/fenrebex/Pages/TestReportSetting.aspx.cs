@@ -3,8 +3,6 @@ using DataAccess;
 using DocumentFormat.OpenXml.Spreadsheet;
 using DocumentFormat.OpenXml.Wordprocessing;
 using ExportLib;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Data.SqlClient;
 using System.Security.Cryptography.X509Certificates;
 using System.Web;

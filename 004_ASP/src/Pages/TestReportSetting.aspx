@@ -272,7 +272,7 @@
                     <div class="card-body m-0 p-0">
                         <div class="table-responsive" style="height: 70vh!important;">
                             <asp:GridView ID="gvTemplateMaster" runat="server" AutoGenerateColumns="false" EnableModelValidation="true"
-                                HorizontalAlign="Center" Width="100%" AllowCustomPaging="true" AllowPaging="true" PageSize="15"
+                                HorizontalAlign="Center" Width="100%" AllowPaging="true" PageSize="15"
                                 HeaderStyle-CssClass="iGridViewHeader" CssClass="table table-bordered table-hover table-sm   w-100"
                                 OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="true" BackColor="#284775" />
