@@ -5,6 +5,10 @@
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
 <script type="text/javascript">
+        // The worksheet link opens the verification page with the encrypted worksheet and client.
+        function OpenHyperLink(id, page) {
+            window.location.href = page + '.aspx?id=' + encodeURIComponent(id);
+        }
             $(document).ready(function () {
                 $("#hbtSearch").click(function () {
                         $('#<%= btGetData.ClientID %>').click();
