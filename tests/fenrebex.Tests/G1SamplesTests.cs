@@ -423,5 +423,131 @@ namespace fenrebex.Tests
             Assert.Contains("Đã xóa " + full, html);
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_ReceivingSample WHERE FullReceivingNo = @p0", full)));
         }
+            const string Receiving = "/Pages/SampleReceiving.aspx";
+
+        /// <summary>Adds a receiving of two samples for a new customer name on the receiving page, finds it and selects it.</summary>
+        static async Task<(Site.Browser browser, string code, string customer, string html)> SelectedReceiving()
+        {
+            Site.Browser browser = await Open(Receiving);
+            string customer = NewName("KH ");
+            string html = await browser.Post(Receiving, F + "ddlLine", "Vi sinh", F + "txtCustName", customer, F + "txtNumberOfSample", "2",
+                F + "txtAttn", "Ms A", F + "txtReceivingTime", "14/12/2026 08:30", F + "btAdd", "Thêm");
+            Assert.Contains("Saving Successfully", html);
+            await browser.Post(Receiving, F + "txtFilterCustName", customer, F + "btSearch", "Tìm kiếm");
+            html = await browser.Post(Receiving, "__EVENTTARGET", F + "gvList", "__EVENTARGUMENT", "Select$0");
+            string code = Convert.ToString(Site.Sql("SELECT Code FROM SampleReceivingHead WHERE CustName = @p0", customer));
+            return (browser, code, customer, html);
+        }
+
+        static string ReceivingNo(string code)
+        {
+            return (string)Site.Sql("SELECT ReceivingNo FROM SampleReceivingHead WHERE Code = @p0", Convert.ToInt32(code));
+        }
+
+        [Fact]
+        public async Task SampleReceivingAddsReceivingsWithTheirSamplesListsAndOpensThem()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            Assert.Equal(customer, Field(html, "txtCustName"));
+            Assert.Equal("14/12/2026 08:30:00", Field(html, "txtReceivingTime"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingLN WHERE Code = @p0 AND LotNo LIKE 'RC%'", Convert.ToInt32(code))));
+            await browser.Post(Receiving, F + "ddlLine", "Hoa", F + "txtCustName", customer, F + "txtNumberOfSample", "1", F + "txtReceivingTime", "14/12/2026 09:00", F + "btAdd", "Thêm");
+            html = await browser.Post(Receiving, F + "txtFilterCustName", customer, F + "btSearch", "Tìm kiếm");
+            Assert.Equal(2, Regex.Matches(html, "<td>Hoa</td>|<td>Vi sinh</td>").Count);
+            Assert.Contains(ReceivingNo(code), html);
+        }
+
+        [Fact]
+        public async Task SampleReceivingSavesTheSelectedReceivingAsItsNextVersion()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            string number = ReceivingNo(code);
+            html = await browser.Post(Receiving, F + "ddlLine", "Vi sinh", F + "txtCustName", customer, F + "txtNumberOfSample", "3", F + "txtAttn", "Mr B",
+                F + "txtReceivingTime", "14/12/2026 10:15", F + "txtDisposalTime", "31/12/2026", F + "btSave", "Lưu");
+            Assert.Contains("Saving Successfully", html);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT ReceivingEditTimes FROM SampleReceivingHead WHERE ReceivingNo = @p0 AND Attn = 'Mr B' AND NumberOfSample = 3", number)));
+        }
+
+        [Fact]
+        public async Task SampleReceivingCopiesTheSelectedReceivingForToday()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            html = await browser.Post(Receiving, F + "txtNumberOfSample", "2", F + "txtReceivingTime", "11:00", F + "btCopy", "Sao chép");
+            Assert.Contains("Copy Successfully", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead WHERE CustName = @p0", customer)));
+        }
+
+        [Fact]
+        public async Task SampleReceivingCopiesWithDelayUnderTheNumberGiven()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            html = await browser.Post(Receiving, F + "hdnCopyOption", "Delay", F + "hdnRowClick", code, F + "txtCustName", customer, F + "txtReceivingNo", "", F + "tbCopy", "x");
+            Assert.Contains("Please input recieving number.", html);
+            string number = NewName("CP");
+            html = await browser.Post(Receiving, F + "hdnCopyOption", "Delay", F + "hdnRowClick", code, F + "txtCustName", customer, F + "txtReceivingNo", number,
+                F + "txtReceivingTime", "11:00", F + "tbCopy", "x");
+            Assert.Contains("Copy Successfully", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingLN WHERE ReceivingNo = @p0", number)));
+        }
+
+        [Fact]
+        public async Task SampleReceivingDeletesTheSelectedReceivingAndItsSamples()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            await browser.Post(Receiving, F + "btDelete", "Xóa");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead WHERE Code = @p0", Convert.ToInt32(code))));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingLN WHERE Code = @p0", Convert.ToInt32(code))));
+        }
+
+        [Fact]
+        public async Task SampleReceivingFindsTheCustomersName()
+        {
+            string customer = NewName("Cust ");
+            int custID = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(CustID), 0) + 1 FROM tbl_Customer"));
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName) VALUES (@p0, @p1)", custID, customer);
+            Site.Browser browser = await Open(Receiving);
+            string html = await browser.Post(Receiving, F + "hdnCustID", custID.ToString(), F + "btGetCustName", "Lấy tên KH");
+            Assert.Equal(customer, Field(html, "txtCustName"));
+        }
+
+        [Fact]
+        public async Task SampleReceivingPrintsTheLabelOfTheSelectedReceiving()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            string number = ReceivingNo(code);
+            html = await browser.Post(Receiving, F + "btPrintLabel", "In nhãn");
+            Assert.Contains("window.open('/Reports/Sample/" + number + ".pdf'", html);
+            Assert.StartsWith("%PDF", await browser.Get("/Reports/Sample/" + number + ".pdf"));
+        }
+
+        [Fact]
+        public async Task SampleReceivingListsTheSamplesOfAPeriod()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            html = await browser.Post(Receiving, F + "btLN", "Lịch mẫu");
+            html = await browser.Post(Receiving, F + "txtFromDate", "", F + "btGo", "Xem");
+            Assert.Contains("Wrong start date", html);
+            html = await browser.Post(Receiving, F + "ddlLine", "Vi sinh", F + "txtCustName", customer, F + "txtFromDate", "13/12/2026", F + "txtToDate", "14/12/2026", F + "btGo", "Xem");
+            string number = ReceivingNo(code);
+            Assert.Contains(number + "-1", html);
+            Assert.Contains(number + "-2", html);
+        }
+
+        [Fact]
+        public async Task SampleReceivingCreatesAnEmptyReceivingForALineAndCustomer()
+        {
+            Site.Browser browser = await Open(Receiving);
+            string customer = NewName("KH ");
+            await browser.Post(Receiving, F + "ddlLine", "Hoa", F + "txtCustName", customer, F + "btMerge", "Tạo mới");
+            Assert.Equal("Hoa", Site.Sql("SELECT Line FROM SampleReceivingHead WHERE CustName = @p0 AND Status = 'TR0'", customer));
+        }
+
+        [Fact]
+        public async Task SampleReceivingRecallsAReceivingForChange()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            html = await browser.Post(Receiving, F + "txtAttn", "Recalled", F + "btRecall", "Thu hồi");
+            Assert.Equal("Recalled", Site.Sql("SELECT Attn FROM SampleReceivingHead WHERE Code = @p0 AND ReceivingEditTimes = 1", Convert.ToInt32(code)));
+        }
     }
 }

@@ -11,7 +11,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1108', N'Thông tin mẫu theo khách hàng', N'Sample specify fields', N'11', N'~/Pages/SampleSpecifyFields.aspx', N'SampleSpecifyFields', 8),
     (N'1109', N'Nhóm thông tin mở rộng TRF', N'TRF groups', N'11', N'~/Pages/CUS_ServicesRequst_Advance_Config.aspx', N'CUS_ServicesRequst_Advance_Config', 9),
     (N'1110', N'Định nghĩa thông tin mở rộng TRF', N'TRF extended fields', N'11', N'~/Pages/CUS_ServicesRequest_Advance.aspx', N'CUS_ServicesRequest_Advance', 10),
-    (N'1111', N'Nhận mẫu nông sản', N'AG sample receiving', N'11', N'~/Pages/AG_SampleReceiving.aspx', N'AG_SampleReceiving', 11)
+    (N'1111', N'Nhận mẫu nông sản', N'AG sample receiving', N'11', N'~/Pages/AG_SampleReceiving.aspx', N'AG_SampleReceiving', 11),
+    (N'1112', N'Nhận mẫu', N'Sample receiving', N'11', N'~/Pages/SampleReceiving.aspx', N'SampleReceiving', 12)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'11' OR ParentID = N'11'
 GO

@@ -144,7 +144,6 @@ namespace fenrebex.Pages
             btCopy.Visible = false;
             btRecall.Visible = false;
             btReupdate.Visible=false;
-            hdnCode.Value = "";
             hdnReceivingNo.Value = "";
 
             hdnLine.Value = "";
@@ -236,7 +235,7 @@ namespace fenrebex.Pages
             AuthenticationHelper.IsAuthenticate(3);
 
             sqlStr = "usp_SampleReceiving_SavingLN";
-            DataProvider.ExecuteNonQuery(sqlStr, new object[] { hdnReceivingNo.Value, ddlLine.SelectedValue,hdnDocNum.Value, hdnCustID.Value, txtCustName.Text, ((Converter.convertDateTime(txtReceivingTime.Text + ":00", "dd/MM/yyyy HH:mm:ss"))), ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))), Converter.convertDBNull(txtNumberOfSample.Text.Trim()), Converter.convertDBNull(txtAttn.Text.Trim()), Session["Username"].ToString(), Converter.convertDBNull(Session["FullName"].ToString()), 1, Converter.convertDBNull(hdn_Sale_UserName.Value.Trim()), Converter.convertDBNull(hdn_Sale_FullName.Value.Trim()) });
+            DataProvider.ExecuteNonQuery(sqlStr, new object[] { hdnReceivingNo.Value, ddlLine.SelectedValue,hdnDocNum.Value, hdnCustID.Value, txtCustName.Text, ((Converter.convertDateTime(txtReceivingTime.Text + ":00", "dd/MM/yyyy HH:mm:ss"))), ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))), Converter.convertDBNull(txtNumberOfSample.Text.Trim()), Converter.convertDBNull(txtAttn.Text.Trim()), Session["Username"].ToString(), Converter.convertDBNull(Session["FullName"].ToString()), Converter.convertDBNull(hdn_Sale_UserName.Value.Trim()), Converter.convertDBNull(hdn_Sale_FullName.Value.Trim()), 1 });
 
             sqlStr = "Select Top 1 Code from SampleReceivingHead Order by CreateTime Desc";
             hdnCode.Value = DataProvider.ExecuteScalar(sqlStr).ToString();
@@ -379,6 +378,7 @@ namespace fenrebex.Pages
 
         protected void btClear_Click(object sender, EventArgs e)
         {
+            hdnCode.Value = "";
             loadControls();
             loadLN();
             loadHistory();
