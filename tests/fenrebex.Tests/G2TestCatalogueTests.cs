@@ -257,5 +257,80 @@ namespace fenrebex.Tests
             Assert.Equal("250,000", Value(html, "txtPrice"));
             Assert.Contains("Cadimi (Cd) " + name, WebUtility.HtmlDecode(html));
         }
+        [Fact]
+        public async Task LimsServiceIsAddedFoundUpdatedAndAnEmptyNameRefused()
+        {
+            const string page = "/Pages/LIMS_Services.aspx";
+            string name = NewName("Vi sinh ");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtName", "", F + "txtNameOnReport", "", F + "txtValue", "", F + "btSave", "Save");
+            Assert.Contains("Vui lòng nhập đủ thông tin bắt buộc.", html);
+            html = await browser.Post(page, F + "txtName", name, F + "txtNameOnReport", name, F + "txtValue", "24", F + "ddlOfficeID", "1",
+                F + "ddlStatus", "Active", F + "ddlOtherYN", "N", F + "ddlGroup", "Testing", F + "btSave", "Save");
+            Assert.Contains("Lưu dữ liệu thành công", html);
+
+            html = await browser.Post(page, F + "txtName", name.ToUpper(), F + "ddlOfficeID", "1", F + "btSearch", "Search");
+            Match code = Regex.Match(html, "getCode\\('(\\d+)'\\)");
+            Assert.True(code.Success);
+            await browser.Post(page, F + "hdnCode", code.Groups[1].Value, F + "txtName", name, F + "txtNameOnReport", name, F + "txtValue", "48",
+                F + "ddlOfficeID", "1", F + "btSave", "Save");
+            Assert.Equal(48m, Convert.ToDecimal(Site.Sql("SELECT Value FROM LIMS_Menu WHERE Code = @p0", int.Parse(code.Groups[1].Value))));
+        }
+        [Fact]
+        public async Task RegulationsAreSavedUnderCodesOfTheirOwnAndTheirLinesEdited()
+        {
+            const string page = "/Pages/LIMS_Regulations.aspx";
+            string first = NewName("QCVN 8-2 "), second = NewName("QCVN 01 ");
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string name in new string[] { first, second })
+            {
+                await browser.Get(page);
+                await browser.Post(page, F + "txtName", name, F + "ddlOfficeID", "1", F + "txtAlias", name.Substring(0, 8), F + "btSave", "Lưu");
+            }
+            string code = Convert.ToString(Site.Sql("SELECT Code FROM Lab_Regulations WHERE Name = @p0", first));
+            Assert.NotEqual(code, Convert.ToString(Site.Sql("SELECT Code FROM Lab_Regulations WHERE Name = @p0", second)));
+
+            Site.Sql("INSERT INTO Lab_Regulations (Code, Name, NameOnReport, [Order], IsActive) VALUES (@p0, 'Pb', 'Chì', 1, 1)", code);
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "btSearch", "Tìm kiếm");
+            Assert.Equal("QCVN 8-2", Value(html, "txtAlias"));
+            await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "gv_lab_regulation1$ctl02$txtName", "Pb tổng",
+                F + "gv_lab_regulation1$ctl02$txtNameOnReport", "Chì tổng", F + "gv_lab_regulation1$ctl02$txtOrder", "2", F + "btSave", "Lưu");
+            Assert.Equal("Chì tổng", Site.Sql("SELECT NameOnReport FROM Lab_Regulations WHERE Code = @p0 AND [Order] = 2", code));
+        }
+        [Fact]
+        public async Task WorkSheetIsOpenedNarrowedToATestAndSubmitted()
+        {
+            const string page = "/Pages/WorkSheet.aspx";
+            string ws = NewName("WSG"), receiving = ws + "R", lead = NewName("PB"), cadmium = NewName("CD");
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, ReceivingTime, SampleStatus, WorkSheetNo) VALUES ('1', '2026', @p0, 'C1', GETDATE(), 'R', @p1)", receiving, ws);
+            Site.Sql("INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, Description) VALUES ('1', @p0, @p1, 'Nước mắm')", receiving, ws + "IH");
+            foreach (string test in new string[] { lead, cadmium })
+            {
+                Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department) VALUES ('1', @p0, @p0, 'LAB')", test);
+                Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, MethodName) VALUES ('1', @p0, @p1, @p2, 'M1', 'AOAC')", ws, receiving, test);
+            }
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "btGenerate", "Generate");
+            Assert.Contains("Vui lòng chọn worksheet.", html);
+            html = await browser.Post(page, F + "txtRegistrationNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(receiving, html);
+            html = await browser.Post(page, F + "hdnWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains(lead, html);
+            Assert.Contains(cadmium, html);
+
+            html = await browser.Post(page, F + "hdnOption", "PAR", F + "btGetData", "");
+            string box = Regex.Match(html, "name=\"(" + Regex.Escape(F) + "ckParameter\\$\\d+)\" value=\"" + cadmium + "\"").Groups[1].Value;
+            html = await browser.Post(page, box, cadmium, F + "btGenerate", "Generate");
+            Assert.DoesNotContain(lead, html.Substring(html.IndexOf("gvTest\"")));
+            Assert.Contains(cadmium, html);
+            await browser.Post(page, F + "btSubmit", "Submit WS");
+            Assert.Equal("WorkSheet Generated", Site.Sql("SELECT SampleStatus FROM tbl_ReceivingSample WHERE WorkSheetNo = @p0", ws));
+            html = await browser.Post(page, "__EVENTTARGET", F + "lkPreview", "__EVENTARGUMENT", "");
+            Assert.Equal("/CheckingPopup.aspx", browser.Url);
+            Assert.Contains(cadmium, html);
+        }
     }
 }

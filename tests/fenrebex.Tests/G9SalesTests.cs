@@ -240,5 +240,110 @@ namespace fenrebex.Tests
             Assert.Contains("Đã hủy bảng giá " + code, await browser.Post(PriceList, Content + "btCal", "Cancel"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SL_Price1 WHERE Code = @p0", code)));
         }
+
+        const string ItemsClients = "/Pages/WH_Items_Clients.aspx";
+
+        /// <summary>The name of the grid box or tick (ending in the suffix) in the row of the good named.</summary>
+        static string RowField(string html, string itemName, string suffix)
+        {
+            foreach (string row in html.Split(new[] { "<tr" }, StringSplitOptions.None))
+                if (row.Contains(">" + itemName + "<"))
+                    return System.Text.RegularExpressions.Regex.Match(row, "name=\"([^\"]*" + suffix + ")\"").Groups[1].Value;
+            return null;
+        }
+
+        [Fact]
+        public async Task ItemsPriceListSavesThePricesOfTheCategoryAndDeletesGoodsNotOnAnOrder()
+        {
+            int cat = Unique(), a = Unique(), b = Unique();
+            string nameA = "Valve " + a, nameB = "Hose " + b;
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'pcs', 10, 8, @p3, 'Fittings', '1')", a, "V" + a, nameA, cat);
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'm', 20, 8, @p3, 'Fittings', '1')", b, "H" + b, nameB, cat);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code) VALUES (@p0, 1, @p1)", b, b);
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(ItemsClients, await browser.Get("/Default.aspx"));
+            await browser.Get(ItemsClients);
+            string html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), Content + "btLoad_Cat", "Gets");
+            Assert.Contains(">" + nameA + "<", html);
+            Assert.Contains(">" + nameB + "<", html);
+            Assert.DoesNotContain(">Widget ", html);
+
+            html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameA, "txtPrice"), "15.5",
+                RowField(html, nameA, "txtVAT_RT"), "10", RowField(html, nameA, "txtDiscount_RT"), "0.05", RowField(html, nameA, "txtOrder"), "2",
+                RowField(html, nameB, "txtPrice"), "", Content + "btSave", "Save");
+            Assert.Equal(15.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.Equal(10m, Convert.ToDecimal(Site.Sql("SELECT VAT_RT FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT [Order] FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.Equal(20m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", b)));
+            Assert.Contains("15.50", html);
+
+            Assert.Contains("không xoá được", await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameB, "ckSelect_DEL"), "on", Content + "btDelGood", "Delete"));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CAT1 WHERE Code = @p0", b)));
+            html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameA, "ckSelect_DEL"), "on", Content + "btDelGood", "Delete");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.DoesNotContain(">" + nameA + "<", html);
+            Assert.Contains(">" + nameB + "<", html);
+        }
+
+        const string Revenue = "/Pages/WH_Sales_Revenue.aspx", Body = "ctl00$ContentPlaceHolder1$";
+
+        [Fact]
+        public async Task SalesRevenueSumsTheOrdersOfTheYearAndSavesTheTickedRows()
+        {
+            int n = Unique();
+            string owner = "sale" + n, customer = "Client " + n;
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, OfficeID) VALUES (@p0, @p1, 1)", owner, "Seller " + n);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, TrDate, Owner, CustName, Amt_Total) VALUES ('1', @p0, '2031-03-05', @p1, @p2, 1000)", n, owner, customer);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, TrDate, Owner, CustName, Amt_Total) VALUES ('1', @p0, '2031-03-20', @p1, @p2, 500)", n + 1, owner, customer);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, TrDate, Owner, CustName, Amt_Total) VALUES ('1', @p0, '2031-07-01', @p1, @p2, 250)", n + 2, owner, customer + "B");
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(Revenue, await browser.Get("/Default.aspx"));
+            await browser.Get(Revenue);
+            string[] filter = { Body + "ddlTrYear", "2031", Body + "ddlOfficeID", "1", Body + "ddlOwner", owner };
+            string html = await browser.Post(Revenue, With(filter, Body + "btSearch", "Tìm kiếm"));
+            Assert.Contains(">Tháng 3<", html);
+            Assert.Contains("value=\"1,500.00\"", html);
+            Assert.Contains(customer + "B", html);
+            Assert.Contains("250.00", html);
+
+            string row = Body + "gvRevenue$ctl02$";
+            Assert.Contains("Doanh số không hợp lệ", await browser.Post(Revenue, With(filter, row + "ckSelect", "on", row + "txtMar", "abc", Body + "btSave", "Ghi")));
+            html = await browser.Post(Revenue, With(filter, row + "ckSelect", "on", row + "txtMar", "2,000.00", row + "txtJul", "250", Body + "btSave", "Ghi"));
+            Assert.Equal(2000m, Convert.ToDecimal(Site.Sql("SELECT [Mar] FROM tbl_SalesRevenue WHERE Owner = @p0 AND TrYear = '2031'", owner)));
+            Assert.Contains("value=\"2,000.00\"", html);
+        }
+
+        [Fact]
+        public async Task ItemsPriceListShowsTheGoodsOfTheCategoryForTheClientPicked()
+        {
+            int cat = Unique(), item = Unique(), client = Unique();
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'pcs', 5, @p3, 'Seals', '1')", item, "S" + item, "Seal " + item, cat);
+
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ItemsClients);
+            string html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), Content + "hdnOptions", "SUP",
+                Content + "hdnCode_Sup", client.ToString(), Content + "hdn_r_index", "0", Content + "btGet", "Gets");
+            Assert.Contains(">Seal " + item + "<", html);
+            Assert.Contains(">" + client + "<", html);
+        }
+
+        [Fact]
+        public async Task SalesRevenueOfALockedMonthCannotBeSaved()
+        {
+            string period = DateTime.Now.ToString("yyyy-MM");
+            Site.Sql("INSERT INTO tbl_LockPeriod (Period, LockYN) VALUES (@p0, 'Y')", period);
+            try
+            {
+                Site.Browser browser = await Site.LoggedIn();
+                Assert.DoesNotContain("name=\"" + Body + "btSave\"", await browser.Get(Revenue));
+            }
+            finally
+            {
+                Site.Sql("DELETE FROM tbl_LockPeriod WHERE Period = @p0", period);
+            }
+            Assert.Contains("name=\"" + Body + "btSave\"", await (await Site.LoggedIn()).Get(Revenue));
+        }
     }
 }
