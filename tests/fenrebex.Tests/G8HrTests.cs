@@ -143,5 +143,84 @@ namespace fenrebex.Tests
             Assert.Contains("Người tạo:", await browser.Post("/Pages/HR_Payslip.aspx", Content + "btSave", "Save"));
             Assert.Contains("Người tạo:", await browser.Post("/Pages/HR_Payslip.aspx", Content + "btSearch", "Search"));
         }
+
+        const string DaysOff = "/Pages/HR_Days_Off.aspx";
+
+        /// <summary>The postback target of the grid's link of the kind (lkEdit, lkDelete) on the row of the name.</summary>
+        static string RowLink(string html, string name, string link)
+        {
+            int at = html.IndexOf(name + "<", StringComparison.Ordinal);
+            Assert.True(at > 0, name + " is not listed");
+            int end = html.IndexOf("$" + link + "&#39;", html.LastIndexOf("<tr", at, StringComparison.Ordinal), StringComparison.Ordinal) + 1;
+            int start = html.LastIndexOf("ctl00$ContentPlaceHolderHome$gvAuditType$", end, StringComparison.Ordinal);
+            return html.Substring(start, end + link.Length - start);
+        }
+
+        static void DayOff(string code, string name, int minutes)
+        {
+            Site.Sql("INSERT INTO Hrc_HolidaySetting (DayCode, OfficeID, Name, DayType, Status, DayOrder, CreatedBy, CreatedOn) VALUES (@p0, '1', @p1, 'OFF', 'Y', 1, 'admin', DATEADD(minute, @p2, GETDATE()))", code, name, minutes);
+        }
+
+        [Fact]
+        public async Task DaysOffRefusesEmptyFieldsAndTakenCodesAndSavesNewDays()
+        {
+            string code = Unique(), name = "DO" + Unique();
+            Site.Browser browser = await FromMenu(DaysOff);
+            Assert.Contains("Please enter the code.\\nPlease enter the name.", await browser.Post(DaysOff, Content + "txtCode", "", Content + "txtName", "", Content + "btSave", "Save New"));
+            await browser.Post(DaysOff, Content + "txtCode", code, Content + "txtName", name, Content + "txtRemark", "Lunar new year", Content + "txtOrder", "1.5",
+                Content + "ddlStatus", "Y", Content + "ddlOfficeID", "1", Content + "btSave", "Save New");
+            await browser.Post(DaysOff, Content + "txtCode", code + "B", Content + "txtName", name + "B", Content + "ddlStatus", "N", Content + "ddlOfficeID", "1", Content + "btSave", "Save New");
+            Assert.Contains("The code " + code + " is used already.", await browser.Post(DaysOff, Content + "txtCode", code, Content + "txtName", "X", Content + "btSave", "Save New"));
+            Assert.Equal("Lunar new year", Site.Sql("SELECT Remark FROM Hrc_HolidaySetting WHERE DayCode = @p0", code));
+            Assert.Equal(1.5, Convert.ToDouble(Site.Sql("SELECT DayOrder FROM Hrc_HolidaySetting WHERE DayCode = @p0", code)));
+            Assert.Equal("N", Site.Sql("SELECT Status FROM Hrc_HolidaySetting WHERE DayCode = @p0", code + "B"));
+        }
+
+        [Fact]
+        public async Task DaysOffSearchEditsThePickedDayAndUpdatesIt()
+        {
+            string code = Unique(), name = "DO" + Unique();
+            DayOff(code, name, 0);
+            DayOff(code + "B", name + "B", 0);
+            Site.Browser browser = await FromMenu(DaysOff);
+            string list = await browser.Post(DaysOff, Content + "txtName", name, Content + "btSearch", "Search");
+            Assert.Contains(name + "B<", list);
+            string html = await browser.Post(DaysOff, "__EVENTTARGET", RowLink(list, name + "B", "lkEdit"));
+            Assert.Contains("value=\"" + code + "B\"", html);
+            Assert.Contains("value=\"Update\"", html);
+            await browser.Post(DaysOff, Content + "txtName", name + "C", Content + "txtRemark", "changed", Content + "btSave", "Update");
+            Assert.Equal(name + "C", Site.Sql("SELECT Name FROM Hrc_HolidaySetting WHERE DayCode = @p0", code + "B"));
+            Assert.Equal("admin", Site.Sql("SELECT LatestUpdatedBy FROM Hrc_HolidaySetting WHERE DayCode = @p0", code + "B"));
+            Assert.Equal(name, Site.Sql("SELECT Name FROM Hrc_HolidaySetting WHERE DayCode = @p0", code));
+            Assert.Contains("value=\"Save New\"", await browser.Post(DaysOff, Content + "btClear", "Clear"));
+        }
+
+        [Fact]
+        public async Task DaysOffDeletesThePickedDay()
+        {
+            string code = Unique(), name = "DO" + Unique();
+            DayOff(code, name, 0);
+            DayOff(code + "B", name + "B", 0);
+            Site.Browser browser = await FromMenu(DaysOff);
+            string list = await browser.Post(DaysOff, Content + "txtName", name, Content + "btSearch", "Search");
+            Assert.Contains("alert(\"Deleted.\")", await browser.Post(DaysOff, "__EVENTTARGET", RowLink(list, name + "B", "lkDelete")));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Hrc_HolidaySetting WHERE DayCode = @p0", code + "B")));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Hrc_HolidaySetting WHERE DayCode = @p0", code)));
+        }
+
+        [Fact]
+        public async Task DaysOffPagesTheSearchedDays()
+        {
+            string name = "DO" + Unique();
+            for (int i = 0; i < 11; i++)
+                DayOff(Unique(), name + i.ToString("00"), -i);
+            Site.Browser browser = await FromMenu(DaysOff);
+            string first = await browser.Post(DaysOff, Content + "txtName", name, Content + "btSearch", "Search");
+            Assert.Contains(name + "00<", first);
+            Assert.DoesNotContain(name + "10<", first);
+            string second = await browser.Post(DaysOff, "__EVENTTARGET", Content + "gvAuditType", "__EVENTARGUMENT", "Page$2");
+            Assert.Contains(name + "10<", second);
+            Assert.DoesNotContain(name + "00<", second);
+        }
     }
 }

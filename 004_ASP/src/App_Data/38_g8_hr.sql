@@ -245,6 +245,68 @@ BEGIN
 END
 GO
 
+-- HR_Days_Off: the offices of the HR pages (those sharing a code belong together) and the day settings of an
+-- office (TRS_Class_HolidaySetting); wv_DayOff lists them with the office's name.
+CREATE TABLE dbo.Hrc_Offices (
+    OfficeID nvarchar(50) NOT NULL PRIMARY KEY,
+    Code nvarchar(50) NOT NULL,
+    Name nvarchar(200) NOT NULL
+)
+GO
+INSERT INTO Hrc_Offices (OfficeID, Code, Name) SELECT CAST(OfficeID AS nvarchar(50)), CAST(OfficeID AS nvarchar(50)), OfficeNm FROM tbl_office
+GO
+CREATE TABLE dbo.Hrc_HolidaySetting (
+    DayCode nvarchar(20) NOT NULL PRIMARY KEY,
+    OfficeID nvarchar(50) NULL,
+    Name nvarchar(200) NOT NULL,
+    DayType nvarchar(10) NOT NULL,
+    Status nvarchar(1) NULL,
+    Remark nvarchar(500) NULL,
+    DayOrder float NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+CREATE VIEW dbo.wv_DayOff AS
+    SELECT h.DayCode, h.OfficeID, h.Name, h.DayType, h.Status, h.Remark, h.DayOrder, h.CreatedBy, h.CreatedOn, h.LatestUpdatedBy,
+           h.LatestUpdatedOn, o.Name AS OfficeName, CASE h.Status WHEN 'Y' THEN N'Active' ELSE N'Inactive' END AS StatusName
+    FROM Hrc_HolidaySetting h LEFT JOIN Hrc_Offices o ON o.OfficeID = h.OfficeID
+GO
+-- Adds (@Update N) or changes (Y) the day with the code; returns an empty message when done, else why not.
+CREATE PROCEDURE dbo.HR_DaysOff_Save @OfficeID nvarchar(50), @DayCode nvarchar(20), @Name nvarchar(200), @DayType nvarchar(10),
+    @Status nvarchar(1), @Remark nvarchar(500) = NULL, @DayOrder float, @UserID nvarchar(50), @Update nvarchar(1)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Update = 'N' AND EXISTS (SELECT 1 FROM Hrc_HolidaySetting WHERE DayCode = @DayCode)
+        SELECT N'The code ' + @DayCode + N' is used already.' AS Message;
+    ELSE IF @Update = 'Y' AND NOT EXISTS (SELECT 1 FROM Hrc_HolidaySetting WHERE DayCode = @DayCode)
+        SELECT N'Day ' + @DayCode + N' not found.' AS Message;
+    ELSE IF @Update = 'N'
+    BEGIN
+        INSERT INTO Hrc_HolidaySetting (DayCode, OfficeID, Name, DayType, Status, Remark, DayOrder, CreatedBy, CreatedOn)
+        VALUES (@DayCode, @OfficeID, @Name, @DayType, @Status, @Remark, @DayOrder, @UserID, GETDATE());
+        SELECT N'' AS Message;
+    END
+    ELSE
+    BEGIN
+        UPDATE Hrc_HolidaySetting
+        SET OfficeID = @OfficeID, Name = @Name, DayType = @DayType, Status = @Status, Remark = @Remark, DayOrder = @DayOrder,
+            LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE()
+        WHERE DayCode = @DayCode;
+        SELECT N'' AS Message;
+    END
+END
+GO
+CREATE PROCEDURE dbo.HR_DaysOff_Delete @DayCode nvarchar(20)
+AS
+BEGIN
+    DELETE FROM Hrc_HolidaySetting WHERE DayCode = @DayCode;
+END
+GO
+
 -- Menu entries of the G8 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'18', N'Nhân sự - Kế toán', N'HR and accounting', NULL, NULL, NULL, 18),
@@ -252,7 +314,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1802', N'Quốc tịch', N'Nationalities', N'18', N'~/Pages/HR_National.aspx', N'HR_National', 2),
     (N'1803', N'Tài khoản kế toán', N'Chart of accounts', N'18', N'~/Pages/GL_Account.aspx', N'GL_Account', 3),
     (N'1804', N'Sổ sách kế toán', N'GL books dashboard', N'18', N'~/Pages/GL_ReportDashbord.aspx', N'GL_ReportDashbord', 4),
-    (N'1805', N'Phiếu lương', N'Payslips', N'18', N'~/Pages/HR_Payslip.aspx', N'HR_Payslip', 5)
+    (N'1805', N'Phiếu lương', N'Payslips', N'18', N'~/Pages/HR_Payslip.aspx', N'HR_Payslip', 5),
+    (N'1806', N'Ngày nghỉ', N'Days off', N'18', N'~/Pages/HR_Days_Off.aspx', N'HR_Days_Off', 6)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'18' OR ParentID = N'18'
 GO

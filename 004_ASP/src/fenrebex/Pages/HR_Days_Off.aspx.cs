@@ -18,7 +18,7 @@ using WINHR_Class;
 
 namespace fenrebex.Pages
 {
-    public partial class HR_Days_Off : MemberPage
+    public partial class HR_Days_Off : fenrebex.Base.BasePage
     {
         #region Page Load
         protected void Page_Load(object sender, EventArgs e)
@@ -128,7 +128,7 @@ namespace fenrebex.Pages
         }
         private void InitPage()
         {
-            BO_Sys_Page info = BO_Page.GetInfoForPage(base.UserInfo, Profile.ParentAuth.Curr.pid, base.GetPageURL());
+            BO_Sys_Page info = BO_Page.GetInfoForPage(base.UserInfo, Profile.ParentAuth.Curr.pid, GetPageURL());
             // A null status means the user has no access entry for this page; the user is
             // redirected and the grid is never bound.
             if (info.Status == GC.NullString)
@@ -239,7 +239,7 @@ namespace fenrebex.Pages
                 // These labels are appended to, not replaced, so selecting several rows in a row
                 // without clearing accumulates text; ClearText resets them.
                 lblCreatedBy.Text += GC.ToString(row.Cells[6].Text);
-                lblCreatedOn.Text = GC.ToString(this.Eval("CreatedOn"), GC.DefaultString);
+                lblCreatedOn.Text = GC.ToString(row.Cells[7].Text, GC.DefaultString);
                 lblLatestUpdatedBy.Text += GC.ToString(row.Cells[9].Text);
                 lblLatestUpdatedOn.Text += GC.ToString(row.Cells[10].Text);
             }
