@@ -332,5 +332,65 @@ namespace fenrebex.Tests
             Assert.Equal("/CheckingPopup.aspx", browser.Url);
             Assert.Contains(cadmium, html);
         }
+
+        /// <summary>Two catalogue methods (MethodDetail) offered for a new customer's test, and a
+        /// user of that customer logged on; the page's address for the test.</summary>
+        static async Task<(Site.Browser browser, string page, string[] methods, int customer)> CustomerTestWithTwoMethods()
+        {
+            Site.Browser admin = await Site.LoggedIn();
+            string[] methods = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                string name = NewName(i == 0 ? "AAS " : "ICP ");
+                await admin.Get("/Pages/MethodDetail.aspx");
+                string html = await admin.Post("/Pages/MethodDetail.aspx", F + "txtMethodName", name, F + "txtDscription", "by " + name, F + "ddlStatus", "Active", F + "btSave", "Lưu");
+                methods[i] = Value(html, "txtMethodID");
+            }
+            int customer = new Random().Next(100000, 999999), test = new Random().Next(100000, 999999);
+            string user = NewName("am");
+            Site.Sql("INSERT INTO tblCustomer (CustomerID, CustomerCode, CustomerName) VALUES (@p0, @p1, @p2)", customer, "C" + customer, "Khách " + customer);
+            Site.Sql("INSERT INTO tblTest (TestID, CustomerID, TestName, CustomerName, LOD, LOQ, Unit, TATTime) VALUES (@p0, @p1, N'Chì', @p2, 0.01, 0.03, 'mg/L', 48)", test, customer, "Khách " + customer);
+            Site.Sql("INSERT INTO tblMethodTest (TestID, MethodID, LOD, LOQ, TAT, TLN) VALUES (@p0, @p1, 0.005, 0.02, 24, 'mg/L')", test, methods[0]);
+            Site.Sql("INSERT INTO tblMethodTest (TestID, MethodID, LOD, LOQ, TAT, TLN) VALUES (@p0, @p1, 0.001, 0.003, 72, 'mg/L')", test, methods[1]);
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, DeptID, OfficeID, Role, LoginPermission, CustID) VALUES (@p0, @p0, 'pw', 'LAB', 1, '1', 'Y', @p1)", user, customer.ToString());
+            Site.Browser browser = await Site.LoggedIn(user, "pw");
+            return (browser, "/Pages/AssociateMethod.aspx?cid=" + customer + "&tid=" + test + "&name=Chi&ncc=K", methods, customer);
+        }
+
+        [Fact]
+        public async Task AssociateMethodSavesTheCustomersPickAndListsNothingWithoutATest()
+        {
+            var (browser, page, methods, customer) = await CustomerTestWithTwoMethods();
+            string html = await browser.Get("/Pages/AssociateMethod.aspx");
+            Assert.DoesNotContain("gvAssociated_ctl02", html);
+
+            html = await browser.Get(page);
+            Assert.Equal("0.0100", Value(html, "txtLOD"));
+            Assert.Contains("by AAS", html);
+            html = await browser.Post(page, F + "gvAssociated$ctl02$ckbSelect", "on", F + "gvAssociated$ctl03$ckbSelect", "on", F + "btSave", "Save");
+            Assert.Contains("Save success", html);
+            Assert.Equal("2", Convert.ToString(Site.Sql("SELECT COUNT(*) FROM tblAssociateMethod WHERE CustomerID = @p0 AND Select1 = 1", customer)));
+
+            await browser.Get(page);
+            html = await browser.Post(page, F + "gvAssociated$ctl02$ckbSelect", "on", F + "btSave", "Save");
+            Assert.Equal(methods[0], Site.Sql("SELECT m.MethodID FROM tblAssociateMethod a JOIN tblMethodTest m ON m.AssMethodID = a.ColumnID WHERE a.CustomerID = @p0 AND a.Select1 = 1", customer));
+            Assert.Contains("by AAS", Regex.Match(html, "gvSelected.*?</table>", RegexOptions.Singleline).Value);
+            Assert.DoesNotContain("by ICP", Regex.Match(html, "gvSelected.*?</table>", RegexOptions.Singleline).Value);
+        }
+
+        [Fact]
+        public async Task AssociateMethodSearchKeepsTheMethodsUnderTheLodOrOverTheTat()
+        {
+            var (browser, page, methods, customer) = await CustomerTestWithTwoMethods();
+            await browser.Get(page);
+            string html = await browser.Post(page, F + "txtLOD", "0.003", F + "rdLOD", "Y", F + "btSearch", "Search");
+            Assert.Contains("by ICP", html);
+            Assert.DoesNotContain("by AAS", html);
+
+            await browser.Get(page);
+            html = await browser.Post(page, F + "txtTAT", "48", F + "rbtat", "Y", F + "btSearch", "Search");
+            Assert.Contains("by ICP", html);
+            Assert.DoesNotContain("by AAS", html);
+        }
     }
 }

@@ -44,7 +44,7 @@ AS
 BEGIN
     SET NOCOUNT ON;
     SELECT u.UserCode, u.UserID, u.FullName, u.Password, u.DeptID, u.OfficeID, o.OfficeNm, u.Position,
-           u.Email, u.Phone, u.Role, u.Permission, u.LoginPermission
+           u.Email, u.Phone, u.Role, u.Permission, u.LoginPermission, u.CustID
     FROM tbl_User u LEFT JOIN tbl_office o ON o.OfficeID = u.OfficeID
     WHERE u.UserID = @UserID;
 END

@@ -23,7 +23,7 @@ using AjaxControlToolkit;
 
 namespace fenrebex.Pages
 {
-    public partial class AssociateMethod : fenrebex.Page
+    public partial class AssociateMethod : fenrebex.Base.BasePage
     {
         #region Page load actions
 
@@ -63,16 +63,16 @@ namespace fenrebex.Pages
                 {
                     lblErr.Text = "Load Associated Information with error:" + ex.ToString();
                 }
-            }
 
-            //Nếu user là admin
-            if ((Session["RoleID"].ToString()) == "1")
-            {
-                CheckAdminParameters();
-            }
-            else
-            {
-                CheckUserParameters();
+                //Nếu user là admin
+                if ((Session["RoleID"].ToString()) == "1")
+                {
+                    CheckAdminParameters();
+                }
+                else
+                {
+                    CheckUserParameters();
+                }
             }
         }
         #endregion
@@ -84,7 +84,7 @@ namespace fenrebex.Pages
 
 
             List<ObjMethodAssociated> methodAssociateds = lib.GetTableFromDataBase("Select sys_CheckID =(Case When CheckID Is Null Then '0' Else '1' End),* from [vw_AssociateMethod] " +
-                " where CustomerID = " + SqlNumber(Request.QueryString["cid"]) + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "")
+                " where CustomerID = " + SqlNumber(Request.QueryString["cid"]) + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName")
                 .Rows.Cast<DataRow>().Select(dr => new ObjMethodAssociated()
                 {
                     MethodName = ChuyenThanhChuoi(dr["MethodName"]),
@@ -107,7 +107,7 @@ namespace fenrebex.Pages
 
                 if (Session["RoleID"].ToString() == "3")
                 {
-                    var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'"))) && m.CheckDefault == "1");
+                    var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'"))) && m.CheckDefault == "1");
 
                     if (txtMethodName.Text != "")
                     {
@@ -151,7 +151,7 @@ namespace fenrebex.Pages
                         {
                             searchResult = searchResult.Where(m => m.TAT > Convert.ToDecimal(txtTAT.Text));
                         }
-                        methodAssociateds = searchResult.Except(methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'"))) && m.MethodName == txtMethodName.Text)).ToList<ObjMethodAssociated>();
+                        methodAssociateds = searchResult.Except(methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'"))) && m.MethodName == txtMethodName.Text)).ToList<ObjMethodAssociated>();
                     }
 
                     gvAssociated.DataSource = methodAssociateds;
@@ -283,7 +283,7 @@ namespace fenrebex.Pages
                 if (Session["RoleID"].ToString() == "3")
                 {
                     DataSet ds = new DataSet();
-                    ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
+                    ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
                     for (int i = 0; i < gvAssociated.Rows.Count; i++)
                     {
                         strSelect = "0";
@@ -298,7 +298,7 @@ namespace fenrebex.Pages
                                     try
                                     {
                                         lib.Execute_Sql("insert into tblAssociateMethod(ColumnID,TestID,CustomerID,CreatedBy,CreatedDate,Select1,CheckDefault) values (" +
-                                            ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString() + "',1,1)");
+                                            ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString() + "',1,1)");
                                     }
                                     catch
                                     {}
@@ -441,7 +441,7 @@ namespace fenrebex.Pages
                 {
                     DataSet ds = new DataSet();
                     ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] " +
-                       " where CustomerID = " + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
+                       " where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
                        " order by MethodName");
 
                     for (int i = 0; i < this.gvAssociated.Rows.Count; i++)
@@ -456,7 +456,7 @@ namespace fenrebex.Pages
                     //Loop for lbSelected
                     DataSet ds1 = new DataSet();
                     ds1 = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] " +
-                         " where CustomerID = " + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
+                         " where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
                          " order by MethodName");
 
                     for (int i = 0; i < this.lb_Associate.gvSelected.Rows.Count; i++)
@@ -504,7 +504,7 @@ namespace fenrebex.Pages
 
 
                 methodAssociateds = lib.GetTableFromDataBase("Select sys_CheckID =(Case When CheckID Is Null Then '0' Else '1' End),* from [vw_AssociateMethod] " +
-                " where CustomerID = " + SqlNumber(Request.QueryString["cid"]) + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "")
+                " where CustomerID = " + SqlNumber(Request.QueryString["cid"]) + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName")
                     .Rows.Cast<DataRow>().Select(dr => new ObjMethodAssociated()
                     {
                         MethodName = ChuyenThanhChuoi(dr["MethodName"]),
@@ -516,8 +516,8 @@ namespace fenrebex.Pages
             {
 
                 methodAssociateds = lib.GetTableFromDataBase("Select sys_CheckID =(Case When CheckID Is Null Then '0' Else '1' End),* from [vw_AssociateMethod] " +
-                " where CustomerID = '" + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") +
-                "' and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "")
+                " where CustomerID = '" + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") +
+                "' and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName")
                 .Rows.Cast<DataRow>().Select(dr => new ObjMethodAssociated()
                 {
                     MethodName = ChuyenThanhChuoi(dr["MethodName"]),
@@ -530,7 +530,7 @@ namespace fenrebex.Pages
                 {
 
                     methodAssociateds = lib.GetTableFromDataBase("Select sys_CheckID =(Case When CheckID Is Null Then '0' Else '1' End),* from [vw_AssociateMethod] " +
-                    " where CustomerID = " + SqlNumber(Request.QueryString["cid"]) + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "")
+                    " where CustomerID = " + SqlNumber(Request.QueryString["cid"]) + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName")
                     .Rows.Cast<DataRow>().Select(dr => new ObjMethodAssociated()
                     {
                         MethodName = ChuyenThanhChuoi(dr["MethodName"]),
@@ -550,8 +550,8 @@ namespace fenrebex.Pages
             if (Session["RoleID"].ToString() == "3" && Request.QueryString["code"] != null)
             {
                 methodAssociateds = lib.GetTableFromDataBase("Select sys_CheckID =(Case When CheckID Is Null Then '0' Else '1' End),* from [vw_AssociateMethod] " +
-                " where CustomerID = " + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") +
-                " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "")
+                " where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") +
+                " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName")
                 .Rows.Cast<DataRow>().Select(dr => new ObjMethodAssociated()
                 {
                     MethodName = ChuyenThanhChuoi(dr["MethodName"]),
@@ -566,7 +566,7 @@ namespace fenrebex.Pages
                 if (ViewState["customerid"] != null)
                 {
                     methodAssociateds = lib.GetTableFromDataBase("Select sys_CheckID =(Case When CheckID Is Null Then '0' Else '1' End),* from [vw_AssociateMethod] " +
-                    " where CustomerID = " + ViewState["customerid"] + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "")
+                    " where CustomerID = " + ViewState["customerid"] + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName")
                     .Rows.Cast<DataRow>().Select(dr => new ObjMethodAssociated()
                     {
                         MethodName = ChuyenThanhChuoi(dr["MethodName"]),
@@ -633,7 +633,7 @@ namespace fenrebex.Pages
                 {
                     DataSet ds = new DataSet();
                     ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] " +
-                       " where CustomerID = " + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
+                       " where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
                        " order by MethodName");
 
                     for (int i = 0; i < this.gvAssociated.Rows.Count; i++)
@@ -648,7 +648,7 @@ namespace fenrebex.Pages
                     //Loop for lbSelected
                     DataSet ds1 = new DataSet();
                     ds1 = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] " +
-                         " where CustomerID = " + base.GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
+                         " where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
                          " order by MethodName");
 
                     for (int i = 0; i < this.lb_Associate.gvSelected.Rows.Count; i++)

@@ -57,5 +57,15 @@ namespace fenrebex.Pages
         protected global::System.Web.UI.UpdatePanel upnAssociated;
 
         protected global::System.Web.UI.WebControls.GridView gvAssociated;
+
+        protected global::System.Web.UI.WebControls.RadioButtonList rdLOD;
+
+        protected global::System.Web.UI.WebControls.RadioButtonList rdLOQ;
+
+        protected global::System.Web.UI.WebControls.RadioButtonList rdtln;
+
+        protected global::System.Web.UI.WebControls.RadioButtonList rbtat;
+
+        protected global::fenrebex.UserControls.lb_Associate lb_Associate;
     }
 }

@@ -38,6 +38,7 @@ namespace fenrebex.Pages
             Session["FullName"] = row["FullName"].ToString();
             Session["OfficeID"] = row["OfficeID"].ToString();
             Session["RoleID"] = row["Role"].ToString();
+            Session["CustomerID"] = row["CustID"].ToString();
             Session["reg_Code"] = global.RegistrationCode;
             Session["Licensed"] = global.Licensed;
             Session[SessionInformation.SessionKey.WorkingUser] = new Variables

@@ -1,5 +1,6 @@
 <%@ Page Title="Phương pháp theo khách hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="AssociateMethod.aspx.cs" Inherits="fenrebex.Pages.AssociateMethod" EnableEventValidation="false" %>
 
+<%@ Register Src="~/UserControls/lb_Associate.ascx" TagPrefix="uc" TagName="lb_Associate" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <style type="text/css">
         .auto-style1 {
@@ -16,8 +17,6 @@
                 </div>
             </div>
             </div>
-        </ContentTemplate>
-    </asp:UpdatePanel>
 
     <table id="tblAssociateMethod" style="width: 800px; height: auto">
         <tr>
@@ -86,6 +85,50 @@
                             </td>
                         </tr>
                         <tr>
+                            <td>
+                                <asp:Label ID="lblrdLOD" runat="server" Text="LOD &lt;" Font-Bold="True" Font-Size="12px"></asp:Label>
+                            </td>
+                            <td>
+                                <asp:RadioButtonList ID="rdLOD" runat="server" RepeatDirection="Horizontal" Font-Size="12px">
+                                    <asp:ListItem Value="Y">Y</asp:ListItem>
+                                    <asp:ListItem Value="N" Selected="True">N</asp:ListItem>
+                                </asp:RadioButtonList>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td>
+                                <asp:Label ID="lblrdLOQ" runat="server" Text="LOQ &lt;" Font-Bold="True" Font-Size="12px"></asp:Label>
+                            </td>
+                            <td>
+                                <asp:RadioButtonList ID="rdLOQ" runat="server" RepeatDirection="Horizontal" Font-Size="12px">
+                                    <asp:ListItem Value="Y">Y</asp:ListItem>
+                                    <asp:ListItem Value="N" Selected="True">N</asp:ListItem>
+                                </asp:RadioButtonList>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td>
+                                <asp:Label ID="lblrdtln" runat="server" Text="Same unit" Font-Bold="True" Font-Size="12px"></asp:Label>
+                            </td>
+                            <td>
+                                <asp:RadioButtonList ID="rdtln" runat="server" RepeatDirection="Horizontal" Font-Size="12px">
+                                    <asp:ListItem Value="Y">Y</asp:ListItem>
+                                    <asp:ListItem Value="N" Selected="True">N</asp:ListItem>
+                                </asp:RadioButtonList>
+                            </td>
+                        </tr>
+                        <tr>
+                            <td>
+                                <asp:Label ID="lblrbtat" runat="server" Text="TAT &gt;" Font-Bold="True" Font-Size="12px"></asp:Label>
+                            </td>
+                            <td>
+                                <asp:RadioButtonList ID="rbtat" runat="server" RepeatDirection="Horizontal" Font-Size="12px">
+                                    <asp:ListItem Value="Y">Y</asp:ListItem>
+                                    <asp:ListItem Value="N" Selected="True">N</asp:ListItem>
+                                </asp:RadioButtonList>
+                            </td>
+                        </tr>
+                        <tr>
                             <td style="height: 30px"></td>
                         </tr>
                         <tr>
@@ -127,7 +170,7 @@
                     <asp:UpdatePanel ID="upnAssociated" runat="server">
                         <ContentTemplate>
                             <asp:GridView ID="gvAssociated" runat="server" Width="690px" AutoGenerateColumns="False" EnableModelValidation="True"
-                                AutoGenerateSelectButton="False" AllowPaging="True" AllowCustomPaging="True" PageSize="20" OnPageIndexChanging="OnPaging">
+                                AutoGenerateSelectButton="False" AllowPaging="True" AllowCustomPaging="False" PageSize="20" OnPageIndexChanging="OnPaging">
                                 <Columns>
                                     <asp:TemplateField HeaderText="Mã P.Pháp" Visible="True">
                                         <ItemTemplate>
@@ -165,6 +208,9 @@
                             </asp:GridView>
                         </ContentTemplate>
                     </asp:UpdatePanel>
+                </asp:Panel>
+                <asp:Panel ID="pnSelected" runat="server" GroupingText="Selected Method" BorderColor="#0000CC" Width="700px">
+                    <uc:lb_Associate ID="lb_Associate" runat="server" />
                 </asp:Panel>
             </td>
         </tr>
