@@ -222,5 +222,93 @@ namespace fenrebex.Tests
             Assert.Contains(name + "10<", second);
             Assert.DoesNotContain(name + "00<", second);
         }
+
+        const string Bom = "/Pages/ERP_BOM.aspx";
+
+        /// <summary>A finished good and two raw materials named with the text; their codes.</summary>
+        static int[] BomItems(string name)
+        {
+            int code = new Random().Next(1000000, 999999999);
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, GroupID) VALUES (@p0, @p1, @p2, 'Hop', 50000, '100'), (@p0 + 1, @p1 + '-1', @p2 + ' flour', 'Kg', 20000, '400'), (@p0 + 2, @p1 + '-2', @p2 + ' sugar', 'Kg', 18000, '400')",
+                code, "FG" + name, name);
+            return new[] { code, code + 1, code + 2 };
+        }
+
+        static async Task<Site.Browser> BomOf(int good)
+        {
+            Site.Browser browser = await FromMenu(Bom);
+            await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "hdnCode", good.ToString(), Content + "btGoodsSelection", "...");
+            return browser;
+        }
+
+        [Fact]
+        public async Task BomListsTheGoodsAndLoadsThePickedOneWithItsLines()
+        {
+            string name = "B" + Unique();
+            int[] items = BomItems(name);
+            Site.Sql("INSERT INTO tbl_BOM (ParentCode, LineNum, Code, ChildNum, Quantity, Unit, Price, AddQuantity) VALUES (@p0, 1, @p1, 1, 2.5, 'Kg', 20000, 0)", items[0], items[1]);
+            Site.Browser browser = await FromMenu(Bom);
+            string list = await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "txtCatName", name, Content + "btCommon", "");
+            Assert.Contains("getCode(&#39;" + items[0] + "&#39;)", list);
+            Assert.Contains("getCode(&#39;" + items[2] + "&#39;)", list);
+            string html = await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "hdnCode", items[0].ToString(), Content + "btGoodsSelection", "...");
+            Assert.Contains("value=\"FG" + name + "\"", html);
+            Assert.Contains(name + " flour</textarea>", html);
+            Assert.DoesNotContain(name + " sugar</textarea>", html);
+        }
+
+        [Fact]
+        public async Task BomRefusesToSaveWithoutAGoodAndSavesThePickedMaterials()
+        {
+            string name = "B" + Unique();
+            int[] items = BomItems(name);
+            Site.Browser browser = await FromMenu(Bom);
+            Assert.Contains("alert(\"Chọn hàng trước.\")", await browser.Post(Bom, Content + "btSave", "Lưu"));
+            await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "hdnCode", items[0].ToString(), Content + "btGoodsSelection", "...");
+            Assert.Contains(name + " sugar", await browser.Post(Bom, Content + "hdnOptions", "RM", Content + "txtCat_Name", name, Content + "btCat_RM_Gets", "..."));
+            await browser.Post(Bom, Content + "hdnOptions", "RM", Content + "hdnRM_Cat1_Code", items[1].ToString(), Content + "btCat_RM_Gets", "...");
+            await browser.Post(Bom, Content + "btAdd", "Thêm");
+            await browser.Post(Bom, Content + "hdnOptions", "RM", Content + "hdnRM_Cat1_Code", items[2].ToString(), Content + "btCat_RM_Gets", "...");
+            Assert.Contains(name + " sugar</textarea>", await browser.Post(Bom, Content + "btAdd", "Thêm"));
+            Assert.Contains("alert(\"Đã lưu.\")", await browser.Post(Bom, Content + "gvBOM$ctl02$txtQuantity", "2.5", Content + "gvBOM$ctl03$txtQuantity", "1,200.5",
+                Content + "txtStep", "2", Content + "btSave", "Lưu"));
+            Assert.Equal(2.5m, Convert.ToDecimal(Site.Sql("SELECT Quantity FROM tbl_BOM WHERE ParentCode = @p0 AND Code = @p1", items[0], items[1])));
+            Assert.Equal(1200.5m, Convert.ToDecimal(Site.Sql("SELECT Quantity FROM tbl_BOM WHERE ParentCode = @p0 AND Code = @p1", items[0], items[2])));
+            Assert.Equal("2", Site.Sql("SELECT Step FROM tbl_BOM_Goods WHERE Code = @p0", items[0]));
+        }
+
+        [Fact]
+        public async Task BomRemovesALineAndChangesALinesMaterialFromItsList()
+        {
+            string name = "B" + Unique();
+            int[] items = BomItems(name);
+            Site.Sql("INSERT INTO tbl_BOM (ParentCode, LineNum, Code, ChildNum, Quantity, Unit, Price, AddQuantity) VALUES (@p0, 1, @p1, 1, 3, 'Kg', 20000, 0), (@p0, 2, @p2, 1, 4, 'Kg', 18000, 0)", items[0], items[1], items[2]);
+            Site.Browser browser = await BomOf(items[0]);
+            string html = await browser.Post(Bom, Content + "hdn_del_father", items[0].ToString(), Content + "hdn_del_line", items[1].ToString(), Content + "btRemoveTest", "");
+            Assert.DoesNotContain(name + " flour</textarea>", html);
+            Assert.Contains("<option value=\"" + items[1] + "\">" + name + " flour</option>",
+                await browser.Post(Bom, Content + "hdn_r_index", "0", Content + "hdn_txt_value", name + " fl", Content + "hdn_flag_show_list", "0", Content + "btLoadCatName", ""));
+            html = await browser.Post(Bom, Content + "hdn_r_index", "0", Content + "hdn_list_value", items[1].ToString(), Content + "hdn_flag_show_list", "1", Content + "btLoadCatName", "");
+            Assert.Contains(name + " flour</textarea>", html);
+            Assert.DoesNotContain(name + " sugar</textarea>", html);
+            await browser.Post(Bom, Content + "btSave", "Lưu");
+            Assert.Equal(items[1], Convert.ToInt32(Site.Sql("SELECT Code FROM tbl_BOM WHERE ParentCode = @p0", items[0])));
+            Assert.Equal(4m, Convert.ToDecimal(Site.Sql("SELECT Quantity FROM tbl_BOM WHERE ParentCode = @p0", items[0])));
+        }
+
+        [Fact]
+        public async Task BomPagesTheItemListAndExportsTheLines()
+        {
+            string name = "B" + Unique();
+            for (int i = 0; i < 4; i++)
+                BomItems(name + i);
+            int[] items = BomItems(name + "Z");
+            Site.Sql("INSERT INTO tbl_BOM (ParentCode, LineNum, Code, ChildNum, Quantity, Unit, Price, AddQuantity) VALUES (@p0, 1, @p1, 1, 3, 'Kg', 20000, 0)", items[0], items[1]);
+            Site.Browser browser = await BomOf(items[0]);
+            string first = await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "txtCatName", name, Content + "btCommon", "");
+            Assert.DoesNotContain("getCode(&#39;" + items[2] + "&#39;)", first);
+            Assert.Contains("getCode(&#39;" + items[2] + "&#39;)", await browser.Post(Bom, "__EVENTTARGET", Content + "gvMaterialOrGoods", "__EVENTARGUMENT", "Page$2"));
+            Assert.StartsWith("PK", await browser.Post(Bom, Content + "btExport", "Xuất File"));
+        }
     }
 }

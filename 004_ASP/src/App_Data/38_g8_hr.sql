@@ -307,6 +307,110 @@ BEGIN
 END
 GO
 
+-- ERP_BOM: the bill of materials of a finished good: its settings (tbl_BOM_Goods) and its raw-material lines
+-- (tbl_BOM), both on the items of tbl_CAT1.
+CREATE TABLE dbo.tbl_BOM_Goods (
+    Code int NOT NULL PRIMARY KEY,
+    ToWhsCode nvarchar(50) NULL,
+    Step nvarchar(20) NULL,
+    Unit nvarchar(50) NULL,
+    LevelUpCode nvarchar(20) NULL,
+    OfficeID nvarchar(50) NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
+)
+GO
+CREATE TABLE dbo.tbl_BOM (
+    ParentCode int NOT NULL,
+    LineNum int NOT NULL,
+    Code int NOT NULL,
+    ChildNum decimal(18, 4) NULL,
+    Quantity decimal(18, 4) NULL,
+    Unit nvarchar(50) NULL,
+    WhsCode nvarchar(50) NULL,
+    Price decimal(18, 4) NULL,
+    AddQuantity decimal(18, 4) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    PRIMARY KEY (ParentCode, LineNum)
+)
+GO
+CREATE PROCEDURE dbo.ERP_BOM_Warehouses
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(Code AS nvarchar(20)) AS Code, Name FROM tbl_WH ORDER BY Name;
+END
+GO
+CREATE PROCEDURE dbo.ERP_BOM_Units
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DISTINCT Unit FROM tbl_CAT1 WHERE Unit IS NOT NULL AND Unit <> '' ORDER BY Unit;
+END
+GO
+-- The items whose code or name holds the text.
+CREATE PROCEDURE dbo.ERP_BOM_Items @Name nvarchar(400)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, CatCd, CatName, ISNULL(Price, 0) AS Price, Unit, GroupID
+    FROM tbl_CAT1
+    WHERE CatName LIKE '%' + @Name + '%' OR CatCd LIKE '%' + @Name + '%'
+    ORDER BY CatName;
+END
+GO
+CREATE PROCEDURE dbo.ERP_BOM_Item @Code nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, CatCd, CatName, ISNULL(Price, 0) AS Price, Unit, GroupID FROM tbl_CAT1 WHERE Code = CAST(@Code AS int);
+END
+GO
+-- The good with its settings and the good of its next step.
+CREATE PROCEDURE dbo.ERP_BOM_Good @Code nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT c.Code, c.CatCd, c.CatName, ISNULL(g.Unit, c.Unit) AS Unit, g.ToWhsCode, g.Step, g.LevelUpCode, u.CatCd AS LevelUpCatCd,
+           u.CatName AS LevelUpCatName
+    FROM tbl_CAT1 c LEFT JOIN tbl_BOM_Goods g ON g.Code = c.Code
+        LEFT JOIN tbl_CAT1 u ON CAST(u.Code AS nvarchar(20)) = g.LevelUpCode
+    WHERE c.Code = CAST(@Code AS int);
+END
+GO
+-- The lines of the good's bill, in order.
+CREATE PROCEDURE dbo.ERP_BOM_Lines @Code nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT b.Code, b.ParentCode, b.LineNum, c.CatName, b.ChildNum, b.Quantity, b.Unit, b.WhsCode, b.Price, b.AddQuantity, c.GroupID
+    FROM tbl_BOM b JOIN tbl_CAT1 c ON c.Code = b.Code
+    WHERE b.ParentCode = CAST(@Code AS int)
+    ORDER BY b.LineNum;
+END
+GO
+-- Saves the good's settings and clears its lines, which are saved again after it.
+CREATE PROCEDURE dbo.ERP_BOM_Save @Code nvarchar(20), @ToWhsCode nvarchar(50), @Step nvarchar(20), @Unit nvarchar(50),
+    @LevelUpCode nvarchar(20), @OfficeID nvarchar(50), @UserID nvarchar(50)
+AS
+BEGIN
+    DELETE FROM tbl_BOM_Goods WHERE Code = CAST(@Code AS int);
+    INSERT INTO tbl_BOM_Goods (Code, ToWhsCode, Step, Unit, LevelUpCode, OfficeID, LatestUpdatedBy, LatestUpdatedOn)
+    VALUES (CAST(@Code AS int), @ToWhsCode, @Step, @Unit, @LevelUpCode, @OfficeID, @UserID, GETDATE());
+    DELETE FROM tbl_BOM WHERE ParentCode = CAST(@Code AS int);
+END
+GO
+CREATE PROCEDURE dbo.ERP_BOM_Line_Save @ParentCode nvarchar(20), @LineNum nvarchar(20), @Code nvarchar(20), @ChildNum decimal(18, 4),
+    @Quantity decimal(18, 4), @Unit nvarchar(50), @WhsCode nvarchar(50), @Price decimal(18, 4), @AddQuantity decimal(18, 4), @UserID nvarchar(50)
+AS
+BEGIN
+    INSERT INTO tbl_BOM (ParentCode, LineNum, Code, ChildNum, Quantity, Unit, WhsCode, Price, AddQuantity, CreatedBy, CreatedOn)
+    VALUES (CAST(@ParentCode AS int), CAST(@LineNum AS int), CAST(@Code AS int), @ChildNum, @Quantity, @Unit, @WhsCode, @Price, @AddQuantity,
+        @UserID, GETDATE());
+END
+GO
+
 -- Menu entries of the G8 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'18', N'Nhân sự - Kế toán', N'HR and accounting', NULL, NULL, NULL, 18),
@@ -315,7 +419,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1803', N'Tài khoản kế toán', N'Chart of accounts', N'18', N'~/Pages/GL_Account.aspx', N'GL_Account', 3),
     (N'1804', N'Sổ sách kế toán', N'GL books dashboard', N'18', N'~/Pages/GL_ReportDashbord.aspx', N'GL_ReportDashbord', 4),
     (N'1805', N'Phiếu lương', N'Payslips', N'18', N'~/Pages/HR_Payslip.aspx', N'HR_Payslip', 5),
-    (N'1806', N'Ngày nghỉ', N'Days off', N'18', N'~/Pages/HR_Days_Off.aspx', N'HR_Days_Off', 6)
+    (N'1806', N'Ngày nghỉ', N'Days off', N'18', N'~/Pages/HR_Days_Off.aspx', N'HR_Days_Off', 6),
+    (N'1807', N'Định mức nguyên vật liệu', N'Bills of materials', N'18', N'~/Pages/ERP_BOM.aspx', N'ERP_BOM', 7)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'18' OR ParentID = N'18'
 GO

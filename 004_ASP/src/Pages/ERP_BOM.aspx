@@ -1,7 +1,48 @@
-<%@ Page Title="Cài đặt chỉ tiêu cho KH" Language="C#" MasterPageFile="~/iContent_v3_1.Master" AutoEventWireup="true" CodeBehind="ERP_BOM.aspx.cs" Inherits="fenrebex.Pages.ERP_BOM" EnableEventValidation="false" %>
+<%@ Page Title="Cài đặt chỉ tiêu cho KH" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="ERP_BOM.aspx.cs" Inherits="fenrebex.Pages.ERP_BOM" EnableEventValidation="false" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
+        function getFG(option) {
+            document.getElementById("<%= hdnOptions.ClientID %>").value = 'FG';
+            document.getElementById("<%= hdnLevel.ClientID %>").value = option == 'CAT_LEVEL' ? '1' : '';
+            document.getElementById("<%= btCommon.ClientID %>").click();
+        }
+        function delFG(option) {
+            if (option == 'CAT_LEVEL') {
+                document.getElementById("<%= hdnCode_Level.ClientID %>").value = '';
+                document.getElementById("<%= txtLevelUp_CatCd.ClientID %>").value = '';
+                document.getElementById("<%= txtLevelUp_CatName.ClientID %>").value = '';
+            }
+            else {
+                document.getElementById("<%= hdnCode.ClientID %>").value = '';
+                document.getElementById("<%= txtCatName.ClientID %>").value = '';
+                document.getElementById("<%= txtCatCd.ClientID %>").value = '';
+            }
+        }
+        function child_get_valid() {
+            if (document.getElementById("<%= hdnCode.ClientID %>").value == '') {
+                alert('Chọn hàng trước.');
+                return false;
+            }
+            document.getElementById("<%= hdnOptions.ClientID %>").value = 'RM';
+            document.getElementById("<%= hdnRM_Cat1_Code.ClientID %>").value = '';
+            return true;
+        }
+        function get_data(option, ctr) {
+            var row = ctr.closest('tr');
+            document.getElementById("<%= hdnOptions.ClientID %>").value = option;
+            document.getElementById("<%= hdn_r_index.ClientID %>").value = row.rowIndex - 1;
+            document.getElementById("<%= hdn_txt_value.ClientID %>").value = row.querySelector('textarea').value;
+            document.getElementById("<%= hdn_flag_show_list.ClientID %>").value = 0;
+            document.getElementById("<%= btLoadCatName.ClientID %>").click();
+        }
+        function Check_Click(ckAll) {
+            var boxes = document.querySelectorAll('#gvBOM input[type=checkbox]');
+            for (var i = 0; i < boxes.length; i++) boxes[i].checked = ckAll.checked;
+        }
+        function refresh() {
+            window.location = window.location.href;
+        }
         function getCode(id) {
             var bt;
             var option = document.getElementById("<%= hdnOptions.ClientID %>").value;
@@ -206,7 +247,7 @@
                         </div>
                         <div class="card-body p-0 mt-0">
                             <div class="table-responsive fit_200_noScroll ">
-                                <asp:GridView ID="gvBOM" runat="server" AutoGenerateColumns="false" AllowPaging="false" UseAccessibleHeader="true" ShowHeader="true" AllowCustomPaging="false" ClientIDMode="Static"
+                                <asp:GridView ID="gvBOM" runat="server" AutoGenerateColumns="false" AllowPaging="false" UseAccessibleHeader="true" ShowHeader="true" ClientIDMode="Static"
                                     CssClass="table table-sm table-bordered table-hover w-100" HeaderStyle-CssClass="iGridViewHeader" Width="100%" ShowHeaderWhenEmpty="true" EmptyDataText="Không tìm thấy dữ liệu">
                                     <Columns>
                                         <asp:TemplateField HeaderText="Code" ItemStyle-HorizontalAlign="Center" ItemStyle-CssClass="d-none" HeaderStyle-CssClass="d-none">
@@ -280,7 +321,7 @@
                                         </asp:TemplateField>
                                         <asp:TemplateField HeaderStyle-HorizontalAlign="Center" ItemStyle-HorizontalAlign="Center" ItemStyle-Width="2%" ItemStyle-CssClass=" vertical text-center align-items-center">
                                             <ItemTemplate>
-                                                <a href="#" class="<%# Session["AdminYN"].ToString().Equals("Y") ? "btn btn-link btn-xs" : "btn btn-link  btn-xs disabled" %>" onclick="<%#: string.Format("gv_delete('{0}', '{1}','{2}', 'Delete');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("ParentCode"))), HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("LineNum"))), HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))) %>"><i class="fa fa-times"></i></a>
+                                                <a href="#" class="<%# Convert.ToString(Session["AdminYN"]).Equals("Y") ? "btn btn-link btn-xs" : "btn btn-link  btn-xs disabled" %>" onclick="<%# Server.HtmlEncode(Convert.ToString(string.Format("gv_delete('{0}', '{1}','{2}', 'Delete');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("ParentCode"))), HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("LineNum"))), HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))))) %>"><i class="fa fa-times"></i></a>
                                             </ItemTemplate>
                                         </asp:TemplateField>
                                     </Columns>
@@ -309,7 +350,7 @@
                     <div class="card-body pl-0 pr-0" style="margin-top: -15px!important;">
                         <div class="table-responsive fit_450_noScroll">
                             <asp:GridView ID="gvMaterialOrGoods" runat="server" AutoGenerateColumns="false" EnableModelValidation="true" CssClass="table table-sm table-bordered table-hover w-100"
-                                HeaderStyle-CssClass="iGridViewHeader" Width="100%" AllowPaging="true" AllowCustomPaging="true" PageSize="10" OnPageIndexChanging="OnPaging">
+                                HeaderStyle-CssClass="iGridViewHeader" Width="100%" AllowPaging="true" PageSize="10" OnPageIndexChanging="OnPaging">
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="true" BackColor="#284775" />
                                 <Columns>
                                     <asp:TemplateField HeaderText="Code" ItemStyle-Width="10%" Visible="false">
@@ -324,17 +365,17 @@
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Code" Visible="true" ItemStyle-Width="8%">
                                         <ItemTemplate>
-                                            <a href="#" class="btn btn-link" onclick="<%#: string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString())) %>"><%#: Server.HtmlDecode(Eval("Code").ToString()) %></a>
+                                            <a href="#" class="btn btn-link" onclick="<%# Server.HtmlEncode(Convert.ToString(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString())))) %>"><%# Server.HtmlEncode(Convert.ToString(Server.HtmlDecode(Eval("Code").ToString()))) %></a>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Cat. Code" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="10%">
                                         <ItemTemplate>
-                                            <a href="#" class="btn btn-link" onclick="<%#: string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString())) %>"><%#: Server.HtmlDecode(Eval("CatCd").ToString()) %></a>
+                                            <a href="#" class="btn btn-link" onclick="<%# Server.HtmlEncode(Convert.ToString(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString())))) %>"><%# Server.HtmlEncode(Convert.ToString(Server.HtmlDecode(Eval("CatCd").ToString()))) %></a>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Name" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="62%">
                                         <ItemTemplate>
-                                            <a href="#" class="btn btn-link" onclick="<%#: string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString())) %>"><%#: Server.HtmlDecode(Eval("CatName").ToString()) %></a>
+                                            <a href="#" class="btn btn-link" onclick="<%# Server.HtmlEncode(Convert.ToString(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString())))) %>"><%# Server.HtmlEncode(Convert.ToString(Server.HtmlDecode(Eval("CatName").ToString()))) %></a>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Price" ItemStyle-Width="10%">
