@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Threading.Tasks;
 using Xunit;
@@ -135,6 +136,31 @@ namespace fenrebex.Tests
             await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
             Assert.Contains("Saving data successful!", await browser.Post(page, Content + "ddlTestName", "Chì " + u, Content + "gvInput$ctl02$ckSubVerify", "on", Content + "gvInput$ctl03$ckSubVerify", "on", Content + "btSave", "Lưu"));
             Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1 AND SubConfirmYN = 'Y'", ws, "PB" + u)));
+        }
+
+        [Fact]
+        public async Task TestFailReportWritesTheFailedTestsOfThePeriodInAWorkbook()
+        {
+            string u = Unique();
+            int id = new Random().Next(100000, 999999999);
+            Site.Sql("INSERT INTO QLSX_TestResult (TestNo, LocationID, ProductNo, RegDate, RegTime, ItemName, LowLimit, UpLimit, Pass, Test) VALUES (@p0, @p1, 'P1', '20261210', '08:30:00', N'Độ bền', '10', '20', 'F', 1)", "TF" + u, id + 1);
+            Site.Sql("INSERT INTO QLSX_TestResult (TestNo, LocationID, ProductNo, RegDate, RegTime, ItemName, LowLimit, UpLimit, Pass, Test) VALUES (@p0, @p1, 'P1', '20261210', '09:30:00', N'Độ bền', '10', '20', 'P', 1)", "TP" + u, id);
+            Site.Sql("INSERT INTO QLSX_TestPara (ProductNo, TestNo, ItemEng, Value) VALUES ('P1', @p0, 'Art No', @p1)", "TF" + u, "ART" + u);
+            const string page = "/Pages/TestFailReport.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtFDate", "01/12/2026", Content + "txtToDate", "31/12/2026", Content + "ddlLocation", "ALL", Content + "ddlReportOptions", "F", Content + "btGenerate", "");
+            // The page sends the browser on to DownloadedFile.aspx, which exists nowhere; the workbook is written.
+            Assert.Equal("/DownloadedFile.aspx", browser.Url);
+            string file = Path.Combine(Site.Root, "004_ASP", "src", "Files", "ReportExcelTemplate", "ReportFailadmin1.xlsx");
+            string strings;
+            using (System.IO.Compression.ZipArchive zip = System.IO.Compression.ZipFile.OpenRead(file))
+            using (StreamReader reader = new StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()))
+                strings = reader.ReadToEnd();
+            Assert.Contains("TF" + u, strings);
+            Assert.Contains("ART" + u, strings);
+            Assert.DoesNotContain("TP" + u, strings);
+            File.Delete(file);
         }
     }
 }

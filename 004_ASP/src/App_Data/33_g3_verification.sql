@@ -271,6 +271,47 @@ BEGIN
 END
 GO
 
+-- TestFailReport: the production test locations (by warehouse, dvMass), the production tests with
+-- their parameters' results and limits, and the values of their text parameters.
+CREATE TABLE dbo.QLSX_Location (
+    LocationID int NOT NULL PRIMARY KEY,
+    LocationCode nvarchar(50) NOT NULL,
+    dvMass nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.QLSX_TestResult (
+    TestNo nvarchar(50) NOT NULL,
+    TestLocation nvarchar(100) NULL,
+    LocationID int NULL,
+    ProductNo nvarchar(50) NOT NULL,
+    RegDate nvarchar(8) NULL,
+    RegTime nvarchar(8) NULL,
+    DueDate nvarchar(20) NULL,
+    ProcessName nvarchar(200) NULL,
+    ItemName nvarchar(200) NOT NULL,
+    Unit nvarchar(50) NULL,
+    Min nvarchar(50) NULL,
+    LowLimit nvarchar(50) NULL,
+    UpLimit nvarchar(50) NULL,
+    Max nvarchar(50) NULL,
+    ParaText nvarchar(200) NULL,
+    Pass nvarchar(1) NULL,
+    Test int NULL
+)
+GO
+CREATE VIEW dbo.vQLSX_TestResult AS
+    SELECT TestNo, TestLocation, LocationID, ProductNo, RegDate, RegTime, DueDate, ProcessName, ItemName, Unit, Min, LowLimit, UpLimit, Max,
+           ParaText, Pass, Test
+    FROM QLSX_TestResult
+GO
+CREATE TABLE dbo.QLSX_TestPara (
+    ProductNo nvarchar(50) NOT NULL,
+    TestNo nvarchar(50) NOT NULL,
+    ItemEng nvarchar(100) NOT NULL,
+    Value nvarchar(200) NULL
+)
+GO
+
 -- Menu of the G3 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'13', N'Duyệt & Theo dõi', N'Verification and monitoring', NULL, NULL, NULL, 13),
@@ -281,7 +322,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1305', N'Duyệt kết quả phân tích của Leader', N'Leader verification', N'13', N'~/Pages/SubVerification.aspx', N'SubVerification', 5),
     (N'1306', N'Kết quả - KTV', N'Technician results', N'13', N'~/Pages/ReportMonitor_BaseDetail.aspx', N'ReportMonitor_BaseDetail', 6),
     (N'1307', N'Kết quả - Giám sát', N'Supervisor results', N'13', N'~/Pages/SupervisorMonitor_BaseDetail.aspx', N'SupervisorMonitor_BaseDetail', 7),
-    (N'1308', N'Nhập & Duyệt KQ theo Chỉ tiêu', N'Verification by test', N'13', N'~/Pages/VerificationbyTest.aspx', N'VerificationbyTest', 8)
+    (N'1308', N'Nhập & Duyệt KQ theo Chỉ tiêu', N'Verification by test', N'13', N'~/Pages/VerificationbyTest.aspx', N'VerificationbyTest', 8),
+    (N'1309', N'Báo cáo kết quả không đạt', N'Failed test report', N'13', N'~/Pages/TestFailReport.aspx', N'TestFailReport', 9)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'13%'
 GO

@@ -10,5 +10,17 @@ namespace fenrebex.Entity
         {
             get { return Convert.ToString(HttpContext.Current.Session["CompanyCode"]); }
         }
+
+        /// <summary>The user logged on.</summary>
+        public static string UserName
+        {
+            get { return Convert.ToString(HttpContext.Current.Session["UserName"]); }
+        }
+
+        /// <summary>The office the user works in.</summary>
+        public static string MainTenanceLocation
+        {
+            get { return Convert.ToString(HttpContext.Current.Session["OfficeID"]); }
+        }
     }
 }
