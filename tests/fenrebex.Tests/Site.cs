@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -99,7 +100,11 @@ namespace fenrebex.Tests
                     form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
                 for (int i = 0; i + 1 < fields.Length; i += 2)
                     form[fields[i]] = fields[i + 1];
-                HttpResponseMessage response = await client.PostAsync(Address + path, new FormUrlEncodedContent(form));
+                // Encoded here: FormUrlEncodedContent refuses values longer than a URI (a large view state).
+                StringBuilder body = new StringBuilder();
+                foreach (var field in form)
+                    body.Append(body.Length == 0 ? "" : "&").Append(WebUtility.UrlEncode(field.Key)).Append('=').Append(WebUtility.UrlEncode(field.Value));
+                HttpResponseMessage response = await client.PostAsync(Address + path, new StringContent(body.ToString(), Encoding.UTF8, "application/x-www-form-urlencoded"));
                 Url = response.RequestMessage.RequestUri.AbsolutePath;
                 return Html = await response.Content.ReadAsStringAsync();
             }
