@@ -549,5 +549,28 @@ namespace fenrebex.Tests
             html = await browser.Post(Receiving, F + "txtAttn", "Recalled", F + "btRecall", "Thu hồi");
             Assert.Equal("Recalled", Site.Sql("SELECT Attn FROM SampleReceivingHead WHERE Code = @p0 AND ReceivingEditTimes = 1", Convert.ToInt32(code)));
         }
+            [Fact]
+        public async Task SampleReceivingReupdatesTheSelectedReceivingWithItsSaleUser()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            string number = ReceivingNo(code);
+            html = await browser.Post(Receiving, F + "ddlLine", "Vi sinh", F + "txtCustName", customer, F + "txtNumberOfSample", "2", F + "txtAttn", "Ms C",
+                F + "txtReceivingTime", "14/12/2026 10:45", F + "hdn_Sale_UserName", "sale1", F + "hdn_Sale_FullName", "Sale One", F + "btReupdate", "Cập nhật lại");
+            Assert.Contains("Saving Successfully", html);
+            Assert.Equal("sale1", Site.Sql("SELECT Sale_UserName FROM SampleReceivingHead WHERE ReceivingNo = @p0 AND Attn = 'Ms C' AND Username = 'admin'", number));
+        }
+
+        [Fact]
+        public async Task SampleReceivingSavesTheUploadedReceivingsAndMailsTheirNotices()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            string number = ReceivingNo(code);
+            html = await browser.Post(Receiving, F + "btUploadDB", "Dữ liệu tải lên");
+            Assert.Contains(customer, html);
+            html = await browser.Post(Receiving, F + "btn_Save", "Lưu dữ liệu tải lên");
+            Assert.Contains("Saving Successfully", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead")));
+            Assert.Contains("notice # " + number, System.IO.File.ReadAllText(System.IO.Path.Combine(Site.Root, ".run", "smtp.log")));
+        }
     }
 }
