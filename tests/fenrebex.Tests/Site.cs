@@ -99,7 +99,9 @@ namespace fenrebex.Tests
                     form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
                 for (int i = 0; i + 1 < fields.Length; i += 2)
                     form[fields[i]] = fields[i + 1];
-                HttpResponseMessage response = await client.PostAsync(Address + path, new FormUrlEncodedContent(form));
+                // Encoded here: Mono's FormUrlEncodedContent refuses a value over 65519 characters (a large view state).
+                string body = string.Join("&", System.Linq.Enumerable.Select(form, f => WebUtility.UrlEncode(f.Key) + "=" + WebUtility.UrlEncode(f.Value)));
+                HttpResponseMessage response = await client.PostAsync(Address + path, new StringContent(body, System.Text.Encoding.UTF8, "application/x-www-form-urlencoded"));
                 Url = response.RequestMessage.RequestUri.AbsolutePath;
                 return Html = await response.Content.ReadAsStringAsync();
             }
