@@ -333,6 +333,9 @@
                 </div>
             </div>
         </ContentTemplate>
+        <Triggers>
+            <asp:PostBackTrigger ControlID="btExport" />
+        </Triggers>
     </asp:UpdatePanel>
 
     <asp:Button ID="btSelectionTemp" runat="server" Text="" Style="display: none" />
