@@ -234,6 +234,7 @@ namespace fenrebex.Tests
             await browser.Get("/Pages/WH_PurchaseOrder.aspx");
             string json = await browser.PostJson("/Pages/WH_PurchaseOrder.aspx/Get_Menu_Action?Data=" + tran, "{}");
             Assert.Equal("{\"d\":{\"Table\":[{\"Status_Code\":\"S1\",\"Status_Name\":\"First\",\"Orders\":1},{\"Status_Code\":\"S2\",\"Status_Name\":\"Second\",\"Orders\":2}],\"Table1\":[]}}", json);
+            Assert.Equal("{\"d\":{\"Table\":[],\"Table1\":[]}}", await browser.PostJson("/Pages/WH_PurchaseOrder.aspx/Get_Menu_Action", "{}"));
         }
 
         [Fact]
