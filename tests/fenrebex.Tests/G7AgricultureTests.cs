@@ -288,5 +288,64 @@ namespace fenrebex.Tests
             Assert.Contains("/Pages/ReportViewer.aspx?report=IHDailyReport&amp;WorkSheetNo=" + worksheet + "&amp;format=Xls&amp;pcode=", html);
             Assert.DoesNotContain("print=Y", html);
         }
+
+        const string Quality = "/Pages/AG_Booking_Quality.aspx";
+
+        /// <summary>Two lighters and three loadings of a new booking: two on the day, on either lighter, one the next day; the lighters' codes.</summary>
+        static string[] Loadings(string booking, DateTime day)
+        {
+            string lighter = "L" + Unique();
+            Site.Sql("INSERT INTO tbl_AG_Lighter (Code, Name, OrderNo, OtherYN) SELECT ISNULL(MAX(Code), 0) + 1, @p0, 1, 'N' FROM tbl_AG_Lighter", lighter + "A");
+            Site.Sql("INSERT INTO tbl_AG_Lighter (Code, Name, OrderNo, OtherYN) SELECT ISNULL(MAX(Code), 0) + 1, @p0, 1, 'N' FROM tbl_AG_Lighter", lighter + "B");
+            string a = Site.Sql("SELECT Code FROM tbl_AG_Lighter WHERE Name = @p0", lighter + "A").ToString();
+            string b = Site.Sql("SELECT Code FROM tbl_AG_Lighter WHERE Name = @p0", lighter + "B").ToString();
+            Site.Sql("INSERT INTO tbl_AG_Booking_Quality (Lighter_Code, Booking_Code, OfficeID, BookRef_No, Lighter_LighterType, ReceiveDate, Quantity_Warehouse_Packed, Quantity_Order, Quantity_Load) VALUES " +
+                "(@p0 + '1', @p0, '1', @p0 + '-R1', @p1, @p3, 100, 90, 80), (@p0 + '2', @p0, '1', @p0 + '-R2', @p2, DATEADD(hour, 2, @p3), 50, 40, 30), (@p0 + '3', @p0, '1', @p0 + '-R3', @p1, DATEADD(day, 1, @p3), 1, 1, 1)",
+                booking, a, b, day);
+            return new[] { a, b };
+        }
+
+        static DateTime Day()
+        {
+            return new DateTime(2100, 1, 1).AddDays(new Random().Next(0, 300000));
+        }
+
+        [Fact]
+        public async Task QualityRefusesASearchWithoutADateAndListsTheLoadingsOfTheDay()
+        {
+            string booking = "BQ" + Unique();
+            DateTime day = Day();
+            string[] lighters = Loadings(booking, day);
+            Site.Browser browser = await FromMenu(Quality);
+            Assert.Contains("alert(\"Please load Date...\")", await browser.Post(Quality, Content + "txtDate", "", Content + "btSearch", "Search"));
+            string date = day.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+            string html = await browser.Post(Quality, Content + "txtDate", date + " 00:00:00", Content + "btSearch", "Search");
+            Assert.Contains(booking + "-R1", html);
+            Assert.Contains(booking + "-R2", html);
+            Assert.DoesNotContain(booking + "-R3", html);
+            Assert.Contains("getcode(&#39;" + booking + "1&#39;)", html);
+            html = await browser.Post(Quality, Content + "txtDate", date, Content + "ddlLighterName", lighters[1], Content + "btSearch", "Search");
+            Assert.DoesNotContain(booking + "-R1", html);
+            Assert.Contains(booking + "-R2", html);
+        }
+
+        [Fact]
+        public async Task QualityViewsThePickedLoadingAndSavesItsQuantitiesOnce()
+        {
+            string booking = "BQ" + Unique();
+            DateTime day = Day();
+            Loadings(booking, day);
+            Site.Browser browser = await FromMenu(Quality);
+            string html = await browser.Post(Quality, Content + "hdnLighter_Code", booking + "2", Content + "btUpdate_View", "");
+            Assert.Contains("value=\"" + booking + "\"", html);
+            Assert.Contains("value=\"40\"", html);
+            Assert.Contains("value=\"" + day.AddHours(2).ToString("dd/MM/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "\"", html);
+            await browser.Post(Quality, Content + "txtWarehousepacked", "55.5", Content + "txtQuantitypacked", "45", Content + "txtQuantityinLighter", "1,035", Content + "btSave", "Save");
+            Assert.Equal(1035.0, Convert.ToDouble(Site.Sql("SELECT Quantity_Load FROM tbl_AG_Booking_Quality WHERE Lighter_Code = @p0", booking + "2")));
+            Assert.Equal(55.5, Convert.ToDouble(Site.Sql("SELECT Quantity_Warehouse_Packed FROM tbl_AG_Booking_Quality WHERE Lighter_Code = @p0", booking + "2")));
+            Assert.Equal(100.0, Convert.ToDouble(Site.Sql("SELECT Quantity_Warehouse_Packed FROM tbl_AG_Booking_Quality WHERE Lighter_Code = @p0", booking + "1")));
+            Assert.Contains("Save Fail Please Verify Login Permission and data before save.",
+                await browser.Post(Quality, Content + "txtWarehousepacked", "1", Content + "btSave", "Save"));
+        }
     }
 }

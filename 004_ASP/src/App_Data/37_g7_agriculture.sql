@@ -460,6 +460,72 @@ BEGIN
 END
 GO
 
+-- AG_Booking_Quality: the quantities of each lighter loading of a booking (withdrawn from the warehouse,
+-- packed as ordered, loaded in the lighter), on the lighters of tbl_AG_Lighter and the goods of tbl_AG_Commodity.
+CREATE TABLE dbo.tbl_AG_Booking_Quality (
+    Lighter_Code nvarchar(50) NOT NULL PRIMARY KEY,
+    Booking_Code nvarchar(50) NOT NULL,
+    OfficeID nvarchar(50) NULL,
+    Ag_CompanyName nvarchar(200) NULL,
+    BookRef_No nvarchar(100) NULL,
+    Lighter_LighterType nvarchar(20) NULL,
+    ReceiveDate datetime NULL,
+    Good nvarchar(20) NULL,
+    Quantity_Warehouse_Packed float NULL,
+    Quantity_Order float NULL,
+    Quantity_Load float NULL,
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn nvarchar(20) NULL
+)
+GO
+-- The loadings of the day, by lighter, good, office and worksheet (each left empty for all).
+CREATE PROCEDURE dbo.AG_Booking_Quality_Search @ReceiveDate datetime, @Lighter_LighterType nvarchar(20), @Good nvarchar(20),
+    @OfficeID nvarchar(50), @Booking_Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT q.Lighter_Code, q.Booking_Code, q.OfficeID, q.Ag_CompanyName, q.BookRef_No, q.Lighter_LighterType, l.Name AS Lighter_ImoShipName,
+           q.ReceiveDate, q.Good, q.Quantity_Warehouse_Packed, q.Quantity_Order
+    FROM tbl_AG_Booking_Quality q LEFT JOIN tbl_AG_Lighter l ON CAST(l.Code AS nvarchar(20)) = q.Lighter_LighterType
+    WHERE CONVERT(nvarchar(10), q.ReceiveDate, 120) = CONVERT(nvarchar(10), @ReceiveDate, 120)
+      AND (@Lighter_LighterType = '' OR q.Lighter_LighterType = @Lighter_LighterType)
+      AND (@Good = '' OR q.Good = @Good)
+      AND (@OfficeID = '' OR q.OfficeID = @OfficeID)
+      AND (@Booking_Code = '' OR q.Booking_Code = @Booking_Code)
+    ORDER BY q.ReceiveDate, q.Lighter_Code;
+END
+GO
+CREATE PROCEDURE dbo.AG_Booking_Quality_View @Lighter_Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Lighter_Code, Booking_Code, Good, ReceiveDate, Quantity_Warehouse_Packed, Quantity_Order, Quantity_Load, Lighter_LighterType
+    FROM tbl_AG_Booking_Quality WHERE Lighter_Code = @Lighter_Code;
+END
+GO
+-- Saves the quantities of the booking's lighter loading; returns how many loadings it changed.
+CREATE PROCEDURE dbo.AG_Booking_Quality_Save @Booking_Code nvarchar(50), @Lighter_Code nvarchar(50), @Quantity_Warehouse_Packed float,
+    @Quantity_Order float, @Quantity_Load float, @UserName nvarchar(50), @UserDate nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    UPDATE tbl_AG_Booking_Quality
+    SET Quantity_Warehouse_Packed = @Quantity_Warehouse_Packed, Quantity_Order = @Quantity_Order, Quantity_Load = @Quantity_Load,
+        LatestUpdatedBy = @UserName, LatestUpdatedOn = @UserDate
+    WHERE Booking_Code = @Booking_Code AND Lighter_Code = @Lighter_Code;
+    SELECT COUNT(*) FROM tbl_AG_Booking_Quality WHERE Booking_Code = @Booking_Code AND Lighter_Code = @Lighter_Code AND LatestUpdatedOn = @UserDate;
+END
+GO
+-- The rights of the role on the page at that address.
+CREATE PROCEDURE dbo.AG_Booking_Quality_Rights @RoleID nvarchar(20), @MenuPage nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT a.Readable, a.Writeable FROM tbl_RoleAccess a JOIN tbl_menu m ON m.MenuID = a.MenuID
+    WHERE a.RoleID = @RoleID AND m.MenuPage = @MenuPage;
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
@@ -469,7 +535,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1704', N'Dịch vụ nông sản', N'Agricultural services', N'17', N'~/Pages/AG_Services.aspx', N'AG_Services', 4),
     (N'1705', N'Chứng từ của booking', N'Booking documents', N'17', N'~/Pages/AG_Booking_DocumentList.aspx', N'AG_Booking_DocumentList', 5),
     (N'1706', N'Đóng hàng vào container', N'Loading into containers', N'17', N'~/Pages/AG_DailyLoading2Container.aspx', N'AGDailyLoading2Container', 6),
-    (N'1707', N'Theo dõi hằng ngày', N'Daily tracking', N'17', N'~/Pages/AG_DailyTracking.aspx', N'AG_DailyTracking', 7)
+    (N'1707', N'Theo dõi hằng ngày', N'Daily tracking', N'17', N'~/Pages/AG_DailyTracking.aspx', N'AG_DailyTracking', 7),
+    (N'1708', N'Chất lượng', N'Booking quality', N'17', N'~/Pages/AG_Booking_Quality.aspx', N'AG_Booking_Quality', 8)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO

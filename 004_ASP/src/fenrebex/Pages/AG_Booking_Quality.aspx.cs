@@ -11,7 +11,7 @@ using System.Web.Configuration;
 
 namespace fenrebex.Pages
 {
-    public partial class AG_Booking_Quality : PageBase
+    public partial class AG_Booking_Quality : fenrebex.Base.BasePage
     {
         #region  Constructor
         public AG_Booking_Quality()
@@ -125,7 +125,7 @@ namespace fenrebex.Pages
                 case "ddlOfficeID":
 
                     ddlTemp.Items.Insert(0, new System.Web.UI.WebControls.ListItem("Please Select ", ddl_Please));
-                    ddlOfficeID.SelectedValue = "BKK";
+                    ddlOfficeID.SelectedValue = CurrentOfficeID;
 
                     break;
             }

@@ -112,6 +112,8 @@
                             </div>
                         </div>
                         <div class="row col-xl- mt-1">
+                        <asp:Panel ID="pnTabDetail" runat="server" CssClass="d-contents">
+                        <asp:Panel ID="pnPageDetail" runat="server" CssClass="d-contents">
                             <div class="col-md-1 text-left">Warehouse Packed</div>
                             <div class="col-md-2 pr-3">
                                 <asp:TextBox CssClass="form-control form-control-sm" ID="txtWarehousepacked" onkeypress="javascript: return validnumber(this.id);" runat="server" />
@@ -124,6 +126,8 @@
                             <div class=" col-md-2 pr-3">
                                 <asp:TextBox CssClass="form-control form-control-sm" ID="txtQuantityinLighter" onkeypress="javascript: return validnumber(this.id);" runat="server" />
                             </div>
+                        </asp:Panel>
+                        </asp:Panel>
                             <div class="col-md-1 pr-3 ml-0">
                                 <asp:Button CssClass="btn btn-primary btn-sm w-100" ID="btSearch" runat="server" Text="Search" OnClick="btSearch_Click" />
                             </div>
