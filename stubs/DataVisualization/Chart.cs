@@ -1,3 +1,4 @@
+// Stand-in for System.Web.DataVisualization (the Web Forms chart control), which Mono does not ship: it holds the chart's data as the pages set it and draws nothing.
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

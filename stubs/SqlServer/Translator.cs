@@ -510,7 +510,8 @@ class Translator
                     var parsed = new TSql160Parser(true).ParseSchemaObjectName(new StringReader(sl.Value), out var errs);
                     var n = parsed != null ? TableName(parsed) : sl.Value;
                     if (n.StartsWith("tempdb_")) n = n.Substring(7);
-                    return s.ObjectExists(n) ? (Math.Abs(n.ToLowerInvariant().GetHashCode()) % 1000000000).ToString() : "NULL";
+                    // The id sysobjects gives the object; a temporary table, which sysobjects doesn't list, gets one from its name.
+                    return s.ObjectExists(n) ? "COALESCE((SELECT id FROM sysobjects WHERE name = " + Lit(n) + " COLLATE NOCASE), " + (Math.Abs(n.ToLowerInvariant().GetHashCode()) % 1000000000) + ")" : "NULL";
                 }
             case "DB_NAME": return Lit(s.Database ?? "labdb");
             case "DB_ID": return "5";

@@ -458,6 +458,22 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SampleReceivingLetsARoleThatMayOnlyReadOpenItButNotAdd()
+        {
+            string user = NewName("rd"), role = NewName("R");
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, N'Chỉ đọc', N'pw', 1, @p1, N'Y')", user, role);
+            Site.Sql("INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT @p0, MenuID, N'Y', N'N' FROM tbl_menu WHERE MenuPage LIKE '%/SampleReceiving.aspx'", role);
+            Site.Browser browser = await Site.LoggedIn(user, "pw");
+            await browser.Get(Receiving);
+            Assert.Equal(Receiving, browser.Url);
+            string customer = NewName("KH ");
+            await browser.Post(Receiving, F + "ddlLine", "Vi sinh", F + "txtCustName", customer, F + "txtNumberOfSample", "1",
+                F + "txtReceivingTime", "14/12/2026 08:30", F + "btAdd", "Thêm");
+            Assert.Equal("/Default.aspx", browser.Url);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead WHERE CustName = @p0", customer)));
+        }
+
+        [Fact]
         public async Task SampleReceivingSavesTheSelectedReceivingAsItsNextVersion()
         {
             var (browser, code, customer, html) = await SelectedReceiving();

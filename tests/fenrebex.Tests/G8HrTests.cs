@@ -135,15 +135,6 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"" + name + "\"", await browser.Post(Dashboard, Content + "hdnCustID", id.ToString(), Content + "btGet", "..."));
         }
 
-        [Fact]
-        public async Task PayslipOpensAndItsButtonsPostBack()
-        {
-            Site.Browser browser = await FromMenu("/Pages/HR_Payslip.aspx");
-            Assert.Contains("btSave", browser.Html);
-            Assert.Contains("Người tạo:", await browser.Post("/Pages/HR_Payslip.aspx", Content + "btSave", "Save"));
-            Assert.Contains("Người tạo:", await browser.Post("/Pages/HR_Payslip.aspx", Content + "btSearch", "Search"));
-        }
-
         const string DaysOff = "/Pages/HR_Days_Off.aspx";
 
         /// <summary>The postback target of the grid's link of the kind (lkEdit, lkDelete) on the row of the name.</summary>

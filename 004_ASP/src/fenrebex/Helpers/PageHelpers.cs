@@ -43,7 +43,8 @@ namespace fenrebex
         /// <summary>
         /// Sends a visitor who is not logged on to the log-on page; for a user, keeps the role's name
         /// (tbl_Roles) in Session["RoleName"]. The level is the right the action asks (2 read, 3 write,
-        /// 9 recall); the role's rights are those of its menu rows.
+        /// 9 recall); the role's rights are those of the page's menu rows (tbl_RoleAccess), and a user
+        /// whose role lacks it is sent to the landing page.
         /// </summary>
         public static void IsAuthenticate(int level)
         {
@@ -53,9 +54,15 @@ namespace fenrebex
                 context.Response.Redirect("~/Pages/Login_BK.aspx?ReturnUrl=" + HttpUtility.UrlEncode(context.Request.RawUrl), true);
                 return;
             }
+            string roleID = Converter.convertDBNullToString(context.Session["RoleID"]);
             if (context.Session["RoleName"] == null)
                 context.Session["RoleName"] = Converter.convertDBNullToString(DataProvider.ExecuteScalar(
-                    "Select RoleNm from tbl_Roles Where RoleID = @RoleID", new object[] { Converter.convertDBNullToString(context.Session["RoleID"]) }));
+                    "Select RoleNm from tbl_Roles Where RoleID = @RoleID", new object[] { roleID }));
+            object right = DataProvider.ExecuteScalar("Select Max(Case When @Level >= 3 Then ra.Writeable Else ra.Readable End) From tbl_RoleAccess ra "
+                + "Join tbl_menu m On m.MenuID = ra.MenuID Where ra.RoleID = @RoleID And m.MenuPage Like '%' + @Page",
+                new object[] { level, roleID, VirtualPathUtility.GetFileName(context.Request.Path) });
+            if (Converter.convertDBNullToString(right) != "Y")
+                context.Response.Redirect("~/Default.aspx", true);
         }
     }
 
