@@ -588,5 +588,95 @@ namespace fenrebex.Tests
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead")));
             Assert.Contains("notice # " + number, System.IO.File.ReadAllText(System.IO.Path.Combine(Site.Root, ".run", "smtp.log")));
         }
+
+        const string EnvRequest = "/Pages/SampleRequest_Env.aspx", EnvGrid = F + "gvSampleInfor$";
+
+        /// <summary>A request of two lines saved on the environmental request page; the page shows it after the save.</summary>
+        static async Task<(Site.Browser browser, string number, string html)> SavedEnvRequest(string sample)
+        {
+            Site.Browser browser = await Open(EnvRequest);
+            await browser.Post(EnvRequest, F + "txtNumberSample", "2", F + "btGo", "Go");
+            string html = await browser.Post(EnvRequest, F + "txtCustName", "Cty " + sample, F + "txtSample_Name", sample, F + "txtDateCollected", "13-Dec-2026",
+                EnvGrid + "ctl02$txtSampleInfo", "Nuoc mat 1", EnvGrid + "ctl02$txtWeight", "1 L", EnvGrid + "ctl03$txtSampleInfo", "Nuoc mat 2",
+                EnvGrid + "ctl03$txtWeight", "2 L", F + "btSave", "Lưu");
+            return (browser, Field(html, "txtReceivingNo"), html);
+        }
+
+        static string EnvLines(string number, string column)
+        {
+            return Convert.ToString(Site.Sql("SELECT STRING_AGG(x, ',') FROM (SELECT TOP 100 " + column + " AS x FROM tbl_SampleRequestDetail WHERE ReceivingNo = @p0 ORDER BY Line) t", number));
+        }
+
+        [Fact]
+        public async Task SampleRequestEnvSavesARequestWithItsLinesFindsItAndDeletesIt()
+        {
+            string customer = NewName("Env KH ");
+            int custID = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(CustID), 0) + 1 FROM tbl_Customer"));
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address) VALUES (@p0, @p1, 'Q1')", custID, customer);
+            Site.Browser browser = await Open(EnvRequest);
+            string html = await browser.Post(EnvRequest, F + "txtNumberSample", "", F + "btGo", "Go");
+            Assert.Contains("Vui lòng nhập số lượng mẫu.", html);
+            html = await browser.Post(EnvRequest, F + "txtCustName", customer, F + "btGetCustName", "...");
+            Assert.Matches("getcode\\((&#39;|')" + custID + "(&#39;|'),(&#39;|')CUST(&#39;|')\\)\">" + customer + "<", html);
+            html = await browser.Post(EnvRequest, F + "hdnCustID", custID.ToString(), F + "btGetCustName", "...");
+            Assert.Equal("Q1", Field(html, "txtCust_Address"));
+            await browser.Post(EnvRequest, F + "txtNumberSample", "2", F + "btGo", "Go");
+            html = await browser.Post(EnvRequest, F + "txtCustName", "", F + "btSave", "Lưu");
+            Assert.Contains("Vui lòng nhập khách hàng và tên mẫu.", html);
+            string sample = NewName("Ao ");
+            html = await browser.Post(EnvRequest, F + "txtCustName", customer, F + "txtSample_Name", sample, EnvGrid + "ctl02$txtSampleInfo", "Nuoc 1",
+                EnvGrid + "ctl03$txtSampleInfo", "Nuoc 2", F + "btSave", "Lưu");
+            string number = Field(html, "txtReceivingNo");
+            Assert.Contains("Đã lưu " + number + ".", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SampleRequestDetail WHERE ReceivingNo = @p0 AND IHNO <> ''", number)));
+
+            browser = await Open(EnvRequest);
+            html = await browser.Post(EnvRequest, F + "btSearch", "Tìm kiếm");
+            string code = Convert.ToString(Site.Sql("SELECT Code FROM tbl_SampleRequest WHERE ReceivingNo = @p0", number));
+            Assert.Matches("getcode\\((&#39;|')" + code + "(&#39;|'),(&#39;|')SAMPLE(&#39;|')\\)\">" + number + "<", html);
+            html = await browser.Post(EnvRequest, F + "hdnCode", code, F + "btSearch", "Tìm kiếm");
+            Assert.Equal(sample, Field(html, "txtSample_Name"));
+            Assert.Contains("value=\"Nuoc 2\"", html);
+            html = await browser.Post(EnvRequest, F + "btDelete", "Xóa");
+            Assert.Contains("Đã xóa " + number + ".", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SampleRequestDetail WHERE ReceivingNo = @p0", number)));
+        }
+
+        [Fact]
+        public async Task SampleRequestEnvCopiesAndDeletesLinesRenumbersIhnosAndMarksTheSlip()
+        {
+            var (browser, number, html) = await SavedEnvRequest(NewName("Ho "));
+            html = await browser.Post(EnvRequest, F + "hdnCopyOption", "CopyWeight", EnvGrid + "ctl02$txtWeight", "5 L", EnvGrid + "ctl03$txtWeight", "2 L", F + "btCopy", "");
+            Assert.Equal(2, Regex.Matches(html, "value=\"5 L\"").Count);
+            html = await browser.Post(EnvRequest, F + "hdnCopyOption", "Del", F + "hdnRowClick", "1", EnvGrid + "ctl02$txtSampleInfo", "A", EnvGrid + "ctl03$txtSampleInfo", "B", F + "btCopy", "");
+            Assert.DoesNotContain("value=\"A\"", html);
+            Assert.Contains("value=\"B\"", html);
+
+            string before = EnvLines(number, "IHNO");
+            await browser.Post(EnvRequest, F + "btReupdate", "Re-IHNO");
+            string after = EnvLines(number, "IHNO");
+            Assert.Equal(2, after.Split(',').Length);
+            Assert.Empty(before.Split(',').Intersect(after.Split(',')));
+            html = await browser.Post(EnvRequest, EnvGrid + "ctl02$txtSampleInfo", "x", EnvGrid + "ctl03$txtSampleInfo", "y", F + "btPrintLabel", "PrintLabel");
+            Assert.Contains("value=\"" + after + "\"", html);
+            html = await browser.Post(EnvRequest, F + "btRecall", "Gửi phiếu hẹn");
+            Assert.Equal("P", Site.Sql("SELECT SampleStatus FROM tbl_SampleRequest WHERE ReceivingNo = @p0", number));
+        }
+
+        [Fact]
+        public async Task SampleRequestEnvExportsTheTrfAndItsUploadAddsTheLines()
+        {
+            var (browser, number, html) = await SavedEnvRequest(NewName("Suoi "));
+            byte[] trf = await browser.PostForFile(EnvRequest, F + "btnViewTRF", "Exp. TRF");
+            Assert.Equal((byte)'P', trf[0]);
+            Assert.Equal((byte)'K', trf[1]);
+
+            browser = await Open(EnvRequest);
+            html = await browser.PostFile(EnvRequest, F + "fu_Excel", "trf.xlsx", trf, F + "btUpload", "Upload");
+            Assert.Contains("value=\"Nuoc mat 2\"", html);
+            Assert.Contains("value=\"2 L\"", html);
+            html = await browser.PostFile(EnvRequest, F + "fu_Excel", "trf.txt", new byte[] { 1, 2 }, F + "btUpload", "Upload");
+            Assert.Contains("Không đọc được file", html);
+        }
     }
 }

@@ -109,6 +109,21 @@ namespace fenrebex.Tests
                 return Html = await response.Content.ReadAsStringAsync();
             }
 
+            /// <summary>Posts the page's form (as Post does) and returns the answer's bytes (a file the page sends).</summary>
+            public async Task<byte[]> PostForFile(string path, params string[] fields)
+            {
+                var form = new System.Collections.Generic.Dictionary<string, string>();
+                foreach (Match hidden in Regex.Matches(Html, "<input[^>]*type=\"hidden\"[^>]*name=\"([^\"]+)\"[^>]*value=\"([^\"]*)\""))
+                    form[hidden.Groups[1].Value] = WebUtility.HtmlDecode(hidden.Groups[2].Value);
+                for (int i = 0; i + 1 < fields.Length; i += 2)
+                    form[fields[i]] = fields[i + 1];
+                StringBuilder body = new StringBuilder();
+                foreach (var field in form)
+                    body.Append(body.Length == 0 ? "" : "&").Append(WebUtility.UrlEncode(field.Key)).Append('=').Append(WebUtility.UrlEncode(field.Value));
+                HttpResponseMessage response = await client.PostAsync(Address + path, new StringContent(body.ToString(), Encoding.UTF8, "application/x-www-form-urlencoded"));
+                return await response.Content.ReadAsByteArrayAsync();
+            }
+
             /// <summary>Posts a JSON body (a page method's call) and returns the answer.</summary>
             public async Task<string> PostJson(string path, string json)
             {

@@ -108,10 +108,7 @@ namespace ASP {
             // empty-data text.
             @__ctrl.ShowHeaderWhenEmpty = true;
             @__ctrl.EmptyDataText = "Không tìm thấy dữ liệu!!!!";
-            // With custom paging, the grid does not slice the bound data itself; the page handler
-            // must bind only the current page and set the virtual item count, or the pager shows
-            // just one page.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             @__ctrl.AllowPaging = true;
             // For example, 40 clients at 15 per page give three pages of 15, 15 and 10 rows.
             @__ctrl.PageSize = 15;

@@ -136,9 +136,7 @@ namespace ASP {
             SetStringResourcePointer(@__stringResource, 0);
             this.@__BuildControlTree(this);
             AddWrappedFileDependencies(@__fileDependencies);
-            // This runs after the control tree is built, so request validation is switched off for
-            // the whole page, not just for a single control.
-            this.ValidateRequestMode = global::System.Web.UI.ValidateRequestMode.Disabled;
+            // Request validation is off in web.config (Mono's System.Web has no ValidateRequestMode).
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -160,10 +160,7 @@ namespace ASP
             grid.EmptyDataText = "Không tìm thấy dữ liệu!!!!";
             grid.CssClass = "table table-sm table-bordered table-hover w-100";
             grid.HeaderStyle.CssClass = "iGridViewHeader";
-            // With custom paging the grid shows only the rows it is given and takes the page count
-            // from VirtualItemCount, so the data source must return one 20-row page matching
-            // PageIndex.
-            grid.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             grid.AllowPaging = true;
             grid.PageSize = 20;
             __BuildControl__control196(grid.PagerStyle);

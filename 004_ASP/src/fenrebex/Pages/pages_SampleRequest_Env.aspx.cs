@@ -9,7 +9,7 @@ namespace fenrebex.Pages
     /// Base class of the sample request page. Each field below is assigned when its control is
     /// built, so it stays null until the control tree is created.
     /// </summary>
-    public class SampleRequest_Env: ilabebd
+    public partial class SampleRequest_Env: fenrebex.Base.BasePage
     { 
         protected Button btRecall;
         protected Button btDelete;

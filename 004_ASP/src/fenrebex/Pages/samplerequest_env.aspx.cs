@@ -7,7 +7,7 @@ using System.Web.Security;
 
 namespace fenrebex.Pages
 {
-    public partial class SampleRequest_Env : System.Web.UI.Page
+    public partial class SampleRequest_Env : fenrebex.Base.BasePage
     {
 
     }
