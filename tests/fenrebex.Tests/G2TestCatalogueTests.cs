@@ -392,5 +392,48 @@ namespace fenrebex.Tests
             Assert.Contains("by ICP", html);
             Assert.DoesNotContain("by AAS", html);
         }
+
+        /// <summary>A worksheet of two receivings of the first office and two catalogue tests named by the tag.</summary>
+        static string NewRegisterWorkSheet(string tag)
+        {
+            string ws = NewName("TRWS");
+            Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, SampleStatus, WorkSheetNo) VALUES ('1', '2026', @p0, 'C1', 'R', @p1), ('1', '2026', @p2, 'C1', 'R', @p1)", ws + "A", ws, ws + "B");
+            Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department, TestClassification, MethodID) VALUES ('1', @p0, @p1, 'HOA', 'KL', 'M1'), ('1', @p2, @p3, 'HOA', 'KL', 'M1')", tag + "1", "Pb " + tag, tag + "2", "Cd " + tag);
+            return "/Pages/TestRegister.aspx?WorkSheetNo=" + ws;
+        }
+
+        [Fact]
+        public async Task TestRegisterListsTheWorkSheetAndFoundTestsAndARegulationSetsTheRequirement()
+        {
+            string tag = NewName("TR"), code = NewName("QC");
+            Site.Sql("INSERT INTO Lab_Regulations (Code, Name, Alias, [Order], IsActive) VALUES (@p0, @p1, @p0, 99, 1), (@p2, 'Other', @p2, 0, 1)", code, "Pb max " + code, code + "0");
+            string page = NewRegisterWorkSheet(tag);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(page);
+            Assert.Matches("lblReceivingNo\"[^>]*>TRWS\\w+A, TRWS\\w+B<", html);
+
+            html = await browser.Post(page, F + "txtTestName", tag, F + "btSearch", "Search");
+            Assert.Contains(tag + "1 - Pb " + tag, html);
+            Assert.Contains(tag + "2 - Cd " + tag, html);
+            string list = F + "gvTestSelected$ctl03$ddlRegulations";
+            html = await browser.Post(page, "__EVENTTARGET", list, "__EVENTARGUMENT", "", list, code);
+            Assert.Contains("value=\"Pb max " + code + "\"", html);
+        }
+
+        [Fact]
+        public async Task TestRegisterSaveEndsAtTheLicenceRefusalAndNothingTickedIsRefused()
+        {
+            string tag = NewName("TR");
+            string page = NewRegisterWorkSheet(tag);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            await browser.Post(page, F + "txtTestName", tag, F + "btSearch", "Search");
+            string html = await browser.Post(page, F + "btSave", "Save");
+            Assert.Contains("Tick the tests to save.", html);
+
+            html = await browser.Post(page, F + "gvTestSelected$ctl02$ckUpdate", "on", F + "btSave", "Save");
+            Assert.Contains("Cannot open database.", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_TestRegister WHERE TestID = @p0", tag + "1")));
+        }
     }
 }

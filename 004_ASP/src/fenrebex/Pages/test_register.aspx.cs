@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class TestRegister : BasePage
+    public partial class TestRegister : fenrebex.Base.BasePage
     {
         #region Page Events
         /// <summary>
@@ -21,8 +21,8 @@ namespace fenrebex.Pages
             DropDownList ddlRegulations = (DropDownList)sender;
             // The list that raised the event sits inside a grid row, so rebinding the grid here
             // recreates every row and discards unsaved edits in the other rows.
-            grdTestRegister.DataSource = GetTestByRegulation(ddlRegulations.SelectedValue);
-            grdTestRegister.DataBind();
+            gvTestSelected.DataSource = GetTestByRegulation(ddlRegulations.SelectedValue);
+            gvTestSelected.DataBind();
         }
         #endregion
 

@@ -1,0 +1,66 @@
+-- G2 TestRegister: the worksheet's receivings and samples, the catalogue tests to register for
+-- them (by name, department and classification) and the office's regulations for the grid's list.
+
+-- The receivings and samples of a worksheet, with the customer of the receiving.
+CREATE PROCEDURE dbo.GetWorkSheet4Register @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.ReceivingNo, ISNULL(r.CustID, '') AS CustID, ISNULL(r.SampleStatus, '') AS SampleStatus
+    FROM tbl_ReceivingSample r
+    WHERE r.Location = @OfficeID AND r.WorkSheetNo = @WorkSheetNo
+    ORDER BY r.ReceivingNo;
+END
+GO
+-- The office's catalogue tests whose ID or name holds the text; an empty department or
+-- classification takes them all. The columns are those the register grid shows.
+CREATE PROCEDURE dbo.GetTest4Register @OfficeID nvarchar(50), @TestName nvarchar(500), @Department nvarchar(50),
+    @TestClassification nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT t.TestID, ISNULL(t.TestName, t.TestID) AS TestName, ISNULL(t.MethodID, '') AS MethodID,
+           ISNULL(t.Unit, '') AS Unit, ISNULL(t.LOD, '') AS LOD, '' AS TimeTesting, '' AS Requirement,
+           '' AS Description, 'N' AS UrgentChecking, 'N' AS SubConYN
+    FROM tbl_TestDetail t
+    WHERE t.OfficeID = @OfficeID
+      AND (t.TestID LIKE '%' + @TestName + '%' OR t.TestName LIKE '%' + @TestName + '%')
+      AND (@Department = '' OR t.Department = @Department)
+      AND (@TestClassification = '' OR t.TestClassification = @TestClassification)
+    ORDER BY t.TestID;
+END
+GO
+-- The active regulations of the office (or of every office), for the grid's regulation lists.
+CREATE PROCEDURE dbo.Lab_Environment_Regulation @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, ISNULL(Alias, Code) AS Alias, ISNULL(Name, '') AS Name
+    FROM Lab_Regulations
+    WHERE ISNULL(IsActive, 1) = 1 AND (OfficeID IS NULL OR OfficeID = '' OR OfficeID = @OfficeID)
+    ORDER BY [Order], Code;
+END
+GO
+-- The departments and the classifications of the office's catalogue tests, for the filters.
+CREATE PROCEDURE dbo.GetTestDepartments4Register @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DISTINCT Department FROM tbl_TestDetail WHERE OfficeID = @OfficeID AND ISNULL(Department, '') <> '' ORDER BY Department;
+END
+GO
+CREATE PROCEDURE dbo.GetTestClassifications4Register @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT DISTINCT TestClassification FROM tbl_TestDetail WHERE OfficeID = @OfficeID AND ISNULL(TestClassification, '') <> '' ORDER BY TestClassification;
+END
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1214', N'Đăng ký chỉ tiêu', N'Test register', N'12', N'~/Pages/TestRegister.aspx', N'TestRegister', 14)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1214')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1214', N'Y', N'Y')
+GO
