@@ -46,6 +46,24 @@ namespace System.Web.UI.DataVisualization.Charting
 
         public GradientStyle BackGradientStyle { get; set; }
 
+        /// <summary>The rows the series are bound to: a table, a view or a list of rows.</summary>
+        public object DataSource { get; set; }
+
+        /// <summary>
+        /// Each series that names its members gets one point a row of the data source (X from
+        /// XValueMember, Y from YValueMembers).
+        /// </summary>
+        public override void DataBind()
+        {
+            base.DataBind();
+            IEnumerable rows = DataSource is DataTable ? ((DataTable)DataSource).DefaultView : DataSource as IEnumerable;
+            if (rows == null)
+                return;
+            foreach (Series s in series)
+                if (!string.IsNullOrEmpty(s.XValueMember) && !string.IsNullOrEmpty(s.YValueMembers))
+                    s.Points.DataBindXY(rows, s.XValueMember, rows, s.YValueMembers);
+        }
+
         protected override void Render(HtmlTextWriter writer)
         {
         }
@@ -163,6 +181,12 @@ namespace System.Web.UI.DataVisualization.Charting
         public SeriesChartType ChartType { get; set; }
         public bool IsValueShownAsLabel { get; set; }
         public Color Color { get; set; }
+        public string XValueMember { get; set; }
+        public string YValueMembers { get; set; }
+        public string ToolTip { get; set; }
+        public string Label { get; set; }
+        public Color LabelForeColor { get; set; }
+        public Font Font { get; set; }
         public DataPointCollection Points { get { return points; } }
     }
 
@@ -204,6 +228,13 @@ namespace System.Web.UI.DataVisualization.Charting
 
         private static object Field(object row, string name)
         {
+            DataRow dataRow = row as DataRow;
+            if (dataRow != null)
+            {
+                if (!dataRow.Table.Columns.Contains(name))
+                    throw new ArgumentException("Column with name '" + name + "' was not found.");
+                return dataRow[name];
+            }
             DataRowView view = row as DataRowView;
             if (view != null)
             {

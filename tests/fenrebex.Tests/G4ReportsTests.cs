@@ -230,5 +230,18 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"Phiếu " + code + "\"", await browser.Post(page, Content + "hdnCode", code.ToString(), Content + "btSearch", ""));
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public async Task AutoSendReportOpensFromTheMenuAndItsManualButtonPostsTheEmptyReportBack()
+        {
+            const string page = "/Pages/AutoSendReport.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(page);
+            Assert.Contains("<a href=\"" + page + "\">Auto Send Report", html);
+            Assert.Contains("btManual", html);
+            html = await browser.Post(page, Content + "btManual", "Manual");
+            Assert.Contains("id=\"ctl00_ContentPlaceHolderHome_lblErrMsg\"", html);
+            Assert.DoesNotContain("<table", html.Substring(html.IndexOf("ctl00_ContentPlaceHolderHome_pnChart")));
+        }
     }
 }

@@ -562,7 +562,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1408', N'Lịch sử báo cáo', N'Report history', N'14', N'~/Pages/ReportHistory.aspx', N'ReportHistory', 8),
     (N'1409', N'LIMS Charts', N'LIMS Charts', N'14', N'~/Pages/LIMSReport.aspx', N'LIMSReport', 9),
     (N'1410', N'Cài đặt Truy vấn, Báo cáo', N'Query report setting', N'14', N'~/Pages/QueryReportSetting.aspx', N'QueryReportSetting', 10),
-    (N'1411', N'Cập nhật Báo cáo phân tích', N'Report templates', N'14', N'~/Pages/TestReportSetting.aspx', N'TestReportSetting', 11)
+    (N'1411', N'Cập nhật Báo cáo phân tích', N'Report templates', N'14', N'~/Pages/TestReportSetting.aspx', N'TestReportSetting', 11),
+    (N'1412', N'Auto Send Report', N'Auto send report', N'14', N'~/Pages/AutoSendReport.aspx', N'AutoSendReport', 12)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'14%'
 GO
