@@ -393,12 +393,14 @@ namespace fenrebex.Tests
             Assert.DoesNotContain("by AAS", html);
         }
 
-        /// <summary>A worksheet of two receivings of the first office and two catalogue tests named by the tag.</summary>
-        static string NewRegisterWorkSheet(string tag)
+        /// <summary>A worksheet of two receivings of the first office, and two tests named by the tag saved on TestDetail.</summary>
+        static async Task<string> NewRegisterWorkSheet(Site.Browser browser, string tag)
         {
             string ws = NewName("TRWS");
             Site.Sql("INSERT INTO tbl_ReceivingSample (Location, TYear, ReceivingNo, CustID, SampleStatus, WorkSheetNo) VALUES ('1', '2026', @p0, 'C1', 'R', @p1), ('1', '2026', @p2, 'C1', 'R', @p1)", ws + "A", ws, ws + "B");
-            Site.Sql("INSERT INTO tbl_TestDetail (OfficeID, TestID, TestName, Department, TestClassification, MethodID) VALUES ('1', @p0, @p1, 'HOA', 'KL', 'M1'), ('1', @p2, @p3, 'HOA', 'KL', 'M1')", tag + "1", "Pb " + tag, tag + "2", "Cd " + tag);
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, tag + "1", "Pb " + tag);
+            await SaveTest(browser, tag + "2", "Cd " + tag);
             return "/Pages/TestRegister.aspx?WorkSheetNo=" + ws;
         }
 
@@ -407,8 +409,8 @@ namespace fenrebex.Tests
         {
             string tag = NewName("TR"), code = NewName("QC");
             Site.Sql("INSERT INTO Lab_Regulations (Code, Name, Alias, [Order], IsActive) VALUES (@p0, @p1, @p0, 99, 1), (@p2, 'Other', @p2, 0, 1)", code, "Pb max " + code, code + "0");
-            string page = NewRegisterWorkSheet(tag);
             Site.Browser browser = await Site.LoggedIn();
+            string page = await NewRegisterWorkSheet(browser, tag);
             string html = await browser.Get(page);
             Assert.Matches("lblReceivingNo\"[^>]*>TRWS\\w+A, TRWS\\w+B<", html);
 
@@ -424,8 +426,8 @@ namespace fenrebex.Tests
         public async Task TestRegisterSaveEndsAtTheLicenceRefusalAndNothingTickedIsRefused()
         {
             string tag = NewName("TR");
-            string page = NewRegisterWorkSheet(tag);
             Site.Browser browser = await Site.LoggedIn();
+            string page = await NewRegisterWorkSheet(browser, tag);
             await browser.Get(page);
             await browser.Post(page, F + "txtTestName", tag, F + "btSearch", "Search");
             string html = await browser.Post(page, F + "btSave", "Save");

@@ -1,4 +1,4 @@
--- G2 TestRegister: the worksheet's receivings and samples, the catalogue tests to register for
+-- G2 TestRegister: the worksheet's receivings and samples, the catalogue's tests to register for
 -- them (by name, department and classification) and the office's regulations for the grid's list.
 
 -- The receivings and samples of a worksheet, with the customer of the receiving.
@@ -12,18 +12,19 @@ BEGIN
     ORDER BY r.ReceivingNo;
 END
 GO
--- The office's catalogue tests whose ID or name holds the text; an empty department or
--- classification takes them all. The columns are those the register grid shows.
+-- The active tests of the catalogue (TestDetail's LIMS_Test) of the office, whose ID or name holds
+-- the text; an empty department or classification takes them all. The columns are those the
+-- register grid shows.
 CREATE PROCEDURE dbo.GetTest4Register @OfficeID nvarchar(50), @TestName nvarchar(500), @Department nvarchar(50),
     @TestClassification nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
     SELECT t.TestID, ISNULL(t.TestName, t.TestID) AS TestName, ISNULL(t.MethodID, '') AS MethodID,
-           ISNULL(t.Unit, '') AS Unit, ISNULL(t.LOD, '') AS LOD, '' AS TimeTesting, '' AS Requirement,
-           '' AS Description, 'N' AS UrgentChecking, 'N' AS SubConYN
-    FROM tbl_TestDetail t
-    WHERE t.OfficeID = @OfficeID
+           ISNULL(t.Unit, '') AS Unit, ISNULL(t.LOD, '') AS LOD, ISNULL(t.TAT, '') AS TimeTesting,
+           ISNULL(t.Requirement, '') AS Requirement, '' AS Description, 'N' AS UrgentChecking, 'N' AS SubConYN
+    FROM LIMS_Test t
+    WHERE t.RecordStatus = 'ACTIVE' AND (ISNULL(t.OfficeID, '') = '' OR t.OfficeID = @OfficeID)
       AND (t.TestID LIKE '%' + @TestName + '%' OR t.TestName LIKE '%' + @TestName + '%')
       AND (@Department = '' OR t.Department = @Department)
       AND (@TestClassification = '' OR t.TestClassification = @TestClassification)
@@ -41,19 +42,19 @@ BEGIN
     ORDER BY [Order], Code;
 END
 GO
--- The departments and the classifications of the office's catalogue tests, for the filters.
+-- The departments and the classifications of the catalogue's active tests, for the filters.
 CREATE PROCEDURE dbo.GetTestDepartments4Register @OfficeID nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT DISTINCT Department FROM tbl_TestDetail WHERE OfficeID = @OfficeID AND ISNULL(Department, '') <> '' ORDER BY Department;
+    SELECT DISTINCT Department FROM LIMS_Test WHERE RecordStatus = 'ACTIVE' AND ISNULL(Department, '') <> '' ORDER BY Department;
 END
 GO
 CREATE PROCEDURE dbo.GetTestClassifications4Register @OfficeID nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT DISTINCT TestClassification FROM tbl_TestDetail WHERE OfficeID = @OfficeID AND ISNULL(TestClassification, '') <> '' ORDER BY TestClassification;
+    SELECT DISTINCT TestClassification FROM LIMS_Test WHERE RecordStatus = 'ACTIVE' AND ISNULL(TestClassification, '') <> '' ORDER BY TestClassification;
 END
 GO
 
