@@ -232,16 +232,18 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task AutoSendReportOpensFromTheMenuAndItsManualButtonPostsTheEmptyReportBack()
+        public async Task AutoSendReportManualBuildsTheClientsReportOfTheLastMonths()
         {
             const string page = "/Pages/AutoSendReport.aspx";
+            string client = "KH " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            for (int i = 0; i < 40; i++)
+                Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, ReceiveDate, ReportDueDate, RevisedDate, Applicant) VALUES ('1', '2026', @p0, @p1, DATEADD(day, -@p2, GETDATE()), DATEADD(day, 10 - @p2, GETDATE()), DATEADD(day, 70 - @p2, GETDATE()), @p3)",
+                    900000 + i, client + "-" + i, i * 5, client);
             Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get(page);
             Assert.Contains("<a href=\"" + page + "\">Auto Send Report", html);
-            Assert.Contains("btManual", html);
             html = await browser.Post(page, Content + "btManual", "Manual");
-            Assert.Contains("id=\"ctl00_ContentPlaceHolderHome_lblErrMsg\"", html);
-            Assert.DoesNotContain("<table", html.Substring(html.IndexOf("ctl00_ContentPlaceHolderHome_pnChart")));
+            Assert.Contains("<td>" + client + "</td><td>40</td><td>0</td><td>40</td>", html);
         }
     }
 }

@@ -43,7 +43,9 @@ namespace fenrebex.Data
         /// <summary>
         /// The 25 clients with the most samples received in the last 24 months (table 0:
         /// PrimaryClientName), and their volume by sample type over the last 12 months and the 12
-        /// before (table 1: PrimaryClientName, SPName, Last12Volume, Last24to12Volume, TotalVolume).
+        /// before (table 1: PrimaryClientName, SPName, Last12Volume, Last24to12Volume, TotalVolume), with
+        /// the client's samples of the 24 months by lead time range (rows with LeadTimeRange and
+        /// LeadTimeCount, no volume), which the page charts.
         /// </summary>
         public DataSet GetTop25ClientGrowthLoss()
         {
@@ -58,10 +60,14 @@ namespace fenrebex.Data
                 "SELECT r.Applicant AS PrimaryClientName, ISNULL(t.Name, '') AS SPName, " +
                 "SUM(CASE WHEN r.ReceiveDate >= @MidDate THEN 1 ELSE 0 END) AS Last12Volume, " +
                 "SUM(CASE WHEN r.ReceiveDate < @MidDate THEN 1 ELSE 0 END) AS Last24to12Volume, " +
-                "COUNT(*) AS TotalVolume " +
+                "COUNT(*) AS TotalVolume, NULL AS LeadTimeRange, NULL AS LeadTimeCount " +
                 "FROM tbl_SampleRegister r LEFT JOIN tbl_SampleType t ON t.ID = CAST(r.Type AS nvarchar(50)) " +
                 "WHERE r.Applicant IS NOT NULL AND r.ReceiveDate >= @BeginDate AND r.ReceiveDate < @EndDate " +
-                "GROUP BY r.Applicant, ISNULL(t.Name, '')",
+                "GROUP BY r.Applicant, ISNULL(t.Name, '') " +
+                "UNION ALL SELECT Applicant, '', 0, 0, 0, " +
+                "CASE WHEN DATEDIFF(day, ReceiveDate, ReportDueDate) > 60 THEN '> 60' ELSE '< 60' END, COUNT(*) " +
+                "FROM tbl_SampleRegister WHERE Applicant IS NOT NULL AND ReceiveDate >= @BeginDate AND ReceiveDate < @EndDate " +
+                "GROUP BY Applicant, CASE WHEN DATEDIFF(day, ReceiveDate, ReportDueDate) > 60 THEN '> 60' ELSE '< 60' END",
                 new SqlParameter("@BeginDate", end.AddYears(-2)), new SqlParameter("@MidDate", end.AddYears(-1)), new SqlParameter("@EndDate", end)));
             return ds;
         }
