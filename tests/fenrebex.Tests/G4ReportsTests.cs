@@ -244,6 +244,8 @@ namespace fenrebex.Tests
             Assert.Contains("<a href=\"" + page + "\">Auto Send Report", html);
             html = await browser.Post(page, Content + "btManual", "Manual");
             Assert.Contains("<td>" + client + "</td><td>40</td><td>0</td><td>40</td>", html);
+            // The client's samples all fall in the last 12 months: it is among the growing clients.
+            Assert.Matches("<td>" + client + "</td><td>[^<]*</td><td>40</td><td>0</td>", html.Substring(html.IndexOf("ContentPlaceHolderHome_gvGrowth\"")));
         }
     }
 }

@@ -33,25 +33,25 @@
                         <Series><asp:Series Name="Series1" ChartType="Column" /></Series>
                         <ChartAreas><asp:ChartArea Name="ChartArea1" /></ChartAreas>
                     </asp:Chart>
-                    <asp:GridView ID="gvGrowth" runat="server" CssClass="table table-bordered table-sm" OnRowDataBound="gvGrowth_RowDataBound"></asp:GridView>
+                    <asp:GridView ID="gvGrowth" runat="server" CssClass="table table-bordered table-sm" OnRowDataBound="gvGrowth_RowDataBound"><Columns><asp:BoundField DataField="Client" HeaderText="Client" /><asp:BoundField DataField="LargestService" HeaderText="LargestService" /><asp:BoundField DataField="Last(0-12) Months" HeaderText="Last(0-12) Months" /><asp:BoundField DataField="Last(12-24) Months" HeaderText="Last(12-24) Months" /><asp:BoundField DataField="TotalVolume" HeaderText="TotalVolume" /><asp:BoundField DataField="VolumeDifference" HeaderText="VolumeDifference" /><asp:BoundField DataField="PercentGain" HeaderText="PercentGain" /></Columns></asp:GridView>
                     <asp:Chart ID="Top25ClientLoss" runat="server" Height="400px" Width="800px">
                         <Titles><asp:Title Name="Title1" Text="Top 25 Client Loss" /></Titles>
                         <Series><asp:Series Name="Series1" ChartType="Column" /></Series>
                         <ChartAreas><asp:ChartArea Name="ChartArea1" /></ChartAreas>
                     </asp:Chart>
-                    <asp:GridView ID="gvLoss" runat="server" CssClass="table table-bordered table-sm"></asp:GridView>
+                    <asp:GridView ID="gvLoss" runat="server" CssClass="table table-bordered table-sm"><Columns><asp:BoundField DataField="Client" HeaderText="Client" /><asp:BoundField DataField="LargestService" HeaderText="LargestService" /><asp:BoundField DataField="Last(0-12) Months" HeaderText="Last(0-12) Months" /><asp:BoundField DataField="Last(12-24) Months" HeaderText="Last(12-24) Months" /><asp:BoundField DataField="TotalVolume" HeaderText="TotalVolume" /><asp:BoundField DataField="VolumeDifference" HeaderText="VolumeDifference" /><asp:BoundField DataField="PercentLoss" HeaderText="PercentLoss" /></Columns></asp:GridView>
                     <asp:Chart ID="VolumeGrowth" runat="server" Height="400px" Width="800px">
                         <Titles><asp:Title Name="Title1" Text="Top 25 Volume Growth" /></Titles>
                         <Series><asp:Series Name="Series1" ChartType="Column" /></Series>
                         <ChartAreas><asp:ChartArea Name="ChartArea1" /></ChartAreas>
                     </asp:Chart>
-                    <asp:GridView ID="gvVolumeGrowth" runat="server" CssClass="table table-bordered table-sm"></asp:GridView>
+                    <asp:GridView ID="gvVolumeGrowth" runat="server" CssClass="table table-bordered table-sm"><Columns><asp:BoundField DataField="Client" HeaderText="Client" /><asp:BoundField DataField="LargestService" HeaderText="LargestService" /><asp:BoundField DataField="Last(0-12) Months" HeaderText="Last(0-12) Months" /><asp:BoundField DataField="Last(12-24) Months" HeaderText="Last(12-24) Months" /><asp:BoundField DataField="TotalVolume" HeaderText="TotalVolume" /><asp:BoundField DataField="VolumeDifference" HeaderText="VolumeDifference" /><asp:BoundField DataField="PercentGain" HeaderText="PercentGain" /></Columns></asp:GridView>
                     <asp:Chart ID="VolumeLost" runat="server" Height="400px" Width="800px">
                         <Titles><asp:Title Name="Title1" Text="Top 25 Volume Loss" /></Titles>
                         <Series><asp:Series Name="Series1" ChartType="Column" /></Series>
                         <ChartAreas><asp:ChartArea Name="ChartArea1" /></ChartAreas>
                     </asp:Chart>
-                    <asp:GridView ID="gvVolumeLoss" runat="server" CssClass="table table-bordered table-sm"></asp:GridView>
+                    <asp:GridView ID="gvVolumeLoss" runat="server" CssClass="table table-bordered table-sm"><Columns><asp:BoundField DataField="Client" HeaderText="Client" /><asp:BoundField DataField="LargestService" HeaderText="LargestService" /><asp:BoundField DataField="Last(0-12) Months" HeaderText="Last(0-12) Months" /><asp:BoundField DataField="Last(12-24) Months" HeaderText="Last(12-24) Months" /><asp:BoundField DataField="TotalVolume" HeaderText="TotalVolume" /><asp:BoundField DataField="VolumeDifference" HeaderText="VolumeDifference" /><asp:BoundField DataField="PercentLoss" HeaderText="PercentLoss" /></Columns></asp:GridView>
                 </asp:Panel>
             </div>
         </ContentTemplate>

@@ -247,7 +247,7 @@ namespace fenrebex.Pages
 
 
 
-            // PercentGain holds text ending in "%", so this sort and the PercentLoss sort below
+            // PercentGain holds the percentage as text, so this sort and the PercentLoss sort below
             // are textual, and the top 25 they pick follow string order.
             dtGrowth.DefaultView.Sort = "PercentGain DESC";
             DataTable dt1 = new DataTable();
@@ -275,7 +275,7 @@ namespace fenrebex.Pages
 
             Series s = Top25ClienGrowth.Series["Series1"];
             s.XValueMember = "Client";
-            // The chart Y values come from strings ending in "%".
+            // The chart Y values come from the percentages held as text.
             s.YValueMembers = "PercentGain";
             Top25ClienGrowth.DataBind();
 
