@@ -301,5 +301,71 @@ namespace fenrebex.Tests
             Assert.Contains("getCode(&#39;" + items[2] + "&#39;)", await browser.Post(Bom, "__EVENTTARGET", Content + "gvMaterialOrGoods", "__EVENTARGUMENT", "Page$2"));
             Assert.StartsWith("PK", await browser.Post(Bom, Content + "btExport", "Xuất File"));
         }
+    
+
+        const string Daily = "/Pages/GL_DailyActivities.aspx";
+
+        /// <summary>Adds a line to the daily sheet from its page (after an account of its own) and gives the line's id and its row in the grid.</summary>
+        static async Task<Tuple<Site.Browser, int, string>> DailyLine()
+        {
+            Site.Sql("INSERT INTO tbl_glacc (OfficeID, AccCode, AccNameVN) VALUES ('1', @p0, @p1)", "D" + Unique(), "Daily test account");
+            Site.Browser browser = await FromMenu(Daily);
+            await browser.Post(Daily, Content + "BtnAdd", "Thêm mới");
+            int id = Convert.ToInt32(Site.Sql("SELECT MAX(ID) FROM SM_DailyActivities"));
+            string html = await browser.Get(Daily);
+            string row = System.Text.RegularExpressions.Regex.Match(html, "grid_drarobex_(ctl\\d+)_lblID_\\d+\">" + id + "<").Groups[1].Value;
+            return Tuple.Create(browser, id, Content + "grid_drarobex$" + row + "$");
+        }
+
+        [Fact]
+        public async Task DailyActivitiesAddsALineOnAnAccountAndGoesToItsEntryPage()
+        {
+            Site.Sql("INSERT INTO tbl_glacc (OfficeID, AccCode, AccNameVN) VALUES ('1', @p0, @p1)", "D" + Unique(), "Daily test account");
+            Site.Browser browser = await FromMenu(Daily);
+            Assert.Contains("alert(\"Grid data bound!\")", browser.Html);
+            int before = Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SM_DailyActivities"));
+            await browser.Post(Daily, Content + "BtnAdd", "Thêm mới");
+            Assert.Equal("/Pages/GL_DailyActivities_Add.aspx", browser.Url);
+            Assert.Equal(before + 1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SM_DailyActivities")));
+            Assert.Equal(Site.Sql("SELECT MIN(AccCode) FROM SM_ACC"), Site.Sql("SELECT AccCode FROM SM_DailyActivities WHERE ID = (SELECT MAX(ID) FROM SM_DailyActivities)"));
+        }
+
+        [Fact]
+        public async Task DailyActivitiesSavesTheLinesAndAnAmountThatIsNoNumberAsZero()
+        {
+            var first = await DailyLine();
+            var second = await DailyLine();
+            Site.Browser browser = second.Item1;
+            string account = Convert.ToString(Site.Sql("SELECT MAX(AccCode) FROM SM_ACC"));
+            await browser.Post(Daily, first.Item3 + "txtCompanyName", "Công ty O'Hara", first.Item3 + "txtTrAmt", "1500000", first.Item3 + "ddlDHType", "C",
+                first.Item3 + "txtPaymentContent", "Thu tiền hàng & phí", second.Item3 + "ddlAccCode", account, second.Item3 + "txtTrAmt", "abc",
+                second.Item3 + "ckVATYN", "on", second.Item3 + "txtVATRate", "10", Content + "BtnSave", "Lưu");
+            Assert.Equal(Daily, browser.Url);
+            Assert.Equal("Công ty O'Hara", Site.Sql("SELECT CompanyName FROM SM_DailyActivities WHERE ID = @p0 AND DHType = 'C' AND PaymentContent = @p1", first.Item2, "Thu tiền hàng & phí"));
+            Assert.Equal(1500000m, Convert.ToDecimal(Site.Sql("SELECT TrAmt FROM SM_DailyActivities WHERE ID = @p0", first.Item2)));
+            Assert.Equal(account, Site.Sql("SELECT AccCode FROM SM_DailyActivities WHERE ID = @p0 AND VATYN = 'Y' AND VATRate = '10'", second.Item2));
+            Assert.Equal(0m, Convert.ToDecimal(Site.Sql("SELECT TrAmt FROM SM_DailyActivities WHERE ID = @p0", second.Item2)));
+        }
+
+        [Fact]
+        public async Task DailyActivitiesOpensTheVatRateWhenVatIsTicked()
+        {
+            var line = await DailyLine();
+            Assert.Matches("name=\"" + System.Text.RegularExpressions.Regex.Escape(line.Item3) + "txtVATRate\" disabled=\"disabled\"", line.Item1.Html);
+            string html = await line.Item1.Post(Daily, "__EVENTTARGET", line.Item3 + "ckVATYN", line.Item3 + "ckVATYN", "on");
+            Assert.DoesNotMatch("name=\"" + System.Text.RegularExpressions.Regex.Escape(line.Item3) + "txtVATRate\" disabled", html);
+            Assert.Contains("alert(\"grid_change(this)\")", html);
+        }
+
+        [Fact]
+        public async Task DailyActivitiesPrintsTheLedgerOfAPeriodWithLinesAndDisablesPrintWithout()
+        {
+            var line = await DailyLine();
+            string year = Convert.ToString(Site.Sql("SELECT YEAR(TrDate) FROM SM_DailyActivities WHERE ID = @p0", line.Item2));
+            string month = Convert.ToString(Site.Sql("SELECT MONTH(TrDate) FROM SM_DailyActivities WHERE ID = @p0", line.Item2));
+            Assert.StartsWith("%PDF-1.4", await line.Item1.Post(Daily, Content + "rblGrpRpt1Type", "MONTH", Content + "ddlYear1", year, Content + "ddlMonth1", month, Content + "BtnPRINT", "In sổ cái"));
+            await line.Item1.Get(Daily);
+            Assert.Contains("class=\"btn btn-sm btn-info disabled\"", await line.Item1.Post(Daily, Content + "rblGrpRpt1Type", "YEAR", Content + "ddlYear1", "2020", Content + "BtnPRINT", "In sổ cái"));
+        }
     }
 }

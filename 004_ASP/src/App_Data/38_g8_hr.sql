@@ -411,6 +411,39 @@ BEGIN
 END
 GO
 
+-- GL_DailyActivities: the day sheet of bank transfers, one line an entry; the accounts are those of the
+-- chart (tbl_glacc, kept in the local currency), the customers those of tbl_Customer, and the journal
+-- the general-ledger report reads is made of the sheet's lines.
+CREATE TABLE dbo.SM_DailyActivities (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TrDate date NULL,
+    DHType nvarchar(10) NULL,
+    CompanyName nvarchar(300) NULL,
+    VATCode nvarchar(50) NULL,
+    VATYN nvarchar(1) NULL,
+    VATRate nvarchar(20) NULL,
+    PaymentContent nvarchar(1000) NULL,
+    AccCode nvarchar(50) NULL,
+    CustomerID nvarchar(50) NULL,
+    TrAmt decimal(18, 2) NULL,
+    BankID nvarchar(50) NULL,
+    FundID nvarchar(50) NULL,
+    DeptCode nvarchar(50) NULL,
+    EmployeeID nvarchar(50) NULL,
+    ProjectID nvarchar(50) NULL
+)
+GO
+CREATE VIEW dbo.SM_ACC AS
+    SELECT AccCode, MIN(ISNULL(AccNameVN, AccName)) AS AccName, N'VND' AS CurrCode FROM dbo.tbl_glacc GROUP BY AccCode
+GO
+CREATE VIEW dbo.SM_CUSTOMER AS
+    SELECT CAST(CustID AS nvarchar(50)) AS CustomerID, CustName AS AccName FROM dbo.tbl_Customer
+GO
+CREATE VIEW dbo.SM_ACCJOURNALS AS
+    SELECT ID, TrDate, YEAR(TrDate) AS Yearr, MONTH(TrDate) AS Monthh, AccCode, DHType, CustomerID, PaymentContent, TrAmt
+    FROM dbo.SM_DailyActivities
+GO
+
 -- Menu entries of the G8 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'18', N'Nhân sự - Kế toán', N'HR and accounting', NULL, NULL, NULL, 18),
@@ -420,7 +453,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1804', N'Sổ sách kế toán', N'GL books dashboard', N'18', N'~/Pages/GL_ReportDashbord.aspx', N'GL_ReportDashbord', 4),
     (N'1805', N'Phiếu lương', N'Payslips', N'18', N'~/Pages/HR_Payslip.aspx', N'HR_Payslip', 5),
     (N'1806', N'Ngày nghỉ', N'Days off', N'18', N'~/Pages/HR_Days_Off.aspx', N'HR_Days_Off', 6),
-    (N'1807', N'Định mức nguyên vật liệu', N'Bills of materials', N'18', N'~/Pages/ERP_BOM.aspx', N'ERP_BOM', 7)
+    (N'1807', N'Định mức nguyên vật liệu', N'Bills of materials', N'18', N'~/Pages/ERP_BOM.aspx', N'ERP_BOM', 7),
+    (N'1808', N'Chuyển khoản trong ngày', N'Daily activities', N'18', N'~/Pages/GL_DailyActivities.aspx', N'GL_DailyActivities', 8)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'18' OR ParentID = N'18'
 GO

@@ -9,7 +9,7 @@ using System.Data;
 
 namespace fenrebex.Pages
 {
-    public partial class GL_DailyActivities : weldevikPage
+    public partial class GL_DailyActivities : fenrebex.Base.BasePage
     {
         public void show_data()
         {           
