@@ -34,6 +34,19 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task MonitorDetailAndDashboardOpenFromTheMenu()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "/Pages/LMGMonitor_BaseDetail.aspx", "/Pages/LIMS_Dashboard.aspx" })
+            {
+                Assert.Contains("<a href=\"" + page + "\">", browser.Html);
+                await browser.Get(page);
+                Assert.Equal(page, browser.Url);
+            }
+            Assert.Contains("ctl00_ContentPlaceHolderHome_txtDateRange", browser.Html);
+        }
+
+        [Fact]
         public async Task MonitoringListsCountTheTestsOfEachWorksheetSample()
         {
             string u = Unique(), ws = Worksheet(u);

@@ -323,7 +323,9 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1306', N'Kết quả - KTV', N'Technician results', N'13', N'~/Pages/ReportMonitor_BaseDetail.aspx', N'ReportMonitor_BaseDetail', 6),
     (N'1307', N'Kết quả - Giám sát', N'Supervisor results', N'13', N'~/Pages/SupervisorMonitor_BaseDetail.aspx', N'SupervisorMonitor_BaseDetail', 7),
     (N'1308', N'Nhập & Duyệt KQ theo Chỉ tiêu', N'Verification by test', N'13', N'~/Pages/VerificationbyTest.aspx', N'VerificationbyTest', 8),
-    (N'1309', N'Báo cáo kết quả không đạt', N'Failed test report', N'13', N'~/Pages/TestFailReport.aspx', N'TestFailReport', 9)
+    (N'1309', N'Báo cáo kết quả không đạt', N'Failed test report', N'13', N'~/Pages/TestFailReport.aspx', N'TestFailReport', 9),
+    (N'1310', N'Theo dõi chi tiết - LMG', N'LMG monitor detail', N'13', N'~/Pages/LMGMonitor_BaseDetail.aspx', N'LMGMonitor_BaseDetail', 10),
+    (N'1311', N'LIMS Dashboard', N'LIMS dashboard', N'13', N'~/Pages/LIMS_Dashboard.aspx', N'LIMS_Dashboard', 11)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'13%'
 GO
