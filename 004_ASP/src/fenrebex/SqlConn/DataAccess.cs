@@ -1,23 +1,14 @@
 using System.Data;
-using System.Data.SqlClient;
 using DataAccess;
 
 namespace SqlConn
 {
-    /// <summary>Runs SQL text on the site's database (ConnectionDB) and returns its rows.</summary>
+    /// <summary>Runs SQL text on the site's database through DataAccess.SQLHelper.</summary>
     public class DataAccess
     {
         public DataTable getData(string sql)
         {
-            DataTable dt = new DataTable();
-            ConnectionDB objConDB = new ConnectionDB();
-            objConDB.ConnectDB();
-            using (SqlCommand objCmd = new SqlCommand(sql, objConDB.objSqlCon))
-            {
-                dt.Load(objCmd.ExecuteReader());
-            }
-            objConDB.CloseConnectDB();
-            return dt;
+            return SQLHelper.ExecuteDataTable(CommandType.Text, sql);
         }
 
         /// <summary>The rows of the SQL text as the first table of a data set.</summary>
@@ -31,15 +22,7 @@ namespace SqlConn
         /// <summary>Runs SQL text that changes rows; returns how many it changed.</summary>
         public int Execute(string sql)
         {
-            int result;
-            ConnectionDB objConDB = new ConnectionDB();
-            objConDB.ConnectDB();
-            using (SqlCommand objCmd = new SqlCommand(sql, objConDB.objSqlCon))
-            {
-                result = objCmd.ExecuteNonQuery();
-            }
-            objConDB.CloseConnectDB();
-            return result;
+            return SQLHelper.ExecuteNonQuery(CommandType.Text, sql);
         }
     }
 }
