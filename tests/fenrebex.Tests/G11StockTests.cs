@@ -376,5 +376,23 @@ namespace fenrebex.Tests
                 Assert.Equal("{\"d\":\"[-1,0]\"}", await response.Content.ReadAsStringAsync());
             }
         }
+
+        [Fact]
+        public async Task TheGoodsIssueTransferStatisticsAndAPInvoicePagesOpenFromTheMenuWithTheirFields()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string menu = await browser.Get("/Pages/WH_Warehouse.aspx");
+            Assert.Contains("href=\"/Pages/WH_GoodsIssue.aspx\"", menu);
+            Assert.Contains("href=\"/Pages/WH_TransferStatistics_TH.aspx\"", menu);
+            Assert.Contains("href=\"/Pages/WH_AP_Invoice.aspx\"", menu);
+            string issue = await browser.Get("/Pages/WH_GoodsIssue.aspx?menuid=2108");
+            Assert.Matches("value=\"" + DateTime.Today.ToString("dd/MM/yyyy") + "\" name=\"" + Regex.Escape(Content) + "ceFrom_Date\"", issue);
+            Assert.Matches("value=\"admin\"[^>]*name=\"" + Regex.Escape(Content) + "lbCreateBy\"", issue);
+            Assert.Matches("value=\"2108\" name=\"" + Regex.Escape(Content) + "textMenuid\"", issue);
+            Assert.Contains("Transfer statistics", await browser.Get("/Pages/WH_TransferStatistics_TH.aspx"));
+            string invoice = await browser.Get("/Pages/WH_AP_Invoice.aspx");
+            Assert.Contains("name=\"" + Content + "btSend_Appr\"", invoice);
+            Assert.Contains("name=\"" + Content + "txtRemark\"", invoice);
+        }
     }
 }

@@ -7,8 +7,6 @@ namespace fenrebex.Pages
     using System.Security.Cryptography;
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
-    using fenrebex.Layers;
-    using DataLayers;
     using ExportLib;
     using System.Web.SessionState;
     using System.Web.Script.Serialization;
@@ -83,7 +81,7 @@ namespace fenrebex.Pages
             this.Response.Expires = 0;
             // A missing User_id means the visitor is not signed in. Response.Redirect(string) ends
             // the response, so no code below runs for them.
-            if (base.Session["User_id"] == null)
+            if (base.Session["UserID"] == null)
             {
                 base.Response.Redirect("Timeout.aspx");
             }
