@@ -394,5 +394,64 @@ namespace fenrebex.Tests
             Assert.Contains("name=\"" + Content + "btSend_Appr\"", invoice);
             Assert.Contains("name=\"" + Content + "txtRemark\"", invoice);
         }
+
+        const string ArReconcile = "/Pages/WH_AR_Invoice_Reconcile.aspx";
+
+        static string ArInvoice(string customer)
+        {
+            return (string)Site.Sql("SELECT Invoice_No FROM WH_AR_Invoice WHERE Customer_Code = @p0", customer);
+        }
+
+        [Fact]
+        public async Task SalesInvoicesAreSavedNumberedAndAnOpenOneChangedByItsNumber()
+        {
+            string first = "C" + Unique(), second = "C" + Unique(), changed = "C" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ArReconcile);
+            await browser.Post(ArReconcile, "iParam0", "2026-12-14", "iParam1", first, "iParam5", "WHX", "iParam7", "1500000", Content + "btSave", "Lưu");
+            await browser.Post(ArReconcile, "iParam0", "2026-12-13", "iParam1", second, "iParam7", "200", Content + "btSave", "Lưu");
+            Assert.Matches("^AR\\d{6}$", ArInvoice(first));
+            Assert.NotEqual(ArInvoice(first), ArInvoice(second));
+            Assert.Equal("WHX|1500000|admin", Site.Sql("SELECT Warehouse_Code + '|' + Amount + '|' + Created_By FROM WH_AR_Invoice WHERE Customer_Code = @p0", first));
+            string number = ArInvoice(second);
+            await browser.Post(ArReconcile, Content + "txtInvoice_No", number, "iParam2", changed, "iParam0", "2026-12-12", "iParam7", "250", Content + "btSave", "Lưu");
+            Assert.Equal(changed + "|2026-12-12|250|admin", Site.Sql("SELECT Customer_Code + '|' + Invoice_Date + '|' + Amount + '|' + Updated_By FROM WH_AR_Invoice WHERE Invoice_No = @p0", number));
+        }
+
+        [Fact]
+        public async Task ApprovingOrCancellingASalesInvoiceMarksItAndTheOpenBalancesOfTheUsersWarehouse()
+        {
+            string approved = "C" + Unique(), cancelled = "C" + Unique(), item = "I" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveWarehouse(browser, "Kho " + Unique(), "1");
+            string warehouse = (string)Site.Sql("SELECT MIN(Code) FROM WH_Warehouse WHERE OfficeID = '1'");
+            Site.Sql("INSERT INTO WH_Balance (Client_Code, Warehouse_Code, Item_Code, Rec_type, Rec_date, Expired_Date, Status) VALUES ('1', @p0, @p1, 'OPN', '2020-01-01', '2099-01-01', '0'), ('1', @p0, '<<SERIAL>>', 'OPN', '2020-01-01', '2099-01-01', @p1)", warehouse, item);
+            string html = await browser.Get(ArReconcile);
+            Assert.Contains("value=\"Approve\"", html);
+            await browser.Post(ArReconcile, "iParam1", approved, Content + "btSave", "Lưu");
+            await browser.Post(ArReconcile, "iParam1", cancelled, Content + "btSave", "Lưu");
+            await browser.Post(ArReconcile, Content + "txtInvoice_No", "", Content + "btApproval", "Approve");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT Status FROM WH_AR_Invoice WHERE Customer_Code = @p0", approved)));
+            await browser.Post(ArReconcile, Content + "txtInvoice_No", ArInvoice(approved), Content + "btApproval", "Approve");
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT Status FROM WH_AR_Invoice WHERE Customer_Code = @p0", approved)));
+            Assert.Equal("1", Site.Sql("SELECT Status FROM WH_Balance WHERE Item_Code = @p0", item));
+            Assert.Equal(item, Site.Sql("SELECT Status FROM WH_Balance WHERE Item_Code = '<<SERIAL>>' AND Warehouse_Code = @p0 AND Status = @p1", warehouse, item));
+            await browser.Post(ArReconcile, Content + "txtInvoice_No", ArInvoice(cancelled), Content + "btRemove", "Cancel");
+            Assert.Equal(3, Convert.ToInt32(Site.Sql("SELECT Status FROM WH_AR_Invoice WHERE Customer_Code = @p0", cancelled)));
+        }
+
+        [Fact]
+        public async Task SalesInvoiceSearchFillsTheDefaultWarehouseAndTheBillGoesToTheReportPage()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveWarehouse(browser, "Kho " + Unique(), "1");
+            string warehouse = (string)Site.Sql("SELECT MIN(Code) FROM WH_Warehouse WHERE OfficeID = '1'");
+            await browser.Get(ArReconcile);
+            string html = await browser.Post(ArReconcile, Content + "btSearch", "Tìm");
+            Assert.Contains("$('#uniqueids5').val('" + warehouse + "');", html);
+            Assert.Contains("\"iParam0\":\"" + DateTime.Today.ToString("yyyy-MM-dd") + "\"", html);
+            await browser.Post(ArReconcile, Content + "txtInvoice_No", "AR000001", Content + "btnViewBill", "Delivery bill");
+            Assert.Equal("/Pages/ReportViewer.aspx", browser.Url);
+        }
     }
 }
