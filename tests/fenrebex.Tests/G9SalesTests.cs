@@ -345,5 +345,62 @@ namespace fenrebex.Tests
             }
             Assert.Contains("name=\"" + Body + "btSave\"", await (await Site.LoggedIn()).Get(Revenue));
         }
+
+        const string SaleOrderPage = "/Pages/WH_SaleOrder.aspx";
+
+        /// <summary>An order code above the other tests' ones, so that the order heads the lists (newest code first).</summary>
+        static int HighCode()
+        {
+            lock (random) return 2100000000 + random.Next(0, 40000000);
+        }
+
+        [Fact]
+        public async Task SaleOrderListsNewOrdersOfTheWarehouseOtherOrdersTheirEquipmentAndPurchaseOrders()
+        {
+            int wh = Unique(), draft = HighCode(), sent = draft + 1, po = HighCode();
+            Site.Sql("INSERT INTO tbl_WH (Code, Name, OfficeID) VALUES (@p0, 'Kho', '1')", wh);
+            object myWh = Site.Sql("SELECT MIN(Code) FROM tbl_WH WHERE OfficeID = '1'");
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, CustName, Status, WhsCode) VALUES ('1', @p0, @p1, '2026-01-05', 'Buyer', '0300', @p2)", draft, "SO-" + draft, myWh);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, CustName, Status, WhsCode) VALUES ('1', @p0, @p1, '2026-01-06', 'Buyer', '0350', @p2)", sent, "SO-" + sent, myWh);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, EqType_ID, EqType_Name, Qnty) VALUES (@p0, 1, @p1, @p2, 4)", sent, "E" + sent, "Eq " + sent);
+            Site.Sql("INSERT INTO tbl_PO (OfficeID, Code, Name, TrDate, Status) VALUES ('1', @p0, @p1, '2026-01-07', '0200')", po, "PO-" + po);
+            for (int i = 2; i <= 11; i++)
+                Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, Status, WhsCode) VALUES ('1', @p0, @p1, '0300', @p2)", draft - i, "SO-" + (draft - i), myWh);
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(SaleOrderPage, await browser.Get("/Default.aspx"));
+            string html = await browser.Get(SaleOrderPage);
+            Assert.Contains("value=\"" + myWh + "\" name=\"" + Content + "txtWhsCode_Search\"", html);
+            string sq = Grid(html, "gvData"), so = Grid(html, "gvData_Supplier");
+            Assert.Contains("SO-" + draft, sq);
+            Assert.DoesNotContain("SO-" + sent, sq);
+            Assert.Contains("SO-" + sent, so);
+            Assert.DoesNotContain("SO-" + draft, so);
+            Assert.Contains("Eq " + sent, Grid(html, "gvData_EqType"));
+            Assert.Contains("PO-" + po, Grid(html, "gvData_Po"));
+            Assert.DoesNotContain("SO-" + (draft - 11), sq);
+            html = await browser.Post(SaleOrderPage, "__EVENTTARGET", Content + "gvData", "__EVENTARGUMENT", "Page$2");
+            Assert.Contains("SO-" + (draft - 11), Grid(html, "gvData"));
+        }
+
+        [Fact]
+        public async Task SaleOrderPrintGathersTheLoadedOrder()
+        {
+            int code = HighCode();
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, Status) VALUES ('1', @p0, @p1, '0350')", code, "SO-" + code);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(SaleOrderPage);
+            string html = await browser.Post(SaleOrderPage, Content + "hidAction", "Print", Content + "hdnCode", code.ToString(), Content + "btClientAction", "");
+            Assert.Contains("value=\"" + code + "\"", html);
+            Assert.DoesNotContain("Exception", html);
+        }
+
+        /// <summary>The table of the grid (its id under the content).</summary>
+        static string Grid(string html, string id)
+        {
+            int start = html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_" + id + "\"");
+            Assert.True(start >= 0, id + " missing");
+            return html.Substring(start, html.IndexOf("</table>", start) - start);
+        }
     }
 }

@@ -694,3 +694,41 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1904')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1904', N'Y', N'Y')
 GO
+
+-- WH_SaleOrder: the trees of the period (@FromDate, @ToDate yyyy-MM-dd; '' leaves that end open) of the user's
+-- office (@LocCode; every office for an admin): SQ the new orders not yet registered (status 0300, of the
+-- warehouse @WhsCode, '' every one), SO the other orders, EQ the ordered lines per equipment type, PO the purchase orders.
+CREATE PROCEDURE dbo.sp_GetTreeData @Type nvarchar(2), @FromDate nvarchar(10), @ToDate nvarchar(10), @IsAdmin int, @LocCode int, @WhsCode nvarchar(20) = ''
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Type = 'EQ'
+        SELECT ISNULL(d.EqType_ID, '') AS EqType_ID, ISNULL(d.EqType_Name, '') AS EqType_Name, COUNT(*) AS Lines, SUM(ISNULL(d.Qnty, 0)) AS Qnty
+        FROM tbl_SO so JOIN tbl_SO1 d ON d.Code = so.Code
+        WHERE (@FromDate = '' OR LEFT(so.TrDate, 10) >= @FromDate) AND (@ToDate = '' OR LEFT(so.TrDate, 10) <= @ToDate)
+          AND (@IsAdmin = 1 OR so.OfficeID = CAST(@LocCode AS nvarchar(20)))
+        GROUP BY ISNULL(d.EqType_ID, ''), ISNULL(d.EqType_Name, '')
+        ORDER BY EqType_Name;
+    ELSE IF @Type = 'PO'
+        SELECT po.Code, po.Name, po.TrDate, po.CustName, po.Status, po.Amt_Total
+        FROM tbl_PO po
+        WHERE (@FromDate = '' OR LEFT(po.TrDate, 10) >= @FromDate) AND (@ToDate = '' OR LEFT(po.TrDate, 10) <= @ToDate)
+          AND (@IsAdmin = 1 OR po.OfficeID = CAST(@LocCode AS nvarchar(20)))
+        ORDER BY po.Code DESC;
+    ELSE
+        SELECT so.Code, so.Name, so.TrDate, so.CustName, so.Status, so.Amt_Total
+        FROM tbl_SO so
+        WHERE (@FromDate = '' OR LEFT(so.TrDate, 10) >= @FromDate) AND (@ToDate = '' OR LEFT(so.TrDate, 10) <= @ToDate)
+          AND (@IsAdmin = 1 OR so.OfficeID = CAST(@LocCode AS nvarchar(20)))
+          AND ((@Type = 'SQ' AND ISNULL(so.Status, '0300') = '0300' AND (@WhsCode = '' OR CAST(so.WhsCode AS nvarchar(20)) = @WhsCode))
+            OR (@Type = 'SO' AND ISNULL(so.Status, '0300') <> '0300'))
+        ORDER BY so.Code DESC;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1905', N'Đơn bán hàng', N'Sale order', N'19', N'~/Pages/WH_SaleOrder.aspx', N'WH_SaleOrder', 5)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1905')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1905', N'Y', N'Y')
+GO

@@ -18,7 +18,7 @@ using System.Web.Services;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder : PageSale_Base
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
     }
 }

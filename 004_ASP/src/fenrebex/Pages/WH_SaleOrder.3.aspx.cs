@@ -4,7 +4,7 @@ using DataAccess;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder : System.Web.UI.Page
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
     }
 }

@@ -1,5 +1,3 @@
-using fenrebex.Entities;
-using fenrebex.GlobalCls;
 using System;
 using System.Configuration;
 using System.Web;
@@ -7,7 +5,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder : ILA_Pages
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {

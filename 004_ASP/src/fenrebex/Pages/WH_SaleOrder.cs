@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 #endregion
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder : BasePage
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
         protected void ClientAction(object sender, EventArgs e)
         {

@@ -7,7 +7,7 @@ using System.Net.Mail;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder : System.Web.UI.Page
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
 
   

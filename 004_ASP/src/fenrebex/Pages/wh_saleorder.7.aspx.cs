@@ -7,7 +7,7 @@ using DataAccess;
 using System.Net.Mail;
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder : _BasePageLoggedIn
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
         /// <summary>
         /// The script is built at PreRender because by then the controls exist and their ClientIDs

@@ -15,7 +15,7 @@ using CKEditor.NET;
 namespace fenrebex.Pages
 {
     #region WH_SaleOrder
-    public partial class WH_SaleOrder : PageBase
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
         private TemplateField CreatePackingField()
         {
