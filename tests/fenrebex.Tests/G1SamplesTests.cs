@@ -678,5 +678,25 @@ namespace fenrebex.Tests
             html = await browser.PostFile(EnvRequest, F + "fu_Excel", "trf.txt", new byte[] { 1, 2 }, F + "btUpload", "Upload");
             Assert.Contains("Không đọc được file", html);
         }
+
+        [Fact]
+        public async Task ServicesRequestListsEachTrfGroupWithTheFieldsItOffers()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string group = await NewTrfGroup(browser), other = await NewTrfGroup(browser);
+            string field = NewName("Field "), second = NewName("Field ");
+            const string advance = "/Pages/CUS_ServicesRequest_Advance.aspx";
+            await browser.Get(advance);
+            await browser.Post(advance, F + "ddlGroup", group, F + "txtName", field, F + "txtNameVN", field, F + "txtOrderNo", "1", F + "btSave", "Lưu");
+            await browser.Post(advance, F + "ddlGroup", group, F + "txtName", second, F + "txtNameVN", second, F + "txtOrderNo", "2", F + "btSave", "Lưu");
+
+            string html = await browser.Get("/Pages/CUS_ServicesRequest.aspx");
+            Match row = Regex.Match(html, "value=\"" + group + "\" />(.*?)</select>", RegexOptions.Singleline);
+            Assert.True(row.Success);
+            Assert.Matches("<option value=\"0001\">" + field + "</option>\\s*<option value=\"0002\">" + second + "</option>", row.Groups[1].Value);
+            row = Regex.Match(html, "value=\"" + other + "\" />(.*?)</select>", RegexOptions.Singleline);
+            Assert.True(row.Success);
+            Assert.DoesNotContain("<option", row.Groups[1].Value);
+        }
     }
 }
