@@ -399,5 +399,52 @@ namespace fenrebex.Tests
             await browser.Post(page, Logbook + "btCommon", "Clear");
             Assert.Equal("LOGBOOK_TYPE_YES|admin", Site.Sql("SELECT Logbook_Type_Code + '|' + LatestUpdatedBy FROM tbLogbook WHERE OID = @p0", oid));
         }
+
+        /// <summary>A journal of office 1 dated today with one line, made by the given user; returns its code.</summary>
+        static int JournalToday(string user, string item, string drCr, decimal amount)
+        {
+            int code = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(Code), 0) + 1 FROM tbl_gl_jrnlmst WHERE OfficeID = '1'"));
+            string day = DateTime.Today.ToString("yyyy-MM-dd");
+            Site.Sql("INSERT INTO tbl_gl_jrnlmst (Code, OfficeID, Name, JrnlID, JrnlType, TrDate, TrMonth, CreatedBy) VALUES (@p0, '1', @p1, @p2, 'GL', @p3, @p4, @p5)",
+                code, "Journal " + item, "JN" + code, day, DateTime.Today.ToString("yyyy-MM"), user);
+            Site.Sql("INSERT INTO tbl_gl_jrnldtl (Code, Line, OfficeID, TrDate, TrMonth, RefName, AccCode, AccName, DRCR, TrAmt, VATRate, VATAmt, TotalAmt) VALUES (@p0, 1, '1', @p1, @p2, @p3, '511', 'Revenue', @p4, @p5, 10, 0, @p5)",
+                code, day, DateTime.Today.ToString("yyyy-MM"), item, drCr, amount);
+            return code;
+        }
+
+        [Fact]
+        public async Task AccountingLogbookShowsTheUsersAndTheOfficesJournalsOfTheDay()
+        {
+            const string page = "/Pages/AC_Logbook.aspx";
+            string item = "Item " + Unique();
+            int mine = JournalToday("admin", item + " mine", "D", 1234);
+            int other = JournalToday("someone", item + " other", "C", 4321);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            string html = WebUtility.HtmlDecode(await browser.Post(page, Content + "btnRefresh", "Refresh"));
+            string[] grids = Regex.Split(html, "id=\"ctl00_ContentPlaceHolderHome_gv[123]\"");
+            // gv1: the user's journals, their totals; gv2: every user's lines; gv3: the user's lines as debit or credit.
+            Assert.Contains("getBatchNo(\"" + mine + "\");'>" + mine + "</a>", grids[1]);
+            Assert.DoesNotContain(">" + other + "</a>", grids[1]);
+            Assert.Contains("getCode(\"" + item + " other\",\"SI\");'>" + item + " other</a>", grids[2]);
+            Assert.Contains(item + " mine", grids[2]);
+            string lines = Regex.Replace(Regex.Replace(grids[3], "<[^>]*>", " "), "\\s+", " ");
+            Assert.Contains(" " + mine + " 1 " + DateTime.Today.ToString("yyyy-MM-dd") + " 511 Revenue 1,234 10.00 0 1,234 1,234 0 ", lines);
+        }
+
+        [Fact]
+        public async Task AccountingLogbookPopupListsTheOfficesJournalsAndTheCustomers()
+        {
+            const string page = "/Pages/AC_Logbook.aspx";
+            string item = "Item " + Unique();
+            int code = JournalToday("admin", item, "C", 10);
+            Site.Browser browser = await Site.LoggedIn();
+            string client = "CSR" + Unique();
+            await SaveClient(browser, client, "0309999999");
+            await browser.Get(page);
+            Assert.Contains("<td>" + code + "</td><td>Journal " + item + "</td>", Regex.Replace(await browser.Post(page, Content + "btnRefreshJrnlmst", "Journals"), ">\\s+<", "><"));
+            Assert.Contains("getCode(\"Công ty " + client + "\", \"CUS\");'>Công ty " + client + "</a>",
+                WebUtility.HtmlDecode(await browser.Post(page, Content + "btnRefreshListofCustomer", "Customers")));
+        }
     }
 }

@@ -619,6 +619,44 @@ BEGIN
 END
 GO
 
+-- AC_Logbook: the journals of a day (yyyy-MM-dd) of an office: type 1, those the user made (with their totals);
+-- 3, their lines; AC, the lines of every user's journals; cancelled journals left out.
+CREATE PROCEDURE dbo.PM_UserACLogBook_SEL @OfficeID nvarchar(50), @UserID nvarchar(50), @TrDate nvarchar(10), @Type nvarchar(10)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Type = '1'
+        SELECT m.Code AS BatchNO, m.JrnlID AS BtcyNo, m.TrDate, m.Name,
+               (SELECT SUM(ISNULL(d.TotalAmt, 0)) FROM tbl_gl_jrnldtl d WHERE d.OfficeID = m.OfficeID AND d.Code = m.Code) AS TotalAmt
+        FROM tbl_gl_jrnlmst m
+        WHERE m.OfficeID = @OfficeID AND m.CreatedBy = @UserID AND m.TrDate = @TrDate AND ISNULL(m.CancelYN, 'N') <> 'Y'
+        ORDER BY m.Code;
+    ELSE IF @Type = '3'
+        SELECT d.Code AS TransID, d.Line, d.TrDate, d.AccCode, d.AccName, d.TrAmt, d.VATRate, d.VATAmt, d.TotalAmt, d.ExchangeRate, d.CurrCode,
+               CASE WHEN d.DRCR = 'D' THEN d.TotalAmt ELSE 0 END AS DrAmt, CASE WHEN d.DRCR = 'C' THEN d.TotalAmt ELSE 0 END AS CrAmt
+        FROM tbl_gl_jrnldtl d
+        INNER JOIN tbl_gl_jrnlmst m ON m.OfficeID = d.OfficeID AND m.Code = d.Code
+        WHERE d.OfficeID = @OfficeID AND m.CreatedBy = @UserID AND m.TrDate = @TrDate AND ISNULL(m.CancelYN, 'N') <> 'Y'
+        ORDER BY d.Code, d.Line;
+    ELSE
+        SELECT d.Code AS BatchNO, d.Line, m.JrnlID AS TransID, d.RefName, d.TrDate, d.TrMonth, d.AccCode, d.AccName, d.DRCR, d.CurrCode,
+               d.TrAmt, d.VATAmt, d.GroupCode AS NehmenCode, d.BuzCode AS Haben, d.BA_Code, d.VATYN, d.VATRate, d.ExchangeRate,
+               d.PaymentContent, d.PaymentContent2, d.Jrnl_Name, d.Budget_Name, d.Cap_Name, d.LineType, m.CreatedBy, m.CreatedOn, d.TotalAmt
+        FROM tbl_gl_jrnldtl d
+        INNER JOIN tbl_gl_jrnlmst m ON m.OfficeID = d.OfficeID AND m.Code = d.Code
+        WHERE d.OfficeID = @OfficeID AND m.TrDate = @TrDate AND ISNULL(m.CancelYN, 'N') <> 'Y'
+        ORDER BY d.Code, d.Line;
+END
+GO
+-- The office's journals, the latest first; cancelled ones left out.
+CREATE PROCEDURE dbo.SYS_Options_Jrnlmst_SEL @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name FROM tbl_gl_jrnlmst WHERE OfficeID = @OfficeID AND ISNULL(CancelYN, 'N') <> 'Y' ORDER BY Code DESC;
+END
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
@@ -631,7 +669,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1607', N'Lịch người duyệt', N'Reviewers schedule', N'16', N'~/Pages/CSR_Schedule_Sheet_Reviewers.aspx', N'CSR_Schedule_Sheet_Reviewers', 7),
     (N'1608', N'So sánh thu chi', N'Revenue and expense summary', N'16', N'~/Pages/AC_Summary_Rev_Exp.aspx', N'AC_Summary_Rev_Exp', 8),
     (N'1609', N'Danh mục kế toán', N'Accounting categories', N'16', N'~/Pages/AC_Cateogry.aspx', N'AC_Cateogry', 9),
-    (N'1610', N'Sổ nhật ký CSR', N'CSR logbook', N'16', N'~/Pages/CSR_LOGBOOK.aspx?rev=0', N'CSR_LOGBOOK', 10)
+    (N'1610', N'Sổ nhật ký CSR', N'CSR logbook', N'16', N'~/Pages/CSR_LOGBOOK.aspx?rev=0', N'CSR_LOGBOOK', 10),
+    (N'1611', N'Nhật ký kế toán', N'Office daily activities', N'16', N'~/Pages/AC_Logbook.aspx', N'AC_Logbook', 11)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO
