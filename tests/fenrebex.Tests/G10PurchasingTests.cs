@@ -248,5 +248,79 @@ namespace fenrebex.Tests
             Assert.Contains("\"Gen_Code\":\"" + code + "\",\"Lang_Code\":\"vi\",\"Lang_Name\":\"VN\",\"Lang_Note\":\"vi_Mới\"", json);
             Assert.DoesNotContain("\"Lang_Note\":\"en_New\"", json);
         }
+
+        const string Receipt = "/Pages/wh/goodsreceipt.aspx";
+
+        /// <summary>A store user of department G3000 who may handle the given workflow statuses.</summary>
+        static string StoreUser(params string[] statuses)
+        {
+            string user = "grn" + Unique();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, DeptID, OfficeID, Role, LoginPermission) VALUES (@p0, @p1, N'grn123', N'G3000', 1, N'1', N'Y')", user, "Kho " + user);
+            foreach (string status in statuses)
+                Site.Sql("INSERT INTO WH_WorkFlow_Right (UserID, Status) VALUES (@p0, @p1)", user, status);
+            return user;
+        }
+
+        /// <summary>Opens a new receipt, enters it against the order and saves it.</summary>
+        static async Task<string> ReceiveOrder(Site.Browser browser, int po, string series)
+        {
+            await browser.Get(Receipt);
+            string html = await browser.Post(Receipt, Content + "DocSeries", series, Content + "InsertButton", "Tạo phiếu");
+            string name = System.Text.RegularExpressions.Regex.Match(html, "value=\"([^\"]*)\" name=\"" + System.Text.RegularExpressions.Regex.Escape(Content + "dvDetailedView$shname") + "\"").Groups[1].Value;
+            return await browser.Post(Receipt, "__EVENTTARGET", Content + "dvDetailedView", "__EVENTARGUMENT", "Insert$-1", Content + "DocSeries", series,
+                Content + "dvDetailedView$shpho", po.ToString(), Content + "dvDetailedView$shcode", "-", Content + "dvDetailedView$shname", name);
+        }
+
+        [Fact]
+        public async Task GoodsReceiptIsMadeAgainstAnOrderAndShowsItsLinesToTheDepartment()
+        {
+            int po = Unique(), other = Unique();
+            PurchaseOrder(po, DateTime.Today, "Supplier " + po, 0, new[] { 10m, 4m, 100m }, new[] { 5m, 0m, 50m });
+            PurchaseOrder(other, DateTime.Today, "Supplier " + other, 0, new[] { 1m, 0m, 1m });
+            string user = StoreUser("Created", "Received");
+            Site.Browser browser = await Site.LoggedIn(user, "grn123");
+            Assert.Contains("wh/goodsreceipt.aspx\"", await browser.Get("/Default.aspx"));
+            string html = await browser.Get(Receipt);
+            Assert.Contains("<option value=\"GRN01 | Nhập kho mua hàng\">", html);
+            Assert.Contains("Created, Received", html);
+
+            await ReceiveOrder(browser, po, "GRN02 | Nhập kho hàng trả lại");
+            await ReceiveOrder(browser, other, "GRN01 | Nhập kho mua hàng");
+            Assert.Equal("GRN02 | Nhập kho hàng trả lại|G3000|G3000 | Kho " + user + "|Created",
+                Site.Sql("SELECT Series + '|' + Dept + '|' + shname + '|' + Status FROM WH_GoodsReceipt WHERE shpho = @p0 AND UserID = @p1", po.ToString(), user));
+            html = await browser.Get(Receipt);
+            Assert.Contains("<td>Supplier " + po + "</td>", html);
+            Assert.Matches("<td>" + po + "</td><td>2</td><td>1</td><td>Item</td><td>[^<]*</td><td>5.0000</td><td>0.0000</td><td>5.0000</td>", html);
+        }
+
+        [Fact]
+        public async Task GoodsReceiptIsDeletedAndTurnsAwayUsersOutsideTheStore()
+        {
+            int po = Unique();
+            PurchaseOrder(po, DateTime.Today, "Supplier " + po, 0, new[] { 3m, 0m, 30m });
+            string user = StoreUser();
+            Site.Browser browser = await Site.LoggedIn(user, "grn123");
+            await ReceiveOrder(browser, po, "GRN01 | Nhập kho mua hàng");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_GoodsReceipt WHERE UserID = @p0", user)));
+            await browser.Get(Receipt);
+            await browser.Post(Receipt, "__EVENTTARGET", Content + "dvDetailedView", "__EVENTARGUMENT", "Delete$0");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_GoodsReceipt WHERE UserID = @p0", user)));
+
+            browser = await Site.LoggedIn();
+            await browser.Get(Receipt);
+            Assert.Equal("/Pages/UserInformation.aspx", browser.Url);
+        }
+
+        [Fact]
+        public async Task GoodsReceiptAttachesAFileAndListsIt()
+        {
+            string user = StoreUser();
+            Site.Browser browser = await Site.LoggedIn(user, "grn123");
+            await browser.Get(Receipt);
+            string file = "grn" + Unique() + ".txt";
+            string html = await browser.PostFile(Receipt, "ctl00$ContentPlaceHolderHome$Modal_Attach$fuAttach", file, new byte[] { 65, 66 },
+                "ctl00$ContentPlaceHolderHome$Modal_Attach$btnAttach", "Upload");
+            Assert.Contains("/uploads/attach/" + file + "\"", html);
+        }
     }
 }

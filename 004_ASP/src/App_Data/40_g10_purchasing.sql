@@ -429,3 +429,84 @@ BEGIN
     SELECT Comp_Id, Gen_Code, Lang_Code, Lang_Name, Lang_Note FROM tbl_sys_msg WHERE Lang_Code = @Lang_Code ORDER BY Gen_Code;
 END
 GO
+
+-- WH_GoodsReceipt: the document types of the warehouse workflow (the GRN ones first in its series list), the goods
+-- receipts made against a purchase order (shpho = the order's Code), the workflow statuses each user may handle, and
+-- each department's view of its receipts (the receipts and the order lines they receive).
+CREATE TABLE dbo.WH_DocType (
+    [Code] nvarchar(20) NOT NULL PRIMARY KEY,
+    [Name] nvarchar(200) NULL,
+    [WorkFlowType] nvarchar(20) NULL
+)
+GO
+INSERT INTO WH_DocType (Code, Name, WorkFlowType) VALUES
+    (N'GRN01', N'Nhập kho mua hàng', N'GRN'),
+    (N'GRN02', N'Nhập kho hàng trả lại', N'GRN'),
+    (N'ISS01', N'Xuất kho sản xuất', N'ISS')
+GO
+CREATE TABLE dbo.WH_GoodsReceipt (
+    [DocEntry] int IDENTITY(1,1) PRIMARY KEY,
+    [Series] nvarchar(250) NULL,
+    [shpho] nvarchar(50) NULL,
+    [shcode] nvarchar(50) NULL,
+    [shname] nvarchar(250) NULL,
+    [Dept] nvarchar(50) NULL,
+    [UserID] nvarchar(50) NULL,
+    [Status] nvarchar(20) NOT NULL DEFAULT 'Created',
+    [CreatedOn] datetime NULL DEFAULT GETDATE()
+)
+GO
+CREATE TABLE dbo.WH_WorkFlow_Right (
+    [UserID] nvarchar(50) NOT NULL,
+    [Status] nvarchar(50) NOT NULL
+)
+GO
+CREATE PROCEDURE dbo.WH_DocType_WorkFlow @WorkFlowType nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name FROM WH_DocType WHERE @WorkFlowType = '' OR WorkFlowType = @WorkFlowType ORDER BY Code;
+END
+GO
+CREATE PROCEDURE dbo.WH_GoodsReceipt_User @UserID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT UserID, FullName, DeptID AS Dept FROM tbl_User WHERE UserID = @UserID;
+END
+GO
+CREATE PROCEDURE dbo.WH_GoodsReceipt_Right @UserID nvarchar(50), @Status nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Status FROM WH_WorkFlow_Right WHERE UserID = @UserID AND (@Status = '' OR Status = @Status) ORDER BY Status;
+END
+GO
+CREATE PROCEDURE dbo.WH_GoodsReceipt_DataView @Dept nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT r.DocEntry, r.shpho AS [PO], d.Line, d.Cat1_Code AS [Item Code], d.Cat1_Name AS [Item Name], d.Unit,
+           ISNULL(d.Qnty, 0) AS Qty, ISNULL(d.RcptQty, 0) AS [Received Qty], ISNULL(d.Qnty, 0) - ISNULL(d.RcptQty, 0) AS [Open Qty]
+    FROM WH_GoodsReceipt r JOIN tbl_PO1 d ON CAST(d.Code AS nvarchar(50)) = r.shpho
+    WHERE r.Dept = @Dept ORDER BY r.DocEntry, d.Line;
+    SELECT r.DocEntry, r.Series, r.shpho AS [PO], p.CustName AS Supplier, r.shcode AS [Code], r.shname AS [Created by], r.Status
+    FROM WH_GoodsReceipt r LEFT JOIN tbl_PO p ON CAST(p.Code AS nvarchar(50)) = r.shpho
+    WHERE r.Dept = @Dept ORDER BY r.DocEntry;
+END
+GO
+CREATE PROCEDURE dbo.WH_GoodsReceipt_Inventory
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT c.Code, c.CatCd, c.CatName, c.Unit, w.WhsCode, w.WhsName, ISNULL(w.OnHand, 0) AS OnHand
+    FROM tbl_CAT1 c LEFT JOIN tbl_CAT_WH w ON w.CAT1_Code = c.Code ORDER BY c.Code, w.WhsCode;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2005', N'Phiếu nhập kho', N'Goods receipt', N'20', N'~/Pages/wh/goodsreceipt.aspx', N'WH_GoodsReceipt', 5)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2005')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2005', N'Y', N'Y')
+GO

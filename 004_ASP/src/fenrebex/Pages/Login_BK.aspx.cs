@@ -39,6 +39,7 @@ namespace fenrebex.Pages
             Session["OfficeID"] = row["OfficeID"].ToString();
             Session["RoleID"] = row["Role"].ToString();
             Session["CustomerID"] = row["CustID"].ToString();
+            Session["Dept"] = row["DeptID"].ToString();
             Session["reg_Code"] = global.RegistrationCode;
             Session["Licensed"] = global.Licensed;
             Session[SessionInformation.SessionKey.WorkingUser] = new Variables

@@ -38,7 +38,7 @@ namespace fenrebex.Pages
             // username always redirects.
             if ((Convert.ToString(Session["username"]) == String.Empty) || ((Convert.ToString(Session["dept"]) != "G2A2_2") && (Convert.ToString(Session["dept"]) != "G3000")) && (Convert.ToString(Session["username"]) != "supply"))
             {
-                Response.Redirect("Default.aspx");
+                Response.Redirect("~/Default.aspx");
                 return;
             }
             // The session key here is "username", but the department is read from "Dept" while the
@@ -232,7 +232,8 @@ namespace fenrebex.Pages
                 }
                 else
                     txtname.Text = "-";
-                tpho.Focus();
+                // Control.Focus must be called by PreRender; the box is focused from the browser instead.
+                ClientScript.RegisterStartupScript(GetType(), "focus", "document.getElementById('" + tpho.ClientID + "').focus();", true);
             }
             // The error is shown once and then cleared, so it does not appear again on the next
             // postback.
