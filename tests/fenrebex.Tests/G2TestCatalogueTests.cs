@@ -437,5 +437,59 @@ namespace fenrebex.Tests
             Assert.Contains("Cannot open database.", html);
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_TestRegister WHERE TestID = @p0", tag + "1")));
         }
+    
+
+        /// <summary>A test saved on TestDetail and two new customers; the page's address for the test and the customers' IDs.</summary>
+        static async Task<(Site.Browser browser, string page, int[] customers)> TestAndTwoCustomers()
+        {
+            string tag = NewName("AC");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, tag, "Chì " + tag);
+            int first = new Random().Next(100000000, 999999990);
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, ClientCode, Address, Taxcode) VALUES (@p0, @p1, @p2, '12 Lê Lợi', '0301'), (@p3, @p4, @p5, '3 Hai Bà Trưng', '0302')",
+                first, "Công ty " + tag + "A", tag + "A", first + 1, "Công ty " + tag + "B", tag + "B");
+            return (browser, "/Pages/AssciateCustomer.aspx?Test=" + tag, new[] { first, first + 1 });
+        }
+
+        static string Results(string html)
+        {
+            return Regex.Match(html, "text-danger\">(.*?)</div>", RegexOptions.Singleline).Value;
+        }
+
+        [Fact]
+        public async Task AssciateCustomerGivesThePickedCustomerTheTestAndRefusesSavingWithoutOne()
+        {
+            var (browser, page, customers) = await TestAndTwoCustomers();
+            Assert.Contains("Test không hợp lệ.", await browser.Get("/Pages/AssciateCustomer.aspx"));
+            string html = await browser.Get(page);
+            Assert.Contains("<td>" + customers[0] + "</td>", html);
+            Assert.Contains("Lỗi khi cập nhật test.", Results(await browser.Post(page, F + "btSave", "Lưu")));
+
+            html = await browser.Post(page, F + "btSearch", "...");
+            Assert.Contains("getCode(&#39;" + customers[1] + "&#39;)", html);
+            html = await browser.Post(page, F + "hdnCustID", customers[1].ToString(), F + "btGetCust", "Lấy");
+            Assert.EndsWith("B", Value(html, "txtClient"));
+            await browser.Post(page, F + "txtFormatOnReport", "Pb", F + "txtOrderBy", "2", F + "btSave", "Lưu");
+            html = await browser.Post(page, F + "txtRemark", "ghi chú", F + "btSave", "Lưu");
+            Assert.Contains("Gán khách hàng thành công cho Test này.", Results(html));
+            Assert.Contains("Chì AC", Value(html, "txtTestName"));
+            Assert.Equal("Pb|2|ghi chú", Site.Sql("SELECT FormatOnReport + '|' + OrderBy + '|' + Remark FROM DmAssociated WHERE CustID = @p0", customers[1]));
+        }
+
+        [Fact]
+        public async Task AssciateCustomerTakesTheCustomerOffTheTestAndRefusesWithoutACustomer()
+        {
+            var (browser, page, customers) = await TestAndTwoCustomers();
+            await browser.Get(page);
+            await browser.Post(page, F + "hdnCustID", customers[0].ToString(), F + "btGetCust", "Lấy");
+            await browser.Post(page, F + "btSave", "Lưu");
+            string html = await browser.Post(page, F + "btDelete", "Xóa");
+            Assert.Contains("Đã xóa gán khách hàng", Results(html));
+            Assert.Null(Site.Sql("SELECT CustID FROM DmAssociated WHERE CustID = @p0", customers[0]));
+
+            Assert.Contains("Đã hủy khách hàng", Results(await browser.Post(page, F + "btDelCust", "x")));
+            Assert.Contains("Chưa chọn khách hàng để xóa.", Results(await browser.Post(page, F + "btDelete", "Xóa")));
+        }
     }
 }

@@ -118,8 +118,9 @@ namespace fenrebex.Pages
 
         protected void btGetCust_Click(object sender, EventArgs e)
         {
-            // Status carries the customer picked in the pop-up across requests; nothing is done
-            // until a pick has been stored.
+            // Status carries the customer picked in the pop-up (which puts it in hdnCustID) across
+            // requests; nothing is done until a pick has been stored.
+            if (hdnCustID.Value != "" && hdnCustID.Value != "0") Status["CUSTID"] = hdnCustID.Value;
             if (Status["CUSTID"] != null)
             {
                 int custID = Convert.ToInt32(Status["CUSTID"].ToString());
