@@ -347,5 +347,81 @@ namespace fenrebex.Tests
             Assert.Contains("Save Fail Please Verify Login Permission and data before save.",
                 await browser.Post(Quality, Content + "txtWarehousepacked", "1", Content + "btSave", "Save"));
         }
+
+        const string BookingServices = "/Pages/AG_Booking_Services.aspx";
+
+        /// <summary>Two customers (a buyer and an agent) and two bookings at the document-check step; the numbers of all four.</summary>
+        static int[] ServiceBookings()
+        {
+            int n = new Random().Next(100000, 900000) * 10;
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName) VALUES (@p0, @p1), (@p2, @p3)", n + 1, "Buyer " + n, n + 2, "Agent " + n);
+            Site.Sql("INSERT INTO AG_Booking_Service (iOC_ID, Booking_Code, Status_ID) VALUES (@p0, @p1, 16), (@p2, @p3, 16)", n + 3, "BK" + n + "A", n + 4, "BK" + n + "B");
+            return new[] { n + 1, n + 2, n + 3, n + 4 };
+        }
+
+        static async Task<Site.Browser> ServiceBooking(int iocid)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("<a href=\"" + BookingServices + "?iocid=0&amp;Status_ID=16\">", browser.Html);
+            await browser.Get(BookingServices + "?iocid=" + iocid + "&Status_ID=16");
+            return browser;
+        }
+
+        [Fact]
+        public async Task BookingServicesListsTheBookingsOfTheStepWithTheirBuyers()
+        {
+            int[] n = ServiceBookings();
+            Site.Sql("UPDATE AG_Booking_Service SET Rel_buyer_id = @p0 WHERE iOC_ID = @p1", n[0].ToString(), n[2]);
+            Site.Browser browser = await ServiceBooking(0);
+            Assert.Contains("iocid=" + n[2] + "&amp;Status_ID=16\">BK" + (n[0] - 1) + "A</a>", browser.Html);
+            Assert.Contains("iocid=" + n[3] + "&amp;Status_ID=16\">BK" + (n[0] - 1) + "B</a>", browser.Html);
+            Assert.Contains("Buyer " + (n[0] - 1), browser.Html);
+            string html = await browser.Get(BookingServices + "?iocid=" + n[2] + "&Status_ID=16");
+            Assert.Matches("value=\"" + n[0] + "\" name=\"[^\"]*txtBuyerID\"", html);
+        }
+
+        [Fact]
+        public async Task BookingServicesFindsTheCustomersByNumberAndSetsThem()
+        {
+            int[] n = ServiceBookings();
+            Site.Browser browser = await ServiceBooking(n[2]);
+            string page = BookingServices + "?iocid=" + n[2] + "&Status_ID=16";
+            string html = await browser.Post(page, Content + "txtBuyerID", "1", Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            Assert.Contains("value=\"Agent " + (n[0] - 1) + "\"", html);
+            Assert.DoesNotContain("value=\"Buyer " + (n[0] - 1) + "\"", html);
+            await browser.Post(page, Content + "txtBuyerID", n[0].ToString(), Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            await browser.Post(page, Content + "btGetBuyer", "Set buyer");
+            Assert.Equal(n[0].ToString(), Site.Sql("SELECT Rel_buyer_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[2]));
+            Assert.Equal(n[1].ToString(), Site.Sql("SELECT Rel_agent_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[2]));
+            Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT SV_COC FROM AG_Booking_Service WHERE iOC_ID = @p0", n[2])));
+        }
+
+        [Fact]
+        public async Task BookingServicesRemovedAgentIsSavedEmpty()
+        {
+            int[] n = ServiceBookings();
+            Site.Sql("UPDATE AG_Booking_Service SET Rel_buyer_id = @p0, Rel_agent_id = @p1 WHERE iOC_ID = @p2", n[0].ToString(), n[1].ToString(), n[3]);
+            Site.Browser browser = await ServiceBooking(n[3]);
+            string page = BookingServices + "?iocid=" + n[3] + "&Status_ID=16";
+            await browser.Post(page, Content + "btDelAgent", "x");
+            await browser.Post(page, Content + "btSave", "Save");
+            Assert.Null(Site.Sql("SELECT Rel_agent_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]) as string);
+            Assert.Equal(n[0].ToString(), Site.Sql("SELECT Rel_buyer_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]));
+        }
+
+        [Fact]
+        public async Task BookingServicesDocumentCheckNeedsBuyerAndAgentThenGoesToItsSlip()
+        {
+            int[] n = ServiceBookings();
+            Site.Browser browser = await ServiceBooking(n[3]);
+            string page = BookingServices + "?iocid=" + n[3] + "&Status_ID=16";
+            await browser.Post(page, Content + "txtBuyerID", "", Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            Assert.Contains("alert('Có lỗi!')", await browser.Post(page, Content + "btDocCheck", "Document check"));
+            Assert.Null(Site.Sql("SELECT SV_DocCheck FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]) as long?);
+            await browser.Post(page, Content + "txtBuyerID", n[0].ToString(), Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            await browser.Post(page, Content + "btDocCheck", "Document check");
+            Assert.Equal("/Pages/pdf_AG_Booking_Services.aspx", browser.Url);
+            Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT SV_DocCheck FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3])));
+        }
     }
 }

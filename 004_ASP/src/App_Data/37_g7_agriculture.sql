@@ -526,6 +526,64 @@ BEGIN
 END
 GO
 
+-- AG_Booking_Services: the service steps of a booking (buyer and agent from tbl_Customer; document check,
+-- client instruction, shipping request and COC ticked), by the booking's number iOC_ID.
+CREATE TABLE dbo.AG_Booking_Service (
+    iOC_ID int NOT NULL PRIMARY KEY,
+    Booking_Code nvarchar(50) NULL,
+    Status_ID int NULL,
+    Rel_buyer_id nvarchar(50) NULL,
+    Rel_agent_id nvarchar(50) NULL,
+    SV_DocCheck int NULL,
+    SV_Instruction int NULL,
+    SV_Request int NULL,
+    SV_COC int NULL
+)
+GO
+-- The bookings whose printing is held (the page ticks its hold box for them).
+CREATE TABLE dbo.[CM$Sheet1$] (
+    T_OC_ID int NOT NULL,
+    Remark nvarchar(500) NULL
+)
+GO
+-- The booking with the codes of its buyer and agent (the step it is opened at does not narrow it).
+CREATE PROCEDURE dbo.sp_Get_AG_BookingforServices @iOC_ID int, @Status_ID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT s.iOC_ID, s.Booking_Code, s.Rel_buyer_id, s.Rel_agent_id, s.Rel_buyer_id AS oc_BuyerId, s.Rel_agent_id AS ag_code,
+           b.CustName AS BuyerName, a.CustName AS AgentName, s.SV_DocCheck, s.SV_Instruction, s.SV_Request, s.SV_COC
+    FROM AG_Booking_Service s
+    LEFT JOIN tbl_Customer b ON CAST(b.CustID AS nvarchar(50)) = s.Rel_buyer_id
+    LEFT JOIN tbl_Customer a ON CAST(a.CustID AS nvarchar(50)) = s.Rel_agent_id
+    WHERE s.iOC_ID = @iOC_ID;
+END
+GO
+-- The bookings at a step, for the shipping-request list.
+CREATE PROCEDURE dbo.sp_Get_AG_BookingforShippingRequest @Status_ID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT s.iOC_ID, s.Booking_Code, s.Status_ID, b.CustName AS BuyerName, a.CustName AS AgentName
+    FROM AG_Booking_Service s
+    LEFT JOIN tbl_Customer b ON CAST(b.CustID AS nvarchar(50)) = s.Rel_buyer_id
+    LEFT JOIN tbl_Customer a ON CAST(a.CustID AS nvarchar(50)) = s.Rel_agent_id
+    WHERE s.Status_ID = @Status_ID
+    ORDER BY s.iOC_ID;
+END
+GO
+-- Sets the booking's buyer, agent and ticked steps (the rows changed are counted).
+CREATE PROCEDURE dbo.sp_Update_AG_Booking_service @iOC_ID int, @BuyerID nvarchar(50), @AgentID nvarchar(50),
+    @SV1 int, @SV2 int, @SV3 int, @SV4 int
+AS
+BEGIN
+    UPDATE AG_Booking_Service
+    SET Rel_buyer_id = NULLIF(@BuyerID, ''), Rel_agent_id = NULLIF(@AgentID, ''),
+        SV_DocCheck = @SV1, SV_Instruction = @SV2, SV_Request = @SV3, SV_COC = @SV4
+    WHERE iOC_ID = @iOC_ID;
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
@@ -536,7 +594,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1705', N'Chứng từ của booking', N'Booking documents', N'17', N'~/Pages/AG_Booking_DocumentList.aspx', N'AG_Booking_DocumentList', 5),
     (N'1706', N'Đóng hàng vào container', N'Loading into containers', N'17', N'~/Pages/AG_DailyLoading2Container.aspx', N'AGDailyLoading2Container', 6),
     (N'1707', N'Theo dõi hằng ngày', N'Daily tracking', N'17', N'~/Pages/AG_DailyTracking.aspx', N'AG_DailyTracking', 7),
-    (N'1708', N'Chất lượng', N'Booking quality', N'17', N'~/Pages/AG_Booking_Quality.aspx', N'AG_Booking_Quality', 8)
+    (N'1708', N'Chất lượng', N'Booking quality', N'17', N'~/Pages/AG_Booking_Quality.aspx', N'AG_Booking_Quality', 8),
+    (N'1709', N'Dịch vụ của booking', N'Booking services', N'17', N'~/Pages/AG_Booking_Services.aspx?iocid=0&Status_ID=16', N'AG_Booking_Services', 9)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO

@@ -17,6 +17,21 @@ namespace fenrebex
     /// </summary>
     public static class DataProvider
     {
+        /// <summary>A flag the booking-services page clears on each load.</summary>
+        public static int flag;
+
+        /// <summary>The first table the text gives (AG_Booking_Services).</summary>
+        public static DataTable ExecuteQuery(string sql)
+        {
+            return ExecuteSelect(sql).Tables[0];
+        }
+
+        /// <summary>1 for a ticked box, 0 otherwise, as the procedures take it.</summary>
+        public static int Checkbox_Return(bool value)
+        {
+            return value ? 1 : 0;
+        }
+
         public static DataSet ExecuteSelect(string sql)
         {
             return ExecuteSelect(sql, new object[0]);

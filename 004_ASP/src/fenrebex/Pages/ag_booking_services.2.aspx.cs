@@ -206,7 +206,7 @@ namespace fenrebex.Pages
                     {
                         try
                         {
-                            flag = DataProvider.ExecuteNonQuery(string.Format("sp_Update_AG_Booking_service {0},{1},{2},{3},{4},{5},{6}", iOC_ID, Sql_Text(hdnBuyerID.Value), Sql_Text(hdnAgentID.Value), DataProvider.Checkbox_Return(ck_AG_SV1.Checked), DataProvider.Checkbox_Return(ck_AG_SV2.Checked), DataProvider.Checkbox_Return(ck_AG_SV3.Checked), DataProvider.Checkbox_Return(ck_AG_SV4.Checked)));
+                            flag = DataProvider.ExecuteNonQuery(string.Format("sp_Update_AG_Booking_service {0},{1},{2},{3},{4},{5},{6}", iOC_ID, Sql_Text(hdnBuyerID.Value), Sql_Text(hdnAgentID.Value), DataProvider.Checkbox_Return(ck_AG_SV1.Checked), DataProvider.Checkbox_Return(ck_AG_SV2.Checked), DataProvider.Checkbox_Return(ck_AG_SV3.Checked), DataProvider.Checkbox_Return(ck_AG_SV4.Checked))) > 0;
                             if (flag)
                             {
                                 load_Status();
@@ -226,7 +226,7 @@ namespace fenrebex.Pages
                     {
                         try
                         {
-                            flag = DataProvider.ExecuteNonQuery(string.Format("sp_Update_AG_Booking_service {0},{1},{2},{3},{4},{5},{6}", iOC_ID, Sql_Text(hdnBuyerID.Value), Sql_Text(hdnAgentID.Value), DataProvider.Checkbox_Return(ck_AG_SV1.Checked), DataProvider.Checkbox_Return(ck_AG_SV2.Checked), DataProvider.Checkbox_Return(ck_AG_SV3.Checked), DataProvider.Checkbox_Return(ck_AG_SV4.Checked)));
+                            flag = DataProvider.ExecuteNonQuery(string.Format("sp_Update_AG_Booking_service {0},{1},{2},{3},{4},{5},{6}", iOC_ID, Sql_Text(hdnBuyerID.Value), Sql_Text(hdnAgentID.Value), DataProvider.Checkbox_Return(ck_AG_SV1.Checked), DataProvider.Checkbox_Return(ck_AG_SV2.Checked), DataProvider.Checkbox_Return(ck_AG_SV3.Checked), DataProvider.Checkbox_Return(ck_AG_SV4.Checked))) > 0;
                             if (flag)
                             {
                                 load_Status();
@@ -246,7 +246,7 @@ namespace fenrebex.Pages
                     {
                         try
                         {
-                            flag = DataProvider.ExecuteNonQuery(string.Format("sp_Update_AG_Booking_service {0},{1},{2},{3},{4},{5},{6}", iOC_ID, Sql_Text(hdnBuyerID.Value), Sql_Text(hdnAgentID.Value), DataProvider.Checkbox_Return(ck_AG_SV1.Checked), DataProvider.Checkbox_Return(ck_AG_SV2.Checked), DataProvider.Checkbox_Return(ck_AG_SV3.Checked), DataProvider.Checkbox_Return(ck_AG_SV4.Checked)));
+                            flag = DataProvider.ExecuteNonQuery(string.Format("sp_Update_AG_Booking_service {0},{1},{2},{3},{4},{5},{6}", iOC_ID, Sql_Text(hdnBuyerID.Value), Sql_Text(hdnAgentID.Value), DataProvider.Checkbox_Return(ck_AG_SV1.Checked), DataProvider.Checkbox_Return(ck_AG_SV2.Checked), DataProvider.Checkbox_Return(ck_AG_SV3.Checked), DataProvider.Checkbox_Return(ck_AG_SV4.Checked))) > 0;
                             if (flag)
                             {
                                 load_Status();
