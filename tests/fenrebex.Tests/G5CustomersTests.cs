@@ -405,5 +405,94 @@ namespace fenrebex.Tests
             Assert.Contains("getpopupcode('" + Site.Sql(byName, 15) + "');", second);
             Assert.DoesNotContain("getpopupcode('" + Site.Sql(byName, 0) + "');", second);
         }
+
+        const string Quotation = "/Pages/Quotation.aspx";
+        const string Qt = "ctl00$_content$";
+
+        /// <summary>A salesperson logged on with a new customer of the given name as the session's customer.</summary>
+        static async Task<Site.Browser> QuotationSeller(string customer, string taxCode = "")
+        {
+            int id = NewCustomer(customer);
+            Site.Sql("UPDATE tbl_Customer SET Taxcode = @p1 WHERE CustID = @p0", id, taxCode);
+            string user = "qt" + Unique();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission, CustID) VALUES (@p0, @p0, 'pw', 1, '1', 'Y', @p1)", user, id.ToString());
+            Site.Browser browser = await Site.LoggedIn(user, "pw");
+            await browser.Get(Quotation);
+            return browser;
+        }
+
+        static string QuotationNumber(string html)
+        {
+            return System.Text.RegularExpressions.Regex.Match(html, "value=\"([^\"]*)\" name=\"ctl00\\$_content\\$txtQuotationID\"").Groups[1].Value;
+        }
+
+        [Fact]
+        public async Task QuotationSavesTheFormForTheCustomerAndSavesItAgainUnderItsNumber()
+        {
+            string project = "Dự án " + Unique();
+            Site.Browser browser = await QuotationSeller("KH " + Unique());
+            string html = await browser.Post(Quotation, Qt + "txtTrDate", "14/12/2026", Qt + "txtCustomerProject", project, Qt + "txtTax", "10", Qt + "btSave", "Lưu");
+            Assert.Contains("Đã lưu báo giá", html);
+            string number = QuotationNumber(html);
+            Assert.StartsWith("QT", number);
+            await browser.Post(Quotation, Qt + "txtCustomRemark", "Giao trước Tết", Qt + "btSave", "Lưu");
+            Assert.Equal(number, QuotationNumber(browser.Html));
+            Assert.Equal("Giao trước Tết", Site.Sql("SELECT CustomRemark FROM tbl_Quotation WHERE CustomerProject = @p0", project));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_Quotation WHERE CustomerProject = @p0", project)));
+        }
+
+        [Fact]
+        public async Task QuotationLoadListsTheQuotationsOfTheSessionsCustomerOnly()
+        {
+            string mine = "Dự án " + Unique(), theirs = "Dự án " + Unique();
+            Site.Browser other = await QuotationSeller("KH " + Unique());
+            await other.Post(Quotation, Qt + "txtCustomerProject", theirs, Qt + "btSave", "Lưu");
+            Site.Browser browser = await QuotationSeller("KH " + Unique());
+            string first = QuotationNumber(await browser.Post(Quotation, Qt + "txtCustomerProject", mine, Qt + "btSave", "Lưu"));
+            await browser.Get(Quotation);
+            string second = QuotationNumber(await browser.Post(Quotation, Qt + "txtCustomerProject", mine + " 2", Qt + "btSave", "Lưu"));
+            string html = await browser.Post(Quotation, Qt + "btLoad", "...");
+            Assert.Contains("_lblQuotationItemID_0\">" + second + "</span>", html);
+            Assert.Contains("_lblQuotationItemID_1\">" + first + "</span>", html);
+            Assert.DoesNotContain(theirs, html);
+        }
+
+        [Fact]
+        public async Task QuotationSearchFindsAQuotationByNumberWithItsCustomersNameAndTaxCode()
+        {
+            string customer = "Công ty " + Unique();
+            Site.Browser browser = await QuotationSeller(customer, "0312345678");
+            string number = QuotationNumber(await browser.Post(Quotation, Qt + "txtCustomerProject", "Kho lạnh", Qt + "btSave", "Lưu"));
+            await browser.Get(Quotation);
+            string html = await browser.Post(Quotation, Qt + "txtQuotationID", number, Qt + "btSearch", "Tìm kiếm");
+            Assert.Contains(">" + number + "</td>", html);
+            Assert.Contains(System.Net.WebUtility.HtmlEncode(customer), html);
+            Assert.Contains("0312345678", html);
+        }
+
+        [Fact]
+        public async Task QuotationWithTheCustomerRemovedNeitherSavesNorLists()
+        {
+            string project = "Dự án " + Unique();
+            Site.Browser browser = await QuotationSeller("KH " + Unique());
+            await browser.Post(Quotation, Qt + "btDelCust", "x");
+            Assert.Contains("Object reference not set", await browser.Post(Quotation, Qt + "txtCustomerProject", project, Qt + "btSave", "Lưu"));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_Quotation WHERE CustomerProject = @p0", project)));
+            Assert.Contains("Object reference not set", await browser.Post(Quotation, Qt + "btLoad", "..."));
+        }
+
+        [Fact]
+        public async Task QuotationSendsThePickersToTheirPagesAndGenerateSaysItIsDone()
+        {
+            Site.Browser browser = await QuotationSeller("KH " + Unique());
+            Assert.Contains("Đã generate ok!", await browser.Post(Quotation, Qt + "btGenV2", "Generate"));
+            foreach (string[] picker in new[] { new[] { "btGetCust", "/Pages/Customer.aspx" }, new[] { "btGetContact", "/Pages/CustomerContact.aspx" },
+                new[] { "btAdd", "/Pages/QuotationItemInsert.aspx" }, new[] { "btTestCatalogue", "/Pages/QuotationCatalogueInsert.aspx" } })
+            {
+                await browser.Get(Quotation);
+                await browser.Post(Quotation, Qt + picker[0], "...");
+                Assert.Equal(picker[1], browser.Url);
+            }
+        }
     }
 }

@@ -9,7 +9,7 @@ using System.Collections;
 
 namespace fenrebex.Pages
 {
-    public partial class Quotation : PageBase
+    public partial class Quotation : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -176,7 +176,7 @@ namespace fenrebex.Pages
                 string tax = "";
                 if (Session["custtaxidfilter"] != null)
                     tax = Session["custtaxidfilter"].ToString();
-                ds = DataAccess.SqlHelper.ExecuteDataset(GetConnectionString(), CommandType.StoredProcedure, "quotation_list", new SqlParameter("@customerproject", quotationid), new SqlParameter("@customername", quotationname), new SqlParameter("@taxid", tax));
+                ds = DataAccess.SqlHelper.ExecuteDataset(GetConnectionString(), CommandType.StoredProcedure, "quotation_list", new SqlParameter("@quotationid", quotationid), new SqlParameter("@customername", quotationname), new SqlParameter("@taxid", tax));
                 gvLstQuotation.DataSource = ds.Tables[0];
                 gvLstQuotation.DataBind();
 

@@ -14,7 +14,7 @@
                         <div class="col-xl-8 col-lg-8 col-md-8 col-sm-8 col-8 m-0 float-right">
                             <div class="row">
                                 <div class="col-4">
-                                    <asp:Button ID="btCal" runat="server" Text="Cal" class="btn btn-primary btn-sm d-none w-100" OnClick="btCal_Click" />
+                                    <asp:Button ID="btCal" runat="server" Text="Cal" class="btn btn-primary btn-sm d-none w-100" />
                                     <asp:Button ID="btDeleTest" runat="server" Text="DelTest" class="btn btn-primary btn-sm d-none w-100" OnClick="btDeleTest_Click" />
                                     <asp:Button ID="btDelCust" runat="server" Text="x" class="bt btn-primary d-none  w-100" OnClick="btDelCust_Click" />
                                     <asp:Button ID="btGetCust" runat="server" Text="..." class="bt btn-primary d-none w-100" OnClick="btGetCust_Click" />
@@ -96,7 +96,7 @@
 
                                         </div>
                                         <div class="col-2">
-                                            <asp:Button ID="btGetEmp" runat="server" Text="..." class="bt btn-primary  w-100" OnClick="btGetEmp_Click" />
+                                            <asp:Button ID="btGetEmp" runat="server" Text="..." class="bt btn-primary  w-100" />
 
                                             <asp:HiddenField ID="hdnSalesEmpID" runat="server" />
                                         </div>
@@ -125,7 +125,7 @@
                                             <asp:FileUpload ID="Upload_Proposal" runat="server" />
                                         </div>
                                         <div class="col-6">
-                                            <asp:Button ID="btUploadProposal" runat="server" Text="Upload" class="btn btn-primary btn-sm w-100 " OnClick="btUploadProposal_Click" />
+                                            <asp:Button ID="btUploadProposal" runat="server" Text="Upload" class="btn btn-primary btn-sm w-100 " />
                                         </div>
                                     </div>
 
@@ -145,7 +145,7 @@
                                             <asp:CheckBox ID="chkTechnical" runat="server" class="form-checkbox-input" />
                                         </div>
                                         <div class="col-2">
-                                            <asp:Button ID="btGetTechnical" runat="server" Text="..." class="bt btn-primary  w-100" OnClick="btGetTechnical_Click" />
+                                            <asp:Button ID="btGetTechnical" runat="server" Text="..." class="bt btn-primary  w-100" />
                                             <asp:HiddenField ID="hdnTechnicalID" runat="server" />
                                         </div>
                                     </div>
@@ -172,7 +172,7 @@
                                             <asp:CheckBox ID="chkImport" runat="server" class="form-checkbox-input" />
                                         </div>
                                         <div class="col-2">
-                                            <asp:Button ID="btGetImport" runat="server" Text="..." class="bt btn-primary  w-100" OnClick="btGetImport_Click" />
+                                            <asp:Button ID="btGetImport" runat="server" Text="..." class="bt btn-primary  w-100" />
 
                                             <asp:HiddenField ID="hdnImportID" runat="server" />
                                         </div>
@@ -202,7 +202,7 @@
                                             <asp:CheckBox ID="chkLayout" runat="server" class="form-checkbox-input" />
                                         </div>
                                         <div class="col-2">
-                                            <asp:Button ID="btGetLayout" runat="server" Text="..." class="bt btn-primary  w-100" OnClick="btGetLayout_Click" />
+                                            <asp:Button ID="btGetLayout" runat="server" Text="..." class="bt btn-primary  w-100" />
 
                                             <asp:HiddenField ID="hdnLayoutID" runat="server" />
                                         </div>
@@ -227,7 +227,7 @@
                                             <asp:TextBox ID="txtTermCond" runat="server" CssClass="form-control form-control-sm" placeholder="kích chọn tìm kiếm"></asp:TextBox>
                                         </div>
                                         <div class="col-2">
-                                            <asp:Button ID="btGetTermCond" runat="server" Text="..." class="bt btn-primary  w-100" OnClick="btGetTermCond_Click" />
+                                            <asp:Button ID="btGetTermCond" runat="server" Text="..." class="bt btn-primary  w-100" />
                                             <asp:HiddenField ID="hdnTermCondID" runat="server" />
                                         </div>
 
@@ -277,7 +277,20 @@
                         </div>
                     </div>
                     <div class="mt-1 mb-1 p-0 panel panel-default" runat="server" id="pnListQuotation">
-                      
+                        <asp:GridView ID="gvList" CssClass="mGrid w-100" DataKeyNames="QuotationID" AutoGenerateColumns="False" CellPadding="0" GridLines="None" runat="server">
+                            <Columns>
+                                <asp:TemplateField HeaderText="Số báo giá">
+                                    <ItemTemplate>
+                                        <asp:Label ID="lblQuotationItemID" runat="server" Text='<%# Eval("QuotationID") %>'></asp:Label>
+                                    </ItemTemplate>
+                                </asp:TemplateField>
+                                <asp:BoundField DataField="TrDateString" HeaderText="Ngày" />
+                                <asp:BoundField DataField="CustomerProject" HeaderText="Giao Hàng" />
+                                <asp:BoundField DataField="CustomerName" HeaderText="Tên Công Ty" />
+                                <asp:BoundField DataField="VATNetAmount" HeaderText="Thành tiền" />
+                                <asp:BoundField DataField="UserID" HeaderText="Người tạo" />
+                            </Columns>
+                        </asp:GridView>
                     </div>
                     <div class="card m-0 p-0 d-none" id="dldQuotation" style="max-height: 600px;">
                         <div class="panel-heading card-header d-none w-100">
