@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
@@ -452,6 +453,82 @@ namespace fenrebex.Tests
             Assert.Contains("\"iParam0\":\"" + DateTime.Today.ToString("yyyy-MM-dd") + "\"", html);
             await browser.Post(ArReconcile, Content + "txtInvoice_No", "AR000001", Content + "btnViewBill", "Delivery bill");
             Assert.Equal("/Pages/ReportViewer.aspx", browser.Url);
+        }
+
+        const string TransferLots = "/Pages/WH_RM_Transfer_BK.aspx";
+
+        /// <summary>A new RM transfer slip saved and sent by admin on the transfer page; its number.</summary>
+        static async Task<string> SentSlip()
+        {
+            var (browser, html) = await FreshTransfer();
+            string code = TransferField(html, "txtTransferNo");
+            await browser.Post(Transfer, Content + "btnSave", "Lưu");
+            await browser.Post(Transfer, "__EVENTTARGET", Content + "btnAccept");
+            return code;
+        }
+
+        static string Today()
+        {
+            return DateTime.Today.ToString("yyyy-MM-dd");
+        }
+
+        [Fact]
+        public async Task SentSlipsArePoppedIntoTheLotsOnceAndFoundBySlipAndDivision()
+        {
+            string first = await SentSlip();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(TransferLots);
+            Assert.Contains("alert('Pop updating completely.!!')", await browser.Post(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "btnPop", "Pop data"));
+            Assert.Contains("alert('Daily stock account. not have information.')", await browser.Post(TransferLots, Content + "btnPop", "Pop data"));
+            string second = await SentSlip();
+            await browser.Post(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "btnPop", "Pop data");
+            Assert.Equal("API|admin", Site.Sql("SELECT Div + '|' + Creation_User FROM t_xrt_movement WHERE Transfer_Code = @p0", second));
+            string html = await browser.Post(TransferLots, Content + "txtTransferCode", second, Content + "btn_Search", "Tìm");
+            Assert.Contains("<td>1</td><td>" + second + "</td>", html);
+            Assert.DoesNotContain("<td>" + first + "</td>", html);
+            Assert.DoesNotContain("<td>" + second + "</td>", await browser.Post(TransferLots, Content + "ddlDiv", "E", Content + "btn_Search", "Tìm"));
+            html = await browser.Post(TransferLots, Content + "ddlDiv", "S", Content + "btn_ClearFilter", "Bỏ lọc");
+            Assert.Contains("<td>" + first + "</td>", html);
+            Assert.Contains("<td>" + second + "</td>", html);
+        }
+
+        [Fact]
+        public async Task TheLotListAndTheTransferTemplateComeAsXlsWorkbooks()
+        {
+            string slip = await SentSlip();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(TransferLots);
+            await browser.Post(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "btnPop", "Pop data");
+            byte[] list = await browser.PostForFile(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "ToExcel.x", "1", Content + "ToExcel.y", "1");
+            Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, list.Take(4).ToArray());
+            Assert.Contains(slip, System.Text.Encoding.ASCII.GetString(list));
+            byte[] template = await browser.PostForFile(TransferLots, Content + "btnTo_Exel.x", "1", Content + "btnTo_Exel.y", "1");
+            Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, template.Take(4).ToArray());
+            Assert.Contains("SlocTOLGORT", System.Text.Encoding.ASCII.GetString(template));
+        }
+
+        [Fact]
+        public async Task UpdateAllRepostsTheDailyStockOfTheLotsTheFiltersMatch()
+        {
+            string slip = await SentSlip();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(TransferLots);
+            await browser.Post(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "btnPop", "Pop data");
+            Assert.Contains("alert('Update Completed.')", await browser.Post(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "btn_UpdateAll", "Update all"));
+            Assert.Equal("1|1|admin", Site.Sql("SELECT Curr_Amt + '|' + Receipt + '|' + Modify_User FROM t_xrt_daily_stock WHERE Eq_Name = @p0", slip));
+        }
+
+        [Fact]
+        public async Task AWeakLastPasswordIsRefusedAndAStrongOneKeptAndTheLinksLeaveThePage()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(TransferLots);
+            string html = await browser.Post(TransferLots, Content + "txtLastPwd", "abc");
+            Assert.Contains("alert('Weak password", html);
+            html = await browser.Post(TransferLots, Content + "txtLastPwd", "Abcdef1!x");
+            Assert.Contains("name=\"" + Content + "hdnTempPwd\" value=\"Abcdef1!x\"", html);
+            await browser.Post(TransferLots, "__EVENTTARGET", Content + "lnkHome");
+            Assert.NotEqual(TransferLots, browser.Url);
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using fenrebex.Lib;
 using AjaxControlToolkit;
 namespace fenrebex.Pages
 {
