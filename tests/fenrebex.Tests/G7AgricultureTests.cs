@@ -423,5 +423,69 @@ namespace fenrebex.Tests
             Assert.Equal("/Pages/pdf_AG_Booking_Services.aspx", browser.Url);
             Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT SV_DocCheck FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3])));
         }
+
+        const string Documents = "/Pages/AG_DocumentList.aspx";
+
+        static MatchCollection DocumentLinks(string html)
+        {
+            return Regex.Matches(html, "getCode\\(&#39;([^&]*)&#39;\\);\">([^<]*)</a>");
+        }
+
+        [Fact]
+        public async Task DocumentListRefusesAnEmptyNameAndSavesNewDocumentsTheBookingsOffer()
+        {
+            string code = "DL" + Unique();
+            Site.Browser browser = await FromMenu(Documents);
+            Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(Documents, Content + "txtName", "", Content + "btSave", "Save"));
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(Documents, Content + "txtCode", code, Content + "txtName", "Giấy kiểm dịch " + code,
+                Content + "ddlOfficeID", "1", Content + "txtOrderNo", "4", Content + "ddlOtherYN", "N", Content + "txtRemark", "bản gốc", Content + "btSave", "Save"));
+            await browser.Get(Documents);
+            Assert.Contains("alert(\"The code " + code + " is taken.\")", await browser.Post(Documents, Content + "txtCode", code, Content + "txtName", "again", Content + "btSave", "Save"));
+            await browser.Get(Documents);
+            string html = await browser.Post(Documents, Content + "txtCode", "", Content + "txtName", "Chứng thư " + code, Content + "ddlOtherYN", "Y", Content + "btSave", "Save");
+            Assert.Contains("alert(\"Saved.\")", html);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tblagridocument WHERE Name = @p0 AND OtherYN = 'Y' AND CreatedBy = 'admin'", "Chứng thư " + code)));
+            Assert.Equal(4, Convert.ToInt32(Site.Sql("SELECT OrderNo FROM tblagridocument WHERE Code = @p0 AND OfficeID = '1'", code)));
+            string booking = "BK" + Unique();
+            Site.Sql("INSERT INTO RO_t_Booking (Booking_Code, WorkSheet_No, OfficeID) VALUES (@p0, @p1, '1')", booking, "WS" + booking);
+            html = await browser.Get("/Pages/AG_Booking_DocumentList.aspx?Booking_Code=" + booking);
+            Assert.Contains("Giấy kiểm dịch " + code, html);
+            Assert.Contains("Chứng thư " + code, html);
+        }
+
+        [Fact]
+        public async Task DocumentListSearchListsMatchesAndOpensThePickedOneToChangeIt()
+        {
+            string code = "DS" + Unique();
+            Site.Sql("INSERT INTO tblagridocument (Code, Name, OrderNo, OtherYN, Remark) VALUES (@p0, @p1, 1, 'N', 'a'), (@p2, @p3, 2, 'N', 'b'), (@p4, 'Other', 3, 'N', @p5)",
+                code + "A", "Tờ khai " + code, code + "B", "Tờ khai gốc " + code, code + "C", code);
+            Site.Browser browser = await FromMenu(Documents);
+            string html = await browser.Post(Documents, Content + "txtName", "tờ khai " + code.ToLower(), Content + "btSearch", "Search");
+            MatchCollection links = DocumentLinks(html);
+            Assert.Single(links);
+            Assert.Equal(code + "A", links[0].Groups[1].Value);
+            links = DocumentLinks(await browser.Post(Documents, Content + "txtName", code, Content + "btSearch", "Search"));
+            Assert.Equal(2, links.Count);
+            Assert.Contains("\"show\":true", browser.Html);
+            html = await browser.Post(Documents, Content + "hdnCode", code + "B", Content + "btSearch", "Search");
+            Assert.Contains("value=\"Tờ khai gốc " + code + "\"", html);
+            Assert.Matches("disabled=\"disabled\"[^>]*txtCode", html);
+            await browser.Post(Documents, Content + "txtName", "Tờ khai sửa " + code, Content + "txtRemark", "sửa", Content + "txtOrderNo", "9", Content + "ddlOtherYN", "Y", Content + "btSave", "Save");
+            Assert.Equal("Tờ khai sửa " + code, Site.Sql("SELECT Name FROM tblagridocument WHERE Code = @p0 AND Remark = N'sửa' AND OrderNo = 9 AND LatestUpdatedBy = 'admin'", code + "B"));
+        }
+
+        [Fact]
+        public async Task DocumentListPagesTheListItFound()
+        {
+            string code = "DP" + Unique();
+            for (int i = 1; i <= 12; i++)
+                Site.Sql("INSERT INTO tblagridocument (Code, Name, OrderNo) VALUES (@p0, @p1, @p2)", code + i, "Trang " + code, i);
+            Site.Browser browser = await FromMenu(Documents);
+            Assert.Equal(10, DocumentLinks(await browser.Post(Documents, Content + "txtName", code, Content + "btSearch", "Search")).Count);
+            MatchCollection links = DocumentLinks(await browser.Post(Documents, "__EVENTTARGET", "ctl00$ContentPlaceHolderHome$gvDocumentList", "__EVENTARGUMENT", "Page$2"));
+            Assert.Equal(2, links.Count);
+            foreach (Match link in links)
+                Assert.StartsWith(code, link.Groups[2].Value);
+        }
     }
 }

@@ -228,7 +228,9 @@ CREATE TABLE dbo.tblagridocument (
     VillageID nvarchar(50) NULL,
     DistrictID nvarchar(50) NULL,
     CreatedBy nvarchar(50) NULL,
-    CreatedOn datetime NULL DEFAULT GETDATE()
+    CreatedOn datetime NULL DEFAULT GETDATE(),
+    LatestUpdatedBy nvarchar(50) NULL,
+    LatestUpdatedOn datetime NULL
 )
 GO
 -- AG_Booking_DocumentList: the documents given with a booking, with their date, value and remark.
@@ -584,6 +586,118 @@ BEGIN
 END
 GO
 
+-- AG_DocumentList: the villages and districts a document may name, the screen framework's settings and
+-- the procedures they run.
+CREATE TABLE dbo.tblLVietnam_gridview (
+    VillageID nvarchar(50) NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NULL
+)
+GO
+CREATE TABLE dbo.tblLDistrict_gridview (
+    DistrictID nvarchar(50) NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NULL
+)
+GO
+-- Where the keyword's words stand in the text (0: not found).
+CREATE FUNCTION dbo.CompareStringOLib (@Text nvarchar(4000), @Find nvarchar(4000))
+RETURNS int
+AS
+BEGIN
+    RETURN CHARINDEX(LOWER(@Find), LOWER(ISNULL(@Text, N'')));
+END
+GO
+-- The screens and the menu entry whose readers may open them.
+CREATE TABLE dbo.tbl_Screen (
+    ScreenID nvarchar(200) NOT NULL PRIMARY KEY,
+    MenuID nvarchar(20) NOT NULL
+)
+GO
+-- A screen's actions: the procedure, the control it fills, the controls it takes and the key controls a search locks.
+CREATE TABLE dbo.tbl_ScreenSetting (
+    ScreenID nvarchar(200) NOT NULL,
+    Action nvarchar(50) NOT NULL,
+    OutputTable nvarchar(50) NULL,
+    ProcName nvarchar(200) NOT NULL,
+    ControlID nvarchar(100) NULL,
+    Params nvarchar(1000) NULL,
+    KeyControls nvarchar(200) NULL
+)
+GO
+INSERT INTO tbl_Screen (ScreenID, MenuID) VALUES (N'ScreenID_AGRI_DOCUMENT_LIST_EDIT', N'1710')
+GO
+INSERT INTO tbl_ScreenSetting (ScreenID, Action, OutputTable, ProcName, ControlID, Params, KeyControls) VALUES
+    (N'Pages/AG_DocumentList.aspx', N'HOME', N'page01_Load', N'AG_DocumentList_Offices', N'ddlOfficeID', NULL, NULL),
+    (N'Pages/AG_DocumentList.aspx', N'HOME', N'page01_Search', N'AG_DocumentList_Search', N'gvDocumentList',
+        N'hdnCode,txtCode,txtName,txtOrderNo,ddlOfficeID,txtControlID', N'txtCode'),
+    (N'Pages/AG_DocumentList.aspx', N'Save', NULL, N'AG_DocumentList_Save', NULL,
+        N'hdnCode,txtCode,txtName,ddlOfficeID,txtControlID,txtOrderNo,ddlOtherYN,txtRemark,txtGroup,UserID', NULL)
+GO
+CREATE PROCEDURE dbo.AG_DocumentList_Offices
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT OfficeID, OfficeNm FROM tbl_office ORDER BY OfficeID;
+END
+GO
+-- The picked document (hdnCode) into the form's fields, or else the documents the fields match (at most 50).
+CREATE PROCEDURE dbo.AG_DocumentList_Search @hdnCode nvarchar(50), @txtCode nvarchar(50), @txtName nvarchar(200),
+    @txtOrderNo nvarchar(20), @ddlOfficeID nvarchar(50), @txtControlID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @hdnCode <> ''
+        SELECT Code AS hdnCode, Code AS txtCode, Name AS txtName, OfficeID AS ddlOfficeID, ControlID AS txtControlID,
+               CAST(OrderNo AS nvarchar(20)) AS txtOrderNo, OtherYN AS ddlOtherYN, Remark AS txtRemark, [Group] AS txtGroup,
+               CreatedBy AS lblCreatedBy, CONVERT(nvarchar(20), CreatedOn, 103) AS lblCreatedOn,
+               LatestUpdatedBy AS lblLatestUpdatedBy, CONVERT(nvarchar(20), LatestUpdatedOn, 103) AS lblLatestUpdatedOn
+        FROM tblagridocument WHERE Code = @hdnCode;
+    ELSE
+        SELECT TOP 50 Code, Name, Remark FROM tblagridocument
+        WHERE (@txtCode = '' OR Code LIKE @txtCode + '%')
+          AND (@txtName = '' OR dbo.CompareStringOLib(Name, @txtName) > 0)
+          AND (@txtOrderNo = '' OR CAST(OrderNo AS nvarchar(20)) = @txtOrderNo)
+          AND (@ddlOfficeID = '' OR OfficeID = @ddlOfficeID)
+          AND (@txtControlID = '' OR ControlID LIKE '%' + @txtControlID + '%')
+        ORDER BY OrderNo, Code;
+END
+GO
+-- Saves the document (a new one when none was picked, its code typed or the next number); refuses an empty name.
+CREATE PROCEDURE dbo.AG_DocumentList_Save @hdnCode nvarchar(50), @txtCode nvarchar(50), @txtName nvarchar(200), @ddlOfficeID nvarchar(50),
+    @txtControlID nvarchar(50), @txtOrderNo nvarchar(20), @ddlOtherYN nvarchar(1), @txtRemark nvarchar(500), @txtGroup nvarchar(100),
+    @UserID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @txtName = ''
+    BEGIN
+        SELECT N'Please enter the name.' AS Message;
+        RETURN;
+    END
+    DECLARE @Code nvarchar(50) = @hdnCode;
+    IF @Code = ''
+    BEGIN
+        SET @Code = @txtCode;
+        IF @Code = ''
+            SELECT @Code = CAST(COUNT(*) + 1 AS nvarchar(50)) FROM tblagridocument;
+        IF EXISTS (SELECT 1 FROM tblagridocument WHERE Code = @Code)
+        BEGIN
+            SELECT N'The code ' + @Code + N' is taken.' AS Message;
+            RETURN;
+        END
+        INSERT INTO tblagridocument (Code, Name, OfficeID, [Group], Remark, OrderNo, OtherYN, ControlID, CreatedBy, CreatedOn)
+        VALUES (@Code, @txtName, NULLIF(@ddlOfficeID, ''), NULLIF(@txtGroup, ''), @txtRemark, CAST(NULLIF(@txtOrderNo, '') AS int),
+                @ddlOtherYN, @txtControlID, @UserID, GETDATE());
+    END
+    ELSE
+        UPDATE tblagridocument
+        SET Name = @txtName, OfficeID = NULLIF(@ddlOfficeID, ''), [Group] = NULLIF(@txtGroup, ''), Remark = @txtRemark,
+            OrderNo = CAST(NULLIF(@txtOrderNo, '') AS int), OtherYN = @ddlOtherYN, ControlID = @txtControlID,
+            LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE()
+        WHERE Code = @Code;
+    SELECT N'Saved.' AS Message, @Code AS hdnCode, @Code AS txtCode;
+END
+GO
+
 -- Menu entries of the G7 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
@@ -595,7 +709,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1706', N'Đóng hàng vào container', N'Loading into containers', N'17', N'~/Pages/AG_DailyLoading2Container.aspx', N'AGDailyLoading2Container', 6),
     (N'1707', N'Theo dõi hằng ngày', N'Daily tracking', N'17', N'~/Pages/AG_DailyTracking.aspx', N'AG_DailyTracking', 7),
     (N'1708', N'Chất lượng', N'Booking quality', N'17', N'~/Pages/AG_Booking_Quality.aspx', N'AG_Booking_Quality', 8),
-    (N'1709', N'Dịch vụ của booking', N'Booking services', N'17', N'~/Pages/AG_Booking_Services.aspx?iocid=0&Status_ID=16', N'AG_Booking_Services', 9)
+    (N'1709', N'Dịch vụ của booking', N'Booking services', N'17', N'~/Pages/AG_Booking_Services.aspx?iocid=0&Status_ID=16', N'AG_Booking_Services', 9),
+    (N'1710', N'Danh mục chứng từ nông sản', N'Agri. document list', N'17', N'~/Pages/AG_DocumentList.aspx', N'DocumentList', 10)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'17' OR ParentID = N'17'
 GO

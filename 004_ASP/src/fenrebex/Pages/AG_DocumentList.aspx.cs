@@ -153,7 +153,7 @@ namespace fenrebex.Pages
                     // then for the rows of the page. Both runs must see the same filters, or the
                     // pager and the grid disagree. "top 50" caps every search, so the pager never
                     // counts past 50 rows.
-                    strQuery = "select top 50 code = a.code, name = a.code + ' ' + ISNULL(c.Name, '_' + a.OrderNo), Remark from tblagridocument a left outer join tblLVietnam_gridview b on a.VillageID = b.VillageID left outer join tblLDistrict_gridview c on a.DistrictID = c.DistrictID where 1 = 1";
+                    strQuery = "select top 50 code = a.code, name = a.code + ' ' + ISNULL(c.Name, '_' + CAST(a.OrderNo AS nvarchar(10))), Remark from tblagridocument a left outer join tblLVietnam_gridview b on a.VillageID = b.VillageID left outer join tblLDistrict_gridview c on a.DistrictID = c.DistrictID where 1 = 1";
 
                     //Search theo Code
                     if (!Convert.ToString(txtCode.Text).Trim().Equals(""))
@@ -192,13 +192,10 @@ namespace fenrebex.Pages
                     }
 
                     // The page size comes from SetPaging and replaces the PageSize of 10 set in
-                    // the markup. Custom paging makes the grid trust VirtualItemCount for the
-                    // pager instead of counting the rows it binds.
+                    // the markup. Mono's GridView has no AllowCustomPaging or VirtualItemCount:
+                    // the grid pages the whole list it is given.
                     int nRows = myPaging.SetPaging(w_maxCount);
                     gvDocumentList.PageSize = nRows;
-                    gvDocumentList.AllowCustomPaging = true;
-
-                    gvDocumentList.VirtualItemCount = w_maxCount;
                     // This bind comes before RunSQLAndGetData, so it runs before this handler
                     // loads any rows. GetPagingInfo must come after the data query.
                     gvDocumentList.DataBind();

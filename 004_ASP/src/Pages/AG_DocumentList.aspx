@@ -1,4 +1,4 @@
-<%@ Page Title="Agri. Document List Configuration" Language="C#" MasterPageFile="~/iContent_v2.Master" AutoEventWireup="true" Inherits="fenrebex.Pages.DocumentList" EnableEventValidation="false" %>
+<%@ Page Title="Agri. Document List Configuration" Language="C#" MasterPageFile="~/iContent_v2.Master" AutoEventWireup="true" CodeBehind="AG_DocumentList.aspx.cs" Inherits="fenrebex.Pages.DocumentList" EnableEventValidation="false" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
@@ -158,7 +158,7 @@
                         <div class="table-responsive">
                             <asp:GridView ID="gvDocumentList" runat="server" AutoGenerateColumns="false" EnableModelValidation="true"
                                 CssClass="table table-bordered table-hover" ShowHeaderWhenEmpty="true" EmptyDataText="No Document found."
-                                AllowPaging="true" AllowCustomPaging="true" PageSize="10" OnPageIndexChanging="OnPaging">
+                                AllowPaging="true" AllowCustomPaging="False" PageSize="10" OnPageIndexChanging="OnPaging">
                                 <Columns>
                                     <asp:TemplateField HeaderText="ID" ItemStyle-HorizontalAlign="Left" Visible="false">
                                         <ItemTemplate>
@@ -168,7 +168,7 @@
                                     <asp:TemplateField HeaderText="Name" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="40%">
                                         <ItemTemplate>
                                                                                        
-                                            <a href="#" class = "btn btn-link btn-sm"  onclick="<%#: string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))) %>"><%#: Server.HtmlDecode(Eval("Name").ToString()) %></a>
+                                            <a href="#" class = "btn btn-link btn-sm"  onclick="<%# HttpUtility.HtmlAttributeEncode(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code"))))) %>"><%# HttpUtility.HtmlEncode(Server.HtmlDecode(Eval("Name").ToString())) %></a>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:BoundField HeaderText="Remark" DataField="Remark" ItemStyle-Width="40%" />
