@@ -367,5 +367,15 @@ namespace fenrebex.Tests
             await line.Item1.Get(Daily);
             Assert.Contains("class=\"btn btn-sm btn-info disabled\"", await line.Item1.Post(Daily, Content + "rblGrpRpt1Type", "YEAR", Content + "ddlYear1", "2020", Content + "BtnPRINT", "In sổ cái"));
         }
+
+        [Fact]
+        public async Task TimeKeepingOpensFromTheMenuWithItsButtons()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("<a href=\"/Pages/HR_TimeKeeping.aspx\">", browser.Html);
+            string html = await browser.Get("/Pages/HR_TimeKeeping.aspx");
+            Assert.Contains("name=\"ctl00$ContentPlaceHolderHome$btSearch\"", html);
+            Assert.Contains("name=\"ctl00$ContentPlaceHolderHome$btClear\"", await browser.Post("/Pages/HR_TimeKeeping.aspx", "ctl00$ContentPlaceHolderHome$btSave", "Save"));
+        }
     }
 }

@@ -603,10 +603,7 @@ namespace ASP {
             @__ctrl.AutoGenerateColumns = false;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Percentage);
             @__ctrl.EnableModelValidation = true;
-            // With custom paging the grid treats the bound rows as the current page only. The page
-            // count comes from VirtualItemCount and not from the row count. OnPaging has to rebind
-            // the data for the new PageIndex.
-            @__ctrl.AllowCustomPaging = true;
+            // Mono's GridView has no AllowCustomPaging: the grid pages the whole list it is given.
             @__ctrl.AllowPaging = true;
             // With custom paging, each bound result should hold at most 10 rows.
             @__ctrl.PageSize = 10;

@@ -454,7 +454,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1805', N'Phiếu lương', N'Payslips', N'18', N'~/Pages/HR_Payslip.aspx', N'HR_Payslip', 5),
     (N'1806', N'Ngày nghỉ', N'Days off', N'18', N'~/Pages/HR_Days_Off.aspx', N'HR_Days_Off', 6),
     (N'1807', N'Định mức nguyên vật liệu', N'Bills of materials', N'18', N'~/Pages/ERP_BOM.aspx', N'ERP_BOM', 7),
-    (N'1808', N'Chuyển khoản trong ngày', N'Daily activities', N'18', N'~/Pages/GL_DailyActivities.aspx', N'GL_DailyActivities', 8)
+    (N'1808', N'Chuyển khoản trong ngày', N'Daily activities', N'18', N'~/Pages/GL_DailyActivities.aspx', N'GL_DailyActivities', 8),
+    (N'1809', N'Chấm công', N'Time keeping', N'18', N'~/Pages/HR_TimeKeeping.aspx', N'HR_TimeKeeping', 9)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'18' OR ParentID = N'18'
 GO
