@@ -491,5 +491,106 @@ namespace fenrebex.Tests
             Assert.Contains("Đã hủy khách hàng", Results(await browser.Post(page, F + "btDelCust", "x")));
             Assert.Contains("Chưa chọn khách hàng để xóa.", Results(await browser.Post(page, F + "btDelete", "Xóa")));
         }
+    
+
+        const string TA = "/Pages/TestingAssignment.aspx", P1 = "ctl00$ContentPlaceHolder1$";
+
+        /// <summary>Two tests saved on TestDetail (the second listed first) and two methods saved on MethodDetail.</summary>
+        static async Task<(Site.Browser browser, string[] tests, string[] methods)> TwoTestsAndTwoMethods()
+        {
+            string tag = NewName("TA");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, tag + "1", "Chì " + tag);
+            await SaveTest(browser, tag + "2", "Cadimi " + tag);
+            string[] methods = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                await browser.Get("/Pages/MethodDetail.aspx");
+                string html = await browser.Post("/Pages/MethodDetail.aspx", F + "txtMethodName", "AAS " + tag + i, F + "ddlStatus", "Active", F + "btSave", "Lưu");
+                methods[i] = Value(html, "txtMethodID");
+            }
+            return (browser, new[] { tag + "1", tag + "2" }, methods);
+        }
+
+        /// <summary>The name of the check box of the grid's row that shows the ID in its label.</summary>
+        static string Box(string html, string grid, string label, string id, string box)
+        {
+            string row = Regex.Match(html, grid + "_(ctl\\d+)_" + label + "_\\d+\"[^>]*>" + Regex.Escape(id) + "<").Groups[1].Value;
+            Assert.NotEqual("", row);
+            return P1 + grid + "$" + row + "$" + box;
+        }
+
+        static string Alert(string html)
+        {
+            return Regex.Match(html, "alert\\('((?:[^'\\\\]|\\\\.)*)'\\)").Groups[1].Value.Replace("\\'", "'");
+        }
+
+        [Fact]
+        public async Task TestingAssignmentListsTheTestsAndShowsAUnitsDescription()
+        {
+            var (browser, tests, methods) = await TwoTestsAndTwoMethods();
+            string html = await browser.Get(TA);
+            Assert.Contains(">" + tests[0] + "<", html);
+            Assert.Contains(">" + tests[1] + "<", html);
+            html = await browser.Post(TA, "__EVENTTARGET", P1 + "rblParameterUnit", P1 + "rblParameterUnit", "mg/L");
+            Assert.Matches("value=\"milligram per litre\"[^>]*tbxParameterDesc", html);
+        }
+
+        [Fact]
+        public async Task TestingAssignmentAssignsMethodsThatHaveALodAndATemplate()
+        {
+            var (browser, tests, methods) = await TwoTestsAndTwoMethods();
+            Site.Sql("INSERT INTO LIMS_Parameter (Name, MethodID, Value) VALUES ('LOD', @p0, '0.01')", methods[1]);
+            Site.Sql("INSERT INTO LIMS_Test_Template (TestID, MethodID, Template) VALUES (@p0, @p1, 'Pb')", tests[0], methods[1]);
+            string html = await browser.Get(TA);
+            string test = Box(html, "dgTestingAssignment", "lblTestID", tests[0], "cbTestingAssignment");
+            html = await browser.Post(TA, "__EVENTTARGET", test, test, "on");
+            string noLod = Box(html, "dgIligibleMethod", "lblMethodID", methods[0], "cbIligibleMethod"), lod = Box(html, "dgIligibleMethod", "lblMethodID", methods[1], "cbIligibleMethod");
+            Assert.Equal("At least one method must be selected", Alert(await browser.Post(TA, test, "on", P1 + "btnAssign", "Assign")));
+            Assert.Equal("LOD isn't input, please contact Process Development", Alert(await browser.Post(TA, "__EVENTTARGET", noLod, test, "on", noLod, "on")));
+            Assert.StartsWith("In order to assign method(s) to test", Alert(await browser.Post(TA, test, "on", noLod, "on", P1 + "btnAssign", "Assign")));
+
+            html = await browser.Post(TA, test, "on", lod, "on", P1 + "btnAssign", "Assign");
+            Assert.Equal("Assigned", Alert(html));
+            Assert.Equal(methods[1], Site.Sql("SELECT MethodID FROM LIMS_Test_Assignment WHERE TestID = @p0", tests[0]));
+            Assert.Matches("dgTestingAssignment_ctl\\d+_lblMethodName_\\d+\"[^>]*>AAS " + tests[0] + "<", html);
+        }
+
+        [Fact]
+        public async Task TestingAssignmentRemovesAMethodAndATestThatNoRequestUses()
+        {
+            var (browser, tests, methods) = await TwoTestsAndTwoMethods();
+            foreach (string method in methods)
+                Site.Sql("INSERT INTO LIMS_Test_Assignment (TestID, MethodID) VALUES (@p0, @p1)", tests[0], method);
+            string html = await browser.Get(TA);
+            string test = Box(html, "dgTestingAssignment", "lblTestID", tests[0], "cbTestingAssignment");
+            html = await browser.Post(TA, "__EVENTTARGET", test, test, "on");
+            string method0 = Box(html, "dgAssignedMethod", "lblMethodID", methods[0], "cbAssignedMethod");
+            Assert.Equal("Removed successfully", Alert(await browser.Post(TA, test, "on", method0, "on", P1 + "btnRemoveMethod", "Remove method")));
+            Assert.Equal(methods[1], Site.Sql("SELECT MethodID FROM LIMS_Test_Assignment WHERE TestID = @p0", tests[0]));
+
+            Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID) VALUES ('1', @p0, @p0, @p0, @p1)", tests[0], methods[1]);
+            html = await browser.Get(TA);
+            Assert.Equal("The test already assigned to request(s), don't remove", Alert(await browser.Post(TA, Box(html, "dgTestingAssignment", "lblTestID", tests[0], "cbTestingAssignment"), "on", P1 + "btnRemoveTest", "Remove test")));
+            html = await browser.Get(TA);
+            Assert.Equal("Removed successfully", Alert(await browser.Post(TA, Box(html, "dgTestingAssignment", "lblTestID", tests[1], "cbTestingAssignment"), "on", P1 + "btnRemoveTest", "Remove test")));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Log WHERE ID = @p0 AND Action = 'REMOVE TEST'", tests[1])));
+        }
+
+        [Fact]
+        public async Task TestingAssignmentIsRefusedToStaffAndOnlyShownToTheProcessManager()
+        {
+            string staff = NewName("tas"), manager = NewName("tam");
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, DeptID, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, 'pw', 'LAB', 1, '2', 'Y'), (@p1, @p1, 'pw', 'LAB', 1, '0003', 'Y')", staff, manager);
+            string html = await (await Site.LoggedIn(staff, "pw")).Get(TA);
+            Assert.Contains("You don't have access to assigning tests", WebUtility.HtmlDecode(html));
+            Assert.DoesNotContain("cbTestingAssignment", html);
+
+            html = await (await Site.LoggedIn(manager, "pw")).Get(TA);
+            Assert.Contains("cbTestingAssignment", html);
+            Assert.DoesNotContain("btnAssign", html);
+            Assert.Matches("disabled=\"disabled\" id=\"[^\"]*_ctl02_lblLOD_0\"", html);
+        }
     }
 }

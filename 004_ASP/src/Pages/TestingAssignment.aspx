@@ -1,4 +1,4 @@
-<%@ Page Title="" Language="C#" MasterPageFile="~/fenrebex.master" AutoEventWireup="true" ValidateRequest="false" CodeBehind="TestingAssignment.aspx.cs" Inherits="fenrebex.Pages.TestingAssignment" %>
+<%@ Page Title="" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" ValidateRequest="false" CodeBehind="TestingAssignment.aspx.cs" Inherits="fenrebex.Pages.TestingAssignment" %>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
          <asp:Panel ID="lbMain" runat="server" Width="100%">
             <div class="row">
@@ -9,6 +9,17 @@
              <asp:HiddenField ID="hdnUsername" runat="server" />
             <asp:HiddenField ID="hdnRoleID" runat="server" />
             <asp:HiddenField ID="hdnUserType" runat="server" />
+            <div class="row">
+                <div class="col-lg-8">
+                    <asp:RadioButtonList ID="rblParameterUnit" runat="server" RepeatDirection="Horizontal" AutoPostBack="True" AppendDataBoundItems="True"
+                        DataTextField="Value" DataValueField="Value" onselectedindexchanged="rblParameterUnit_SelectedIndexChanged">
+                        <asp:ListItem>Please select selection ...</asp:ListItem>
+                    </asp:RadioButtonList>
+                </div>
+                <div class="col-lg-4">
+                    <asp:TextBox ID="tbxParameterDesc" runat="server" CssClass="form-control form-control-sm" ReadOnly="True" />
+                </div>
+            </div>
             <asp:Panel ID="pnlAssignedTest" runat="server" CssClass="fixedHeader">
               <asp:UpdatePanel ID="UpdatePanel1" runat="server">
                     <ContentTemplate>
@@ -133,8 +144,6 @@
                                 <br />
                                 <asp:Button ID="btnRemoveMethod" runat="server" Text="Remove method" 
                                         onclick="btnRemoveMethod_Click" OnClientClick="return confirm('Are you sure removing the method(s)?');" CssClass="btn btn-sm btn-info btn-block mt-5 "/>
-                                <br />
-                                <asp:Label ID="Message" Text="" ForeColor="Red" runat="server" />
                             </div>
                             <div class="col-lg-5">  
                                 <asp:Panel ID="pnlAssignedMethod" runat="server" CssClass="fixedHeader">   
@@ -165,5 +174,5 @@
                 </asp:UpdatePanel>
              
            </asp:Panel>   
-         
+         <asp:Label ID="Message" Text="" ForeColor="Red" runat="server" />
 </asp:Content>
