@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -445,6 +447,102 @@ namespace fenrebex.Tests
             Assert.Contains("<td>" + code + "</td><td>Journal " + item + "</td>", Regex.Replace(await browser.Post(page, Content + "btnRefreshJrnlmst", "Journals"), ">\\s+<", "><"));
             Assert.Contains("getCode(\"Công ty " + client + "\", \"CUS\");'>Công ty " + client + "</a>",
                 WebUtility.HtmlDecode(await browser.Post(page, Content + "btnRefreshListofCustomer", "Customers")));
+        }
+        /// <summary>An SBU of its own with its head and a reviewer, and two logbooks of the SBU for next year; returns the SBU.</summary>
+        static string CorrectedReportSbu(out string head, out string reviewer)
+        {
+            string sbu = "S" + Unique();
+            head = "0H" + Unique();
+            reviewer = "0R" + Unique();
+            Site.Sql("INSERT INTO tam_employee_information (strEmployee_ID, STRFIRST_NAME, STRLAST_NAME, STRAPP_MAIL, strApp_SBU, blnApp_SBU_Head) VALUES (@p0, 'Lan', @p0, @p1, @p2, 1)", head, head.ToLower() + "@example.com", sbu);
+            Site.Sql("INSERT INTO tam_employee_information (strEmployee_ID, STRFIRST_NAME, STRLAST_NAME, STRAPP_MAIL, strApp_SBU, blnApp_SBU_Head) VALUES (@p0, 'Minh', @p0, @p1, @p2, 0)", reviewer, reviewer.ToLower() + "@example.com", sbu);
+            for (int i = 1; i <= 2; i++)
+                Site.Sql("INSERT INTO tblCSR_Logbook (strcode, strdepartment, strfiscalyear) VALUES (@p0, @p1, @p2)", sbu + "-LB" + i, sbu, DateTime.Now.Year + 1);
+            return sbu;
+        }
+
+        /// <summary>The name of the reviewers grid's tick on the employee's row.</summary>
+        static string ReviewerTick(string html, string employee)
+        {
+            foreach (string row in html.Split(new[] { "<tr" }, StringSplitOptions.None))
+                if (row.Contains(">" + employee + "</span>"))
+                    return Regex.Match(row, "name=\"([^\"]*cbIsSelected)\"").Groups[1].Value;
+            return null;
+        }
+
+        static string HiddenCode(string html)
+        {
+            return WebUtility.HtmlDecode(Regex.Match(html, "name=\"ctl00\\$ContentPlaceHolderHome\\$hdnCode\"[^>]*value=\"([^\"]*)\"").Groups[1].Value);
+        }
+
+        [Fact]
+        public async Task CorrectedReportIsSubmittedWithItsAttachmentAndReviewers()
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor_Corrected.aspx";
+            string head, reviewer;
+            string sbu = CorrectedReportSbu(out head, out reviewer);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(page);
+            html = await browser.PostFile(page, Content + "upl_Report_Attachment", "report.txt", System.Text.Encoding.UTF8.GetBytes("corrected"),
+                Content + "txtCode", sbu + "-LB1", Content + "txtAuditSchedules", "2026-12-20", Content + "txtReportDueDate", "2026-12-31",
+                Content + "txtReason_for_late", "Late flight", ReviewerTick(html, reviewer), "on", Content + "btSave", "Submit");
+            Assert.Equal("Information: Report Succesfully Submitted.", Alert(html));
+            string code = HiddenCode(html);
+            Assert.Equal(sbu + "-LB1|2026-12-31|report.txt|admin", Site.Sql("SELECT strbook_code + '|' + CONVERT(varchar(10), dtreport_duedate, 120) + '|' + strreport_attachment_name + '|' + strcreated_by FROM tblCSR_Logbook_Report WHERE strapp_code = @p0", code));
+            Assert.Equal(reviewer, Site.Sql("SELECT stremployee_id FROM tblCSR_Logbook_Report_Reviewers WHERE strapp_code = @p0", code));
+            Assert.True(File.Exists(Path.Combine(Site.Root, "004_ASP", "src", "App_Data", "CSR_Logbook", "Attachments", code, "Auditors", "report.txt")));
+        }
+
+        [Fact]
+        public async Task CorrectedReportWithoutADueDateIsNotSavedAndOneWithoutAttachmentIsMailedToTheSbuHead()
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor_Corrected.aspx";
+            string head, reviewer;
+            string sbu = CorrectedReportSbu(out head, out reviewer);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.StartsWith("Warning: Failed to convert parameter value", Alert(await browser.Post(page, Content + "txtCode", sbu + "-LB2", Content + "txtAuditSchedules", "2026-12-20", Content + "txtReportDueDate", "", Content + "btSave", "Submit")));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tblCSR_Logbook_Report WHERE strbook_code = @p0", sbu + "-LB2")));
+
+            await browser.Get(page);
+            Assert.Equal("Information: Report Succesfully Submitted.", Alert(await browser.Post(page, Content + "txtCode", sbu + "-LB2", Content + "txtAuditSchedules", "2026-12-20", Content + "txtReportDueDate", "2027-01-05", Content + "btSave", "Submit")));
+            string log = File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log"));
+            Assert.Contains("To: " + head.ToLower() + "@example.com", log);
+            Assert.Contains("Dear Lan " + head + ",<br/> You have successfully submitted the " + (DateTime.Now.Year + 1) + "-CSR Operations and Strategy Report", log);
+        }
+
+        [Fact]
+        public async Task CorrectedReportOpensFromItsCodeWithItsLogbooksAndReviewersAndItsAttachmentDownloads()
+        {
+            const string page = "/Pages/CSR_Logbook_Auditor_Corrected.aspx";
+            string head, reviewer;
+            string sbu = CorrectedReportSbu(out head, out reviewer);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(page);
+            string code = HiddenCode(await browser.PostFile(page, Content + "upl_Report_Attachment", "fix.txt", System.Text.Encoding.UTF8.GetBytes("fixed " + sbu),
+                Content + "txtCode", sbu + "-LB1", Content + "txtAuditSchedules", "2026-12-20", Content + "txtReportDueDate", "2026-12-31", ReviewerTick(html, reviewer), "on", Content + "btSave", "Submit"));
+            // The report's code is the logbook log's name, encrypted with the site's key; the log (written by no page here) names the SBU.
+            byte[] all = System.Web.HttpServerUtility.UrlTokenDecode(code);
+            string key = System.Xml.Linq.XDocument.Load(Path.Combine(Site.Root, "004_ASP", "src", "web.config")).Descendants("add").First(a => (string)a.Attribute("key") == "CSR_Logbook_Key").Attribute("value").Value;
+            string name;
+            using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
+            {
+                aes.Key = Convert.FromBase64String(key);
+                aes.IV = all.Take(16).ToArray();
+                name = System.Text.Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(all, 16, all.Length - 16));
+            }
+            string logs = Path.Combine(Site.Root, "004_ASP", "src", "App_Data", "CSR_Logbook", "Logs");
+            Directory.CreateDirectory(logs);
+            File.WriteAllText(Path.Combine(logs, name + ".xml"), "<Logbook><strdepartment>" + sbu + "</strdepartment></Logbook>");
+
+            html = await browser.Get(page + "?param=" + code);
+            Assert.Equal(sbu + "-LB1", Value(html, "txtCode"));
+            Assert.Equal("2026-12-31", Value(html, "txtReportDueDate"));
+            Assert.Equal("Auditors/fix.txt", Value(html, "txtReport_Attachment_Path"));
+            Assert.DoesNotContain("btSave", html);
+            Assert.Matches("checked=\"checked\"[^>]*/></td><td>\\s*<span[^>]*>" + reviewer + "<", html);
+            Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
+            Assert.Equal("fixed " + sbu, System.Text.Encoding.UTF8.GetString(await browser.PostForFile(page + "?param=" + code, Content + "btDownload", "Download")));
         }
     }
 }

@@ -657,6 +657,84 @@ BEGIN
 END
 GO
 
+-- CSR_Logbook_Auditor_Corrected: the employees (with their SBU and its head), the CSR logbooks of a department and
+-- fiscal year, the reports the auditors submit for a logbook (by the report's code) and the reviewers picked for them.
+CREATE TABLE dbo.tam_employee_information (
+    intSerial int IDENTITY(1,1) PRIMARY KEY,
+    strEmployee_ID nvarchar(50) NOT NULL,
+    STRFIRST_NAME nvarchar(100) NULL,
+    STRLAST_NAME nvarchar(100) NULL,
+    STRAPP_MAIL nvarchar(200) NULL,
+    strApp_SBU nvarchar(50) NULL,
+    blnApp_SBU_Head bit NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE dbo.tblCSR_Logbook (
+    strcode nvarchar(50) NOT NULL PRIMARY KEY,
+    strdepartment nvarchar(50) NULL,
+    strfiscalyear int NULL
+)
+GO
+CREATE TABLE dbo.tblCSR_Logbook_Report (
+    strapp_code nvarchar(200) NOT NULL PRIMARY KEY,
+    strbook_code nvarchar(50) NULL,
+    dtaudit_schedule datetime NULL,
+    dtreport_duedate datetime NULL,
+    strreason_for_late nvarchar(1000) NULL,
+    strreport_attachment_name nvarchar(260) NULL,
+    strreport_attachment_contenttype nvarchar(200) NULL,
+    strreport_attachment_path nvarchar(1000) NULL,
+    strcreated_by nvarchar(50) NULL,
+    dtcreated datetime NULL
+)
+GO
+CREATE TABLE dbo.tblCSR_Logbook_Report_Reviewers (
+    strapp_code nvarchar(200) NOT NULL,
+    stremployee_id nvarchar(50) NOT NULL,
+    PRIMARY KEY (strapp_code, stremployee_id)
+)
+GO
+-- The department (SBU) of the logbook whose report has the code.
+CREATE FUNCTION dbo.strbook_owner (@CODE nvarchar(200))
+RETURNS nvarchar(50)
+AS
+BEGIN
+    RETURN (SELECT TOP 1 l.strdepartment FROM tblCSR_Logbook_Report r INNER JOIN tblCSR_Logbook l ON l.strcode = r.strbook_code WHERE r.strapp_code = @CODE);
+END
+GO
+-- Saves the report of the code (anew or over the one on record) and its reviewers, given as
+-- <Selected><ID>employee</ID>...</Selected>; counts the report's row alone.
+CREATE PROCEDURE dbo.sp_rpt_csr_logbook_corrected_save @strapp_code nvarchar(200), @strbook_code nvarchar(50), @dtaudit_schedule datetime,
+    @dtreport_duedate datetime, @strreason_for_late nvarchar(1000), @strreport_attachment_name nvarchar(260),
+    @strreport_attachment_contenttype nvarchar(200), @strreport_attachment_path nvarchar(1000), @strselected_reviewers nvarchar(max),
+    @strcreated_by nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM tblCSR_Logbook_Report_Reviewers WHERE strapp_code = @strapp_code;
+    DECLARE @Pos int = CHARINDEX('<ID>', @strselected_reviewers), @End int;
+    WHILE @Pos > 0
+    BEGIN
+        SET @End = CHARINDEX('</ID>', @strselected_reviewers, @Pos);
+        INSERT INTO tblCSR_Logbook_Report_Reviewers (strapp_code, stremployee_id)
+        VALUES (@strapp_code, SUBSTRING(@strselected_reviewers, @Pos + 4, @End - @Pos - 4));
+        SET @Pos = CHARINDEX('<ID>', @strselected_reviewers, @End);
+    END
+    SET NOCOUNT OFF;
+    IF EXISTS (SELECT 1 FROM tblCSR_Logbook_Report WHERE strapp_code = @strapp_code)
+        UPDATE tblCSR_Logbook_Report
+        SET strbook_code = @strbook_code, dtaudit_schedule = @dtaudit_schedule, dtreport_duedate = @dtreport_duedate,
+            strreason_for_late = @strreason_for_late, strreport_attachment_name = @strreport_attachment_name,
+            strreport_attachment_contenttype = @strreport_attachment_contenttype, strreport_attachment_path = @strreport_attachment_path
+        WHERE strapp_code = @strapp_code;
+    ELSE
+        INSERT INTO tblCSR_Logbook_Report (strapp_code, strbook_code, dtaudit_schedule, dtreport_duedate, strreason_for_late,
+            strreport_attachment_name, strreport_attachment_contenttype, strreport_attachment_path, strcreated_by, dtcreated)
+        VALUES (@strapp_code, @strbook_code, @dtaudit_schedule, @dtreport_duedate, @strreason_for_late,
+            @strreport_attachment_name, @strreport_attachment_contenttype, @strreport_attachment_path, @strcreated_by, GETDATE());
+END
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
@@ -670,7 +748,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1608', N'So sánh thu chi', N'Revenue and expense summary', N'16', N'~/Pages/AC_Summary_Rev_Exp.aspx', N'AC_Summary_Rev_Exp', 8),
     (N'1609', N'Danh mục kế toán', N'Accounting categories', N'16', N'~/Pages/AC_Cateogry.aspx', N'AC_Cateogry', 9),
     (N'1610', N'Sổ nhật ký CSR', N'CSR logbook', N'16', N'~/Pages/CSR_LOGBOOK.aspx?rev=0', N'CSR_LOGBOOK', 10),
-    (N'1611', N'Nhật ký kế toán', N'Office daily activities', N'16', N'~/Pages/AC_Logbook.aspx', N'AC_Logbook', 11)
+    (N'1611', N'Nhật ký kế toán', N'Office daily activities', N'16', N'~/Pages/AC_Logbook.aspx', N'AC_Logbook', 11),
+    (N'1612', N'Báo cáo kiểm toán đã sửa', N'Corrected audit report', N'16', N'~/Pages/CSR_Logbook_Auditor_Corrected.aspx', N'CSR_Logbook_Auditor_Corrected', 12)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

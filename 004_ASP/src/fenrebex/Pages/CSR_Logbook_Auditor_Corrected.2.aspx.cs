@@ -91,6 +91,7 @@ namespace fenrebex.Pages
             var conn = DBCon.Telvatro_Con;
             var cmd = new SqlCommand("sp_rpt_csr_logbook_corrected_save", conn);
             cmd.CommandType = CommandType.StoredProcedure;
+            cmd.Parameters.Add("@strapp_code", SqlDbType.VarChar).Value = hdnCode.Value;
             cmd.Parameters.Add("@strbook_code", SqlDbType.VarChar).Value = txtCode.Text;
             cmd.Parameters.Add("@dtaudit_schedule", SqlDbType.DateTime).Value = txtAuditSchedules.Text;
             cmd.Parameters.Add("@dtreport_duedate", SqlDbType.DateTime).Value = txtReportDueDate.Text;
@@ -115,7 +116,7 @@ namespace fenrebex.Pages
             else 
                 cmd.Parameters.Add("@strreport_attachment_path", SqlDbType.VarChar).Value = fenrebex.Utilities.Encyrption.Session_Encryptiion(txtReport_Attachment_Path.Text);
 
-            cmd.Parameters.Add("@strselected_reviewers", SqlDbType.VarChar).Value = Selecteds;
+            cmd.Parameters.Add("@strselected_reviewers", SqlDbType.VarChar).Value = Selecteds.OuterXml;
 
             cmd.Parameters.Add("@strcreated_by", SqlDbType.VarChar).Value = Utilities.SessionsManager.EmployeeID;
             try
@@ -141,7 +142,7 @@ namespace fenrebex.Pages
                 {
                 var emp = conn.Table(" SELECT TOP 1 * FROM [dbo].[tam_employee_information] WHERE [strApp_SBU] ={0} and [blnApp_SBU_Head]=1 order by [intSerial] desc", notification); 
                 string subject = "Report Submission";
-                string years = conn.Execute_Scalar("Select lower(cast((SELECT year(getdate())+1)as varchar)+'-' as varchar)");
+                string years = conn.Execute_Scalar("Select lower(cast(cast((SELECT year(getdate())+1)as varchar)+'-' as varchar))");
                 string employeeName = emp.SelectSingleNode("/*/*").SelectSingleNode("STRFIRST_NAME").InnerText +" "+emp.SelectSingleNode("/*/*").SelectSingleNode("STRLAST_NAME").InnerText;
                 string email_message = $"Dear {employeeName},<br/> You have successfully submitted the {years}CSR Operations and Strategy Report, for review. Thank you.";    
 
@@ -272,7 +273,6 @@ namespace fenrebex.Pages
                         txtReason_for_late.Text = nodes.SelectSingleNode("strreason_for_late").InnerText;
                         txtCreatedBy.Text = nodes.SelectSingleNode("strcreated_by").InnerText;
                         btSave.Visible = false;
-                        Show_Logbook(null, null);
                         var fetch_reviewers = DBCon.Telvatro_Con.Table("SELECT * FROM [dbo].[tblCSR_Logbook_Report_Reviewers] WHERE [strapp_code] = {0}", Request.QueryString["param"].AsString());
                         foreach (XmlNode nodes_reviewers in fetch_reviewers.SelectNodes("root/*"))
                         {
