@@ -347,5 +347,145 @@ namespace fenrebex.Tests
             Assert.Contains("Save Fail Please Verify Login Permission and data before save.",
                 await browser.Post(Quality, Content + "txtWarehousepacked", "1", Content + "btSave", "Save"));
         }
+
+        const string BookingServices = "/Pages/AG_Booking_Services.aspx";
+
+        /// <summary>Two customers (a buyer and an agent) and two bookings at the document-check step; the numbers of all four.</summary>
+        static int[] ServiceBookings()
+        {
+            int n = new Random().Next(100000, 900000) * 10;
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName) VALUES (@p0, @p1), (@p2, @p3)", n + 1, "Buyer " + n, n + 2, "Agent " + n);
+            Site.Sql("INSERT INTO AG_Booking_Service (iOC_ID, Booking_Code, Status_ID) VALUES (@p0, @p1, 16), (@p2, @p3, 16)", n + 3, "BK" + n + "A", n + 4, "BK" + n + "B");
+            return new[] { n + 1, n + 2, n + 3, n + 4 };
+        }
+
+        static async Task<Site.Browser> ServiceBooking(int iocid)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("<a href=\"" + BookingServices + "?iocid=0&amp;Status_ID=16\">", browser.Html);
+            await browser.Get(BookingServices + "?iocid=" + iocid + "&Status_ID=16");
+            return browser;
+        }
+
+        [Fact]
+        public async Task BookingServicesListsTheBookingsOfTheStepWithTheirBuyers()
+        {
+            int[] n = ServiceBookings();
+            Site.Sql("UPDATE AG_Booking_Service SET Rel_buyer_id = @p0 WHERE iOC_ID = @p1", n[0].ToString(), n[2]);
+            Site.Browser browser = await ServiceBooking(0);
+            Assert.Contains("iocid=" + n[2] + "&amp;Status_ID=16\">BK" + (n[0] - 1) + "A</a>", browser.Html);
+            Assert.Contains("iocid=" + n[3] + "&amp;Status_ID=16\">BK" + (n[0] - 1) + "B</a>", browser.Html);
+            Assert.Contains("Buyer " + (n[0] - 1), browser.Html);
+            string html = await browser.Get(BookingServices + "?iocid=" + n[2] + "&Status_ID=16");
+            Assert.Matches("value=\"" + n[0] + "\" name=\"[^\"]*txtBuyerID\"", html);
+        }
+
+        [Fact]
+        public async Task BookingServicesFindsTheCustomersByNumberAndSetsThem()
+        {
+            int[] n = ServiceBookings();
+            Site.Browser browser = await ServiceBooking(n[2]);
+            string page = BookingServices + "?iocid=" + n[2] + "&Status_ID=16";
+            string html = await browser.Post(page, Content + "txtBuyerID", "1", Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            Assert.Contains("value=\"Agent " + (n[0] - 1) + "\"", html);
+            Assert.DoesNotContain("value=\"Buyer " + (n[0] - 1) + "\"", html);
+            await browser.Post(page, Content + "txtBuyerID", n[0].ToString(), Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            await browser.Post(page, Content + "btGetBuyer", "Set buyer");
+            Assert.Equal(n[0].ToString(), Site.Sql("SELECT Rel_buyer_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[2]));
+            Assert.Equal(n[1].ToString(), Site.Sql("SELECT Rel_agent_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[2]));
+            Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT SV_COC FROM AG_Booking_Service WHERE iOC_ID = @p0", n[2])));
+        }
+
+        [Fact]
+        public async Task BookingServicesRemovedAgentIsSavedEmpty()
+        {
+            int[] n = ServiceBookings();
+            Site.Sql("UPDATE AG_Booking_Service SET Rel_buyer_id = @p0, Rel_agent_id = @p1 WHERE iOC_ID = @p2", n[0].ToString(), n[1].ToString(), n[3]);
+            Site.Browser browser = await ServiceBooking(n[3]);
+            string page = BookingServices + "?iocid=" + n[3] + "&Status_ID=16";
+            await browser.Post(page, Content + "btDelAgent", "x");
+            await browser.Post(page, Content + "btSave", "Save");
+            Assert.Null(Site.Sql("SELECT Rel_agent_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]) as string);
+            Assert.Equal(n[0].ToString(), Site.Sql("SELECT Rel_buyer_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]));
+        }
+
+        [Fact]
+        public async Task BookingServicesDocumentCheckNeedsBuyerAndAgentThenGoesToItsSlip()
+        {
+            int[] n = ServiceBookings();
+            Site.Browser browser = await ServiceBooking(n[3]);
+            string page = BookingServices + "?iocid=" + n[3] + "&Status_ID=16";
+            await browser.Post(page, Content + "txtBuyerID", "", Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            Assert.Contains("alert('Có lỗi!')", await browser.Post(page, Content + "btDocCheck", "Document check"));
+            Assert.Null(Site.Sql("SELECT SV_DocCheck FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]) as long?);
+            await browser.Post(page, Content + "txtBuyerID", n[0].ToString(), Content + "txtAgentID", n[1].ToString(), Content + "btSearch", "Search");
+            await browser.Post(page, Content + "btDocCheck", "Document check");
+            Assert.Equal("/Pages/pdf_AG_Booking_Services.aspx", browser.Url);
+            Assert.Equal(1L, Convert.ToInt64(Site.Sql("SELECT SV_DocCheck FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3])));
+        }
+
+        const string Documents = "/Pages/AG_DocumentList.aspx";
+
+        static MatchCollection DocumentLinks(string html)
+        {
+            return Regex.Matches(html, "getCode\\(&#39;([^&]*)&#39;\\);\">([^<]*)</a>");
+        }
+
+        [Fact]
+        public async Task DocumentListRefusesAnEmptyNameAndSavesNewDocumentsTheBookingsOffer()
+        {
+            string code = "DL" + Unique();
+            Site.Browser browser = await FromMenu(Documents);
+            Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(Documents, Content + "txtName", "", Content + "btSave", "Save"));
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(Documents, Content + "txtCode", code, Content + "txtName", "Giấy kiểm dịch " + code,
+                Content + "ddlOfficeID", "1", Content + "txtOrderNo", "4", Content + "ddlOtherYN", "N", Content + "txtRemark", "bản gốc", Content + "btSave", "Save"));
+            await browser.Get(Documents);
+            Assert.Contains("alert(\"The code " + code + " is taken.\")", await browser.Post(Documents, Content + "txtCode", code, Content + "txtName", "again", Content + "btSave", "Save"));
+            await browser.Get(Documents);
+            string html = await browser.Post(Documents, Content + "txtCode", "", Content + "txtName", "Chứng thư " + code, Content + "ddlOtherYN", "Y", Content + "btSave", "Save");
+            Assert.Contains("alert(\"Saved.\")", html);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tblagridocument WHERE Name = @p0 AND OtherYN = 'Y' AND CreatedBy = 'admin'", "Chứng thư " + code)));
+            Assert.Equal(4, Convert.ToInt32(Site.Sql("SELECT OrderNo FROM tblagridocument WHERE Code = @p0 AND OfficeID = '1'", code)));
+            string booking = "BK" + Unique();
+            Site.Sql("INSERT INTO RO_t_Booking (Booking_Code, WorkSheet_No, OfficeID) VALUES (@p0, @p1, '1')", booking, "WS" + booking);
+            html = await browser.Get("/Pages/AG_Booking_DocumentList.aspx?Booking_Code=" + booking);
+            Assert.Contains("Giấy kiểm dịch " + code, html);
+            Assert.Contains("Chứng thư " + code, html);
+        }
+
+        [Fact]
+        public async Task DocumentListSearchListsMatchesAndOpensThePickedOneToChangeIt()
+        {
+            string code = "DS" + Unique();
+            Site.Sql("INSERT INTO tblagridocument (Code, Name, OrderNo, OtherYN, Remark) VALUES (@p0, @p1, 1, 'N', 'a'), (@p2, @p3, 2, 'N', 'b'), (@p4, 'Other', 3, 'N', @p5)",
+                code + "A", "Tờ khai " + code, code + "B", "Tờ khai gốc " + code, code + "C", code);
+            Site.Browser browser = await FromMenu(Documents);
+            string html = await browser.Post(Documents, Content + "txtName", "tờ khai " + code.ToLower(), Content + "btSearch", "Search");
+            MatchCollection links = DocumentLinks(html);
+            Assert.Single(links);
+            Assert.Equal(code + "A", links[0].Groups[1].Value);
+            links = DocumentLinks(await browser.Post(Documents, Content + "txtName", code, Content + "btSearch", "Search"));
+            Assert.Equal(2, links.Count);
+            Assert.Contains("\"show\":true", browser.Html);
+            html = await browser.Post(Documents, Content + "hdnCode", code + "B", Content + "btSearch", "Search");
+            Assert.Contains("value=\"Tờ khai gốc " + code + "\"", html);
+            Assert.Matches("disabled=\"disabled\"[^>]*txtCode", html);
+            await browser.Post(Documents, Content + "txtName", "Tờ khai sửa " + code, Content + "txtRemark", "sửa", Content + "txtOrderNo", "9", Content + "ddlOtherYN", "Y", Content + "btSave", "Save");
+            Assert.Equal("Tờ khai sửa " + code, Site.Sql("SELECT Name FROM tblagridocument WHERE Code = @p0 AND Remark = N'sửa' AND OrderNo = 9 AND LatestUpdatedBy = 'admin'", code + "B"));
+        }
+
+        [Fact]
+        public async Task DocumentListPagesTheListItFound()
+        {
+            string code = "DP" + Unique();
+            for (int i = 1; i <= 12; i++)
+                Site.Sql("INSERT INTO tblagridocument (Code, Name, OrderNo) VALUES (@p0, @p1, @p2)", code + i, "Trang " + code, i);
+            Site.Browser browser = await FromMenu(Documents);
+            Assert.Equal(10, DocumentLinks(await browser.Post(Documents, Content + "txtName", code, Content + "btSearch", "Search")).Count);
+            MatchCollection links = DocumentLinks(await browser.Post(Documents, "__EVENTTARGET", "ctl00$ContentPlaceHolderHome$gvDocumentList", "__EVENTARGUMENT", "Page$2"));
+            Assert.Equal(2, links.Count);
+            foreach (Match link in links)
+                Assert.StartsWith(code, link.Groups[2].Value);
+        }
     }
 }
