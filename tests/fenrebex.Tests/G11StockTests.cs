@@ -386,6 +386,7 @@ namespace fenrebex.Tests
             Assert.Contains("href=\"/Pages/WH_GoodsIssue.aspx\"", menu);
             Assert.Contains("href=\"/Pages/WH_TransferStatistics_TH.aspx\"", menu);
             Assert.Contains("href=\"/Pages/WH_AP_Invoice.aspx\"", menu);
+            Assert.Contains("href=\"/Pages/WH_AR_Invoice.aspx\"", menu);
             string issue = await browser.Get("/Pages/WH_GoodsIssue.aspx?menuid=2108");
             Assert.Matches("value=\"" + DateTime.Today.ToString("dd/MM/yyyy") + "\" name=\"" + Regex.Escape(Content) + "ceFrom_Date\"", issue);
             Assert.Matches("value=\"admin\"[^>]*name=\"" + Regex.Escape(Content) + "lbCreateBy\"", issue);
@@ -529,6 +530,19 @@ namespace fenrebex.Tests
             Assert.Contains("name=\"" + Content + "hdnTempPwd\" value=\"Abcdef1!x\"", html);
             await browser.Post(TransferLots, "__EVENTTARGET", Content + "lnkHome");
             Assert.NotEqual(TransferLots, browser.Url);
+        }
+
+        [Fact]
+        public async Task TheARInvoicePageOpensWithTheButtonsOfANewInvoiceAndHidesUnsizedColumnsOnAPostback()
+        {
+            const string ArInvoicePage = "/Pages/WH_AR_Invoice.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(ArInvoicePage);
+            Assert.Matches("name=\"" + Regex.Escape(Content) + "btnCmd02\" value=\"Copy\"[^>]*pathForm=\"/page/wh_ar_invoice.aspx\"", html);
+            Assert.Matches("name=\"" + Regex.Escape(Content) + "cmdSave\"[^>]*disabled=\"disabled\"", html);
+            Assert.Contains("<th scope=\"col\">Qty</th>", html);
+            html = await browser.Post(ArInvoicePage, Content + "cmdNew", "Mới");
+            Assert.Contains("<th class=\"hide\" scope=\"col\">Qty</th>", html);
         }
     }
 }

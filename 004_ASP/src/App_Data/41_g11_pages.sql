@@ -1,4 +1,4 @@
--- G11: the menu rows of the warehouse pages that hold no job of their own (goods issue, transfer statistics, AP invoice).
+-- G11: the menu rows of the warehouse pages that hold no job of their own (goods issue, transfer statistics, AP and AR invoice).
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'2108', N'Điều chỉnh kho - xuất', N'Goods issue', N'21', N'~/Pages/WH_GoodsIssue.aspx', N'WH_GoodsIssue', 8)
 GO
@@ -11,4 +11,11 @@ GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID IN (N'2108', N'2109', N'2110')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID IN (N'2108', N'2109', N'2110')
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2113', N'Hóa đơn bán hàng', N'AR invoice', N'21', N'~/Pages/WH_AR_Invoice.aspx', N'WH_AR_Invoice', 13)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2113')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2113', N'Y', N'Y')
 GO

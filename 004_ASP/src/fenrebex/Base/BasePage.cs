@@ -110,6 +110,19 @@ namespace fenrebex.Base
         }
         #endregion
 
+        #region Invoice lines and buttons
+        /// <summary>A page recalculates the amounts of a line of its grid; BasePage has no lines.</summary>
+        public virtual string CalculatorAmt(int rowIndex, ref bool ikey)
+        {
+            return "";
+        }
+
+        /// <summary>A page sets its buttons for a record's status; BasePage has none.</summary>
+        public virtual void setDisBut(string status)
+        {
+        }
+        #endregion
+
         #region Paging and list binding
         /// <summary>Binds the page's grid again; pages with a grid override it.</summary>
         protected virtual void BindGrid()

@@ -9,7 +9,7 @@ using System.Web.UI;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_AR_Invoice : pageAccess_wh
+    public partial class WH_AR_Invoice : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -17,7 +17,7 @@ namespace fenrebex.Pages
             {
                 if (Session["ss_dtf"] == null) { Session["ss_dtf"] = DateTime.Now.ToString("dd/MM/yyyy"); }
                 if (Session["ss_dtt"] == null) { Session["ss_dtt"] = DateTime.Now.ToString("dd/MM/yyyy"); }
-                if (Session["ss_User"] == null) { Session["ss_User"] = Session["SS_USR"].ToString(); }
+                if (Session["ss_User"] == null) { Session["ss_User"] = Session["UserID"].ToString(); }
                 ddlType.SelectedValue = Ss_Type = Session["ss_type"] != null ? (Session["ss_type"].ToString()) : "";
                 ss_st = Session["ss_st"] != null ? (Session["ss_st"].ToString()) : "";
                 if (ss_st != "")
