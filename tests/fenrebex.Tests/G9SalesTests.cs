@@ -402,5 +402,54 @@ namespace fenrebex.Tests
             Assert.True(start >= 0, id + " missing");
             return html.Substring(start, html.IndexOf("</table>", start) - start);
         }
+
+        const string Shop = "/Pages/WH_SaleOrder_Shop.aspx";
+
+        /// <summary>The index among the grid's data rows (the header row not counted) of the first row holding the text.</summary>
+        static int RowIndex(string html, string id, string text)
+        {
+            string[] rows = Grid(html, id).Split(new[] { "<tr" }, StringSplitOptions.None);
+            for (int i = 2; i < rows.Length; i++)
+                if (rows[i].Contains(text))
+                    return i - 2;
+            throw new Exception(text + " not in " + id);
+        }
+
+        [Fact]
+        public async Task ShopSaleOrderShowsTheCategoriesEquipmentAndCustomerOfTheOrderPicked()
+        {
+            int order = HighCode(), other = order + 1, item = Unique(), otherItem = Unique(), customer = Unique(), category = Unique();
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, CustType) VALUES (@p0, @p1, 'Street', 'C')", customer, "Shop buyer " + customer);
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatName, PRNT_Code, PRNT_Name, GroupID) VALUES (@p0, 'Pump', @p1, @p2, 'G')", item, category, "Cat " + category);
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatName, PRNT_Code, PRNT_Name, GroupID) VALUES (@p0, 'Valve', @p1, @p2, 'G')", otherItem, category + 1, "Cat " + (category + 1));
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustID, CustName, Dscription) VALUES ('1', @p0, @p1, 'Buyer', @p2)", order, customer.ToString(), "Counter sale " + order);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustName) VALUES ('1', @p0, 'Other')", other);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code, EqType_ID, EqType_Name) VALUES (@p0, 1, @p1, @p2, 'Eq')", order, item, "E" + order);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code, EqType_ID, EqType_Name) VALUES (@p0, 1, @p1, @p2, 'Eq')", other, otherItem, "E" + other);
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(Shop, await browser.Get("/Default.aspx"));
+            string html = await browser.Get(Shop);
+            html = await browser.Post(Shop, "__EVENTTARGET", Content + "gvFA_SO", "__EVENTARGUMENT", "View_FA_SO$" + RowIndex(html, "gvFA_SO", ">" + order + "<"));
+            Assert.Contains(order + ": Counter sale " + order, html);
+            Assert.Contains("Cat " + category, Grid(html, "gvData_PrCat"));
+            Assert.DoesNotContain("Cat " + (category + 1), Grid(html, "gvData_PrCat"));
+            Assert.Contains("E" + order, Grid(html, "gvData_EqType"));
+            Assert.DoesNotContain("E" + other, Grid(html, "gvData_EqType"));
+            Assert.Contains("Shop buyer " + customer, Grid(html, "gvData_Supplier"));
+        }
+
+        [Fact]
+        public async Task ShopSaleOrderCategoryPickedIsKeptAndTheListsComeBack()
+        {
+            int item = Unique(), category = Unique();
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatName, PRNT_Code, PRNT_Name, GroupID) VALUES (@p0, 'Pump', @p1, @p2, @p3)", item, category, "Cat " + category, "G" + category);
+
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Shop);
+            html = await browser.Post(Shop, "__EVENTTARGET", Content + "gvData_PrCat", "__EVENTARGUMENT", "View_Category$" + RowIndex(html, "gvData_PrCat", "Cat " + category));
+            Assert.Contains("G" + category + ": Cat " + category, html);
+            Assert.Contains("Cat " + category, Grid(html, "gvData_PrCat"));
+        }
     }
 }

@@ -732,3 +732,46 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1905')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1905', N'Y', N'Y')
 GO
+
+-- WH_SaleOrder_Shop: the page's five lists in the order it binds them: the sale orders (newest first), the goods'
+-- categories, their sub-groups, the equipment types ordered and the suppliers.
+CREATE PROCEDURE dbo.ILAB_WH_SaleOrder_SHOP_Load_Page
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, TrDate, CustID, CustName, Dscription, Owner FROM tbl_SO ORDER BY Code DESC;
+    SELECT PRNT_Code AS Code, COUNT(*) AS Items, MIN(GroupID) AS GroupID, MIN(PRNT_Name) AS CatName
+    FROM tbl_CAT1 WHERE PRNT_Code IS NOT NULL GROUP BY PRNT_Code ORDER BY CatName;
+    SELECT Sub_Group, MIN(PRNT_Name) AS CatName, COUNT(*) AS Items FROM tbl_CAT1 WHERE Sub_Group IS NOT NULL GROUP BY Sub_Group ORDER BY Sub_Group;
+    SELECT EqType_ID, MIN(EqType_Name) AS EqType_Name, COUNT(*) AS Lines FROM tbl_SO1 WHERE EqType_ID IS NOT NULL GROUP BY EqType_ID ORDER BY EqType_ID;
+    SELECT CustID, CustName, Address FROM tbl_Customer WHERE CustType = 'S' ORDER BY CustName;
+END
+GO
+-- The same lists for the sale order picked: its goods' categories and sub-groups, its equipment types and its customer.
+CREATE PROCEDURE dbo.ILAB_WH_SaleOrder_SHOP_Data_Selection @SO_ID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, TrDate, CustID, CustName, Dscription, Owner FROM tbl_SO ORDER BY Code DESC;
+    SELECT c.PRNT_Code AS Code, COUNT(*) AS Items, MIN(c.GroupID) AS GroupID, MIN(c.PRNT_Name) AS CatName
+    FROM tbl_SO1 d JOIN tbl_CAT1 c ON c.Code = d.Cat1_Code WHERE d.Code = @SO_ID AND c.PRNT_Code IS NOT NULL GROUP BY c.PRNT_Code ORDER BY CatName;
+    SELECT c.Sub_Group, MIN(c.PRNT_Name) AS CatName, COUNT(*) AS Items
+    FROM tbl_SO1 d JOIN tbl_CAT1 c ON c.Code = d.Cat1_Code WHERE d.Code = @SO_ID AND c.Sub_Group IS NOT NULL GROUP BY c.Sub_Group ORDER BY c.Sub_Group;
+    SELECT EqType_ID, MIN(EqType_Name) AS EqType_Name, COUNT(*) AS Lines FROM tbl_SO1 WHERE Code = @SO_ID AND EqType_ID IS NOT NULL GROUP BY EqType_ID ORDER BY EqType_ID;
+    SELECT c.CustID, c.CustName, c.Address FROM tbl_SO so JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = so.CustID WHERE so.Code = @SO_ID;
+END
+GO
+-- A category picked: the page sends no value, so it gets its lists again.
+CREATE PROCEDURE dbo.ILAB_WH_SaleOrder_SHOP_Category_Select
+AS
+BEGIN
+    EXEC ILAB_WH_SaleOrder_SHOP_Load_Page;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1906', N'Đơn bán hàng cửa hàng', N'Shop sale order', N'19', N'~/Pages/WH_SaleOrder_Shop.aspx', N'WH_SaleOrder_Shop', 6)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1906')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1906', N'Y', N'Y')
+GO

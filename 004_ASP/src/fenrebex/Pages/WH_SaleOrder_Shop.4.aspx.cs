@@ -11,7 +11,7 @@ using fenrebex.Classes;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder_Shop : PageSetup
+    public partial class WH_SaleOrder_Shop : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {
