@@ -544,5 +544,88 @@ namespace fenrebex.Tests
             Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
             Assert.Equal("fixed " + sbu, System.Text.Encoding.UTF8.GetString(await browser.PostForFile(page + "?param=" + code, Content + "btDownload", "Download")));
         }
+        /// <summary>A logbook saved through the CSR logbook page for a new auditor, a day long; returns its OID.</summary>
+        static async Task<string> LogbookForAssignment(Site.Browser browser, string user)
+        {
+            string code = await AuditorWithReviewer(browser, user);
+            string page = "/Pages/CSR_LOGBOOK.aspx?rev=0";
+            await browser.Get(page);
+            DateTime from = DateTime.Today.AddDays(1).AddHours(9), to = DateTime.Today.AddDays(2).AddHours(16);
+            await browser.Post(page, Logbook + "ddl_Scope", "FULL", Logbook + "ddl_Squad", user, Logbook + "ddl_Audit_Plan", code,
+                Logbook + "ddl_From", from.ToString("yyyy-MM-dd HH:mm"), Logbook + "ddl_To", to.ToString("yyyy-MM-dd HH:mm"), Logbook + "btSave", "Save");
+            return Site.Sql("SELECT CAST(MAX(OID) AS nvarchar(20)) FROM tbLogbook WHERE Audit_Plan_ID = @p0", code).ToString();
+        }
+
+        /// <summary>An audit type saved through its page, needing the auditors a day given; returns its code.</summary>
+        static async Task<string> AuditTopic(Site.Browser browser, string name, int auditorsADay)
+        {
+            await browser.Get("/Pages/CSR_AuditType.aspx");
+            await browser.Post("/Pages/CSR_AuditType.aspx", Content + "txtName", name, Content + "ddlStatus", "Active", Content + "btSave", "Save");
+            string type = Value(browser.Html, "txtCode");
+            Site.Sql("UPDATE tbl_CSR_AuditType SET Working_Nature = @p1 WHERE OfficeID = '1' AND Code = @p0", int.Parse(type), auditorsADay);
+            return type;
+        }
+
+        static string Exist(string html)
+        {
+            Match label = Regex.Match(html, "_lblExist\"[^>]*>([^<]*)<");
+            return label.Success ? label.Groups[1].Value : null;
+        }
+
+        [Fact]
+        public async Task AssignmentListsTheLogbooksAndGivesATopicsManDays()
+        {
+            string user = "as" + Unique().ToLower();
+            Site.Browser browser = await Site.LoggedIn();
+            string type = await AuditTopic(browser, "Topic " + user, 3);
+            string oid = await LogbookForAssignment(browser, user);
+
+            Assert.Contains("CSR_Logbook_Assignment.aspx?logBookId=" + oid + "\">" + oid + "</a>", await browser.Get("/Pages/CSR_Logbook_Assignment.aspx?logBookId=0"));
+            string page = "/Pages/CSR_Logbook_Assignment.aspx?logBookId=" + oid;
+            Assert.Contains(">Topic " + user + "</option>", await browser.Get(page));
+            // Two days of the logbook, three auditors a day.
+            Assert.Contains("_lblLimit\">6</span>", await browser.Post(page, Content + "ddlAssignment_Train_ID", type));
+        }
+
+        [Fact]
+        public async Task AssignmentAddsAuditorsOnceEachWithOneLeadAndOnlyForTheLogbooksOwner()
+        {
+            string user = "as" + Unique().ToLower(), second = user + "b";
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, OfficeID) VALUES (@p0, 'Second auditor', 1)", second);
+            Site.Browser browser = await Site.LoggedIn();
+            string oid = await LogbookForAssignment(browser, user);
+            string page = "/Pages/CSR_Logbook_Assignment.aspx?logBookId=" + oid;
+            await browser.Get(page);
+            string html = await browser.Post(page, Content + "txtUserID", user, Content + "ddlAuditor_Role", "1", Content + "txtRemark", "lead", Content + "btnAuditorAdd", "Add");
+            Assert.Contains(">Auditor " + user + "</td>", html);
+            Assert.Equal("1|lead|admin", Site.Sql("SELECT Auditor_Role + '|' + Remark + '|' + CreatedBy FROM tbl_CSR_Logbook_Assignment_Person WHERE Logbook_ID = @p0 AND UserID = @p1", oid, user));
+            Assert.Equal("Lead Auditor ALREADY EXISTS", Exist(await browser.Post(page, Content + "txtUserID", second, Content + "ddlAuditor_Role", "1", Content + "btnAuditorAdd", "Add")));
+            Assert.Equal("Auditor ALREADY EXISTS", Exist(await browser.Post(page, Content + "txtUserID", user, Content + "ddlAuditor_Role", "3", Content + "btnAuditorAdd", "Add")));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CSR_Logbook_Assignment_Person WHERE Logbook_ID = @p0", oid)));
+
+            Site.Sql("UPDATE tbLogbook SET CreatedBy = 'someone' WHERE OID = @p0", int.Parse(oid));
+            await browser.Post(page, Content + "txtUserID", second, Content + "ddlAuditor_Role", "3", Content + "btnAuditorAdd", "Add");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CSR_Logbook_Assignment_Person WHERE Logbook_ID = @p0", oid)));
+        }
+
+        [Fact]
+        public async Task AssignmentRoleOfARowGivesItsManDays()
+        {
+            string user = "as" + Unique().ToLower();
+            Site.Browser browser = await Site.LoggedIn();
+            string type = await AuditTopic(browser, "Topic " + user, 1);
+            string oid = await LogbookForAssignment(browser, user);
+            string page = "/Pages/CSR_Logbook_Assignment.aspx?logBookId=" + oid;
+            await browser.Get(page);
+            await browser.Post(page, Content + "ddlAssignment_Train_ID", type);
+            await browser.Post(page, Content + "txtUserID", user, Content + "ddlAuditor_Role", "1", Content + "btnAuditorAdd", "Add");
+            string row = Content + "gvAuditors$ctl02$ddlRole";
+            string html = await browser.Post(page, row, "3", "__EVENTTARGET", row);
+            Assert.Matches("value=\"2\" name=\"[^\"]*ctl02\\$txtDuration\" disabled=", html);
+            Assert.Contains("_lblUserRole_0\">Observer<", html);
+            html = await browser.Post(page, row, "4", "__EVENTTARGET", row);
+            Assert.Matches("value=\"0\" name=\"[^\"]*ctl02\\$txtDuration\" id=", html);
+            Assert.Contains("_lblUserRole_0\">Admin<", html);
+        }
     }
 }

@@ -7,6 +7,7 @@ CREATE TABLE dbo.tbl_CSR_AuditType (
     Name nvarchar(200) NOT NULL,
     Remark nvarchar(500) NULL,
     Status nvarchar(20) NULL,
+    Working_Nature int NULL DEFAULT 1,
     CreatedBy nvarchar(50) NULL,
     CreatedOn datetime NULL,
     LatestUpdatedBy nvarchar(50) NULL,
@@ -735,6 +736,62 @@ BEGIN
 END
 GO
 
+-- CSR_Logbook_Assignment: the people assigned to a CSR logbook (tbLogbook) in a role (1 lead auditor, 2 lead
+-- supplementary auditor, 3 observer, 4 admin); an audit type's Working_Nature is the auditors a day of it needs.
+CREATE TABLE dbo.tbl_CSR_Logbook_Assignment_Person (
+    Logbook_ID nvarchar(20) NOT NULL,
+    UserID nvarchar(50) NOT NULL,
+    Auditor_Role nvarchar(10) NULL,
+    Remark nvarchar(500) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedOn datetime NULL,
+    PRIMARY KEY (Logbook_ID, UserID)
+)
+GO
+-- The logbook's period (every logbook's for '' or '0'), its dd/MM/yyyy HH:mm dates as yyyy-MM-dd HH:mm.
+CREATE PROCEDURE dbo.CSR_Logbook_Assignment_List @Logbook_ID nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT OID, Topic, Scope, Squad_Name, CreatedBy,
+           SUBSTRING(From_Date, 7, 4) + '-' + SUBSTRING(From_Date, 4, 2) + '-' + SUBSTRING(From_Date, 1, 2) + ' ' + SUBSTRING(From_Date, 12, 5) AS Temp_From_Time,
+           SUBSTRING(To_Date, 7, 4) + '-' + SUBSTRING(To_Date, 4, 2) + '-' + SUBSTRING(To_Date, 1, 2) + ' ' + SUBSTRING(To_Date, 12, 5) AS Temp_To_Time
+    FROM tbLogbook
+    WHERE @Logbook_ID IN ('', '0') OR CAST(OID AS nvarchar(20)) = @Logbook_ID
+    ORDER BY OID DESC;
+END
+GO
+-- The office's audit types as topics (the one of the code, or all for ''), their days from the first assignment row.
+CREATE PROCEDURE dbo.CSR_Logbook_Assignment_Topics @OfficeID nvarchar(50), @Code nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT '0' AS ID, CAST(Code AS nvarchar(20)) AS Train_ID, Name AS Train_Name, CAST(ISNULL(Working_Nature, 1) AS nvarchar(10)) AS Working_Nature
+    FROM tbl_CSR_AuditType
+    WHERE OfficeID = @OfficeID AND (@Code = '' OR CAST(Code AS nvarchar(20)) = @Code)
+    ORDER BY Code;
+END
+GO
+CREATE PROCEDURE dbo.CSR_Logbook_Assignment_Persons @Logbook_ID nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT p.UserID, u.FullName, p.Auditor_Role,
+           CASE p.Auditor_Role WHEN '1' THEN N'Lead Auditor' WHEN '2' THEN N'Lead Supplimentary Auditor' WHEN '3' THEN N'Observer' WHEN '4' THEN N'Admin' ELSE N'' END AS Auditor_Role_Name,
+           p.Remark
+    FROM tbl_CSR_Logbook_Assignment_Person p
+    LEFT JOIN tbl_User u ON u.UserID = p.UserID
+    WHERE p.Logbook_ID = @Logbook_ID
+    ORDER BY p.Auditor_Role, p.UserID;
+END
+GO
+CREATE PROCEDURE dbo.CSR_Logbook_Assignment_AddPerson @Logbook_ID nvarchar(20), @UserID nvarchar(50), @Auditor_Role nvarchar(10),
+    @Remark nvarchar(500), @CreatedBy nvarchar(50)
+AS
+    INSERT INTO tbl_CSR_Logbook_Assignment_Person (Logbook_ID, UserID, Auditor_Role, Remark, CreatedBy, CreatedOn)
+    VALUES (@Logbook_ID, @UserID, @Auditor_Role, @Remark, @CreatedBy, GETDATE())
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
@@ -749,7 +806,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1609', N'Danh mục kế toán', N'Accounting categories', N'16', N'~/Pages/AC_Cateogry.aspx', N'AC_Cateogry', 9),
     (N'1610', N'Sổ nhật ký CSR', N'CSR logbook', N'16', N'~/Pages/CSR_LOGBOOK.aspx?rev=0', N'CSR_LOGBOOK', 10),
     (N'1611', N'Nhật ký kế toán', N'Office daily activities', N'16', N'~/Pages/AC_Logbook.aspx', N'AC_Logbook', 11),
-    (N'1612', N'Báo cáo kiểm toán đã sửa', N'Corrected audit report', N'16', N'~/Pages/CSR_Logbook_Auditor_Corrected.aspx', N'CSR_Logbook_Auditor_Corrected', 12)
+    (N'1612', N'Báo cáo kiểm toán đã sửa', N'Corrected audit report', N'16', N'~/Pages/CSR_Logbook_Auditor_Corrected.aspx', N'CSR_Logbook_Auditor_Corrected', 12),
+    (N'1613', N'Phân công sổ nhật ký', N'Logbook assignment', N'16', N'~/Pages/CSR_Logbook_Assignment.aspx?logBookId=0', N'CSR_Logbook_Assignment', 13)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

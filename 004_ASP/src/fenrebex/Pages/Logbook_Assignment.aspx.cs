@@ -1,4 +1,5 @@
 using DataAccess;
+using DataAccess.CSR;
 using fenrebex.Models.CSR;
 using fenrebex.Models.HR;
 using fenrebex.Models.SystemManagement;
@@ -102,6 +103,7 @@ namespace fenrebex.Pages
         {
             if (CUR_USER_ROLE.Value == "Assignee")
             {
+                GetAuditors();
                 DataTable existingPCS = (DataTable)gvAuditors.DataSource;
                 foreach (DataRow pcs in existingPCS.Rows)
                 {
