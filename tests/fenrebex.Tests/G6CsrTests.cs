@@ -627,5 +627,69 @@ namespace fenrebex.Tests
             Assert.Matches("value=\"0\" name=\"[^\"]*ctl02\\$txtDuration\" id=", html);
             Assert.Contains("_lblUserRole_0\">Admin<", html);
         }
+        static string Popup(string html)
+        {
+            Match popup = Regex.Match(html, "popup-message\">([^<]*)<");
+            return popup.Success ? WebUtility.HtmlDecode(popup.Groups[1].Value) : null;
+        }
+
+        /// <summary>A new CSR client picked as the invoice's vendor on a fresh invoice form; returns the client's ID.</summary>
+        static async Task<string> InvoiceVendor(Site.Browser browser)
+        {
+            await SaveClient(browser, "CSR" + Unique(), "0308888888");
+            string id = Value(browser.Html, "txtCustID");
+            const string page = "/Pages/CSR_LOGBOOK_Invoice.aspx";
+            await browser.Get(page);
+            Assert.Equal(id, Value(await browser.Post(page, Content + "hdnVendorID", id, Content + "ddlVendorID", id, "__EVENTTARGET", Content + "ddlVendorID"), "txtVendorCode"));
+            return id;
+        }
+
+        [Fact]
+        public async Task InvoiceIsSavedAsARevenueJournalOfItsVendorAndNeedsADayAndAnAmount()
+        {
+            const string page = "/Pages/CSR_LOGBOOK_Invoice.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            string vendor = await InvoiceVendor(browser);
+            Assert.Equal("Save : required [Transaction date]", Popup(await browser.Post(page, Content + "txtTrDate", "", Content + "txtTrAmt", "100", Content + "btSave", "Save")));
+            Assert.Equal("Msg : Enter the amount.", Alert(await browser.Post(page, Content + "txtTrDate", "15/12/2026", Content + "txtTrAmt", "", Content + "btSave", "Save")));
+            string saved = Alert(await browser.Post(page, Content + "txtTrDate", "15/12/2026", Content + "txtTrAmt", "1,500", Content + "ddlCurrCode", "USD", Content + "btSave", "Save"));
+            int code = int.Parse(Regex.Match(saved, "^\\[ (\\d+) \\]$").Groups[1].Value);
+            Assert.Equal("INV|2026-12-15|2026-12|USD|admin", Site.Sql("SELECT JrnlType + '|' + TrDate + '|' + TrMonth + '|' + CurrCode + '|' + CreatedBy FROM tbl_gl_jrnlmst WHERE OfficeID = '1' AND Code = @p0 AND CustID = @p1", code, vendor));
+            Assert.Equal(1500m, Convert.ToDecimal(Site.Sql("SELECT TotalAmt FROM tbl_gl_jrnldtl WHERE OfficeID = '1' AND Code = @p0 AND Line = 1 AND DRCR = 'C'", code)));
+        }
+
+        [Fact]
+        public async Task InvoiceOpensWithItsLinesIsDeletedAndItsSearchGoesToTheList()
+        {
+            const string page = "/Pages/CSR_LOGBOOK_Invoice.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Equal("Select a journal first.", Alert(await browser.Post("/Pages/CSR_LOGBOOK_Invoice.aspx", Content + "txtTrDate", "15/12/2026", Content + "btDel", "Delete")));
+            string vendor = await InvoiceVendor(browser);
+            string code = Regex.Match(Alert(await browser.Post(page, Content + "txtTrDate", "16/12/2026", Content + "txtTrAmt", "2000", Content + "btSave", "Save")), "\\d+").Value;
+
+            await browser.Get(page);
+            string html = await browser.Post(page, Content + "hdnTabID", code, Content + "btAdd_Rows", "Open");
+            Assert.Equal("16/12/2026", Value(html, "txtTrDate"));
+            Assert.Equal("INV" + code, Value(html, "txtJrnlCode"));
+            Assert.Equal(vendor, Value(html, "txtVendorCode"));
+            Assert.Contains("<td>INV" + code + "</td><td>1</td><td>2026-12-16</td>", Regex.Replace(html, ">\\s+<", "><"));
+            Assert.Equal("Deleted.", Alert(await browser.Post(page, Content + "txtTrDate", "16/12/2026", Content + "btDel", "Delete")));
+            Assert.Equal("Y", Site.Sql("SELECT CancelYN FROM tbl_gl_jrnlmst WHERE OfficeID = '1' AND Code = @p0", int.Parse(code)));
+
+            // The list page is named only by this redirect.
+            await browser.Post(page, Content + "ddlCode", "", Content + "btSearch", "Search");
+            Assert.Equal("/Pages/CSR_LOGBOOK_List.aspx", browser.Url);
+        }
+
+        [Fact]
+        public async Task InvoiceLookupsAnswerVendorsAndStaffAsTextAndValue()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string client = "CSR" + Unique();
+            await SaveClient(browser, client, "0307777777");
+            string id = Value(browser.Html, "txtCustID");
+            Assert.Contains("\"" + id + " - Công ty " + client + "-," + id + "\"", Regex.Unescape(await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/GetVendor_AutoComp", "{\"prefixText\":\"" + client + "\"}")));
+            Assert.Contains("\"admin-Administrator-,", await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/Get_Partner_AutoComp", "{\"prefixText\":\"admin\"}"));
+        }
     }
 }

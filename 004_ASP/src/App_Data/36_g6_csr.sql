@@ -359,6 +359,7 @@ CREATE TABLE dbo.tbl_gl_jrnlmst (
     JrnlType nvarchar(50) NULL,
     JrnlCategory nvarchar(50) NULL,
     CurrCode nvarchar(10) NULL,
+    CustID nvarchar(50) NULL,
     PaymentContent nvarchar(500) NULL,
     CancelYN nvarchar(1) NULL,
     CreatedBy nvarchar(50) NULL,
@@ -792,6 +793,117 @@ AS
     VALUES (@Logbook_ID, @UserID, @Auditor_Role, @Remark, @CreatedBy, GETDATE())
 GO
 
+-- CSR_LOGBOOK_Invoice: an invoice is a journal (type INV) of the office with its lines; the N-th part of a list
+-- joined with '|' (NULL past its end).
+CREATE FUNCTION dbo.CSR_Part (@List nvarchar(max), @N int)
+RETURNS nvarchar(max)
+AS
+BEGIN
+    DECLARE @I int = 1, @Pos int = 1, @End int;
+    WHILE @I < @N
+    BEGIN
+        SET @Pos = CHARINDEX('|', @List, @Pos) + 1;
+        IF @Pos = 1 RETURN NULL;
+        SET @I = @I + 1;
+    END
+    SET @End = CHARINDEX('|', @List, @Pos);
+    IF @End = 0 SET @End = LEN(@List) + 1;
+    RETURN SUBSTRING(@List, @Pos, @End - @Pos);
+END
+GO
+-- Saves a new invoice journal of a day (dd/MM/yyyy): the lines held (account, text, remark, VAT rate, VAT amount, total,
+-- one position of each list a line), or one revenue line of the amount when none is held. Answers the refusal ('' when
+-- saved) and the new journal's code.
+CREATE PROCEDURE dbo.CSR_LOGBOOK_Invoice_Save @OfficeID nvarchar(50), @TrDate nvarchar(10), @TrMonth nvarchar(7), @Vendor nvarchar(50),
+    @TrAmt nvarchar(50), @JrnlCategory nvarchar(50), @CurrCode nvarchar(10), @Codes nvarchar(max), @Texts nvarchar(max), @Remarks nvarchar(max),
+    @VATRates nvarchar(max), @VATAmts nvarchar(max), @TtlAmts nvarchar(max), @UserID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF ISNULL(@TtlAmts, '') = '' AND ISNUMERIC(REPLACE(ISNULL(@TrAmt, ''), ',', '')) = 0
+    BEGIN
+        SELECT N'Enter the amount.' AS XJRNL_POSTING, '' AS XCODE;
+        RETURN;
+    END
+    DECLARE @Date nvarchar(10) = SUBSTRING(@TrDate, 7, 4) + '-' + SUBSTRING(@TrDate, 4, 2) + '-' + SUBSTRING(@TrDate, 1, 2);
+    DECLARE @Month nvarchar(7) = ISNULL(NULLIF(@TrMonth, ''), LEFT(@Date, 7));
+    DECLARE @Code int = (SELECT ISNULL(MAX(Code), 0) + 1 FROM tbl_gl_jrnlmst WHERE OfficeID = @OfficeID);
+    DECLARE @Name nvarchar(300) = (SELECT CustName FROM tbl_Customer WHERE CAST(CustID AS nvarchar(50)) = @Vendor);
+    INSERT INTO tbl_gl_jrnlmst (Code, Name, OfficeID, TrYear, TrMonth, TrDate, JrnlID, JrnlType, JrnlCategory, CurrCode, CustID, CancelYN, CreatedBy, CreatedOn)
+    VALUES (@Code, N'Invoice ' + ISNULL(@Name, @Vendor), @OfficeID, LEFT(@Date, 4), @Month, @Date, 'INV' + CAST(@Code AS nvarchar(20)), 'INV',
+        @JrnlCategory, @CurrCode, @Vendor, 'N', @UserID, CONVERT(nvarchar(19), GETDATE(), 120));
+    IF ISNULL(@TtlAmts, '') = ''
+        INSERT INTO tbl_gl_jrnldtl (Code, Line, OfficeID, TrYear, TrMonth, TrDate, RefName, DRCR, TrAmt, CurrCode, VATYN, VATRate, VATAmt, TotalAmt, Jrnl_Code, Jrnl_Name)
+        VALUES (@Code, 1, @OfficeID, LEFT(@Date, 4), @Month, @Date, @Name, 'C', CAST(REPLACE(@TrAmt, ',', '') AS decimal(18, 2)), @CurrCode, 'N', 0, 0,
+            CAST(REPLACE(@TrAmt, ',', '') AS decimal(18, 2)), @Code, N'Invoice ' + ISNULL(@Name, @Vendor));
+    ELSE
+    BEGIN
+        DECLARE @Line int = 1, @Total nvarchar(50) = dbo.CSR_Part(@TtlAmts, 1);
+        WHILE @Total IS NOT NULL
+        BEGIN
+            INSERT INTO tbl_gl_jrnldtl (Code, Line, OfficeID, TrYear, TrMonth, TrDate, RefName, AccCode, PaymentContent, PaymentContent2, DRCR, TrAmt, CurrCode,
+                VATYN, VATRate, VATAmt, TotalAmt, Jrnl_Code, Jrnl_Name)
+            VALUES (@Code, @Line, @OfficeID, LEFT(@Date, 4), @Month, @Date, @Name, dbo.CSR_Part(@Codes, @Line), dbo.CSR_Part(@Texts, @Line), dbo.CSR_Part(@Remarks, @Line), 'C',
+                CAST(@Total AS decimal(18, 2)) - CAST(ISNULL(NULLIF(dbo.CSR_Part(@VATAmts, @Line), ''), '0') AS decimal(18, 2)), @CurrCode,
+                CASE WHEN CAST(ISNULL(NULLIF(dbo.CSR_Part(@VATAmts, @Line), ''), '0') AS decimal(18, 2)) <> 0 THEN 'Y' ELSE 'N' END,
+                CAST(ISNULL(NULLIF(dbo.CSR_Part(@VATRates, @Line), ''), '0') AS decimal(18, 2)), CAST(ISNULL(NULLIF(dbo.CSR_Part(@VATAmts, @Line), ''), '0') AS decimal(18, 2)),
+                CAST(@Total AS decimal(18, 2)), @Code, N'Invoice ' + ISNULL(@Name, @Vendor));
+            SET @Line = @Line + 1;
+            SET @Total = dbo.CSR_Part(@TtlAmts, @Line);
+        END
+    END
+    SELECT '' AS XJRNL_POSTING, CAST(@Code AS nvarchar(20)) AS XCODE;
+END
+GO
+-- Cancels an invoice journal of the office; answers the refusal ('' when cancelled).
+CREATE PROCEDURE dbo.CSR_LOGBOOK_Invoice_Delete @OfficeID nvarchar(50), @Code nvarchar(20), @UserID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF NOT EXISTS (SELECT 1 FROM tbl_gl_jrnlmst WHERE OfficeID = @OfficeID AND CAST(Code AS nvarchar(20)) = @Code AND ISNULL(CancelYN, 'N') <> 'Y')
+    BEGIN
+        SELECT N'No such journal.' AS XJRNL_POSTING;
+        RETURN;
+    END
+    UPDATE tbl_gl_jrnlmst SET CancelYN = 'Y' WHERE OfficeID = @OfficeID AND CAST(Code AS nvarchar(20)) = @Code;
+    SELECT '' AS XJRNL_POSTING;
+END
+GO
+-- The invoice journal as the form reads it (its day as dd/MM/yyyy, its lines' totals); cancelled ones left out.
+CREATE PROCEDURE dbo.CSR_LOGBOOK_Invoice_SelectOne @OfficeID nvarchar(50), @Code nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT m.CustID AS EMPNUM, c.CustName AS EMPNAM, c.CustNameEN AS EMPNAMEN,
+           SUBSTRING(m.TrDate, 9, 2) + '/' + SUBSTRING(m.TrDate, 6, 2) + '/' + SUBSTRING(m.TrDate, 1, 4) AS TRDAT, m.TrMonth AS XTRM,
+           (SELECT SUM(d.TotalAmt) FROM tbl_gl_jrnldtl d WHERE d.OfficeID = m.OfficeID AND d.Code = m.Code) AS TRAMN,
+           m.PaymentContent AS TXT01, '' AS TXT02, m.JrnlID AS TRNUM, '' AS TRRL, ISNULL(m.JrnlCategory, '') AS Jrnl_Category,
+           ISNULL(g.Prefix, '') AS Cat_Prefix, m.CurrCode AS CURR, '' AS EXRT, '' AS ACCIN, m.CustID AS CUST, m.OfficeID AS TACOD,
+           m.CreatedBy AS BLKEY, m.CreatedOn AS INDAT, '' AS LMBY, '' AS LMDT, CAST(m.Code AS nvarchar(20)) AS Code,
+           CASE WHEN EXISTS (SELECT 1 FROM tbl_gl_jrnldtl d WHERE d.OfficeID = m.OfficeID AND d.Code = m.Code AND d.VATYN = 'Y') THEN 'Y' ELSE 'N' END AS VAT_YN,
+           (SELECT MAX(d.VATRate) FROM tbl_gl_jrnldtl d WHERE d.OfficeID = m.OfficeID AND d.Code = m.Code) AS VATRAT,
+           (SELECT SUM(d.VATAmt) FROM tbl_gl_jrnldtl d WHERE d.OfficeID = m.OfficeID AND d.Code = m.Code) AS VAT_AMT,
+           '' AS GHAREZ, '' AS GHANEZ, '' AS DIVACC, 'N' AS POST, '' AS ATTACH_URL, '' AS POST_DAT, '' AS GROUP_CD, '' AS CCTR, '' AS XBZCODE,
+           CAST(m.Code AS nvarchar(20)) AS JrnlID, '' AS CODE_BK, '' AS CODE_SU, '' AS CODE_AU, '' AS CODE_CS, '' AS CODE_FAC
+    FROM tbl_gl_jrnlmst m
+    LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = m.CustID
+    LEFT JOIN tbl_GL_Category g ON g.Code = m.JrnlCategory
+    WHERE m.OfficeID = @OfficeID AND CAST(m.Code AS nvarchar(20)) = @Code AND ISNULL(m.CancelYN, 'N') <> 'Y';
+END
+GO
+CREATE PROCEDURE dbo.CSR_LOGBOOK_Invoice_Lines @OfficeID nvarchar(50), @Code nvarchar(20)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT d.Code, m.JrnlID AS JrnlCode, m.JrnlType AS JrnlTypeCode, d.Line, d.TrDate, d.TrMonth, d.CurrCode, d.AccCode, d.DRCR AS DrCr,
+           d.PaymentContent, d.TrAmt, ISNULL(d.VATYN, 'N') AS VATYN, d.VATRate, d.VATAmt, d.TotalAmt
+    FROM tbl_gl_jrnldtl d
+    INNER JOIN tbl_gl_jrnlmst m ON m.OfficeID = d.OfficeID AND m.Code = d.Code
+    WHERE d.OfficeID = @OfficeID AND CAST(d.Code AS nvarchar(20)) = @Code
+    ORDER BY d.Line;
+END
+GO
+
 -- The group's menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
@@ -807,7 +919,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1610', N'Sổ nhật ký CSR', N'CSR logbook', N'16', N'~/Pages/CSR_LOGBOOK.aspx?rev=0', N'CSR_LOGBOOK', 10),
     (N'1611', N'Nhật ký kế toán', N'Office daily activities', N'16', N'~/Pages/AC_Logbook.aspx', N'AC_Logbook', 11),
     (N'1612', N'Báo cáo kiểm toán đã sửa', N'Corrected audit report', N'16', N'~/Pages/CSR_Logbook_Auditor_Corrected.aspx', N'CSR_Logbook_Auditor_Corrected', 12),
-    (N'1613', N'Phân công sổ nhật ký', N'Logbook assignment', N'16', N'~/Pages/CSR_Logbook_Assignment.aspx?logBookId=0', N'CSR_Logbook_Assignment', 13)
+    (N'1613', N'Phân công sổ nhật ký', N'Logbook assignment', N'16', N'~/Pages/CSR_Logbook_Assignment.aspx?logBookId=0', N'CSR_Logbook_Assignment', 13),
+    (N'1614', N'Hóa đơn CSR', N'Booking invoice', N'16', N'~/Pages/CSR_LOGBOOK_Invoice.aspx', N'CSR_LOGBOOK_Invoice', 14)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

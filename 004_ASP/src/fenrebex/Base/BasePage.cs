@@ -85,6 +85,25 @@ namespace fenrebex.Base
             if (control != null)
                 control.Focus();
         }
+
+        /// <summary>Shows the text; with a script, runs it once the text is closed.</summary>
+        public void ModalPopup(string message, string script = null)
+        {
+            ScriptManager.RegisterStartupScript(this, GetType(), "ModalPopup", "alert(" + HttpUtility.JavaScriptStringEncode(message ?? "", true) + ");" + (script ?? ""), true);
+        }
+
+        /// <summary>The rights the page's actions need, as <c>Session["Authority"]</c> (tbl_User.Permission) holds them: R to read, W to add or delete.</summary>
+        public NavigationAuthority _CurrNavigationAuthority
+        {
+            get { return new NavigationAuthority(); }
+        }
+
+        public class NavigationAuthority
+        {
+            public string _Reading { get { return "R"; } }
+            public string _Adding { get { return "W"; } }
+            public string _Deleting { get { return "W"; } }
+        }
         #endregion
 
         #region Labels

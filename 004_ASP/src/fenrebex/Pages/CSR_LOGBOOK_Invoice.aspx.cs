@@ -21,7 +21,7 @@ using System.Web.Services;
 
 namespace fenrebex.Pages
 {
-    public partial class CSR_LOGBOOK_Invoice : BasePage
+    public partial class CSR_LOGBOOK_Invoice : fenrebex.Base.BasePage
     {
         /// <summary>
         /// Sends the user to the list page with a single search condition, the selected code, once

@@ -40,6 +40,7 @@ namespace fenrebex.Pages
             Session["RoleID"] = row["Role"].ToString();
             Session["CustomerID"] = row["CustID"].ToString();
             Session["Dept"] = row["DeptID"].ToString();
+            Session["Authority"] = row["Permission"].ToString();
             Session["reg_Code"] = global.RegistrationCode;
             Session["Licensed"] = global.Licensed;
             Session[SessionInformation.SessionKey.WorkingUser] = new Variables
