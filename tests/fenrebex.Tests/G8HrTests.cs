@@ -377,5 +377,98 @@ namespace fenrebex.Tests
             Assert.Contains("name=\"ctl00$ContentPlaceHolderHome$btSearch\"", html);
             Assert.Contains("name=\"ctl00$ContentPlaceHolderHome$btClear\"", await browser.Post("/Pages/HR_TimeKeeping.aspx", "ctl00$ContentPlaceHolderHome$btSave", "Save"));
         }
+
+        const string Contract = "/Pages/HR_Contract.aspx";
+
+        /// <summary>Two employees of office 1 (the second signs contracts) and a contract type; their numbers.</summary>
+        static int[] ContractPeople()
+        {
+            int n = new Random().Next(100000, 900000) * 10;
+            Site.Sql("INSERT INTO tbl_hr_employee (Code, OfficeID, DepID, Name, Position) VALUES (@p0, '1', 'LAB', @p1, NULL), (@p2, '1', 'ACC', @p3, 'Manager')",
+                n + 1, "Nhân viên " + n, n + 2, "Trưởng phòng " + n);
+            Site.Sql("INSERT INTO tbl_hr_contract_type (Code, Name, Status) VALUES (@p0, @p1, 'Y')", n + 3, "Loại " + n);
+            return new[] { n + 1, n + 2, n + 3 };
+        }
+
+        static string[] ContractForm(int[] people, string code, string basic)
+        {
+            return new[] { Content + "txtCode", code, Content + "txtName", "HĐ " + code, Content + "ddlOfficeID", "1", Content + "ddlDeptID", "LAB",
+                Content + "txtEmp_Code", people[0].ToString(), Content + "hdnCode_EM", people[0].ToString(), Content + "txtRegisterDate", "01/12/2026",
+                Content + "ddlType", people[2].ToString(), Content + "txtBasicSalary", basic, Content + "txtAllowanceSalary", "500000",
+                Content + "ddlProbation", "2", Content + "txtProbationLen", "2", Content + "txtGrossSalary", "12000000", Content + "txtExpiredDate", "30/11/2027",
+                Content + "txtNETSalary", "10500000", Content + "txtSignedBy", people[1].ToString(), Content + "txtSignedBy_Name", "Trưởng phòng",
+                Content + "txtSignedDate", "01/12/2026", Content + "ddlStatus", "A", Content + "btSave", "Save" };
+        }
+
+        /// <summary>The page from the menu with office 1 picked, which opens the employee popup.</summary>
+        static async Task<Site.Browser> ContractWithOffice()
+        {
+            Site.Browser browser = await FromMenu(Contract);
+            await browser.Post(Contract, "__EVENTTARGET", Content + "ddlOfficeID", Content + "ddlOfficeID", "1");
+            return browser;
+        }
+
+        [Fact]
+        public async Task ContractOfficePickedShowsItsEmployeesAndTheTypesOfTheTypePage()
+        {
+            string type = "CT" + Unique();
+            Site.Browser browser = await FromMenu("/Pages/HR_Contract_Type.aspx");
+            await browser.Post("/Pages/HR_Contract_Type.aspx", Content + "txtCode", "", Content + "txtName", type, Content + "txtTerm", "12", Content + "ddlStatus", "Y", Content + "btSave", "Save");
+            int[] people = ContractPeople();
+            browser = await ContractWithOffice();
+            Assert.Contains(">" + type + "</option>", browser.Html);
+            Assert.Contains("pickEmployee(&#39;" + people[0] + "&#39;, &#39;Nhân viên " + (people[0] - 1) + "&#39;, &#39;LAB&#39;)", browser.Html);
+            Assert.Contains("\"show\":true", browser.Html);
+        }
+
+        [Fact]
+        public async Task ContractRefusesEmptyFieldsAndSavesNewContracts()
+        {
+            int[] people = ContractPeople();
+            string code = "HD" + Unique();
+            Site.Browser browser = await ContractWithOffice();
+            string html = await browser.Post(Contract, Content + "txtCode", code, Content + "ddlOfficeID", "1", Content + "btSave", "Save");
+            Assert.Contains("Please select department.\\nPlease enter date of register.", html);
+            Assert.DoesNotContain("Please select office.", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @p0", code)));
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(Contract, ContractForm(people, code + "A", "10000000")));
+            await ContractWithOffice();
+            browser = await ContractWithOffice();
+            html = await browser.Post(Contract, ContractForm(people, code + "B", "15000000"));
+            Assert.Contains("pickContract(&#39;" + code + "A&#39;)", html);
+            Assert.Contains("pickContract(&#39;" + code + "B&#39;)", html);
+            Assert.Equal(15000000.0, Convert.ToDouble(Site.Sql("SELECT BasicSalary FROM tbl_hr_contract WHERE Code = @p0 AND Type_id = @p1 AND CreatedBy = 'admin'", code + "B", people[2].ToString())));
+            Assert.Equal(new DateTime(2027, 11, 30), Convert.ToDateTime(Site.Sql("SELECT ExpiredDate FROM tbl_hr_contract WHERE Code = @p0", code + "A")));
+        }
+
+        [Fact]
+        public async Task ContractSavedAgainUnderItsNumberIsChangedAndASalaryThatIsNoNumberSavesNothing()
+        {
+            int[] people = ContractPeople();
+            string code = "HD" + Unique();
+            Site.Browser browser = await ContractWithOffice();
+            await browser.Post(Contract, ContractForm(people, code, "10000000"));
+            browser = await ContractWithOffice();
+            await browser.Post(Contract, Concat(ContractForm(people, code, "16000000"), Content + "txtRemark", "gia hạn"));
+            Assert.Equal(16000000.0, Convert.ToDouble(Site.Sql("SELECT BasicSalary FROM tbl_hr_contract WHERE Code = @p0 AND Remark = N'gia hạn' AND ModifiedBy = 'admin'", code)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Emp_Code = @p0", people[0].ToString())));
+            browser = await ContractWithOffice();
+            Assert.Contains("System.FormatException", await browser.Post(Contract, ContractForm(people, code + "X", "mười triệu")));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @p0", code + "X")));
+        }
+
+        [Fact]
+        public async Task ContractPickedIsDeleted()
+        {
+            int[] people = ContractPeople();
+            string code = "HD" + Unique();
+            Site.Browser browser = await ContractWithOffice();
+            await browser.Post(Contract, ContractForm(people, code, "10000000"));
+            await browser.Get(Contract);
+            string html = await browser.Post(Contract, Content + "hdnCode", code, Content + "btCommon", "Delete");
+            Assert.Contains("alert(\"Deleted.\")", html);
+            Assert.DoesNotContain("pickContract(&#39;" + code + "&#39;)", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @p0", code)));
+        }
     }
 }

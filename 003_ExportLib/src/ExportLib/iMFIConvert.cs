@@ -9,6 +9,17 @@ namespace ExportLib
     /// </summary>
     public class iMFIConvert
     {
+        /// <summary>The text without its Vietnamese marks (đ as d), as the Excel exports write names.</summary>
+        public string fn_S_ConvertToUnSign(string value)
+        {
+            string text = (value ?? "").Replace('đ', 'd').Replace('Đ', 'D').Normalize(System.Text.NormalizationForm.FormD);
+            System.Text.StringBuilder unsigned = new System.Text.StringBuilder();
+            foreach (char c in text)
+                if (CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark)
+                    unsigned.Append(c);
+            return unsigned.ToString().Normalize(System.Text.NormalizationForm.FormC);
+        }
+
         /// <summary>
         /// A date value as the database gives it (text of a date/time) shown as dd/MM/yyyy; text that
         /// is not a date comes back as it is. The number format names the culture of the page.

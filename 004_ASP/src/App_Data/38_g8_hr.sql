@@ -444,6 +444,156 @@ CREATE VIEW dbo.SM_ACCJOURNALS AS
     FROM dbo.SM_DailyActivities
 GO
 
+-- HR_Contract: the employees (cls_tbl_hr_employee) and their labour contracts, on the offices, departments
+-- (tbl_Department) and contract types (tbl_hr_contract_type) of the site.
+CREATE TABLE dbo.tbl_hr_employee (
+    Code int NOT NULL PRIMARY KEY,
+    OfficeID nvarchar(50) NULL,
+    DepID nvarchar(50) NULL,
+    Name nvarchar(200) NOT NULL,
+    Position nvarchar(200) NULL,
+    Status nvarchar(1) NULL
+)
+GO
+CREATE TABLE dbo.tbl_hr_contract (
+    Code nvarchar(50) NOT NULL PRIMARY KEY,
+    Name nvarchar(200) NULL,
+    Office_id nvarchar(50) NULL,
+    Dept_id nvarchar(50) NULL,
+    Emp_Code nvarchar(50) NULL,
+    RegisterDate datetime NULL,
+    Type_id nvarchar(20) NULL,
+    BasicSalary float NULL,
+    AllowanceSalary float NULL,
+    ProbationPeriod int NULL,
+    ProbationLen int NULL,
+    GrossSalary float NULL,
+    ExpiredDate datetime NULL,
+    NETSalary float NULL,
+    SignedBy nvarchar(50) NULL,
+    SignedBy_Name nvarchar(200) NULL,
+    OtherAgreement nvarchar(1000) NULL,
+    SignedDate datetime NULL,
+    Status_id nvarchar(1) NULL,
+    Attachment nvarchar(500) NULL,
+    Remark nvarchar(500) NULL,
+    CreatedBy nvarchar(50) NULL,
+    CreatedDate datetime NULL,
+    ModifiedBy nvarchar(50) NULL,
+    ModifiedDate datetime NULL
+)
+GO
+-- The form's lists (0 contracts, 1 employees, 2 departments, 3 signers, 4 probation, 5 offices, 6 contract types,
+-- 7 statuses), the contracts and employees of one office when it is given.
+CREATE PROCEDURE dbo.HR_Contract_AllDetails @AppRight nvarchar(20), @Branch nvarchar(50), @OfficeID int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name, Emp_Code, Office_id FROM tbl_hr_contract WHERE @OfficeID = 0 OR Office_id = CAST(@OfficeID AS nvarchar(50)) ORDER BY Code;
+    SELECT Code, Name, OfficeID, DepID FROM tbl_hr_employee WHERE @OfficeID = 0 OR OfficeID = CAST(@OfficeID AS nvarchar(50)) ORDER BY Name;
+    SELECT Dept AS ID, DeptName AS Name FROM tbl_Department ORDER BY DeptName;
+    SELECT CAST(Code AS nvarchar(50)) AS ID, Name FROM tbl_hr_employee WHERE Position IS NOT NULL ORDER BY Name;
+    SELECT 0 AS ID, N'No probation' AS Name UNION ALL SELECT 1, N'Probation (days)' UNION ALL SELECT 2, N'Probation (months)';
+    SELECT OfficeID AS ID, OfficeNm AS Name FROM tbl_office ORDER BY OfficeID;
+    SELECT CAST(Code AS nvarchar(20)) AS ID, Name FROM tbl_hr_contract_type WHERE ISNULL(Status, 'Y') <> 'N' ORDER BY Name;
+    SELECT N'A' AS ID, N'Active' AS Name UNION ALL SELECT N'E', N'Expired' UNION ALL SELECT N'T', N'Terminated';
+END
+GO
+-- The contracts of the form's list, with their employee and type.
+CREATE PROCEDURE dbo.HR_Contract_List
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT c.Code, c.Name, c.Emp_Code, e.Name AS Emp_Name, t.Name AS TypeName, CONVERT(nvarchar(10), c.RegisterDate, 103) AS RegisterDate,
+           CONVERT(nvarchar(10), c.ExpiredDate, 103) AS ExpiredDate, c.GrossSalary, c.Status_id
+    FROM tbl_hr_contract c
+    LEFT JOIN tbl_hr_employee e ON CAST(e.Code AS nvarchar(50)) = c.Emp_Code
+    LEFT JOIN tbl_hr_contract_type t ON CAST(t.Code AS nvarchar(20)) = c.Type_id
+    ORDER BY c.Code;
+END
+GO
+-- The employees of an office, for the popup.
+CREATE PROCEDURE dbo.HR_Contract_Employees @OfficeID nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(e.Code AS nvarchar(50)) AS Emp_Code, e.Name AS Emp_Name, e.DepID, d.DeptName, e.Position
+    FROM tbl_hr_employee e LEFT JOIN tbl_Department d ON d.Dept = e.DepID
+    WHERE e.OfficeID = @OfficeID ORDER BY e.Name;
+END
+GO
+-- A contract (0) and the employees of its office with their department and office (1).
+CREATE PROCEDURE dbo.HR_Contract_Details @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Code, Name, Office_id, Dept_id, Emp_Code, CONVERT(nvarchar(10), RegisterDate, 103) AS RegisterDate, Type_id, BasicSalary,
+           AllowanceSalary, ProbationPeriod, ProbationLen, GrossSalary, ExpiredDate, NETSalary, SignedBy, SignedBy_Name, OtherAgreement,
+           SignedDate, Status_id, Attachment, Remark, CreatedBy, CreatedDate, ModifiedBy, ModifiedDate
+    FROM tbl_hr_contract WHERE Code = @Code;
+    SELECT CAST(e.Code AS nvarchar(50)) AS Code, e.Name, d.DeptName AS Deptname, o.OfficeNm AS OfficeType
+    FROM tbl_hr_contract c JOIN tbl_hr_employee e ON e.OfficeID = c.Office_id
+    LEFT JOIN tbl_Department d ON d.Dept = e.DepID LEFT JOIN tbl_office o ON CAST(o.OfficeID AS nvarchar(50)) = e.OfficeID
+    WHERE c.Code = @Code;
+END
+GO
+-- The signers of a branch (0) and its contracts of a status (1: active).
+CREATE PROCEDURE dbo.HR_Contract_Branch @Branch nvarchar(50), @Status int
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(Code AS nvarchar(50)) AS Code, Name FROM tbl_hr_employee WHERE OfficeID = @Branch AND Position IS NOT NULL ORDER BY Name;
+    SELECT Code, Name, Emp_Code FROM tbl_hr_contract
+    WHERE Office_id = @Branch AND Status_id = CASE @Status WHEN 1 THEN N'A' WHEN 2 THEN N'E' ELSE N'T' END ORDER BY Code;
+END
+GO
+-- How many terminated contracts hold the code (0: the contract picked may be saved).
+CREATE PROCEDURE dbo.HR_Contract_CanSave @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @Code AND Status_id = N'T';
+END
+GO
+-- Saves the contract: the one picked (its old code) or the one of its code is changed, else it is added.
+CREATE PROCEDURE dbo.HR_Contract_Save @Code nvarchar(50), @Name nvarchar(200), @Office_id nvarchar(50), @Dept_id nvarchar(50),
+    @Emp_Code nvarchar(50), @RegisterDate nvarchar(10), @Type_id nvarchar(20), @BasicSalary float, @AllowanceSalary float,
+    @ProbationPeriod nvarchar(10), @ProbationLen int, @GrossSalary float, @ExpiredDate nvarchar(10), @NETSalary float,
+    @SignedBy nvarchar(50), @SignedBy_Name nvarchar(200), @OtherAgreement nvarchar(1000), @SignedDate nvarchar(10),
+    @Status_id nvarchar(1), @Attachment nvarchar(500), @Remark nvarchar(500), @UserName nvarchar(50), @OldCode nvarchar(4000)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF NOT EXISTS (SELECT 1 FROM tbl_hr_contract WHERE Code = @OldCode)
+        SET @OldCode = @Code;
+    IF EXISTS (SELECT 1 FROM tbl_hr_contract WHERE Code = @OldCode)
+        UPDATE tbl_hr_contract
+        SET Code = @Code, Name = @Name, Office_id = @Office_id, Dept_id = @Dept_id, Emp_Code = @Emp_Code,
+            RegisterDate = CAST(NULLIF(@RegisterDate, '') AS datetime), Type_id = @Type_id, BasicSalary = @BasicSalary,
+            AllowanceSalary = @AllowanceSalary, ProbationPeriod = CAST(NULLIF(@ProbationPeriod, '') AS int), ProbationLen = @ProbationLen,
+            GrossSalary = @GrossSalary, ExpiredDate = CAST(NULLIF(@ExpiredDate, '') AS datetime), NETSalary = @NETSalary,
+            SignedBy = @SignedBy, SignedBy_Name = @SignedBy_Name, OtherAgreement = @OtherAgreement,
+            SignedDate = CAST(NULLIF(@SignedDate, '') AS datetime), Status_id = NULLIF(@Status_id, '-1'), Attachment = @Attachment,
+            Remark = @Remark, ModifiedBy = @UserName, ModifiedDate = GETDATE()
+        WHERE Code = @OldCode;
+    ELSE
+        INSERT INTO tbl_hr_contract (Code, Name, Office_id, Dept_id, Emp_Code, RegisterDate, Type_id, BasicSalary, AllowanceSalary,
+            ProbationPeriod, ProbationLen, GrossSalary, ExpiredDate, NETSalary, SignedBy, SignedBy_Name, OtherAgreement, SignedDate,
+            Status_id, Attachment, Remark, CreatedBy, CreatedDate)
+        VALUES (@Code, @Name, @Office_id, @Dept_id, @Emp_Code, CAST(NULLIF(@RegisterDate, '') AS datetime), @Type_id, @BasicSalary,
+            @AllowanceSalary, CAST(NULLIF(@ProbationPeriod, '') AS int), @ProbationLen, @GrossSalary, CAST(NULLIF(@ExpiredDate, '') AS datetime),
+            @NETSalary, @SignedBy, @SignedBy_Name, @OtherAgreement, CAST(NULLIF(@SignedDate, '') AS datetime), NULLIF(@Status_id, '-1'),
+            @Attachment, @Remark, @UserName, GETDATE());
+END
+GO
+CREATE PROCEDURE dbo.HR_Contract_Delete @Code nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    DELETE FROM tbl_hr_contract WHERE Code = @Code;
+END
+GO
+
 -- Menu entries of the G8 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'18', N'Nhân sự - Kế toán', N'HR and accounting', NULL, NULL, NULL, 18),
@@ -455,7 +605,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1806', N'Ngày nghỉ', N'Days off', N'18', N'~/Pages/HR_Days_Off.aspx', N'HR_Days_Off', 6),
     (N'1807', N'Định mức nguyên vật liệu', N'Bills of materials', N'18', N'~/Pages/ERP_BOM.aspx', N'ERP_BOM', 7),
     (N'1808', N'Chuyển khoản trong ngày', N'Daily activities', N'18', N'~/Pages/GL_DailyActivities.aspx', N'GL_DailyActivities', 8),
-    (N'1809', N'Chấm công', N'Time keeping', N'18', N'~/Pages/HR_TimeKeeping.aspx', N'HR_TimeKeeping', 9)
+    (N'1809', N'Chấm công', N'Time keeping', N'18', N'~/Pages/HR_TimeKeeping.aspx', N'HR_TimeKeeping', 9),
+    (N'1810', N'Hợp đồng lao động', N'Labour contracts', N'18', N'~/Pages/HR_Contract.aspx', N'HR_Contract', 10)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'18' OR ParentID = N'18'
 GO

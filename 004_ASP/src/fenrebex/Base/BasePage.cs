@@ -125,6 +125,21 @@ namespace fenrebex.Base
             BindGrid();
         }
 
+        /// <summary>A list, text or check box of the page changed (the page overrides it and tells them apart by ID).</summary>
+        protected virtual void HandlerChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>A label of the page changed (the page overrides it).</summary>
+        protected virtual void LabelChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Sets what the user's rights allow on the page (the page overrides it).</summary>
+        protected virtual void ConfigurePermissions()
+        {
+        }
+
         /// <summary>After a drop-down list is bound, puts an empty first item ("all / none") in it.</summary>
         protected virtual void DropDataBound(object sender, EventArgs e)
         {

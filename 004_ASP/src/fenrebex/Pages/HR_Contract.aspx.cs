@@ -17,7 +17,7 @@ using Microsoft.Reporting.WebForms;
 
 namespace fenrebex.Pages
 {
-    public partial class HR_Contract : iMF_MasterPage
+    public partial class HR_Contract : fenrebex.Base.BasePage
     {
         #region Initially Variable
         fenreBex.iMServices.ifnHumanResources.hr_Contract oContract = new fenreBex.iMServices.ifnHumanResources.hr_Contract();
@@ -456,6 +456,8 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             LockedAll(false);
+            if (!IsPostBack)
+                Load_DropDownList();
 
 
             initSearchPanelPopup();
