@@ -563,6 +563,7 @@ namespace fenrebex.Tests
             var (browser, tests, methods) = await TwoTestsAndTwoMethods();
             foreach (string method in methods)
                 Site.Sql("INSERT INTO LIMS_Test_Assignment (TestID, MethodID) VALUES (@p0, @p1)", tests[0], method);
+            Site.Sql("INSERT INTO LIMS_Test_Assignment (TestID, MethodID) VALUES (@p0, @p1)", tests[1], methods[0]);
             string html = await browser.Get(TA);
             string test = Box(html, "dgTestingAssignment", "lblTestID", tests[0], "cbTestingAssignment");
             html = await browser.Post(TA, "__EVENTTARGET", test, test, "on");
@@ -575,7 +576,7 @@ namespace fenrebex.Tests
             Assert.Equal("The test already assigned to request(s), don't remove", Alert(await browser.Post(TA, Box(html, "dgTestingAssignment", "lblTestID", tests[0], "cbTestingAssignment"), "on", P1 + "btnRemoveTest", "Remove test")));
             html = await browser.Get(TA);
             Assert.Equal("Removed successfully", Alert(await browser.Post(TA, Box(html, "dgTestingAssignment", "lblTestID", tests[1], "cbTestingAssignment"), "on", P1 + "btnRemoveTest", "Remove test")));
-            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Log WHERE ID = @p0 AND Action = 'REMOVE TEST'", tests[1])));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Test_Assignment WHERE TestID = @p0", tests[1])));
         }
 
         [Fact]

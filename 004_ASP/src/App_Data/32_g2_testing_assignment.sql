@@ -89,7 +89,7 @@ BEGIN
     SELECT TestID, MethodID, Template FROM LIMS_Test_Template WHERE TestID = @TestID AND MethodID = @MethodID
 END
 GO
--- Assigns the methods of the list ('M1','M2') the test does not have yet; logged in LIMS_Log.
+-- Assigns the methods of the list ('M1','M2') the test does not have yet.
 CREATE PROCEDURE dbo.usp_fenreBex_TestingAssignment_AssignMethodToTest @TestID nvarchar(50), @MethodIDs nvarchar(max),
     @UserName nvarchar(100), @RoleID nvarchar(50), @OfficeID nvarchar(50)
 AS
@@ -98,21 +98,18 @@ BEGIN
     SELECT @TestID, s.value, @OfficeID, @UserName, @RoleID, GETDATE()
     FROM STRING_SPLIT(REPLACE(@MethodIDs, '''', ''), ',') s
     WHERE s.value <> '' AND NOT EXISTS (SELECT 1 FROM LIMS_Test_Assignment a WHERE a.TestID = @TestID AND a.MethodID = s.value)
-    INSERT INTO LIMS_Log (ID, Action, ActualData, secondaryData, UpdatedBy) VALUES (@TestID, 'ASSIGN METHOD', @MethodIDs, @OfficeID, @UserName)
 END
 GO
 CREATE PROCEDURE dbo.usp_fenreBex_TestingAssignment_RemoveTest @TestID nvarchar(50), @UserName nvarchar(100), @OfficeID nvarchar(50)
 AS
 BEGIN
     DELETE FROM LIMS_Test_Assignment WHERE TestID = @TestID
-    INSERT INTO LIMS_Log (ID, Action, ActualData, secondaryData, UpdatedBy) VALUES (@TestID, 'REMOVE TEST', NULL, @OfficeID, @UserName)
 END
 GO
 CREATE PROCEDURE dbo.usp_fenreBex_TestingAssignment_RemoveMethod @TestID nvarchar(50), @MethodID nvarchar(50), @UserName nvarchar(100), @OfficeID nvarchar(50)
 AS
 BEGIN
     DELETE FROM LIMS_Test_Assignment WHERE TestID = @TestID AND MethodID = @MethodID
-    INSERT INTO LIMS_Log (ID, Action, ActualData, secondaryData, UpdatedBy) VALUES (@TestID, 'REMOVE METHOD', @MethodID, @OfficeID, @UserName)
 END
 GO
 -- '1' when a registered test (tbl_TestRegister) uses the ID as its test or its method.
