@@ -698,5 +698,88 @@ namespace fenrebex.Tests
             Assert.True(row.Success);
             Assert.DoesNotContain("<option", row.Groups[1].Value);
         }
+
+        const string Register = "/Pages/RegisterSample.aspx";
+
+        /// <summary>A receiving of a new customer saved on AG_SampleReceiving with a new worksheet number; returns the worksheet and the receiving.</summary>
+        static async Task<(Site.Browser browser, string ws, string receiving, string customer, int custID)> ReceivingOfANewWorksheet()
+        {
+            string customer = NewName("Cty ");
+            int custID = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(CustID), 0) + 1 FROM tbl_Customer"));
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName) VALUES (@p0, @p1)", custID, customer);
+            string ws = NewName("WS");
+            Site.Browser browser = await Open("/Pages/AG_SampleReceiving.aspx");
+            await browser.Post("/Pages/AG_SampleReceiving.aspx", F + "txtNumberOfSample", "1", F + "btGo", "Add Detail");
+            await browser.Post("/Pages/AG_SampleReceiving.aspx", F + "hdnCustID", custID.ToString(), F + "txtAttn", "Mr An", F + "txtTime", "2026-12-14 09:30",
+                F + "txtDisposalTime", "14-Jan-2027", F + "txtWorkSheetNo", ws, F + "gvSampleInfor$ctl02$txtSampleInfor", "Rice", F + "btSave", "Save");
+            string receiving = (string)Site.Sql("SELECT ReceivingNo FROM tbl_ReceivingSample WHERE WorkSheetNo = @p0", ws);
+            return (browser, ws, receiving, customer, custID);
+        }
+
+        /// <summary>Opens RegisterSample and picks the worksheet from its list (what getcode posts).</summary>
+        static Task<string> PickWorksheet(Site.Browser browser, string ws, string registrationNo)
+        {
+            return browser.Post(Register, F + "txtWorkSheetNo", ws, F + "hdnWSNo", ws, F + "hdnRegistrationNo", registrationNo, F + "btSelection", "Chọn");
+        }
+
+        [Fact]
+        public async Task RegisterSampleRegistersAWorksheetFromItsReceivingWithItsCustomer()
+        {
+            var (browser, ws, receiving, customer, custID) = await ReceivingOfANewWorksheet();
+            await browser.Get(Register);
+            string html = await browser.Post(Register, F + "btAdd", "Thêm");
+            Assert.Contains("Vui lòng chọn số báo cáo trước khi thêm số nhận mẫu.", html);
+            html = await browser.Post(Register, F + "txtWorkSheetNo", ws, F + "btSearch", "Tìm kiếm");
+            Assert.Contains("getcode(&#39;" + ws + "&#39;, &#39;&#39;)", html.Replace("'", "&#39;"));
+
+            html = await PickWorksheet(browser, ws, "");
+            Assert.Contains("getpopupcode(&#39;" + receiving + "&#39;)", html.Replace("'", "&#39;"));
+            Assert.Equal(DateTime.UtcNow.AddHours(9).ToString("dd/MM/yyyy"), Field(html, "txtReceiveDate"));
+            html = await browser.Post(Register, F + "btGetCustName", "Lấy");
+            Assert.Equal(customer, Field(html, "txtCustName"));
+            html = await browser.Post(Register, F + "hdnReceiving", receiving, F + "txtDueDate", "05/01/2027", F + "ddlTemplateLangs", "VIE", F + "btSave", "Lưu");
+            Assert.Contains("Dữ liệu đã được lưu.", html);
+            Assert.Equal("RECEIVED", Site.Sql("SELECT Status FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
+            Assert.Equal(custID, Convert.ToInt32(Site.Sql("SELECT Applicant_CustID FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws)));
+            // A Vietnamese template's revised date is two days after the due date.
+            Assert.Equal(new DateTime(2027, 1, 7), Convert.ToDateTime(Site.Sql("SELECT RevisedDate FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws)));
+        }
+
+        [Fact]
+        public async Task RegisterSampleReopensARegistrationWithItsPartiesAndDeletesIt()
+        {
+            var (browser, ws, receiving, customer, custID) = await ReceivingOfANewWorksheet();
+            await browser.Get(Register);
+            await PickWorksheet(browser, ws, "");
+            await browser.Post(Register, F + "hdnReceiving", receiving, F + "txtDueDate", "05/01/2027", F + "ddlTemplateLangs", "ENG",
+                F + "txtCustID", custID.ToString(), F + "txtCustName", customer, F + "txtAgentID", "A1", F + "txtAgentName", "Agent One", F + "btSave", "Lưu");
+            Assert.Equal(new DateTime(2027, 1, 6), Convert.ToDateTime(Site.Sql("SELECT RevisedDate FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws)));
+            string registration = Convert.ToString(Site.Sql("SELECT RegistrationNo FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
+
+            await browser.Get(Register);
+            string html = await PickWorksheet(browser, ws, registration);
+            Assert.Contains("value=\"" + custID + "_V\"", html);
+            Assert.Contains("value=\"A1_A\"", html);
+            html = await browser.Post(Register, F + "btGetAgent", "Lấy");
+            Assert.Equal("Agent One", Field(html, "txtAgentName"));
+            html = await browser.Post(Register, F + "ddlApplicant", custID + "_V");
+            Assert.Equal(customer, Field(html, "txtCustName"));
+
+            html = await browser.Post(Register, F + "hdnReceiving", receiving, F + "btDelete", "Xóa");
+            Assert.Contains("Dữ liệu đã được xóa.", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws)));
+        }
+
+        [Fact]
+        public async Task RegisterSampleOpensAReceivingAgainUnderTheWorksheetsNextNumber()
+        {
+            var (browser, ws, receiving, customer, custID) = await ReceivingOfANewWorksheet();
+            await browser.Get(Register);
+            await PickWorksheet(browser, ws, "");
+            string html = await browser.Post(Register, F + "btAdd", "Thêm");
+            html = await browser.Post(Register, F + "gvListofReceiving$ctl02$btDetail", "Chi tiết");
+            Assert.Equal(ws + "-R2", Field(html, "txtReceivingNo"));
+            Assert.Contains("<option value=\"" + ws + "-R2\">", html);
+        }
     }
 }

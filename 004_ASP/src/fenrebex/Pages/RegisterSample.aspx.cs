@@ -9,9 +9,6 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;
-using iExportExcel;
-using fenrebex.Configuration;
-using static fenrebex.Resources.Language.KhaiBaoChiTieu_Lang;
 
 namespace fenrebex.Pages
 {
@@ -247,7 +244,7 @@ namespace fenrebex.Pages
                 {
                     string referrer = Request.Url.ToString();
                     Session["ref2Login"] = referrer;
-                    geRedirectAddress("Login.aspx", false, true);
+                    geRedirectAddress("Login_BK.aspx", false, true);
                     return;
                 }
                 else
@@ -907,7 +904,7 @@ namespace fenrebex.Pages
                 {
                     DropDownList ddl = (DropDownList)InitDDL(dt, new DropDownList(), 2, 1);
                     ddlApplicant.Items.Clear();
-                    ddlApplicant.Items.AddRange(ddl.Items);
+                    ddlApplicant.Items.AddRange(ddl.Items.Cast<ListItem>().ToArray());
                     // The stored customer type is reselected only if that value exists in the
                     // rebuilt list.
                     if (ddlApplicant.Items.FindByValue(hdnCustType.Value) != null) SelectItemByValue(ddlApplicant, this.hdnCustType.Value);
@@ -1048,9 +1045,9 @@ namespace fenrebex.Pages
             }
 
             iTotalRecords = dt.Rows.Count;
-            // Reads the page number from CurrentPageTextBox in the bottom pager row. This needs
-            // the grid to have been bound before, or BottomPagerRow is null.
-            CurrentPage = Convert.ToInt32(((TextBox)gvListofReceiving.BottomPagerRow.FindControl("CurrentPageTextBox")).Text);
+            // Reads the page number from CurrentPageTextBox in the bottom pager row; the first page
+            // before the grid has one.
+            CurrentPage = gvListofReceiving.BottomPagerRow == null ? 0 : Convert.ToInt32(((TextBox)gvListofReceiving.BottomPagerRow.FindControl("CurrentPageTextBox")).Text);
             PageSize = gvListofReceiving.PageSize;
 
             // The last page is shortened to the rows that remain. For example 45 rows, size 20 and
