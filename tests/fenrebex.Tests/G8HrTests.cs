@@ -439,6 +439,8 @@ namespace fenrebex.Tests
             Assert.Contains("pickContract(&#39;" + code + "B&#39;)", html);
             Assert.Equal(15000000.0, Convert.ToDouble(Site.Sql("SELECT BasicSalary FROM tbl_hr_contract WHERE Code = @p0 AND Type_id = @p1 AND CreatedBy = 'admin'", code + "B", people[2].ToString())));
             Assert.Equal(new DateTime(2027, 11, 30), Convert.ToDateTime(Site.Sql("SELECT ExpiredDate FROM tbl_hr_contract WHERE Code = @p0", code + "A")));
+            Assert.Contains("{\"command\": \"Enroll\", \"contractNo\": \"" + code + "B\", \"return_status\": \"0\"}",
+                System.IO.File.ReadAllText(System.IO.Path.Combine(Site.Root, ".run", "gateway.log")));
         }
 
         [Fact]
@@ -465,10 +467,12 @@ namespace fenrebex.Tests
             Site.Browser browser = await ContractWithOffice();
             await browser.Post(Contract, ContractForm(people, code, "10000000"));
             await browser.Get(Contract);
-            string html = await browser.Post(Contract, Content + "hdnCode", code, Content + "btCommon", "Delete");
+            string html = await browser.Post(Contract, Content + "hdnCode", code, Content + "txtCode", code, Content + "btCommon", "Delete");
             Assert.Contains("alert(\"Deleted.\")", html);
             Assert.DoesNotContain("pickContract(&#39;" + code + "&#39;)", html);
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @p0", code)));
+            Assert.Contains("{\"command\": \"Delete\", \"contractNo\": \"" + code + "\", \"return_status\": \"0\"}",
+                System.IO.File.ReadAllText(System.IO.Path.Combine(Site.Root, ".run", "gateway.log")));
         }
     }
 }
