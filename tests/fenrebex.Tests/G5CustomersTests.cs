@@ -494,5 +494,70 @@ namespace fenrebex.Tests
                 Assert.Equal(picker[1], browser.Url);
             }
         }
+
+        const string InvoiceN1 = "/Pages/ManualInvoiceN1.aspx";
+
+        /// <summary>A debit note of the customer with an invoice line bearing the note, in the given state.</summary>
+        static string NewInvoicedDebit(int CustID, string note, string status = "N")
+        {
+            string debit = NewDebit(CustID, 300000, 30000), invNo = "INV" + Unique();
+            Site.Sql("INSERT INTO tbl_Invoice (Location, InvNo, InvDate, DebitNo, CustID, InvAmt, InvNote, InvStatus) VALUES ('1', @p0, '2026-12-01', @p1, @p2, 330000, @p3, @p4)",
+                invNo, debit, CustID.ToString(), note, status);
+            return debit;
+        }
+
+        /// <summary>Picks the customer from the popup's list (the row that shows its number).</summary>
+        static async Task PickCustomerN1(Site.Browser browser, int id)
+        {
+            string row = System.Text.RegularExpressions.Regex.Match(await browser.Get(InvoiceN1), "Select\\$(\\d+)&#39;\\)\">Select</a></td><td>" + id + "</td>").Groups[1].Value;
+            await browser.Post(InvoiceN1, "__EVENTTARGET", "gvListofCust", "__EVENTARGUMENT", "Select$" + row);
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1ListsThePickedCustomersInvoicesWithTheCancelledInRed()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            string live = NewInvoicedDebit(id, ""), cancelled = NewInvoicedDebit(id, "", "C"), other = NewInvoicedDebit(NewCustomer("KH " + Unique()), "");
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string html = await browser.Get(InvoiceN1);
+            Assert.Contains("value=\"" + name + "\" name=\"txtClients\"", html);
+            Assert.Contains("<td>" + live + "</td>", html);
+            Assert.Matches("<tr style=\"color:red;\">\\s*<td>.*?</td><td>INV\\w+</td><td>2026-12-01</td><td>" + id + "</td><td>[^<]*</td><td>" + cancelled + "</td>", html);
+            Assert.DoesNotContain(other, html);
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1PicksADebitNoteAndOpensItsReportFromTheInvoice()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string important = NewInvoicedDebit(id, "IMPORTANT"), plain = NewInvoicedDebit(id, "");
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string html = await browser.Get(InvoiceN1);
+            Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(html, "name=\"gvDebitNo\\$ctl0\\d\\$btImportantInv\"").Count);
+            string row = System.Text.RegularExpressions.Regex.Match(html, "gvDebitNo&#39;,&#39;Select\\$(\\d)&#39;\\)\">Select</a></td>((?!Select\\$).)*?<td>" + plain + "</td>",
+                System.Text.RegularExpressions.RegexOptions.Singleline).Groups[1].Value;
+            await browser.Post(InvoiceN1, "__EVENTTARGET", "gvDebitNo", "__EVENTARGUMENT", "Select$" + row);
+            Assert.Contains("value=\"" + plain + "\" name=\"txtDebitNo\"", await browser.Get(InvoiceN1));
+            html = await browser.Post(InvoiceN1, "__EVENTTARGET", "gvInvoice", "__EVENTARGUMENT", "Select$0");
+            Assert.Matches("window.open\\('/Pages/ReportViewer.aspx\\?report=DebitNote(&|\\\\u0026)ID=" + plain + "(&|\\\\u0026)Table=M", html);
+            Assert.DoesNotContain(important, html.Substring(html.IndexOf("id=\"gvInvoice\""), html.IndexOf("id=\"udppopup\"") - html.IndexOf("id=\"gvInvoice\"")));
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1SortsTheCustomerListOneWayThenTheOther()
+        {
+            NewCustomer("A KH " + Unique());
+            NewCustomer("Ư KH " + Unique());
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(InvoiceN1);
+            System.Func<string, string> first = html => System.Text.RegularExpressions.Regex.Match(html, "Select\\$0&#39;\\)\">Select</a></td><td>\\d+</td><td>([^<]*)</td>").Groups[1].Value;
+            string up = first(await browser.Post(InvoiceN1, "__EVENTTARGET", "gvListofCust", "__EVENTARGUMENT", "Sort$CustName"));
+            string down = first(await browser.Post(InvoiceN1, "__EVENTTARGET", "gvListofCust", "__EVENTARGUMENT", "Sort$CustName"));
+            Assert.NotEqual("", up);
+            Assert.NotEqual(up, down);
+        }
     }
 }

@@ -98,9 +98,15 @@ namespace fenrebex.Base
         {
         }
 
+        /// <summary>The page's own load step, before its Page_Load (ManualInvoiceN1 overrides it); BasePage has none.</summary>
+        protected virtual void PageLoadInfo()
+        {
+        }
+
         /// <summary>After the page has loaded its data the first time, its labels are registered and shown in the user's language.</summary>
         protected override void OnLoad(EventArgs e)
         {
+            PageLoadInfo();
             base.OnLoad(e);
             if (!IsPostBack)
             {

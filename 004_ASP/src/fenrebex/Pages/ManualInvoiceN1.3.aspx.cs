@@ -3,18 +3,12 @@ using System.Data;
 using System.Web.UI.WebControls;
 
 using fenrebex.Procedure;
-using fenrebex.ExceptionHandler;
-using fenrebex.SystemObject;
-using fenrebex.FormatData;
 using AjaxControlToolkit;
 using System.Web.UI.WebControls.WebParts;
-using fenrebex.FileProcess;
-using fenrebex.Resources;
-using fenrebex.General;
 
 namespace fenrebex.Pages
 {
-    public partial class ManualInvoiceN1 : SystemPage
+    public partial class ManualInvoiceN1 : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -5,7 +5,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
 using fenrebex.Data;
-using fenrebex.Filters;
 using fenrebex.Utils;
 using fenrebex.GlobalResource;
 using System.Configuration;
@@ -14,7 +13,7 @@ using System.Text;
 
 namespace fenrebex.Pages
 {
-    public partial class ManualInvoiceN1 : BasePage
+    public partial class ManualInvoiceN1 : fenrebex.Base.BasePage
     {
         private string _MenuCreate = "";
         private string _MenuEdit = "";

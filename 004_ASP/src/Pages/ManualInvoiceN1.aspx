@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="fenrebex.Pages.ManualInvoiceN1" %>
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="fenrebex.Pages.ManualInvoiceN1" ViewStateEncryptionMode="Always" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="asp" %>
 <%@ Register Src="~/UserControls/ucHeader.ascx" TagName="ucHeader" TagPrefix="uc2" %>
 
@@ -48,6 +48,7 @@
    </div>
 
         <form id="form1" runat="server" style="height:95%">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <div class="row px-2" style="height:95%">
         <table>
             <tr>
@@ -158,7 +159,7 @@
         <table id="tbControls" style="width:100%">
                         <tr>
                             <td>
-                                <asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" Width="100px" OnClick="btSearch_Click" CssClass="btn btn-primary btn-sm w-100" />
+                                <asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" Width="100px" CssClass="btn btn-primary btn-sm w-100" />
 
                             </td>
                         </tr>
@@ -168,7 +169,7 @@
                         <tr>
                             <td>
                                 <asp:Button ID="btExportDebit" runat="server" 
-                                    Text="Export Debit" Width="100px" onclick="btExportDebit_Click" CssClass="btn btn-primary btn-sm w-100"
+                                    Text="Export Debit" Width="100px" CssClass="btn btn-primary btn-sm w-100"
                                     Height="26px" />
                             </td>
                         </tr>
@@ -177,20 +178,20 @@
                         </tr>
                         <tr>
                             <td>
-                                <asp:Button ID="btSubmit" runat="server" Text="Submit" Width="100px" OnClick="btSubmit_Click" CssClass="btn btn-primary btn-sm w-100"/>
+                                <asp:Button ID="btSubmit" runat="server" Text="Submit" Width="100px" CssClass="btn btn-primary btn-sm w-100"/>
                             </td>
                         </tr>
                         <tr>
 
                             <td>
-                                <asp:Button ID="btRefresh" runat="server" Text="Refresh" Width="100px" OnClick="btRefresh_Click" Font-Bold="True" ForeColor="Blue" Font-Names="Arial" Font-Size="12px" CssClass="btn btn-primary btn-sm w-100" />
+                                <asp:Button ID="btRefresh" runat="server" Text="Refresh" Width="100px" Font-Bold="True" ForeColor="Blue" Font-Names="Arial" Font-Size="12px" CssClass="btn btn-primary btn-sm w-100" />
                             </td>
 
 
                         </tr>
                         <tr>
                             <td>
-                                <asp:Button ID="btCancel" runat="server" Text="Cancel" Width="100px" OnClick="btCancel_Click" CssClass="btn btn-primary btn-sm w-100" />
+                                <asp:Button ID="btCancel" runat="server" Text="Cancel" Width="100px" CssClass="btn btn-primary btn-sm w-100" />
                             </td>
                         </tr>
 
@@ -218,6 +219,53 @@
             </table>
   
   </div>
+        <asp:GridView ID="gvInvoice" runat="server" AutoGenerateColumns="False" AutoGenerateSelectButton="True" CssClass="table table-sm table-bordered w-100"
+            OnRowDataBound="gvInvoice_RowDataBound" OnSelectedIndexChanged="gvInvoice_SelectedIndexChanged" EmptyDataText="No invoice">
+            <Columns>
+                <asp:BoundField DataField="InvNo" HeaderText="Inv No" />
+                <asp:BoundField DataField="InvDate" HeaderText="Inv Date" />
+                <asp:BoundField DataField="CustID" HeaderText="CustID" />
+                <asp:BoundField DataField="CustName" HeaderText="Client" />
+                <asp:BoundField DataField="DebitNo" HeaderText="Debit No" />
+                <asp:BoundField DataField="InvAmt" HeaderText="Amount" DataFormatString="{0:N0}" />
+                <asp:BoundField DataField="InvNote" HeaderText="Note" />
+                <asp:BoundField DataField="StatusType" HeaderText="Status" />
+            </Columns>
+        </asp:GridView>
+        <asp:UpdatePanel ID="udppopup" runat="server" UpdateMode="Conditional">
+            <ContentTemplate>
+                <asp:Button ID="btSelectionTemp" runat="server" Text="" style="display:none" />
+                <asp:ModalPopupExtender ID="popup" runat="server" TargetControlID="btSelectionTemp" PopupControlID="pnPopup" />
+                <asp:Panel ID="pnPopup" runat="server" CssClass="card" style="display:none">
+                    <asp:Button ID="btClosePopup" runat="server" Text="x" CssClass="btn btn-danger btn-xs" OnClick="btClosePopup_Click" />
+                    <asp:Panel ID="pnSelectedTemp" runat="server">
+                        <div id="divResult" runat="server"><asp:Label ID="lblResultPopup" runat="server"></asp:Label></div>
+                    </asp:Panel>
+                    <asp:GridView ID="gvListofCust" runat="server" AutoGenerateColumns="False" AutoGenerateSelectButton="True" AllowSorting="True"
+                        CssClass="table table-sm table-bordered w-100" OnSorting="gvListofCust_Sorting" OnRowDataBound="OnRowDataBound"
+                        OnSelectedIndexChanged="OnSelectedIndexChanged" OnPageIndexChanging="OnPaging">
+                        <Columns>
+                            <asp:BoundField DataField="CustID" HeaderText="CustID" />
+                            <asp:BoundField DataField="CustName" HeaderText="Client" SortExpression="CustName" />
+                            <asp:BoundField DataField="Address" HeaderText="Address" />
+                            <asp:BoundField DataField="Taxcode" HeaderText="Tax code" />
+                            <asp:BoundField DataField="Currency" HeaderText="Currency" />
+                        </Columns>
+                    </asp:GridView>
+                    <asp:GridView ID="gvDebitNo" runat="server" AutoGenerateColumns="True" AutoGenerateSelectButton="True" AllowSorting="True"
+                        CssClass="table table-sm table-bordered w-100" OnSorting="gvInvoice_Sorting" OnRowDataBound="OnRowDataBoundInvoice"
+                        OnSelectedIndexChanged="OnSelectedIndexChangedInvoice" OnPageIndexChanging="OnPagingInvoice" OnRowUpdating="OnRowUpdatingInvoice">
+                        <Columns>
+                            <asp:TemplateField>
+                                <ItemTemplate>
+                                    <asp:ImageButton ID="btImportantInv" runat="server" AlternateText="Important bill" OnClick="btImportantInv_Click" />
+                                </ItemTemplate>
+                            </asp:TemplateField>
+                        </Columns>
+                    </asp:GridView>
+                </asp:Panel>
+            </ContentTemplate>
+        </asp:UpdatePanel>
         
         </form>
         
