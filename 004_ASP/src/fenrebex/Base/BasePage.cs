@@ -117,15 +117,34 @@ namespace fenrebex.Base
         {
         }
 
+        /// <summary>The page's own load step, before its Page_Load (ManualInvoiceN1 overrides it); BasePage has none.</summary>
+        protected virtual void PageLoadInfo()
+        {
+        }
+
         /// <summary>After the page has loaded its data the first time, its labels are registered and shown in the user's language.</summary>
         protected override void OnLoad(EventArgs e)
         {
+            PageLoadInfo();
             base.OnLoad(e);
             if (!IsPostBack)
             {
                 CreateLableRes();
                 InitLabel();
             }
+        }
+        #endregion
+
+        #region Invoice lines and buttons
+        /// <summary>A page recalculates the amounts of a line of its grid; BasePage has no lines.</summary>
+        public virtual string CalculatorAmt(int rowIndex, ref bool ikey)
+        {
+            return "";
+        }
+
+        /// <summary>A page sets its buttons for a record's status; BasePage has none.</summary>
+        public virtual void setDisBut(string status)
+        {
         }
         #endregion
 
@@ -142,6 +161,21 @@ namespace fenrebex.Base
             if (grid != null)
                 grid.PageIndex = e.NewPageIndex;
             BindGrid();
+        }
+
+        /// <summary>A list, text or check box of the page changed (the page overrides it and tells them apart by ID).</summary>
+        protected virtual void HandlerChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>A label of the page changed (the page overrides it).</summary>
+        protected virtual void LabelChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>Sets what the user's rights allow on the page (the page overrides it).</summary>
+        protected virtual void ConfigurePermissions()
+        {
         }
 
         /// <summary>After a drop-down list is bound, puts an empty first item ("all / none") in it.</summary>
