@@ -322,5 +322,26 @@ namespace fenrebex.Tests
                 "ctl00$ContentPlaceHolderHome$Modal_Attach$btnAttach", "Upload");
             Assert.Contains("/uploads/attach/" + file + "\"", html);
         }
+
+        [Fact]
+        public async Task PurchaseRequestWorksOutTheOrdersAmountInItsCurrencyWithDiscountAndRemainder()
+        {
+            int po = Unique();
+            Site.Sql("INSERT INTO tbl_PO1 (Code, Line, Cat1_Name, Qnty, Price) VALUES (@p0, 1, 'A', 10, 1000), (@p0, 2, 'B', 5, 200)", po);
+            const string Request = "/Pages/WH_PurchaseRequest.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("WH_PurchaseRequest.aspx\"", await browser.Get("/Default.aspx"));
+            await browser.Get(Request);
+            string html = await browser.Post(Request, "__EVENTTARGET", Content + "txtDiscount_RT", Content + "hPO_ID", po.ToString(), Content + "hCcy_Factor", "2",
+                Content + "txtDiscount_RT", "10", Content + "txtVAT_RT", "10", Content + "txtPaidAmt", "1000");
+            Assert.Matches("name=\"" + System.Text.RegularExpressions.Regex.Escape(Content + "txtAmt2") + "\"[^>]*value=\"22000.0000\"", html);
+            Assert.Contains("value=\"2,200\" name=\"" + Content + "txtDiscount\"", html);
+            Assert.Contains("value=\"19,800\" name=\"" + Content + "txtAmt_Total\"", html);
+            Assert.Contains("value=\"18,800\" name=\"" + Content + "txtRemainAmt\"", html);
+
+            html = await browser.Post(Request, "__EVENTTARGET", Content + "txtVAT_RT", Content + "hPO_ID", "", Content + "txtVAT_RT", "8");
+            Assert.Contains("value=\"19,800\" name=\"" + Content + "txtAmt_Total\"", html);
+            Assert.DoesNotContain("22000.0000", html);
+        }
     }
 }

@@ -510,3 +510,22 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2005')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2005', N'Y', N'Y')
 GO
+
+-- WH_PurchaseRequest: the amount of a purchase order's lines in the request's currency (the lines' quantity times
+-- price, times the currency factor).
+CREATE PROCEDURE dbo.usp_PO2_Cal @PO_ID nvarchar(50), @Ccy_Factor nvarchar(50), @Type nvarchar(10), @Flag nvarchar(10)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    IF @Type = 'AMT'
+        SELECT ISNULL(SUM(ISNULL(Qnty, 0) * ISNULL(Price, 0)), 0) * CAST(@Ccy_Factor AS decimal(18,4)) AS Amt
+        FROM tbl_PO1 WHERE CAST(Code AS nvarchar(50)) = @PO_ID;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2006', N'Đề nghị mua hàng', N'Purchase request', N'20', N'~/Pages/WH_PurchaseRequest.aspx', N'WH_PurchaseRequest', 6)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2006')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2006', N'Y', N'Y')
+GO

@@ -1,4 +1,4 @@
-using fenrebex.Constant;
+using static fenrebex.Constant;
 using System;
 using System.Data;
 using System.Web;
