@@ -343,5 +343,14 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"19,800\" name=\"" + Content + "txtAmt_Total\"", html);
             Assert.DoesNotContain("22000.0000", html);
         }
+
+        [Fact]
+        public async Task ShopOrderOpensFromTheMenu()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("WH_PurchaseOrder_Shop.aspx\"", await browser.Get("/Default.aspx"));
+            string html = await browser.Get("/Pages/WH_PurchaseOrder_Shop.aspx");
+            Assert.Contains("Đặt hàng - Cửa hàng (shop purchase order)", html);
+        }
     }
 }

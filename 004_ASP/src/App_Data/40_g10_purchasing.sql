@@ -529,3 +529,11 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2006')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2006', N'Y', N'Y')
 GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2007', N'Đặt hàng - Cửa hàng', N'Shop purchase order', N'20', N'~/Pages/WH_PurchaseOrder_Shop.aspx', N'WH_PurchaseOrder_Shop', 7)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2007')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2007', N'Y', N'Y')
+GO

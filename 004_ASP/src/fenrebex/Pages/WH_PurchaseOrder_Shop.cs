@@ -7,7 +7,6 @@ namespace fenrebex.Pages
     using DataAccess;
     using ExportLib;
     using System.Globalization;
-    using fenrebex.UC;
     using System.Web.Services;
     using System.Web;
     using System.Web.UI.DataVisualization;
