@@ -57,15 +57,6 @@ CREATE TABLE dbo.tbl_SampleRequestDetail (
     CreatedTime datetime NULL
 )
 GO
--- The lists the lines' AnalysisRequired, OnOff and Unit pick from.
-INSERT INTO tbl_SampleCommon (ID, [Group], Name, OrderNo, CreatedBy, CreatedOn) VALUES
-    (N'Y', N'AnalysisRequired', N'Có', 1, N'admin', GETDATE()),
-    (N'N', N'AnalysisRequired', N'Không', 2, N'admin', GETDATE()),
-    (N'ON', N'OnOff', N'On', 1, N'admin', GETDATE()),
-    (N'OFF', N'OnOff', N'Off', 2, N'admin', GETDATE()),
-    (N'H', N'Unit', N'Giờ', 1, N'admin', GETDATE()),
-    (N'M', N'Unit', N'Phút', 2, N'admin', GETDATE())
-GO
 -- Saves a request: updates the one with the code, or adds the office's next one of the year
 -- (ENV<yy>-0001, ...); gives back its code, receiving no. and year.
 CREATE PROCEDURE dbo.SampleRequest_Env_Save @Code nvarchar(20), @OfficeID nvarchar(50), @CustID nvarchar(50), @CustName nvarchar(300),

@@ -644,3 +644,12 @@ BEGIN
     WHERE Location = @Location AND FullReceivingNo = @FullReceivingNo;
 END
 GO
+-- SampleRequest_Env: the lists its lines' AnalysisRequired, OnOff and Unit pick from.
+INSERT INTO tbl_SampleCommon (ID, [Group], Name, OrderNo, CreatedBy, CreatedOn) VALUES
+    (N'Y', N'AnalysisRequired', N'Có', 1, N'admin', GETDATE()),
+    (N'N', N'AnalysisRequired', N'Không', 2, N'admin', GETDATE()),
+    (N'ON', N'OnOff', N'On', 1, N'admin', GETDATE()),
+    (N'OFF', N'OnOff', N'Off', 2, N'admin', GETDATE()),
+    (N'H', N'Unit', N'Giờ', 1, N'admin', GETDATE()),
+    (N'M', N'Unit', N'Phút', 2, N'admin', GETDATE())
+GO
