@@ -559,5 +559,89 @@ namespace fenrebex.Tests
             Assert.NotEqual("", up);
             Assert.NotEqual(up, down);
         }
+
+        const string Debit = "/Pages/DebitNote.aspx";
+
+        /// <summary>Saves the charge lines (one of each type) of the customer's sales orders through the page.</summary>
+        static async Task<Site.Browser> SaveCharges(int id, string orders, decimal customer, decimal other)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Debit);
+            await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", orders, Content + "txtRemark", "Tháng 12",
+                Content + "hdnCust", "[{\"DebitType\":0,\"DebitCat\":\"SV\",\"ReasonDesc\":\"Phí kiểm nghiệm\",\"Amount\":" + customer + "}]",
+                Content + "hdnOther", "[{\"DebitType\":1,\"DebitCat\":\"OT\",\"ReasonDesc\":\"Phí vận chuyển\",\"Amount\":" + other + "}]", Content + "btSave", "Lưu");
+            return browser;
+        }
+
+        [Fact]
+        public async Task DebitNoteSavesTheChargesOfTheSalesOrdersInPlaceOfThoseSavedBefore()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string order = "SO" + Unique();
+            await SaveCharges(id, order + ",SO-B", 1000000, 200000);
+            await SaveCharges(id, order + ",SO-B", 1100000, 250000);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM OTHERS WHERE CustID = @p0 AND SONo = @p1", id.ToString(), order)));
+            Assert.Equal(1350000m, Convert.ToDecimal(Site.Sql("SELECT SUM(Amount) FROM OTHERS WHERE CustID = @p0", id.ToString())));
+        }
+
+        [Fact]
+        public async Task DebitNoteSearchShowsTheChargesOfTheSalesOrdersOrSaysThereAreNone()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            string order = "SO" + Unique();
+            Site.Browser browser = await SaveCharges(id, order, 1000000, 200000);
+            await browser.Get(Debit);
+            string html = await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("value=\"1,000,000\"", html);
+            Assert.Contains("value=\"200,000\"", html);
+            Assert.Contains("value=\"" + name + "\" name=\"ctl00$ContentPlaceHolderHome$txtClients\" disabled=\"disabled\"", html);
+            await browser.Get(Debit);
+            Assert.Contains("Không tạo công nợ có Customer ID là " + id + " và Sales Order là: " + order + "X",
+                await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order + "X", Content + "btSearch", "Tìm kiếm"));
+        }
+
+        [Fact]
+        public async Task DebitNoteGeneratesTheDebitNoteOfTheChargesWithVATAndTheAmountInWords()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string order = "SO" + Unique();
+            Site.Browser browser = await SaveCharges(id, order, 1200000, 300000);
+            await browser.Get(Debit);
+            await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ");
+            string debit = Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString()));
+            Assert.StartsWith("DN", debit);
+            Assert.Equal(1650000m, Convert.ToDecimal(Site.Sql("SELECT AmountAfterTax FROM Debit WHERE DebitNo = @p0", debit)));
+            Assert.Equal("Một triệu sáu trăm năm mươi nghìn đồng", Site.Sql("SELECT AmountInWords FROM Debit WHERE DebitNo = @p0", debit));
+            int other = NewCustomer("KH " + Unique());
+            await browser.Get(Debit);
+            Assert.Contains("Không tạo công nợ có Customer ID", await browser.Post(Debit, Content + "hdnCustSelect", other.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ"));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Debit WHERE CustID = @p0", other.ToString())));
+        }
+
+        [Fact]
+        public async Task DebitNoteOKKeepsTheHistoryOfTheDebitNoteOnlyForItsDeleteAndEditAnswers()
+        {
+            string debit = "DN" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string answer in new[] { "", "3", "5", "2" })
+            {
+                await browser.Get(Debit);
+                await browser.Post(Debit, Content + "hdnDebitNo", debit, Content + "hdnMessageResult", answer, Content + "uiOKButton", "OK");
+            }
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM History WHERE TableName = 'Debit' AND ColValue = @p0 AND UserName = 'admin'", debit)));
+            Assert.NotNull(Site.Sql("SELECT ID FROM History WHERE ColValue = @p0 AND Note = N'Công nợ được Sửa show luôn'", debit));
+        }
+
+        [Fact]
+        public async Task DebitNotePreviewIsNotReadyAndTheCustomerCanBeCleared()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Debit);
+            Assert.Contains("Tính năng đang hoàn thiện", await browser.Post(Debit, Content + "btPreview", "Xem trước"));
+            string html = await browser.Post(Debit, Content + "txtClients", "KH", Content + "hdnCustSelect", "7", Content + "btDelCust", "x");
+            Assert.Matches("name=\"ctl00\\$ContentPlaceHolderHome\\$hdnCustSelect\" (value=\"\" )?/>", html);
+            Assert.Matches("name=\"ctl00\\$ContentPlaceHolderHome\\$txtClients\" id=", html);
+        }
     }
 }

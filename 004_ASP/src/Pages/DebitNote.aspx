@@ -1,0 +1,102 @@
+<%@ Page Title="Công nợ" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="DebitNote.aspx.cs" Inherits="fenrebex.Pages.DebitNote" EnableEventValidation="false" %>
+
+<asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
+    <div class="card p-0" id="card_main">
+        <div class="card-header card-header-height pt-1 pb-1">
+            <div class="row">
+                <div class="col-md-3"><h6 class="pageheader-title">Công nợ</h6></div>
+                <div class="col-md-9 text-right">
+                    <asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" CssClass="btn btn-sm btn-primary" OnClick="btSearch_Click" />
+                    <asp:Button ID="btGenerate" runat="server" Text="Tạo công nợ" CssClass="btn btn-sm btn-primary" OnClick="btGenerate_Click" />
+                    <asp:Button ID="btSave" runat="server" Text="Lưu" CssClass="btn btn-sm btn-primary" OnClick="btSave_Click" />
+                    <asp:Button ID="btSaveAuto" runat="server" Text="Lưu tự động" CssClass="btn btn-sm btn-primary" OnClick="btSaveAuto_Click" />
+                    <asp:Button ID="btPreview" runat="server" Text="Xem trước" CssClass="btn btn-sm btn-primary" OnClick="btPreview_Click" />
+                    <asp:Button ID="btRecheck" runat="server" Text="Kiểm tra" CssClass="btn btn-sm btn-primary" OnClick="btRecheck_Click" />
+                    <asp:Button ID="btRecheck1" runat="server" Text="Kiểm tra lại" CssClass="btn btn-sm btn-primary" OnClick="btRecheck_Click1" />
+                </div>
+            </div>
+        </div>
+        <div class="card-body m-0 pt-1 pb-0" id="table_card_main" runat="server">
+            <div class="row mt-1">
+                <div class="col-md-1">Văn phòng</div>
+                <div class="col-md-3"><asp:DropDownList ID="ddlLocation" runat="server" CssClass="form-control form-control-sm" /><asp:HiddenField ID="hdnLocation" runat="server" /></div>
+                <div class="col-md-1">Số công nợ</div>
+                <div class="col-md-3">
+                    <asp:TextBox ID="txtDebitNo" runat="server" CssClass="form-control form-control-sm" AutoPostBack="true" OnTextChanged="uiCheckDebitNo" />
+                    <asp:HiddenField ID="hdnDebitNo" runat="server" />
+                    <asp:Button ID="btDelDebit" runat="server" Text="x" CssClass="btn btn-xs btn-danger" OnClick="btDelDebit_Click" />
+                </div>
+                <div class="col-md-1">Ngày chứng từ</div>
+                <div class="col-md-3"><asp:TextBox ID="txtDocDt" runat="server" CssClass="form-control form-control-sm" /></div>
+            </div>
+            <div class="row mt-1">
+                <div class="col-md-1">Khách hàng</div>
+                <div class="col-md-3">
+                    <asp:TextBox ID="txtClients" runat="server" CssClass="form-control form-control-sm" />
+                    <asp:HiddenField ID="hdnCustSelect" runat="server" />
+                    <asp:HiddenField ID="hdnCustID" runat="server" />
+                    <asp:Button ID="btGet" runat="server" Text="..." CssClass="btn btn-xs btn-primary" OnClick="btGet_Click" />
+                    <asp:Button ID="btDelCust" runat="server" Text="x" CssClass="btn btn-xs btn-danger" OnClick="btDelCust_Click" />
+                </div>
+                <div class="col-md-1">Sales Order</div>
+                <div class="col-md-3"><asp:Label ID="txtSONo_build" runat="server" /><asp:HiddenField ID="hdnSONo_build" runat="server" /></div>
+                <div class="col-md-1">Số tham chiếu</div>
+                <div class="col-md-1"><asp:TextBox ID="txtRefNo" runat="server" CssClass="form-control form-control-sm" /></div>
+                <div class="col-md-2"><asp:TextBox ID="txtRefIssueDate" runat="server" CssClass="form-control form-control-sm" /></div>
+            </div>
+            <div class="row mt-1">
+                <div class="col-md-1">Tiền tệ</div>
+                <div class="col-md-1">
+                    <asp:DropDownList ID="ddlCurrency" runat="server" CssClass="form-control form-control-sm">
+                        <asp:ListItem Value="VND">VND</asp:ListItem>
+                        <asp:ListItem Value="USD">USD</asp:ListItem>
+                    </asp:DropDownList>
+                </div>
+                <div class="col-md-1">Loại</div>
+                <div class="col-md-2">
+                    <asp:DropDownList ID="ddlDebitCat" runat="server" CssClass="form-control form-control-sm">
+                        <asp:ListItem Value="SV">Phí dịch vụ</asp:ListItem>
+                        <asp:ListItem Value="OT">Phí khác</asp:ListItem>
+                    </asp:DropDownList>
+                </div>
+                <div class="col-md-1">Ghi chú</div>
+                <div class="col-md-6"><asp:TextBox ID="txtRemark" runat="server" CssClass="form-control form-control-sm" /></div>
+            </div>
+            <div class="row mt-1">
+                <div class="col-md-2">Phí khách hàng</div>
+                <div class="col-md-2">
+                    <asp:TextBox ID="txtCustAmt" runat="server" CssClass="form-control form-control-sm text-right" AutoPostBack="true" OnTextChanged="CalTotal" />
+                    <asp:HiddenField ID="hdnCust" runat="server" />
+                    <asp:HiddenField ID="hdnClient" runat="server" />
+                </div>
+                <div class="col-md-2">Phí khác</div>
+                <div class="col-md-2">
+                    <asp:TextBox ID="txtOtherAmt" runat="server" CssClass="form-control form-control-sm text-right" />
+                    <asp:HiddenField ID="hdnOthers" runat="server" />
+                    <asp:HiddenField ID="hdnOther" runat="server" />
+                </div>
+                <div class="col-md-4">
+                    <asp:Button ID="btGetOther" runat="server" Text="+" CssClass="btn btn-xs btn-primary" OnClick="btGetOther_Click" />
+                    <asp:Button ID="btDelOther" runat="server" Text="x" CssClass="btn btn-xs btn-danger" OnClick="btDelOther_Click" />
+                    <asp:CheckBox ID="ckCalTotal" runat="server" Text="Tính tổng" AutoPostBack="true" OnCheckedChanged="ckbCalTotal" />
+                    <asp:Button ID="btTotal" runat="server" Text="Tổng" CssClass="btn btn-xs btn-primary" OnClick="btTotal_Click" />
+                </div>
+            </div>
+            <div class="row mt-1">
+                <div class="col-md-1">Thành tiền</div>
+                <div class="col-md-2"><asp:TextBox ID="txtAmount" runat="server" CssClass="form-control form-control-sm text-right" /></div>
+                <div class="col-md-1">Trước thuế</div>
+                <div class="col-md-2"><asp:TextBox ID="txtNetTotal" runat="server" CssClass="form-control form-control-sm text-right" /></div>
+                <div class="col-md-2" id="divTax" runat="server">Thuế <asp:TextBox ID="txtTax" runat="server" CssClass="form-control form-control-sm text-right" /></div>
+                <div class="col-md-2" id="divTotal" runat="server">Tổng <asp:TextBox ID="txtTotal" runat="server" CssClass="form-control form-control-sm text-right" /></div>
+                <div class="col-md-2">Chứng từ <asp:TextBox ID="txtDocAmt" runat="server" CssClass="form-control form-control-sm text-right" /></div>
+            </div>
+            <div class="row mt-1">
+                <div class="col-md-1">Bằng chữ</div>
+                <div class="col-md-11"><asp:TextBox ID="txtAmountWords" runat="server" CssClass="form-control form-control-sm" /></div>
+            </div>
+            <asp:HiddenField ID="hdnMessageResult" runat="server" />
+            <asp:Button ID="uiOKButton" runat="server" Text="OK" CssClass="btn btn-sm btn-primary" OnClick="uiOKButton_Click" />
+        </div>
+    </div>
+</asp:Content>
