@@ -494,5 +494,154 @@ namespace fenrebex.Tests
                 Assert.Equal(picker[1], browser.Url);
             }
         }
+
+        const string InvoiceN1 = "/Pages/ManualInvoiceN1.aspx";
+
+        /// <summary>A debit note of the customer with an invoice line bearing the note, in the given state.</summary>
+        static string NewInvoicedDebit(int CustID, string note, string status = "N")
+        {
+            string debit = NewDebit(CustID, 300000, 30000), invNo = "INV" + Unique();
+            Site.Sql("INSERT INTO tbl_Invoice (Location, InvNo, InvDate, DebitNo, CustID, InvAmt, InvNote, InvStatus) VALUES ('1', @p0, '2026-12-01', @p1, @p2, 330000, @p3, @p4)",
+                invNo, debit, CustID.ToString(), note, status);
+            return debit;
+        }
+
+        /// <summary>Picks the customer from the popup's list (the row that shows its number).</summary>
+        static async Task PickCustomerN1(Site.Browser browser, int id)
+        {
+            string row = System.Text.RegularExpressions.Regex.Match(await browser.Get(InvoiceN1), "Select\\$(\\d+)&#39;\\)\">Select</a></td><td>" + id + "</td>").Groups[1].Value;
+            await browser.Post(InvoiceN1, "__EVENTTARGET", "gvListofCust", "__EVENTARGUMENT", "Select$" + row);
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1ListsThePickedCustomersInvoicesWithTheCancelledInRed()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            string live = NewInvoicedDebit(id, ""), cancelled = NewInvoicedDebit(id, "", "C"), other = NewInvoicedDebit(NewCustomer("KH " + Unique()), "");
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string html = await browser.Get(InvoiceN1);
+            Assert.Contains("value=\"" + name + "\" name=\"txtClients\"", html);
+            Assert.Contains("<td>" + live + "</td>", html);
+            Assert.Matches("<tr style=\"color:red;\">\\s*<td>.*?</td><td>INV\\w+</td><td>2026-12-01</td><td>" + id + "</td><td>[^<]*</td><td>" + cancelled + "</td>", html);
+            Assert.DoesNotContain(other, html);
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1PicksADebitNoteAndOpensItsReportFromTheInvoice()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string important = NewInvoicedDebit(id, "IMPORTANT"), plain = NewInvoicedDebit(id, "");
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string html = await browser.Get(InvoiceN1);
+            Assert.Equal(1, System.Text.RegularExpressions.Regex.Matches(html, "name=\"gvDebitNo\\$ctl0\\d\\$btImportantInv\"").Count);
+            string row = System.Text.RegularExpressions.Regex.Match(html, "gvDebitNo&#39;,&#39;Select\\$(\\d)&#39;\\)\">Select</a></td>((?!Select\\$).)*?<td>" + plain + "</td>",
+                System.Text.RegularExpressions.RegexOptions.Singleline).Groups[1].Value;
+            await browser.Post(InvoiceN1, "__EVENTTARGET", "gvDebitNo", "__EVENTARGUMENT", "Select$" + row);
+            Assert.Contains("value=\"" + plain + "\" name=\"txtDebitNo\"", await browser.Get(InvoiceN1));
+            html = await browser.Post(InvoiceN1, "__EVENTTARGET", "gvInvoice", "__EVENTARGUMENT", "Select$0");
+            Assert.Matches("window.open\\('/Pages/ReportViewer.aspx\\?report=DebitNote(&|\\\\u0026)ID=" + plain + "(&|\\\\u0026)Table=M", html);
+            Assert.DoesNotContain(important, html.Substring(html.IndexOf("id=\"gvInvoice\""), html.IndexOf("id=\"udppopup\"") - html.IndexOf("id=\"gvInvoice\"")));
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1SortsTheCustomerListOneWayThenTheOther()
+        {
+            NewCustomer("A KH " + Unique());
+            NewCustomer("Ư KH " + Unique());
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(InvoiceN1);
+            System.Func<string, string> first = html => System.Text.RegularExpressions.Regex.Match(html, "Select\\$0&#39;\\)\">Select</a></td><td>\\d+</td><td>([^<]*)</td>").Groups[1].Value;
+            string up = first(await browser.Post(InvoiceN1, "__EVENTTARGET", "gvListofCust", "__EVENTARGUMENT", "Sort$CustName"));
+            string down = first(await browser.Post(InvoiceN1, "__EVENTTARGET", "gvListofCust", "__EVENTARGUMENT", "Sort$CustName"));
+            Assert.NotEqual("", up);
+            Assert.NotEqual(up, down);
+        }
+
+        const string Debit = "/Pages/DebitNote.aspx";
+
+        /// <summary>Saves the charge lines (one of each type) of the customer's sales orders through the page.</summary>
+        static async Task<Site.Browser> SaveCharges(int id, string orders, decimal customer, decimal other)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Debit);
+            await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", orders, Content + "txtRemark", "Tháng 12",
+                Content + "hdnCust", "[{\"DebitType\":0,\"DebitCat\":\"SV\",\"ReasonDesc\":\"Phí kiểm nghiệm\",\"Amount\":" + customer + "}]",
+                Content + "hdnOther", "[{\"DebitType\":1,\"DebitCat\":\"OT\",\"ReasonDesc\":\"Phí vận chuyển\",\"Amount\":" + other + "}]", Content + "btSave", "Lưu");
+            return browser;
+        }
+
+        [Fact]
+        public async Task DebitNoteSavesTheChargesOfTheSalesOrdersInPlaceOfThoseSavedBefore()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string order = "SO" + Unique();
+            await SaveCharges(id, order + ",SO-B", 1000000, 200000);
+            await SaveCharges(id, order + ",SO-B", 1100000, 250000);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM OTHERS WHERE CustID = @p0 AND SONo = @p1", id.ToString(), order)));
+            Assert.Equal(1350000m, Convert.ToDecimal(Site.Sql("SELECT SUM(Amount) FROM OTHERS WHERE CustID = @p0", id.ToString())));
+        }
+
+        [Fact]
+        public async Task DebitNoteSearchShowsTheChargesOfTheSalesOrdersOrSaysThereAreNone()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            string order = "SO" + Unique();
+            Site.Browser browser = await SaveCharges(id, order, 1000000, 200000);
+            await browser.Get(Debit);
+            string html = await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("value=\"1,000,000\"", html);
+            Assert.Contains("value=\"200,000\"", html);
+            Assert.Contains("value=\"" + name + "\" name=\"ctl00$ContentPlaceHolderHome$txtClients\" disabled=\"disabled\"", html);
+            await browser.Get(Debit);
+            Assert.Contains("Không tạo công nợ có Customer ID là " + id + " và Sales Order là: " + order + "X",
+                await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order + "X", Content + "btSearch", "Tìm kiếm"));
+        }
+
+        [Fact]
+        public async Task DebitNoteGeneratesTheDebitNoteOfTheChargesWithVATAndTheAmountInWords()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string order = "SO" + Unique();
+            Site.Browser browser = await SaveCharges(id, order, 1200000, 300000);
+            await browser.Get(Debit);
+            await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ");
+            string debit = Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString()));
+            Assert.StartsWith("DN", debit);
+            Assert.Equal(1650000m, Convert.ToDecimal(Site.Sql("SELECT AmountAfterTax FROM Debit WHERE DebitNo = @p0", debit)));
+            Assert.Equal("Một triệu sáu trăm năm mươi nghìn đồng", Site.Sql("SELECT AmountInWords FROM Debit WHERE DebitNo = @p0", debit));
+            int other = NewCustomer("KH " + Unique());
+            await browser.Get(Debit);
+            Assert.Contains("Không tạo công nợ có Customer ID", await browser.Post(Debit, Content + "hdnCustSelect", other.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ"));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Debit WHERE CustID = @p0", other.ToString())));
+        }
+
+        [Fact]
+        public async Task DebitNoteOKKeepsTheHistoryOfTheDebitNoteOnlyForItsDeleteAndEditAnswers()
+        {
+            string debit = "DN" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string answer in new[] { "", "3", "5", "2" })
+            {
+                await browser.Get(Debit);
+                await browser.Post(Debit, Content + "hdnDebitNo", debit, Content + "hdnMessageResult", answer, Content + "uiOKButton", "OK");
+            }
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM History WHERE TableName = 'Debit' AND ColValue = @p0 AND UserName = 'admin'", debit)));
+            Assert.NotNull(Site.Sql("SELECT ID FROM History WHERE ColValue = @p0 AND Note = N'Công nợ được Sửa show luôn'", debit));
+        }
+
+        [Fact]
+        public async Task DebitNotePreviewIsNotReadyAndTheCustomerCanBeCleared()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Debit);
+            Assert.Contains("Tính năng đang hoàn thiện", await browser.Post(Debit, Content + "btPreview", "Xem trước"));
+            string html = await browser.Post(Debit, Content + "txtClients", "KH", Content + "hdnCustSelect", "7", Content + "btDelCust", "x");
+            Assert.Matches("name=\"ctl00\\$ContentPlaceHolderHome\\$hdnCustSelect\" (value=\"\" )?/>", html);
+            Assert.Matches("name=\"ctl00\\$ContentPlaceHolderHome\\$txtClients\" id=", html);
+        }
     }
 }
