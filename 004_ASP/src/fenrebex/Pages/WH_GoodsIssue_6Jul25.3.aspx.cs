@@ -2,9 +2,6 @@ using AjaxControlToolkit;
 using CKEditor.NET;
 using ExportLib;
 using fenrebex.Classes;
-using fenrebex.Styles;
-using iMFIControls;
-using Microsoft.ReportingServices.Diagnostics.Internal;
 using System;
 using System.Globalization;
 using System.Security.Cryptography;
@@ -18,7 +15,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_GoodsIssue_6Jul25 : System.Web.UI.Page
+    public partial class WH_GoodsIssue_6Jul25 : fenrebex.Base.BasePage
     {
         /// <summary>
         /// Setting TemplateControl ties the literal to this page, the same as every other control

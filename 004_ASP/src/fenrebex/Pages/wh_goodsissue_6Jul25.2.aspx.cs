@@ -4,7 +4,6 @@ using fenrebex.Base;
 using Microsoft.Reporting.WebForms;
 using OfficeOpenXml;
 using System;
-using System.Activities.Expressions;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -16,7 +15,7 @@ using WebMain = DataAccess.WebMain;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_GoodsIssue_6Jul25 : System.Web.UI.Page
+    public partial class WH_GoodsIssue_6Jul25 : fenrebex.Base.BasePage
     {
         private string pGrpID = String.Empty;
         private string pJournID = String.Empty;

@@ -44,20 +44,20 @@ namespace fenrebex.Pages
         {
             btClosePO = Action_Button("btClosePO", "btn btn-danger", "Close ", "min-width: 90%", btClosePO_Click);
             btClosePO.OnClientClick = "return valid_crud('INV');";
-            btSendHR = Action_Button("btSendHR", "btn btn-warning", "Sent ADM", "min-width: 90%", btSendHR_Click);
-            btSendMG = Action_Button("btSendMG", "btn btn-sm btn-primary", "Send MG", null, btSendMG_Click);
-            btAddList = Action_Button("btAddList", "btn btn-primary d-none", null, null, btAddList_Click);
+            btSendHR = Action_Button("btSendHR", "btn btn-warning", "Sent ADM", "min-width: 90%", null);
+            btSendMG = Action_Button("btSendMG", "btn btn-sm btn-primary", "Send MG", null, null);
+            btAddList = Action_Button("btAddList", "btn btn-primary d-none", null, null, null);
             btCal = Action_Button("btCal", "btn btn-primary d-none", null, null, btCal_Click);
-            btDropChange = Action_Button("btDropChange", "btn btn-primary d-none", null, null, btDropChange_Click);
-            btSend_Appr = Action_Button("btSend_Appr", "btn btn-sm btn-primary", "Send Appv", null, btSend_Appr_Click);
-            btCommon = Action_Button("btCommon", "btn btn-primary d-none", null, null, btCommon_Click);
-            btLoadCatName = Action_Button("btLoadCatName", "btn btn-primary d-none", null, null, btLoadCatName_Click);
-            btLoadExcel = Action_Button("btLoadExcel", "btn btn-primary d-none", null, null, btLoadExcel_Click);
-            btExportExcel = Action_Button("btExportExcel", "btn btn-primary d-none", null, null, btExportExcel_Click);
-            btKIAN = Action_Button("btKIAN", "btn btn-sm btn-primary", "KIAN Form", "min-width: 90%", btKIAN_Click);
-            btlExport = Action_Button("btlExport", "btn btn-sm btn-primary", "Order Form", "min-width: 90%", btlExport_Click);
-            btDel_Cat = Action_Button("btDel_Cat", "btn btn-warning", "Delelete", null, btDel_Cat_Click);
-            btLoadLotNo = Action_Button("btLoadLotNo", "btn btn-primary d-none", null, null, btLoadLotNo_Click);
+            btDropChange = Action_Button("btDropChange", "btn btn-primary d-none", null, null, null);
+            btSend_Appr = Action_Button("btSend_Appr", "btn btn-sm btn-primary", "Send Appv", null, null);
+            btCommon = Action_Button("btCommon", "btn btn-primary d-none", null, null, null);
+            btLoadCatName = Action_Button("btLoadCatName", "btn btn-primary d-none", null, null, null);
+            btLoadExcel = Action_Button("btLoadExcel", "btn btn-primary d-none", null, null, null);
+            btExportExcel = Action_Button("btExportExcel", "btn btn-primary d-none", null, null, null);
+            btKIAN = Action_Button("btKIAN", "btn btn-sm btn-primary", "KIAN Form", "min-width: 90%", null);
+            btlExport = Action_Button("btlExport", "btn btn-sm btn-primary", "Order Form", "min-width: 90%", null);
+            btDel_Cat = Action_Button("btDel_Cat", "btn btn-warning", "Delelete", null, null);
+            btLoadLotNo = Action_Button("btLoadLotNo", "btn btn-primary d-none", null, null, null);
 
             foreach (Button bt in new Button[] { btClosePO, btSendHR, btSendMG, btAddList, btCal, btDropChange, btSend_Appr,
                                                  btCommon, btLoadCatName, btLoadExcel, btExportExcel, btKIAN, btlExport, btDel_Cat, btLoadLotNo })

@@ -1,0 +1,218 @@
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using AjaxControlToolkit;
+
+namespace fenrebex.Pages
+{
+    /// <summary>The panel the page opens as its dialog (a title, a frame); Show makes it visible.</summary>
+    public class WH_ModalPanel : Panel
+    {
+        public void Show()
+        {
+            Visible = true;
+        }
+    }
+
+    /// <summary>
+    /// The controls and members the goods issue's code-behind (wh_goodsissue_6Jul25.2.aspx.cs) reads that the
+    /// first commit lacks, written from their callers; the controls are those of ~/Pages/WH_GoodsIssue_6Jul25.aspx.
+    /// </summary>
+    public partial class WH_GoodsIssue_6Jul25
+    {
+        protected Label lbCom_ID, lbDoc_ID, lbOper_ID, lbOutStandNumLogis, lblCat, lblCiti, lblConfirmInfo, lblConfirmType, lblErr,
+            lblGrp_ID, lblIconType, lblLOD, lblLineId, lblProductCat, lblProductCatCode, lblProductCatDesc, lblProductCatName,
+            lblProductGenCatName, lblReferID, lblStat, lblTitle, lblUserGrp, lblView, Grp_Code;
+        protected TextBox tbAdvSkipMYN, tbCanc, tbCode, tbCompID, tbDBConn, tbJrnlMemo, tbKey, tbLineID, tbOper_Id, tbOrderBy,
+            tbProdBrand, tbProdModel, tbProdNo, tbProdPrice, tbRetPrice, tbSearchGL_Account, tbUserID, tbValidFrm, tbValidTo,
+            txtDBConn, txtJournDate, txtStartEmpty, Goods_ReqLine_KeyID, tbSearch, tbSearchProduct, storeid;
+        protected CheckBox cbx_FA_PO, chkAdvSkipYN, chkAdvance_Skip, lblViewDocNumBuyer, lblViewDocNumLogis;
+        protected RadioButton rdCategory, rdDetail, rdGeneral;
+        protected DropDownList ddCat, ddPriceLevel, ddVersion, ddlAtaKind, ddlLocation, dlSelection, paystatus;
+        protected HiddenField hfAppStatus, hfDB, hfDocEntry;
+        protected GridView gdV, grdvA, grdvAppr, grdvAtt, grdvBuy, grdvGL, grdvLog, grdvRLog, grdvRej, grdvS_UnApp, gvLine, gvLogBuy,
+            gvLogdetail, gvPI, gvPRBuy, gvPost_All, gvRecLog, gvWaitLog, GridView2;
+        protected SqlDataSource SqlDataSource1;
+        protected Panel DesktopSearch, DispRecommend, GetResult, P_A, PanelSerial, PnlCatCat, PnlGenCat, PnlGenCatCat, PnlPrint_Logis,
+            PnlRemarks, Save_Failed, Save_Remark, Save_Success, doGEnCat, fw_Prog, pnlMessage, pnlReport, pnlReportContent,
+            pnlValidate, pnlValidate1;
+        protected Image picSrch;
+        protected Button BtnPO, BtnRecalPrice, btAdd, btContinue, btContinueDel, btLoadData, btPoNo, btPrint, btPrint_Document, btProd,
+            btReorder, btResetCat, btnCloseModal, btnSaveModal, btnUpdateAcctCode;
+        protected UpdatePanel PnlForm, VendorPrice;
+        protected HtmlGenericControl GridTab, SelectTab, ifrmPage;
+        protected WH_ModalPanel modal_Info;
+        protected ModalPopupExtender ModalPopupMulti_AttchDoc;
+
+        private bool pageLoadIn;
+        private string ws_Logis = "";
+        private string ItmCheck = "";
+        private string Det_Type = "";
+        // The item price table of the G/L search and the document table of the approvals, in the site's database.
+        private string GblDBName = ConfigurationManager.AppSettings["GoodsIssue_DB"] ?? "labdb";
+        private string GblPrice = "ITM1";
+        private string GblCurr = "Currency";
+        private string pTblName = "_SYS00005";
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            BsUserPerm = new UserPermission(Convert.ToString(Session["UserID"]));
+            if (!IsPostBack)
+            {
+                tbUserID.Text = BsUserPerm.LoginUserID;
+                tbCompID.Text = Convert.ToString(Session["OfficeID"]);
+                tbDBConn.Text = "ConnectionDB";
+                txtDBConn.Text = tbDBConn.Text;
+                hfDB.Value = GblDBName;
+                lblView.Text = "A";
+                lbSearchTitle();
+            }
+            BsUserCtrl = new AppProcMgnt.BsUserCtrl(tbUserID.Text, "", "");
+        }
+
+        private void lbSearchTitle()
+        {
+            lblTitle.Text = pTitle;
+        }
+
+        /// <summary>The value the page keeps under a name: its text box of that ID, else the query string.</summary>
+        private string GetParam(string pName)
+        {
+            TextBox tb = Form == null ? null : FindControlRecursive(Form, pName) as TextBox;
+            if (tb != null) return tb.Text;
+            return Request.QueryString[pName] ?? "";
+        }
+
+        private static Control FindControlRecursive(Control pRoot, string pID)
+        {
+            if (pRoot.ID == pID) return pRoot;
+            foreach (Control c in pRoot.Controls)
+            {
+                Control f = FindControlRecursive(c, pID);
+                if (f != null) return f;
+            }
+            return null;
+        }
+
+        private string UID()
+        {
+            return Convert.ToString(Session["UserID"]);
+        }
+
+        /// <summary>Shows a message box on the page.</summary>
+        private void Alert(string pTitle, string pText, string pType, string pPosition = "center", string pSize = "")
+        {
+            lblErr.Text = pTitle + " " + pText;
+            ScriptManager.RegisterStartupScript(this, GetType(), "alert",
+                "alert('" + HttpUtility.JavaScriptStringEncode(pTitle + " " + pText) + "');", true);
+        }
+
+        /// <summary>The session is the page's: a user is logged on.</summary>
+        private bool Run_Procs()
+        {
+            return !string.IsNullOrEmpty(UID());
+        }
+
+        /// <summary>Shows the request's panel.</summary>
+        private void View_State()
+        {
+            P_A.Visible = true;
+        }
+
+        private void Normal_Mode()
+        {
+            P_A.Visible = true;
+            PanelSerial.Visible = false;
+        }
+
+        /// <summary>Opens the goods request tbKey: its number into the close button's confirmation.</summary>
+        private void Open_PO()
+        {
+            hfDocEntry.Value = tbKey.Text;
+            Goods_ReqLine_KeyID.Text = tbKey.Text;
+            btClosePO.Visible = true;
+        }
+
+        private void Goods_Release()
+        {
+        }
+
+        private void Get_Goods_ReqExp_Loading()
+        {
+            Goods_ReqLine_KeyID.Text = tbKey.Text;
+        }
+
+        private void Document_Search(string pDocType)
+        {
+        }
+
+        private void Document_OutStand(string pDocType)
+        {
+        }
+
+        private void View_Summary_Update()
+        {
+        }
+
+        private void FA_GRDate()
+        {
+        }
+
+        private void GetLastAddOnCost()
+        {
+        }
+
+        private void Update_Chk_SkipAdv(bool pChecked)
+        {
+        }
+
+        private void Approve_Docs(string pAction)
+        {
+        }
+
+        private void Load_Product(bool pSearch)
+        {
+        }
+
+        private void Print_Report(bool pDirect, Button pButton)
+        {
+        }
+
+        private void Report(string pName, string pRdl, string pFile)
+        {
+        }
+
+        protected void btProAll_Click(object Sender, EventArgs E)
+        {
+        }
+
+        protected void btProAllGen_Click(object Sender, EventArgs E)
+        {
+        }
+
+        // Lot number column of the goods lines (the other columns are in WH_GoodsIssue_6Jul25.3.aspx.cs).
+        private LiteralControl CreateLotNumberLeadingLiteral()
+        {
+            return CreateLiteral("\r\n                                            ");
+        }
+
+        private Label CreateLotNumberLabel()
+        {
+            Label label = new Label();
+            label.TemplateControl = this;
+            label.ApplyStyleSheetSkin(this);
+            label.ID = "lblLotNo";
+            label.DataBinding += (s, e) => ((Label)s).Text = Server.HtmlDecode(Eval("LotNo").ToString());
+            return label;
+        }
+
+        private LiteralControl CreateLotNumberTrailingLiteral()
+        {
+            return CreateLiteral("\r\n                                        ");
+        }
+    }
+}
