@@ -544,5 +544,109 @@ namespace fenrebex.Tests
             html = await browser.Post(ArInvoicePage, Content + "cmdNew", "Mới");
             Assert.Contains("<th class=\"hide\" scope=\"col\">Qty</th>", html);
         }
+
+        const string GoodsIssue = "/Pages/WH_GoodsIssue_6Jul25.aspx";
+
+        /// <summary>The text of the page's label or span ID.</summary>
+        static string Span(string html, string id)
+        {
+            return Regex.Match(html, "id=\"[^\"]*_" + id + "\"[^>]*>([^<]*)<").Groups[1].Value;
+        }
+
+        /// <summary>A warehouse saved through its page and two items of a new category saved through the item master; a goods
+        /// request (no page makes one) for 3 of the first and 1.5 of the second from that warehouse. Returns the key.</summary>
+        static async Task<string> GoodsRequest(Site.Browser browser, string key)
+        {
+            await SaveWarehouse(browser, "Kho GI " + key, "1 Test");
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1)", "GC" + key, "Hoá chất " + key);
+            await SaveItem(browser, "GA" + key, "Axit " + key, "HCl " + key, "GC" + key, "10");
+            await SaveItem(browser, "GB" + key, "Cồn " + key, "Ethanol " + key, "GC" + key, "5");
+            Site.Sql("INSERT INTO WH_GoodsReq_Hdr (KeyID, WhsCode, CreatedBy) VALUES (@p0, @p1, 'admin')", "GR" + key, CodeOf("Kho GI " + key));
+            Site.Sql("INSERT INTO WH_GoodsReq_Line (KeyID, ItemCode, Qty) VALUES (@p0, @p1, 3), (@p0, @p2, 1.5)", "GR" + key, "GA" + key, "GB" + key);
+            return "GR" + key;
+        }
+
+        [Fact]
+        public async Task AGoodsRequestLoadedFromTheMenuIsIssuedOutOfItsWarehouseOnce()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            string request = await GoodsRequest(browser, key);
+            Assert.Contains("href=\"" + GoodsIssue + "\"", await browser.Get(Warehouse));
+            await browser.Get(GoodsIssue);
+            Assert.DoesNotContain(Content + "btClosePO", await browser.Post(GoodsIssue, Content + "tbKey", "GRX" + key, Content + "btLoad_OutandLog", "Load request"));
+            Assert.Contains(Content + "btClosePO", await browser.Post(GoodsIssue, Content + "tbKey", request, Content + "btLoad_OutandLog", "Load request"));
+            Assert.Contains("close Good Request : [ " + request + " ]", await browser.Post(GoodsIssue, Content + "btClosePO", "Close"));
+            string warehouse = CodeOf("Kho GI " + key);
+            Assert.Equal(warehouse + "|GA" + key + "|3|NEW," + warehouse + "|GB" + key + "|1.5|NEW", Site.Sql(
+                "SELECT MAX(CASE WHEN Item_Code = @p1 THEN x END) + ',' + MAX(CASE WHEN Item_Code = @p2 THEN x END) FROM (SELECT Item_Code, WhsCode + '|' + Item_Code + '|' + CAST(CAST(Quantity AS float) AS nvarchar(20)) + '|' + Status AS x FROM WH_WhsExport WHERE ExternWhseKey = @p0) t",
+                request, "GA" + key, "GB" + key));
+            Assert.Equal("C|admin", Site.Sql("SELECT Status + '|' + ClosedBy FROM WH_GoodsReq_Hdr WHERE KeyID = @p0", request));
+            Assert.Contains("Goods request [" + request + "] is not open.", Span(await browser.Post(GoodsIssue, Content + "btClosePO", "Close"), "lblErr"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_WhsExport WHERE ExternWhseKey = @p0", request)));
+        }
+
+        [Fact]
+        public async Task AnItemsCategoryIsFoundWithItsRowAndAnUnknownItemFindsNone()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await GoodsRequest(browser, key);
+            await browser.Get(GoodsIssue);
+            string html = await browser.Post(GoodsIssue, Content + "tbProdNo", "GA" + key, Content + "btGetCategory", "Category");
+            Assert.Equal("GC" + key + "|Hoá chất " + key, Span(html, "lblProductCat") + "|" + Span(html, "lblProductCatDesc"));
+            html = await browser.Post(GoodsIssue, Content + "tbProdNo", "GA" + key, Content + "btGenCategory", "Sub-category");
+            Assert.Equal("GC" + key + "|Hoá chất " + key, Span(html, "lblProductCatCode") + "|" + Span(html, "lblProductCatName"));
+            await browser.Post(GoodsIssue, Content + "btResetCat", "Reset");
+            Assert.Equal("", Span(await browser.Post(GoodsIssue, Content + "tbProdNo", "NO" + key, Content + "btGetCategory", "Category"), "lblProductCat"));
+        }
+
+        [Fact]
+        public async Task ChangingTheKindGivesTheNextDocumentNumber()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(GoodsIssue);
+            string first = Regex.Match(await browser.Post(GoodsIssue, "__EVENTTARGET", Content + "ddCat", Content + "ddCat", "3"), "value=\"(DN\\d{5})\"").Groups[1].Value;
+            string next = Regex.Match(await browser.Post(GoodsIssue, "__EVENTTARGET", Content + "ddCat", Content + "ddCat", "1"), "value=\"(DN\\d{5})\"").Groups[1].Value;
+            Assert.Equal(int.Parse(first.Substring(2)) + 1, int.Parse(next.Substring(2)));
+        }
+
+        [Fact]
+        public async Task RequestCodesAreFoundByCodeAndPaymentGroup()
+        {
+            string key = Unique();
+            Site.Sql("INSERT INTO HVQ00 (RequestCode, GroupPayCode, Description) VALUES (@p0, 'CRD', @p1), (@p0, 'CSH', @p2)", "RQ" + key, "Credit " + key, "Cash " + key);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(GoodsIssue);
+            string html = await browser.Post(GoodsIssue, Content + "storeid", "RQ" + key, Content + "paystatus", "CRD", Content + "Bt_Location_Search", "Find");
+            Assert.Contains("<td>Credit " + key + "</td>", html);
+            Assert.DoesNotContain("Cash " + key, html);
+        }
+
+        [Fact]
+        public async Task TheGLSearchShowsAnItemsPriceOnThePriceList()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await GoodsRequest(browser, key);
+            await browser.Get(GoodsIssue);
+            string html = await browser.Post(GoodsIssue, Content + "tbSearchGL_Account", "GB" + key, Content + "btSearchGL_Account", "Find price");
+            Assert.Matches("<td>GB" + key + "</td><td>Cồn " + key + "</td><td>G/L</td><td>5[.,0]*</td><td>VND</td><td>1</td><td>Sale price</td>", html);
+        }
+
+        [Fact]
+        public async Task TheCostOfAGoodsRequestAddsUpItsGoodsIssuePurchaseLines()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            string request = await GoodsRequest(browser, key);
+            int doc = Math.Abs(key.GetHashCode() % 1000000000), other = doc + 1;
+            Site.Sql("INSERT INTO U_Buy_Req_Hdr (DocEntry, U_Doc_Type, U_X_GoodsReq_T) VALUES (@p0, 'GIS', @p2), (@p1, 'WIP', @p2)", doc, other, request);
+            Site.Sql("INSERT INTO U_Buy_Req_Line (DocEntry, U_X_TotalCAmt) VALUES (@p0, 20), (@p0, 2.5), (@p1, 100)", doc, other);
+            await browser.Get(GoodsIssue);
+            await browser.Post(GoodsIssue, Content + "tbKey", request, Content + "btLoad_OutandLog", "Load request");
+            await browser.Post(GoodsIssue, Content + "btCal", "Cost");
+            Assert.Equal(22.5, Convert.ToDouble(Site.Sql("SELECT TotalCAmt FROM WH_GoodsReq_Hdr WHERE KeyID = @p0", request)));
+        }
     }
 }

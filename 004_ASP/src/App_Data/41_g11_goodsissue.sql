@@ -104,6 +104,19 @@ CREATE VIEW dbo.U_ILB_PItem_Ctg1 AS
     UNION ALL
     SELECT 0 AS ILB_PItem_KeyID, c.CatCd AS U_ILB_PItm_ID, c.CatName AS U_ILB_PItm_Name, NULL AS U_X_PItm_CatL2 FROM WH_ItemCategory c
 GO
+-- The price lists, and each item's sale price on the site's one list (the G/L search names the view and its price
+-- column alike).
+CREATE TABLE dbo.HVQ49 (
+    PriceList nvarchar(20) NOT NULL PRIMARY KEY,
+    PLN_Name nvarchar(100) NULL,
+    Pln_Curr nvarchar(10) NULL
+)
+GO
+INSERT INTO HVQ49 (PriceList, PLN_Name, Pln_Curr) VALUES (N'1', N'Sale price', N'VND')
+GO
+CREATE VIEW dbo.WH_ItemPrice AS
+    SELECT Code AS ItemCode, Name AS ItemName, Price AS WH_ItemPrice, N'VND' AS Currency, N'1' AS PriceList FROM WH_ItemMaster
+GO
 -- The system codes (document kinds, post codes) and the purchase lines whose cost a goods request adds up.
 CREATE TABLE dbo._SYS00008 (
     Code nvarchar(50) NOT NULL PRIMARY KEY,

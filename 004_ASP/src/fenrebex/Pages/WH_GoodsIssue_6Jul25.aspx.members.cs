@@ -52,9 +52,9 @@ namespace fenrebex.Pages
         private string ws_Logis = "";
         private string ItmCheck = "";
         private string Det_Type = "";
-        // The item price table of the G/L search and the document table of the approvals, in the site's database.
+        // The G/L search reads the item prices from the view WH_ItemPrice (its price column has the same name); the approvals, the documents of _SYS00005.
         private string GblDBName = ConfigurationManager.AppSettings["GoodsIssue_DB"] ?? "labdb";
-        private string GblPrice = "ITM1";
+        private string GblPrice = "WH_ItemPrice";
         private string GblCurr = "Currency";
         private string pTblName = "_SYS00005";
 
