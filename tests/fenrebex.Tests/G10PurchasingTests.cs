@@ -352,5 +352,32 @@ namespace fenrebex.Tests
             string html = await browser.Get("/Pages/WH_PurchaseOrder_Shop.aspx");
             Assert.Contains("Đặt hàng - Cửa hàng (shop purchase order)", html);
         }
+
+        [Fact]
+        public async Task ProPlanListsTheTransferLinesOnAFactorysChoiceAndDeletesOnlyTheUsersOwnLine()
+        {
+            string factory = "F" + Unique(), plan = "SR" + Unique();
+            int mine = Unique(), kept = Unique(), others = Unique();
+            Site.Sql("INSERT INTO FA_INV (Factory, Factory_Unit) VALUES (@p0, 'U1')", factory);
+            foreach (object[] line in new[] { new object[] { mine, "Axit", "admin" }, new object[] { kept, "Cồn", "admin" }, new object[] { others, "Pipet", "someone" } })
+                Site.Sql("INSERT INTO WH_PRO_PLAN_STOCK_TRANSFER (Sr_No, Line, Account, Factory, Cat1_Desc, Save_User) VALUES (@p0, @p1, '152', @p2, @p3, @p4)",
+                    plan, line[0], factory, line[1], line[2]);
+            const string Plan = "/Pages/WH_PRO_PLAN.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("WH_PRO_PLAN.aspx\"", await browser.Get("/Default.aspx"));
+            string html = await browser.Get(Plan);
+            Assert.Contains("<option value=\"" + factory + "\">", html);
+            Assert.Contains("value=\"500\" name=\"" + Content + "txtMaxRow\"", html);
+            Assert.DoesNotContain("txtCat1", html);
+
+            html = await browser.Post(Plan, "__EVENTTARGET", Content + "ddlFactory", Content + "ddlFactory", factory);
+            Assert.Contains("<td>" + mine + "</td>", html);
+            Assert.Contains("value=\"Cồn\" name=\"" + Content + "gvFA_INV2$", html);
+
+            await browser.Post(Plan, Content + "hdnYes", "true", Content + "hdnItem", "\"" + plan + "\"", Content + "hdnLine", "\"" + mine + "\"", Content + "hdnPostedby", "\"admin\"");
+            await browser.Post(Plan, Content + "hdnYes", "true", Content + "hdnItem", "\"" + plan + "\"", Content + "hdnLine", "\"" + others + "\"", Content + "hdnPostedby", "\"admin\"");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0 AND Line = @p1", plan, mine)));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0 AND Line IN (@p1, @p2)", plan, kept, others)));
+        }
     }
 }

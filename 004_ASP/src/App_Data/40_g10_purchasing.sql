@@ -537,3 +537,91 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2007')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2007', N'Y', N'Y')
 GO
+
+-- WH_PRO_PLAN (its stock-transfer screen): the site's numeric settings, the factories and their units, the stock
+-- transfer lines of the production plan (the grid's columns, in the order its row code reads them by position), the
+-- lists' procedures ('ALL' first) and the grid's.
+CREATE TABLE dbo.tbl_Setting (
+    [Name] nvarchar(100) NOT NULL PRIMARY KEY,
+    [Value] nvarchar(100) NULL
+)
+GO
+INSERT INTO tbl_Setting (Name, Value) VALUES (N'max_row_WH_PRO_PLAN_STOCK_TRANSFER', N'500')
+GO
+CREATE TABLE dbo.FA_INV (
+    [Factory] nvarchar(50) NOT NULL,
+    [Factory_Unit] nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.WH_PRO_PLAN_STOCK_TRANSFER (
+    [Barcode] nvarchar(50) NULL,
+    [AccCode] nvarchar(50) NULL,
+    [Account] nvarchar(50) NULL,
+    [Sr_No] nvarchar(50) NULL,
+    [Code] nvarchar(50) NULL,
+    [Line] int NULL,
+    [Factory] nvarchar(50) NULL,
+    [Sku_Code] nvarchar(50) NULL,
+    [Source_Location] nvarchar(50) NULL,
+    [Dest_Location] nvarchar(50) NULL,
+    [Pro_Date] nvarchar(20) NULL,
+    [Trans_Date] nvarchar(20) NULL,
+    [Pro_Status] nvarchar(20) NULL,
+    [Post_Status] nvarchar(20) NULL,
+    [Posted_To] nvarchar(50) NULL,
+    [In_Out] nvarchar(10) NULL,
+    [Qty] decimal(18,4) NULL,
+    [Bun_Qty] decimal(18,4) NULL,
+    [Lo_Qty] decimal(18,4) NULL,
+    [Unit] nvarchar(20) NULL,
+    [Lot_No] nvarchar(50) NULL,
+    [Pallet_ID] nvarchar(50) NULL,
+    [Bin] nvarchar(50) NULL,
+    [Remark] nvarchar(400) NULL,
+    [Ref_No] nvarchar(50) NULL,
+    [doc_no] nvarchar(50) NULL,
+    [Po_No1] nvarchar(50) NULL,
+    [ETA_Date] nvarchar(20) NULL,
+    [EventDesc] nvarchar(400) NULL,
+    [ATA_Date] nvarchar(20) NULL,
+    [Cat1_Desc] nvarchar(400) NULL,
+    [Save_User] nvarchar(50) NULL,
+    [Save_Date] datetime NULL DEFAULT GETDATE()
+)
+GO
+CREATE PROCEDURE dbo.Sp_DDL_FA_INV @Table_Name nvarchar(100), @Process_Name nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT N'ALL' AS Name, 0 AS Sort
+    UNION SELECT DISTINCT CASE WHEN @Process_Name = 'Factory_Unit' THEN Factory_Unit ELSE Factory END, 1 FROM FA_INV
+    WHERE CASE WHEN @Process_Name = 'Factory_Unit' THEN Factory_Unit ELSE Factory END IS NOT NULL
+    ORDER BY Sort, Name;
+END
+GO
+CREATE PROCEDURE dbo.Sp_DDL_WH_PRO_PLAN_STOCK_TRANSFER @Table_Name nvarchar(100), @Process_Name nvarchar(100)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT N'ALL' AS Name, 0 AS Sort
+    UNION SELECT DISTINCT Posted_To, 1 FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE @Process_Name = 'POSTED_TO' AND Posted_To IS NOT NULL
+    ORDER BY Sort, Name;
+END
+GO
+CREATE PROCEDURE dbo.Sp_Grid_WH_PRO_PLAN
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT Barcode, AccCode, Account, Sr_No, Code, Line, Factory, Sku_Code, Source_Location, Dest_Location, Pro_Date, Trans_Date,
+           Pro_Status, Post_Status, Posted_To, In_Out, Qty, Bun_Qty, Lo_Qty, Unit, Lot_No, Pallet_ID, Bin, Remark, Ref_No, doc_no,
+           Po_No1, ETA_Date, EventDesc, ATA_Date, Cat1_Desc, Save_User
+    FROM WH_PRO_PLAN_STOCK_TRANSFER ORDER BY Sr_No, Line;
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2008', N'Kế hoạch sản xuất - chuyển kho', N'Production plan stock transfer', N'20', N'~/Pages/WH_PRO_PLAN.aspx', N'WH_PRO_PLAN', 8)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2008')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2008', N'Y', N'Y')
+GO

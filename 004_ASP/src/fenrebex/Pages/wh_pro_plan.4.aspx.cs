@@ -12,7 +12,7 @@ using System.Web.Services;
 
 namespace fenrebex.Pages
 {
-     public partial class WH_PRO_PLAN : Pages.BasePage
+     public partial class WH_PRO_PLAN : fenrebex.Base.BasePage
     {
          [System.Web.Script.Serialization.ScriptIgnore]
          [System.Xml.Serialization.XmlIgnore]
@@ -23,9 +23,9 @@ namespace fenrebex.Pages
 
          protected void Page_Load(object sender, EventArgs e)
          {
-             if (Session["_UserLogin"] == null)
+             if (Session["UserID"] == null)
              {
-                 Response.Redirect("~/login.aspx");
+                 Response.Redirect(Constant.FI_LOGIN_PATH);
                  return;
              }
              else
@@ -634,11 +634,11 @@ namespace fenrebex.Pages
              try
              {
                  _p = new IDbDataParameter[2];
-                 _p[0] = new System.Data.OleDb.OleDbParameter("@Table_Name", SqlDbType.VarChar);
+                 _p[0] = new System.Data.SqlClient.SqlParameter("@Table_Name", SqlDbType.VarChar);
                  _p[0].Value = "FA_INV";
                  _p[0].Direction = ParameterDirection.Input;
 
-                 _p[1] = new System.Data.OleDb.OleDbParameter("@Process_Name", SqlDbType.VarChar);
+                 _p[1] = new System.Data.SqlClient.SqlParameter("@Process_Name", SqlDbType.VarChar);
                  _p[1].Value = "Factory_Unit";
                  _p[1].Direction = ParameterDirection.Input;
 
@@ -673,11 +673,11 @@ namespace fenrebex.Pages
              try
              {
                  _p = new IDbDataParameter[2];
-                 _p[0] = new System.Data.OleDb.OleDbParameter("@Table_Name", SqlDbType.VarChar);
+                 _p[0] = new System.Data.SqlClient.SqlParameter("@Table_Name", SqlDbType.VarChar);
                  _p[0].Value = "FA_INV";
                  _p[0].Direction = ParameterDirection.Input;
 
-                 _p[1] = new System.Data.OleDb.OleDbParameter("@Process_Name", SqlDbType.VarChar);
+                 _p[1] = new System.Data.SqlClient.SqlParameter("@Process_Name", SqlDbType.VarChar);
                  _p[1].Value = "Factory";
                  _p[1].Direction = ParameterDirection.Input;
 
@@ -712,11 +712,11 @@ namespace fenrebex.Pages
              try
              {
                  _p = new IDbDataParameter[2];
-                 _p[0] = new System.Data.OleDb.OleDbParameter("@Table_Name", SqlDbType.VarChar);
+                 _p[0] = new System.Data.SqlClient.SqlParameter("@Table_Name", SqlDbType.VarChar);
                  _p[0].Value = "WH_PRO_PLAN_STOCK_TRANSFER";
                  _p[0].Direction = ParameterDirection.Input;
 
-                 _p[1] = new System.Data.OleDb.OleDbParameter("@Process_Name", SqlDbType.VarChar);
+                 _p[1] = new System.Data.SqlClient.SqlParameter("@Process_Name", SqlDbType.VarChar);
                  _p[1].Value = "POSTED_TO";
                  _p[1].Direction = ParameterDirection.Input;
 
@@ -740,7 +740,7 @@ namespace fenrebex.Pages
              }
          }
 
-         protected override void _do_query()
+         protected void _do_query()
          {
 
              IDataReader reader = null;
