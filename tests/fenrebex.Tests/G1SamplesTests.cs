@@ -781,5 +781,15 @@ namespace fenrebex.Tests
             Assert.Equal(ws + "-R2", Field(html, "txtReceivingNo"));
             Assert.Contains("<option value=\"" + ws + "-R2\">", html);
         }
+
+        [Fact]
+        public async Task SampleRequestEnvLinesOfferTheSeededAnalysisOnOffAndUnitLists()
+        {
+            Site.Browser browser = await Open(EnvRequest);
+            string html = await browser.Post(EnvRequest, F + "txtNumberSample", "1", F + "btGo", "Go");
+            Assert.Matches("ddlAnalysisRequired[^>]*>\\s*<option value=\"Y\">", html);
+            Assert.Matches("ddlOnOff[^>]*>\\s*<option value=\"ON\">", html);
+            Assert.Matches("ddlUnit[^>]*>\\s*<option value=\"H\">", html);
+        }
     }
 }
