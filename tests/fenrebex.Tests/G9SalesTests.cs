@@ -451,5 +451,97 @@ namespace fenrebex.Tests
             Assert.Contains("G" + category + ": Cat " + category, html);
             Assert.Contains("Cat " + category, Grid(html, "gvData_PrCat"));
         }
+
+        const string Quotation = "/Pages/WH_SaleQuotation.aspx";
+
+        /// <summary>The fields of a whole quotation of the area for the customer, with a district and location of the codes.</summary>
+        static string[] QuotationFields(string area, string title, int customer, string district, string location, string softwarePrice)
+        {
+            return new[] {
+                Content + "dropDistrict", district, Content + "dropLocation", location, Content + "tbArea", area, Content + "tbTitle", title,
+                Content + "tbEqQty", "2", Content + "tbSoftwarePrice", softwarePrice, Content + "tbStartDate", "2026-12-01", Content + "tbEnddate", "2027-11-30",
+                Content + "tbInterval", "3", Content + "tbIntervalPrice", "200", Content + "tbActiveInterval", "12", Content + "tbEqPrice", "3000",
+                Content + "tbDoor", "2", Content + "tbServicePrice", "400", Content + "tbMiscSpending", "50", Content + "tbCusNo", customer.ToString(),
+                Content + "tbCusID", customer.ToString(), Content + "txtCusName", "Door buyer " + customer, Content + "tbCellular", "0901",
+                Content + "tbEmail", "a@b.vn", Content + "tbFacAddr", "1 Road", Content + "txtDelAddr", "Store 1" };
+        }
+
+        /// <summary>A district and a location among the codes; their codes.</summary>
+        static string[] Codes()
+        {
+            int n = Unique();
+            Site.Sql("INSERT INTO WH_TableOfCodes (CatClass, CatCd, CatName) VALUES ('District', @p0, @p1)", "D" + n, "District " + n);
+            Site.Sql("INSERT INTO WH_TableOfCodes (CatClass, CatCd, CatName) VALUES ('Location', @p0, @p1)", "L" + n, "Location " + n);
+            return new[] { "D" + n, "L" + n };
+        }
+
+        [Fact]
+        public async Task SaleQuotationCustomerLookUpFillsTheCustomerPicked()
+        {
+            int customer = Unique();
+            Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, TelNo, Email, CustType) VALUES (@p0, @p1, 'Road 7', '0907', 'c@d.vn', 'C')", customer, "Door buyer " + customer);
+
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(Quotation, await browser.Get("/Default.aspx"));
+            await browser.Get(Quotation);
+            string html = await browser.Post(Quotation, Content + "tbCusSearch", "Door buyer " + customer, Content + "ibtnCusSearch.x", "1", Content + "ibtnCusSearch.y", "1");
+            Assert.Contains(">" + customer + "</a>", Grid(html, "gvData_Cus"));
+            html = await browser.Post(Quotation, "__EVENTTARGET", Content + "gvData_Cus$ctl02$lnkCusName");
+            Assert.Contains("value=\"Door buyer " + customer + "\" name=\"" + Content + "txtCusName\"", html);
+            Assert.Contains("value=\"Road 7\" name=\"" + Content + "tbFacAddr\"", html);
+            Assert.Contains("value=\"0907\" name=\"" + Content + "tbCellular\"", html);
+        }
+
+        [Fact]
+        public async Task SaleQuotationAddsAWholeQuotationOnceUnderItsArea()
+        {
+            string[] codes = Codes();
+            int customer = Unique();
+            string area = "A" + Unique();
+            string[] fields = QuotationFields(area, "Doors of the store", customer, codes[0], codes[1], "1500");
+
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Quotation);
+            string html = await browser.Post(Quotation, With(fields, Content + "txtDelAddr", "", Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1"));
+            Assert.Contains("Please enter all fields", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_CUSDOOREXP WHERE AreaID = @p0", area)));
+            html = await browser.Post(Quotation, With(fields, Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1"));
+            Assert.Contains("Sucessfully added", html);
+            Assert.Equal("Location " + codes[1].Substring(1), Site.Sql("SELECT AreaName FROM WH_CUSDOOREXP WHERE AreaID = @p0 AND CreatedBy = 'admin' AND SoftwarePrice = 1500", area));
+            Assert.Contains("Duplicate ID", await browser.Post(Quotation, With(fields, Content + "h_Mode", "I", Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1")));
+        }
+
+        [Fact]
+        public async Task SaleQuotationFoundAndPickedIsSavedAgainInPlace()
+        {
+            string[] codes = Codes();
+            int customer = Unique();
+            string area = "A" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Quotation);
+            await browser.Post(Quotation, With(QuotationFields(area, "First title", customer, codes[0], codes[1], "1500"), Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1"));
+
+            string html = await browser.Post(Quotation, Content + "tbSearch", area, Content + "btSearch", "Tìm");
+            Assert.Contains(">" + area + "</a>", Grid(html, "gvData"));
+            html = await browser.Post(Quotation, "__EVENTTARGET", Content + "gvData$ctl02$lnkID");
+            Assert.Contains("value=\"First title\" name=\"" + Content + "tbTitle\"", html);
+            html = await browser.Post(Quotation, With(QuotationFields(area, "Second title", customer, codes[0], codes[1], "1800.5"), Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1"));
+            Assert.Contains("Sucessfully updated", html);
+            Assert.Equal(1800.5m, Convert.ToDecimal(Site.Sql("SELECT SoftwarePrice FROM WH_CUSDOOREXP WHERE AreaID = @p0 AND Title = 'Second title'", area)));
+        }
+
+        [Fact]
+        public async Task SaleQuotationDeletedIsGoneAndTheFormIsNew()
+        {
+            string[] codes = Codes();
+            string area = "A" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Quotation);
+            await browser.Post(Quotation, With(QuotationFields(area, "To delete", Unique(), codes[0], codes[1], "10"), Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1"));
+            string html = await browser.Post(Quotation, Content + "tbArea", area, Content + "ibtnDelete.x", "1", Content + "ibtnDelete.y", "1");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_CUSDOOREXP WHERE AreaID = @p0", area)));
+            Assert.Contains("id=\"ctl00_ContentPlaceHolderHome_h_Mode\" name=\"" + Content + "h_Mode\" value=\"I\"", html);
+            Assert.Contains("value=\"0\" name=\"" + Content + "tbEqQty\"", html);
+        }
     }
 }

@@ -775,3 +775,132 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1906')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1906', N'Y', N'Y')
 GO
+
+-- WH_SaleQuotation: the quotations of a customer's door equipment (area, equipment, software and service prices), the
+-- codes they pick from (districts, locations, goods' categories and sub-categories) and the output types.
+CREATE TABLE dbo.WH_CUSDOOREXP (
+    [AreaID] nvarchar(50) NOT NULL PRIMARY KEY,
+    [DistrictID] nvarchar(50) NULL,
+    [Location] nvarchar(50) NULL,
+    [AreaName] nvarchar(200) NULL,
+    [EqQty] nvarchar(50) NULL,
+    [SoftwarePrice] decimal(18,4) NULL,
+    [Comments] nvarchar(500) NULL,
+    [YourContact] nvarchar(200) NULL,
+    [YourContactTel] nvarchar(50) NULL,
+    [StartDate] nvarchar(20) NULL,
+    [Interval] nvarchar(50) NULL,
+    [IntervalPrice] decimal(18,4) NULL,
+    [EndDate] nvarchar(20) NULL,
+    [ActiveInterval] nvarchar(50) NULL,
+    [EqPrice] decimal(18,4) NULL,
+    [Door] decimal(18,4) NULL,
+    [ServicePrice] decimal(18,4) NULL,
+    [MiscSpending] decimal(18,4) NULL,
+    [KeyID] nvarchar(50) NULL,
+    [CreatedDate] datetime NULL,
+    [CreatedBy] nvarchar(50) NULL,
+    [LastModified] datetime NULL,
+    [ModifiedBy] nvarchar(50) NULL,
+    [CusID] nvarchar(50) NULL,
+    [CusNo] nvarchar(50) NULL,
+    [CusName] nvarchar(200) NULL,
+    [Cellular] nvarchar(50) NULL,
+    [Email] nvarchar(200) NULL,
+    [FacAddr] nvarchar(400) NULL,
+    [Fax] nvarchar(50) NULL,
+    [Tel] nvarchar(50) NULL,
+    [PosCode] nvarchar(20) NULL,
+    [PrCatCd] nvarchar(50) NULL,
+    [SubPrCat] nvarchar(50) NULL,
+    [EqType] nvarchar(50) NULL,
+    [Distance] nvarchar(50) NULL,
+    [ForecastQty] nvarchar(50) NULL,
+    [Title] nvarchar(200) NULL,
+    [DelAddr] nvarchar(400) NULL,
+    [DeStatus] nvarchar(20) NULL,
+    [AnnulledBy] nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.WH_TableOfCodes (
+    [CatClass] nvarchar(50) NOT NULL,
+    [CatCd] nvarchar(50) NOT NULL,
+    [CatName] nvarchar(200) NULL,
+    [PrCatCd] nvarchar(50) NULL,
+    [AnnulledBy] nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.WH_OUTPUTTYPE (
+    [CatCd] nvarchar(50) NOT NULL,
+    [CatName] nvarchar(200) NULL,
+    [PRCAT] nvarchar(50) NULL,
+    [SUBPRCAT] nvarchar(50) NULL,
+    [AnnulledBy] nvarchar(50) NULL
+)
+GO
+-- The quotations whose area, title or customer holds the key word ('' every one).
+CREATE PROCEDURE dbo.spd_WH_getCusDoorExp @KeyWord nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT * FROM WH_CUSDOOREXP
+    WHERE AnnulledBy IS NULL AND (@KeyWord = '' OR AreaID LIKE '%' + @KeyWord + '%' OR Title LIKE '%' + @KeyWord + '%' OR CusName LIKE '%' + @KeyWord + '%')
+    ORDER BY AreaID;
+END
+GO
+-- The customers whose number or name holds the key word: number, code and name.
+CREATE PROCEDURE dbo.spd_WH_getCusCode @KeyWord nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(CustID AS nvarchar(50)) AS CusNo, ISNULL(ClientCode, CAST(CustID AS nvarchar(50))) AS CusID, CustName AS CusName
+    FROM tbl_Customer
+    WHERE @KeyWord = '' OR CustName LIKE '%' + @KeyWord + '%' OR CAST(CustID AS nvarchar(50)) = @KeyWord
+    ORDER BY CustName;
+END
+GO
+-- The same customers with their contacts.
+CREATE PROCEDURE dbo.spd_WH_getCusInfo @KeyWord nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(CustID AS nvarchar(50)) AS CusNo, ISNULL(ClientCode, CAST(CustID AS nvarchar(50))) AS CusID, CustName AS CusName,
+           TelNo AS Tel, Email, Address AS FacAddr
+    FROM tbl_Customer
+    WHERE @KeyWord = '' OR CustName LIKE '%' + @KeyWord + '%' OR CAST(CustID AS nvarchar(50)) = @KeyWord
+    ORDER BY CustName;
+END
+GO
+-- The customer of the number, with its contacts (@lang: the language of the names; the site keeps one).
+CREATE PROCEDURE dbo.spd_SM_GetCusInfo @CusNo nvarchar(50), @lang nvarchar(10) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT ISNULL(ClientCode, CAST(CustID AS nvarchar(50))) AS CusID, CustName AS CusName, TelNo AS Cellular, Email, Address AS FacAddr,
+           FaxNo AS Fax, ZipCode AS PosCode, TelNo AS Tel
+    FROM tbl_Customer WHERE CAST(CustID AS nvarchar(50)) = @CusNo;
+END
+GO
+-- A company known by its number only: its name and tax code.
+CREATE PROCEDURE dbo.spd_SM_getCompanyOpcname @CusNo nvarchar(50)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CustName AS Company, Taxcode AS taxcode FROM tbl_Customer WHERE CAST(CustID AS nvarchar(50)) = @CusNo OR ClientCode = @CusNo;
+END
+GO
+-- The customers whose name holds the text.
+CREATE PROCEDURE dbo.spd_SM_SelectBBSTCustom @CusName nvarchar(200)
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT CAST(CustID AS nvarchar(50)) AS CusNo, CustName AS CusName FROM tbl_Customer WHERE CustName LIKE '%' + @CusName + '%';
+END
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1907', N'Báo giá', N'Sale quotation', N'19', N'~/Pages/WH_SaleQuotation.aspx', N'WH_SaleQuotation', 7)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1907')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1907', N'Y', N'Y')
+GO

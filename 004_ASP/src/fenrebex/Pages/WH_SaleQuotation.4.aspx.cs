@@ -9,13 +9,10 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
 using System.Data.SqlClient;
-using fenrebex.DataAccess;
-using fenrebex.BusinessAccess;
 using fenrebex;
-using bccnilib;
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleQuotation : _layout
+    public partial class WH_SaleQuotation : fenrebex.Base.BasePage
   
     {
         #region EVENTS
@@ -446,7 +443,7 @@ namespace fenrebex.Pages
             tbDept.Text = "";
             tbDoor.Text = "0";
             tbEmail.Text = "";
-            tbEndDate.Text = "";
+            tbEnddate.Text = "";
             tbEqPrice.Text = "0";
             tbEqQty.Text = "0";
             tbEqType.Text = "";
@@ -508,8 +505,8 @@ namespace fenrebex.Pages
         }
         void DisplayData_CUS()
         {
-            gvData_CUS.DataSource = TableClass.GetTablevalue2("[spd_WH_getCusInfo]", "@KeyWord", tbCusSearch.Text);
-            gvData_CUS.DataBind();
+            gvData_Cus.DataSource = TableClass.GetTablevalue2("[spd_WH_getCusInfo]", "@KeyWord", tbCusSearch.Text);
+            gvData_Cus.DataBind();
         }
         private static string SqlText(object value)
         {

@@ -29,7 +29,7 @@ using DataAccess;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleQuotation : System.Web.UI.Page
+    public partial class WH_SaleQuotation : fenrebex.Base.BasePage
     {
 
     }
