@@ -543,5 +543,16 @@ namespace fenrebex.Tests
             Assert.Contains("id=\"ctl00_ContentPlaceHolderHome_h_Mode\" name=\"" + Content + "h_Mode\" value=\"I\"", html);
             Assert.Contains("value=\"0\" name=\"" + Content + "tbEqQty\"", html);
         }
+
+        [Fact]
+        public async Task OldSaleOrderOpensFromTheMenuInTheSessionLanguage()
+        {
+            const string Old = "/Pages/WH_SaleOrder_BK.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(Old, await browser.Get("/Default.aspx"));
+            string html = await browser.Get(Old);
+            Assert.Contains("Saleorder Date&nbsp;:&nbsp;", html);
+            Assert.Contains("<option selected=\"selected\" value=\"vi-VN\"", html);
+        }
     }
 }

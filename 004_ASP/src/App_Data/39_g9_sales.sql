@@ -904,3 +904,11 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1907')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1907', N'Y', N'Y')
 GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1908', N'Lệnh bán hàng (cũ)', N'Sale order (old)', N'19', N'~/Pages/WH_SaleOrder_BK.aspx', N'WH_SaleOrder_BK', 8)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1908')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1908', N'Y', N'Y')
+GO

@@ -12,16 +12,13 @@ using System.Web.Services;
 using System.Web.Script.Services;
 using CKEditor.NET;
 using System.Web.Hosting;
-using M_fenrebex.com.classes;
 using System.Configuration.Assemblies;
-using Microsoft.ReportingServices.ReportProcessing;
 using Microsoft.Reporting.WebForms;
 using System.Data.SqlTypes;
 using System.Security.Policy;
-using fenrebex.classes;
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder_BK : System.Web.UI.Page
+    public partial class WH_SaleOrder_BK : fenrebex.Base.BasePage
     {
         /// <summary>
         /// Holds the page's sale-order state; the column builders in the derived page class share

@@ -8,32 +8,28 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using AjaxControlToolkit;
 using CKEditor.NET;
-using ApplicationData;
 using ExportLib;
-using ExportLib.RV;
-using ExportLib.XR;
-using ExportLib.XLS;
-using ExportClassesWebSite;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder_BK : System.Web.UI.Page
+    public partial class WH_SaleOrder_BK : fenrebex.Base.BasePage
     {
         #region Initialization
         protected override void InitializeCulture()
         {
-            // The "TH" selection never sets a Thai culture; it maps to en-US, so dates and numbers
+            // The list is not built yet when the culture is set, so the language is the session's (the
+            // one Page_Load selects in the list). The "TH" selection never sets a Thai culture; it maps to en-US, so dates and numbers
             // parse and format as US English. Any other value must be a valid culture name or the
             // assignment throws.
-            if (ddl_lang.SelectedValue.ToString() == "TH")
+            if (SessionLanguage() == "TH")
             {
                 UICulture = "en-US";
                 Culture = "en-US";
             }
             else
             {
-                UICulture = ddl_lang.SelectedValue.ToString();
-                Culture = ddl_lang.SelectedValue.ToString();
+                UICulture = SessionLanguage();
+                Culture = SessionLanguage();
             }
             base.InitializeCulture();
         }
