@@ -691,5 +691,36 @@ namespace fenrebex.Tests
             Assert.Contains("\"" + id + " - Công ty " + client + "-," + id + "\"", Regex.Unescape(await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/GetVendor_AutoComp", "{\"prefixText\":\"" + client + "\"}")));
             Assert.Contains("\"admin-Administrator-,", await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/Get_Partner_AutoComp", "{\"prefixText\":\"admin\"}"));
         }
+
+        [Fact]
+        public async Task CorrectionLogbookListsTheUsersOfTheMySqlStyleDatabase()
+        {
+            string staff = "NV" + Unique(), first = "rv" + Unique(), second = "rv" + Unique();
+            using (System.Data.Odbc.OdbcConnection connection = new System.Data.Odbc.OdbcConnection("Driver={MariaDB Unicode};Server=127.0.0.1;Port=13306;Database=labdb;User=labdb;Password=labdb"))
+            {
+                connection.Open();
+                System.Data.Odbc.OdbcCommand command = new System.Data.Odbc.OdbcCommand("INSERT INTO hr_staff (StaffID, StaffName) VALUES (?, ?)", connection);
+                command.Parameters.AddWithValue("?", staff);
+                command.Parameters.AddWithValue("?", "Staff " + staff);
+                command.ExecuteNonQuery();
+                command = new System.Data.Odbc.OdbcCommand("INSERT INTO user_login (Account, UserName, StaffID) VALUES (?, ?, ?), (?, ?, NULL)", connection);
+                foreach (string value in new[] { first, first, staff, second, "Account " + second })
+                    command.Parameters.AddWithValue("?", value);
+                command.ExecuteNonQuery();
+            }
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("href=\"/Pages/CSR_Logbook_Reviewer_Corrected.aspx\"", await browser.Get("/Pages/CSR_AuditType.aspx"));
+            string html = await browser.Get("/Pages/CSR_Logbook_Reviewer_Corrected.aspx");
+            Assert.Contains("value=\"" + first + "\">Staff " + staff + "</option>", html);
+            Assert.Contains("value=\"" + second + "\">Account " + second + "</option>", html);
+        }
+
+        [Fact]
+        public async Task CorrectionLogbookSendsAVisitorWithoutLogOnStatusAway()
+        {
+            Site.Browser browser = new Site.Browser();
+            await browser.Get("/Pages/CSR_Logbook_Reviewer_Corrected.aspx");
+            Assert.Equal("/Pages/Home.aspx", browser.Url);
+        }
     }
 }

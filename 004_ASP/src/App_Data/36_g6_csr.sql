@@ -920,7 +920,8 @@ INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, Or
     (N'1611', N'Nhật ký kế toán', N'Office daily activities', N'16', N'~/Pages/AC_Logbook.aspx', N'AC_Logbook', 11),
     (N'1612', N'Báo cáo kiểm toán đã sửa', N'Corrected audit report', N'16', N'~/Pages/CSR_Logbook_Auditor_Corrected.aspx', N'CSR_Logbook_Auditor_Corrected', 12),
     (N'1613', N'Phân công sổ nhật ký', N'Logbook assignment', N'16', N'~/Pages/CSR_Logbook_Assignment.aspx?logBookId=0', N'CSR_Logbook_Assignment', 13),
-    (N'1614', N'Hóa đơn CSR', N'Booking invoice', N'16', N'~/Pages/CSR_LOGBOOK_Invoice.aspx', N'CSR_LOGBOOK_Invoice', 14)
+    (N'1614', N'Hóa đơn CSR', N'Booking invoice', N'16', N'~/Pages/CSR_LOGBOOK_Invoice.aspx', N'CSR_LOGBOOK_Invoice', 14),
+    (N'1615', N'Sổ nhật ký đã sửa', N'Correction logbook', N'16', N'~/Pages/CSR_Logbook_Reviewer_Corrected.aspx', N'CSR_Logbook_Reviewer_Corrected', 15)
 GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID = N'16' OR ParentID = N'16'
 GO

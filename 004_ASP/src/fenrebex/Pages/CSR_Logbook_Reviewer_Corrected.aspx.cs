@@ -108,14 +108,6 @@ namespace fenrebex.Pages
                     if (gvList.EditIndex < 0)
                     {
                         int startRowIndex = gvList.PageSize * pageIndex;
-                        if ((gvList.PageIndex == gvList.PageCount - 1) && gvList.PageIndex > 0)
-                        {
-                            if ((startRowIndex - (gvList.PageSize)) == (startRowIndex - gvList.VirtualItemCount))
-                            {
-                                startRowIndex -= gvList.PageSize;
-                                gvList.PageIndex -= 1;
-                            }
-                        }
                     }
                     else _bindingCancelled = true;
                 }
@@ -576,7 +568,7 @@ namespace fenrebex.Pages
                     }
                  
                     LogBookCorrected logBookCorrects = new LogBookCorrected();
-                    logBookCorrects.CorrectedCount = id;
+                    logBookCorrects.ID = id;
                     logBookCorrects.UpdateResetSequence(logBookCorrects);  // reset sequence
                 }
 

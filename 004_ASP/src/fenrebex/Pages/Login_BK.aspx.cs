@@ -50,6 +50,7 @@ namespace fenrebex.Pages
                 UserTitle = row["Position"].ToString()
             };
             user.UpdateLoginStatus(row["OfficeID"].ToString(), userCode, "Y");
+            Session["loginstatus"] = "Y";
             e.Authenticated = true;
         }
     }
