@@ -648,5 +648,36 @@ namespace fenrebex.Tests
             await browser.Post(GoodsIssue, Content + "btCal", "Cost");
             Assert.Equal(22.5, Convert.ToDouble(Site.Sql("SELECT TotalCAmt FROM WH_GoodsReq_Hdr WHERE KeyID = @p0", request)));
         }
+
+        [Fact]
+        public async Task SkippingTheAdvanceIsRefusedOutsideTheManagersGroupAndALineNeedsAFoundItem()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(GoodsIssue);
+            string html = await browser.Post(GoodsIssue, "__EVENTTARGET", Content + "chkAdvance_Skip", Content + "chkAdvance_Skip", "on");
+            Assert.Contains("You do not authorized to action this button", Span(html, "lblErr"));
+            Assert.DoesNotContain("name=\"" + Content + "chkAdvance_Skip\" checked", html);
+            html = await browser.Post(GoodsIssue, "__EVENTTARGET", "", Content + "tbProdNo", "ga1", Content + "tbProdPrice", "12", Content + "btAddProd", "Add line");
+            Assert.Equal("Item Code Not Found!", Span(html, "lblErr"));
+            Assert.Matches("value=\"GA1\"[^>]*name=\"" + Regex.Escape(Content) + "tbProdNo\"|name=\"" + Regex.Escape(Content) + "tbProdNo\"[^>]*value=\"GA1\"", html);
+        }
+
+        [Fact]
+        public async Task TheProductDetailShowsTheItemsApprovedPriceSheetsOnly()
+        {
+            string key = Unique();
+            Site.Sql("INSERT INTO VHC3TPMAPPROVAL1 (HVQ01, DocNum, DocDate, Comments, U_X_DocTyp, U_ESPApprovalL0, U_ESPApprovalStatus, U_X_Active) VALUES (@p0, @p1, '2026-12-01', 'sheet', 'WIP', @p3, 'A', 'Y'), (@p2, @p2, '2026-12-02', 'sheet', 'WIP', @p3, 'P', 'Y')",
+                "HA" + key, "PSA" + key, "HP" + key, "U" + key);
+            Site.Sql("INSERT INTO VHC3TPMITEMLINE1 (HVQ01, U_ILB_Itm_Cd, U_ILB_Itm_Nm, U_ILB_Prc_Loc, U_ILB_Prc_SCst, U_ILB_Prc_FCst) VALUES (@p0, @p2, 'Item', @p3, 7, 8), (@p1, @p2, 'Item', @p3, 9, 9)",
+                "HA" + key, "HP" + key, "IT" + key, "S" + key);
+            Site.Sql("INSERT INTO VCC3TPMSTATIONLINE1 VALUES (@p0, '', 'BR', 'DEPA')", "S" + key);
+            Site.Sql("INSERT INTO [user] VALUES (@p0, 'An', @p1)", "U" + key, "Nguyen" + key);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(GoodsIssue);
+            string html = await browser.Post(GoodsIssue, Content + "rdDisp", "rdDetail", Content + "tbProdNo", "IT" + key, Content + "btDiplayAll", "Display");
+            Assert.Contains("<td>PSA" + key + "</td>", html);
+            Assert.Contains("<td>Nguyen" + key + "</td>", html);
+            Assert.DoesNotContain("HP" + key, html);
+        }
     }
 }

@@ -159,6 +159,99 @@ CREATE TABLE dbo.HVQ00 (
     Description nvarchar(200) NULL
 )
 GO
+-- The price sheets of the product-detail report: the approved sheets, their item lines, the stations they price
+-- for, the approvers, the exchange rates, the last costs of a version, the station groups.
+CREATE TABLE dbo.VHC3TPMAPPROVAL1 (
+    HVQ01 nvarchar(50) NOT NULL PRIMARY KEY,
+    DocNum nvarchar(50) NULL,
+    DocDate datetime NULL,
+    Comments nvarchar(500) NULL,
+    U_X_DocTyp nvarchar(10) NULL,
+    U_ESPApprovalL0 nvarchar(50) NULL,
+    U_ESPApprovalStatus nvarchar(1) NULL,
+    U_X_Active nvarchar(1) NULL,
+    tbPort nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.VHC3TPMITEMLINE1 (
+    LineId int IDENTITY(1,1) PRIMARY KEY,
+    HVQ01 nvarchar(50) NOT NULL,
+    U_ILB_Prc_Valid_Fr nvarchar(100) NULL,
+    U_ILB_Prc_Valid_To nvarchar(100) NULL,
+    U_ILB_Prc_Brand_Cd nvarchar(100) NULL,
+    U_ILB_Prc_Brand_Nm nvarchar(100) NULL,
+    U_ILB_Prc_Model_Cd nvarchar(100) NULL,
+    U_ILB_Prc_Model_Nm nvarchar(100) NULL,
+    U_ILB_Prc_Gen_Cat_Cd nvarchar(100) NULL,
+    U_ILB_Prc_Gen_Cat_Nm nvarchar(100) NULL,
+    U_ILB_Prc_Cat_Cd nvarchar(100) NULL,
+    U_ILB_Prc_Cat_Nm nvarchar(100) NULL,
+    U_ILB_Itm_Cd nvarchar(100) NULL,
+    U_ILB_Itm_Nm nvarchar(100) NULL,
+    U_ILB_Itm_Nm_Desc nvarchar(100) NULL,
+    U_ILB_Itm_Color_Cd nvarchar(100) NULL,
+    U_ILB_Itm_Color_Nm nvarchar(100) NULL,
+    U_ILB_Itm_Size_Cd nvarchar(100) NULL,
+    U_ILB_Itm_Size_Nm nvarchar(100) NULL,
+    U_ILB_Itm_Stage_Cd nvarchar(100) NULL,
+    U_ILB_Itm_Stage_Nm nvarchar(100) NULL,
+    U_ILB_Prc_SCst decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_Prc_FCst decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_Base decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_Last decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_FPrc_Base decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_FPrc_Last decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_BPrM decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_WPrM decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_SPrM decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_OPrM decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_BPrc decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_WPrc decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_SPrc decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_SPrc_OPrc decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_FPrc_BPrM decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_FCst_Rate decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_FCst_BPrc decimal(18, 4) NULL DEFAULT 0,
+    U_ILB_FCst_Curr nvarchar(100) NULL,
+    U_ILB_Prc_Sheet_Vr nvarchar(100) NULL,
+    U_ILB_Prc_Ver_Nm nvarchar(100) NULL,
+    U_ILB_Itm_Tzu_Cd nvarchar(100) NULL,
+    U_ILB_Itm_Tzu_Nm nvarchar(100) NULL,
+    U_ILB_Prc_Loc nvarchar(100) NULL,
+    U_ILB_WIP_ID nvarchar(100) NULL,
+    U_ILB_WIP_Name nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.VCC3TPMSTATIONLINE1 (
+    U_ILB_Stn_ID_NULL nvarchar(50) NOT NULL PRIMARY KEY,
+    U_ILB_Stn_Ent_Cd_NULL nvarchar(50) NULL,
+    U_ILB_Prc_Arr_Cd_NULL nvarchar(50) NULL,
+    U_ILB_Stn_Typ_Cd_NULL nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.[user] (
+    USERNO nvarchar(50) NOT NULL PRIMARY KEY,
+    firstname nvarchar(100) NULL,
+    lastname nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo._SYS00012 (
+    Code nvarchar(20) NOT NULL PRIMARY KEY,
+    Rate decimal(18, 6) NULL
+)
+GO
+CREATE TABLE dbo.VHC3TPMITEMLASTCOSTLINE1 (
+    Code nvarchar(50) NOT NULL,
+    U_ILB_Itm_Cd nvarchar(100) NOT NULL,
+    U_New_Cost decimal(18, 4) NULL DEFAULT 0,
+    U_New_Price decimal(18, 4) NULL DEFAULT 0
+)
+GO
+CREATE TABLE dbo.HVQ34 (
+    GROUPID nvarchar(3) NOT NULL PRIMARY KEY,
+    Full_Name nvarchar(200) NULL
+)
+GO
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'2114', N'Xuất kho theo yêu cầu', N'Goods issue (requests)', N'21', N'~/Pages/WH_GoodsIssue_6Jul25.aspx', N'WH_GoodsIssue_6Jul25', 14)
 GO

@@ -61,6 +61,8 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             BsUserPerm = new UserPermission(Convert.ToString(Session["UserID"]));
+            // The product-detail report reads its connection from the session: the site's database.
+            Session["nDBConnect"] = DataAccess.ConnectionDB.strConnection;
             if (!IsPostBack)
             {
                 tbUserID.Text = BsUserPerm.LoginUserID;
@@ -69,14 +71,9 @@ namespace fenrebex.Pages
                 txtDBConn.Text = tbDBConn.Text;
                 hfDB.Value = GblDBName;
                 lblView.Text = "A";
-                lbSearchTitle();
+                lblTitle.Text = pTitle;
             }
             BsUserCtrl = new AppProcMgnt.BsUserCtrl(tbUserID.Text, "", "");
-        }
-
-        private void lbSearchTitle()
-        {
-            lblTitle.Text = pTitle;
         }
 
         /// <summary>The value the page keeps under a name: its text box of that ID, else the query string.</summary>
