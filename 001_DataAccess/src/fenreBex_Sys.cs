@@ -18,7 +18,7 @@ using System.Security.Cryptography;
 
 namespace DataAccess
 {
-    public class fenreBex_Sys
+    public partial class fenreBex_Sys
     {
         ConnectionDB objConDB;
 

@@ -554,5 +554,41 @@ namespace fenrebex.Tests
             Assert.Contains("Saleorder Date&nbsp;:&nbsp;", html);
             Assert.Contains("<option selected=\"selected\" value=\"vi-VN\"", html);
         }
+            const string ReportCs = "/fenrebex/Pages/WH_SaleOrder_Report_CS.aspx";
+
+        [Fact]
+        public async Task SaleOrderReportCsSearchEndsAtItsNumberedProcedureWithZeroTotals()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(ReportCs, await browser.Get("/Default.aspx"));
+            Assert.Contains("Login Username: admin/", await browser.Get(ReportCs));
+            string html = await browser.Post(ReportCs, Content + "txtFromDate", "01/01/2026", Content + "txtToDate", "31/12/2026",
+                Content + "txtTotal", "5", Content + "txtDebit", "5", Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("value=\"0\" name=\"" + Content + "txtTotal\"", html);
+            Assert.Contains("value=\"0\" name=\"" + Content + "txtDebit\"", html);
+        }
+
+        [Fact]
+        public async Task SaleOrderReportCsCustomerSearchAsksForACustomerAndLogsTheMissingLinkValues()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ReportCs);
+            Assert.Contains("Chưa nhập khách hàng - Nhập mã hoặc tên khách hàng để tìm",
+                await browser.Post(ReportCs, Content + "hdnOptions", "SUP", Content + "btCommon", ""));
+            long logged = Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IL_ErrorLog WHERE FormName LIKE '%report_cs%' AND ScreenName = 'LoadData'"));
+            await browser.Get(ReportCs);
+            await browser.Post(ReportCs, Content + "hdnOptions", "SUP", Content + "txtSupplier", "Cust" + Unique(), Content + "btCommon", "");
+            Assert.Equal(logged + 1, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IL_ErrorLog WHERE FormName LIKE '%report_cs%' AND ScreenName = 'LoadData'")));
+        }
+
+        [Fact]
+        public async Task SaleOrderReportCsExcelSendsNothingBeforeASearchFilledTheReport()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ReportCs);
+            string html = await browser.Post(ReportCs, Content + "btSave", "Xuất Excel");
+            Assert.Contains("Purchase Order Report", html);
+            Assert.DoesNotContain("window.open", html);
+        }
     }
 }

@@ -59,6 +59,54 @@ namespace ExportLib
             return value;
         }
 
+        /// <summary>A number in the format of a language's culture (vi-VN, en-US, ...; none: invariant).</summary>
+        public string fn_S_decimalformat(string value, string lang, string format)
+        {
+            return fn_S_decimalformat(value, Culture(lang), format);
+        }
+
+        /// <summary>Whether the value is in the format: NUMBER, a whole number in the language's culture.</summary>
+        public bool fn_CheckFormat(string value, string format, string lang)
+        {
+            long number;
+            switch ((format ?? "").ToUpper())
+            {
+                case "NUMBER":
+                    return long.TryParse(value, NumberStyles.Integer | NumberStyles.AllowThousands, Culture(lang), out number);
+                default:
+                    return false;
+            }
+        }
+
+        static CultureInfo Culture(string lang)
+        {
+            try
+            {
+                return string.IsNullOrEmpty(lang) ? CultureInfo.InvariantCulture : CultureInfo.GetCultureInfo(lang);
+            }
+            catch (CultureNotFoundException)
+            {
+                return CultureInfo.InvariantCulture;
+            }
+        }
+
+        /// <summary>The texts of a named statement (IL_Statement: Name, Statement) of the site's database (connStr).</summary>
+        public System.Collections.Generic.IEnumerable<string> fnStatement(string name)
+        {
+            System.Collections.Generic.List<string> statements = new System.Collections.Generic.List<string>();
+            using (System.Data.SqlClient.SqlConnection connection = new System.Data.SqlClient.SqlConnection(
+                System.Configuration.ConfigurationManager.ConnectionStrings["connStr"].ConnectionString))
+            using (System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand("SELECT Statement FROM IL_Statement WHERE Name = @Name", connection))
+            {
+                command.Parameters.AddWithValue("@Name", name ?? "");
+                connection.Open();
+                using (System.Data.SqlClient.SqlDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                        statements.Add(reader.GetString(0));
+            }
+            return statements;
+        }
+
         /// <summary>A value (a list of records, a table's rows) as JSON text.</summary>
         public string Serialize(object value)
         {

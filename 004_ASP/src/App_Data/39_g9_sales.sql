@@ -912,3 +912,39 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1908')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1908', N'Y', N'Y')
 GO
+
+-- WH_SaleOrder_Report_CS: the report settings (RUN: the search fills the user's report table), the pop-ups'
+-- statements ('/'-separated; items 28 and 29: the customer search left empty) and the forms' error log.
+CREATE TABLE dbo.IL_Excel_OverView (
+    Code nvarchar(50) NOT NULL PRIMARY KEY,
+    Value_S nvarchar(50) NULL
+)
+GO
+INSERT INTO IL_Excel_OverView (Code, Value_S) VALUES (N'RUN', N'ON')
+GO
+CREATE TABLE dbo.IL_Statement (
+    Name nvarchar(100) NOT NULL PRIMARY KEY,
+    Statement nvarchar(max) NULL
+)
+GO
+INSERT INTO IL_Statement (Name, Statement) VALUES (N'ILException_Popup',
+    N'////////////////////////////Chưa nhập khách hàng/Nhập mã hoặc tên khách hàng để tìm')
+GO
+CREATE TABLE dbo.IL_ErrorLog (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormName nvarchar(200) NULL,
+    ScreenName nvarchar(200) NULL,
+    UserName nvarchar(50) NULL,
+    CompanyCode nvarchar(50) NULL,
+    ErrorText nvarchar(max) NULL,
+    LogDate datetime NULL
+)
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1909', N'Báo cáo đơn hàng (CS)', N'Sale order report (CS)', N'19', N'~/fenrebex/Pages/WH_SaleOrder_Report_CS.aspx', N'WH_SaleOrder_Report_CS', 9)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1909')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1909', N'Y', N'Y')
+GO

@@ -1,4 +1,4 @@
-<%@ Page Title="Purchase Order Report" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeFile="WH_SaleOrder_Report_CS.aspx.cs" Inherits="fenrebex.Pages.WH_SaleOrder_Report_CS" %>
+<%@ Page Title="Purchase Order Report" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_SaleOrder_Report_CS.aspx.cs" Inherits="fenrebex.Pages.WH_SaleOrder_Report_CS" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
@@ -175,7 +175,7 @@
                             </div>
                         </div>
                         <div id="tb_data_po1" class="card-body table-responsive pb-1 pt-0 pr-0 pl-0 mt-1 mb-1">
-                            <asp:GridView ID="gvFA_PO" runat="server" AutoGenerateColumns="False" EnableModelValidation="True" AllowCustomPaging="True"
+                            <asp:GridView ID="gvFA_PO" runat="server" AutoGenerateColumns="False" EnableModelValidation="True" AllowCustomPaging="False"
                                 CssClass="table table-sm table-bordered small  auto-scale-table w-100">
                                 <HeaderStyle CssClass="iGridViewHeader" />
                                 <Columns>
@@ -407,7 +407,7 @@
                     <div class="card-body pl-0 pr-0" style="margin-top: -15px!important;">
                         <div class="table-responsive fit_150_noScroll">
                             <asp:GridView ID="gvData_Supplier" runat="server" AutoGenerateColumns="False" Width="100%" EnableModelValidation="True"
-                                AllowCustomPaging="True" AllowPaging="True" PageSize="10" OnPageIndexChanging="OnPaging"
+                                AllowCustomPaging="False" AllowPaging="True" PageSize="10" OnPageIndexChanging="OnPaging"
                                 CssClass="table table-bordered table-hover table-sm small w-100">
                                 <HeaderStyle CssClass="iGridViewHeader" />
                                 <PagerStyle CssClass="paging" HorizontalAlign="Left" VerticalAlign="Middle" Font-Size="12pt" Wrap="True" BackColor="#284775" />
