@@ -590,5 +590,77 @@ namespace fenrebex.Tests
             Assert.Contains("Purchase Order Report", html);
             Assert.DoesNotContain("window.open", html);
         }
+            const string DeliveryCs = "/Pages/WH_Delivery_Report_CS.aspx";
+
+        /// <summary>Two sale orders of a new customer, in March and April 2026, with their delivered lines; the customer's ID.</summary>
+        static string TwoDeliveredOrders(string name)
+        {
+            int a = Unique(), b = Unique();
+            string customer = "C" + a;
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, CustID, CustName, Status, Amt_Total) VALUES ('1', @p0, @p1, '2026-03-05', @p2, 'Buyer', 'Open', 100)", a, name + " March", customer);
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, CustID, CustName, Status, Amt_Total) VALUES ('1', @p0, @p1, '2026-04-06', @p2, 'Buyer', 'Open', 250)", b, name + " April", customer);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Name, Qnty, DlrQty, Price, Amt_Total) VALUES (@p0, 1, 'Widget', 10, 4, 10, 100)", a);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Name, Qnty, DlrQty, Price, Amt_Total) VALUES (@p0, 1, 'Gadget', 5, 5, 50, 250)", b);
+            return customer;
+        }
+
+        [Fact]
+        public async Task DeliveryReportCsSearchListsTheOrdersOfTheRangeAndText()
+        {
+            string name = "Dlv" + Unique();
+            TwoDeliveredOrders(name);
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(DeliveryCs, await browser.Get("/Default.aspx"));
+            Assert.Contains(name + " March", await browser.Get(DeliveryCs));
+            string html = await browser.Post(DeliveryCs, Content + "txtFromDate", "01/04/2026", Content + "txtToDate", "30/04/2026",
+                Content + "txtKeywordS", name, Content + "btSearch", "Tìm kiếm");
+            Assert.Contains(name + " April", html);
+            Assert.DoesNotContain(name + " March", html);
+            Assert.Contains("value=\"1\" name=\"" + Content + "txtTotal\"", html);
+        }
+
+        [Fact]
+        public async Task DeliveryReportCsSendsTheCustomersDeliveredLinesAsExcelOnlyForAPickedCustomer()
+        {
+            string name = "Dlx" + Unique();
+            string customer = TwoDeliveredOrders(name);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(DeliveryCs);
+            Assert.DoesNotContain("PK", Encoding(await browser.PostForFile(DeliveryCs, Content + "btCal", "Report")).Substring(0, 2));
+            byte[] file = await browser.PostForFile(DeliveryCs, Content + "hdnCode", customer, Content + "txtFromDate", "01/01/2026",
+                Content + "txtToDate", "31/12/2026", Content + "btCal", "Report");
+            using (var zip = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(file)))
+            {
+                Assert.Contains("Report_Delivery_CS", new System.IO.StreamReader(zip.GetEntry("xl/workbook.xml").Open()).ReadToEnd());
+                string strings = new System.IO.StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()).ReadToEnd();
+                Assert.Contains(name + " March", strings);
+                Assert.Contains(name + " April", strings);
+            }
+            Assert.Equal(0L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IC_H_EDI")));
+        }
+
+        static string Encoding(byte[] bytes)
+        {
+            return System.Text.Encoding.UTF8.GetString(bytes);
+        }
+
+        [Fact]
+        public async Task DeliveryReportCsSaveFillsEmptyDatesWithToday()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(DeliveryCs);
+            string html = await browser.Post(DeliveryCs, Content + "txtFromDate", "", Content + "btSave", "Lưu");
+            Assert.Contains("value=\"" + DateTime.Now.ToString("dd/MM/yyyy") + "\" name=\"" + Content + "txtFromDate\"", html);
+        }
+
+        [Fact]
+        public async Task DeliveryReportCsRejectStopsAtTheUnhashedKeyAndRecordsNoBillStatus()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(DeliveryCs);
+            long before = Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IC_Bill_Status"));
+            await browser.Post(DeliveryCs, Content + "hdnCode", Unique().ToString(), "__EVENTTARGET", Content + "btRemove");
+            Assert.Equal(before, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IC_Bill_Status")));
+        }
     }
 }

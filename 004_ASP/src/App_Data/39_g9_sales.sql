@@ -948,3 +948,86 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1909')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1909', N'Y', N'Y')
 GO
+
+-- WH_Delivery_Report_CS: its activity log, the reports in the making (IC_H_EDI, one row a user and page),
+-- the report requests and bill status requests it sends (keys as the page encrypts them).
+CREATE TABLE dbo.IC_ActivityLog (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserID nvarchar(50) NULL,
+    UserName nvarchar(100) NULL,
+    LogType int NULL,
+    Form nvarchar(200) NULL,
+    FunctionName nvarchar(200) NULL,
+    Activity nvarchar(max) NULL,
+    LogDate datetime NULL
+)
+GO
+CREATE TABLE dbo.IC_H_EDI (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TransId nvarchar(50) NULL,
+    Posted nvarchar(300) NULL,
+    DataType nvarchar(50) NULL,
+    Kind nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+CREATE TABLE dbo.IC_Report_Request (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ReportKey nvarchar(200) NULL,
+    FromDate nvarchar(8) NULL,
+    ToDate nvarchar(8) NULL,
+    RunID nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+CREATE TABLE dbo.IC_Bill_Status (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Kind nvarchar(20) NULL,
+    CodeKey nvarchar(200) NULL,
+    StatusKey nvarchar(200) NULL,
+    UserName nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+-- The sale orders dated in the range (dd/MM/yyyy; empty: open) whose name or customer holds the text, with
+-- the quantity delivered, and the options of the screen (its report, bills and rejects).
+CREATE PROCEDURE dbo.osp_01_Rpt_CS_Delivery @ID int, @Search nvarchar(200), @Code nvarchar(50), @FromDate nvarchar(10), @ToDate nvarchar(10),
+    @UserID nvarchar(50), @Page_Index int, @ParentModul nvarchar(20)
+AS
+    SELECT s.Code, s.Name, s.TrDate, s.CustID, s.CustName, SUM(ISNULL(d.DlrQty, 0)) AS DlrQty, s.Amt_Total, s.Status, s.Owner,
+           s.DueDate, s.Kian_Title, N'APPROVE' AS Options
+    FROM tbl_SO s LEFT JOIN tbl_SO1 d ON d.Code = s.Code
+    WHERE (@FromDate = '' OR LEFT(s.TrDate, 10) >= RIGHT(@FromDate, 4) + '-' + SUBSTRING(@FromDate, 4, 2) + '-' + LEFT(@FromDate, 2))
+      AND (@ToDate = '' OR LEFT(s.TrDate, 10) <= RIGHT(@ToDate, 4) + '-' + SUBSTRING(@ToDate, 4, 2) + '-' + LEFT(@ToDate, 2))
+      AND (@Search = '' OR s.Name LIKE '%' + @Search + '%' OR s.CustName LIKE '%' + @Search + '%')
+    GROUP BY s.Code, s.Name, s.TrDate, s.CustID, s.CustName, s.Amt_Total, s.Status, s.Owner, s.DueDate, s.Kian_Title
+    ORDER BY s.TrDate, s.Code
+GO
+-- A request for the delivery report of a period (yyyyMMdd), kept and given back.
+CREATE PROCEDURE dbo.Delivery_Rpt_CS @ReportKey nvarchar(200), @FromDate nvarchar(8), @ToDate nvarchar(8), @Filter nvarchar(50), @Num int,
+    @Option nvarchar(50), @RunID nvarchar(50), @Other nvarchar(50), @FromText nvarchar(10), @ToText nvarchar(10)
+AS
+    INSERT INTO IC_Report_Request (ReportKey, FromDate, ToDate, RunID, CreatedOn) VALUES (@ReportKey, @FromDate, @ToDate, @RunID, GETDATE())
+    SELECT ReportKey, FromDate, ToDate, RunID FROM IC_Report_Request WHERE RunID = @RunID AND ReportKey = @ReportKey
+GO
+-- The delivered lines of a customer's sale orders dated in the period (yyyyMMdd).
+CREATE PROCEDURE dbo.xls_Report_Delivery_CS @CustID nvarchar(50), @FromDate nvarchar(8), @ToDate nvarchar(8), @Num int, @UserID nvarchar(50)
+AS
+    SELECT s.Code, s.Name, s.TrDate, s.CustName, d.Line, d.Cat1_Code, d.Cat1_Name, d.Unit, d.Qnty, d.DlrQty, d.Price, d.Amt_Total
+    FROM tbl_SO s JOIN tbl_SO1 d ON d.Code = s.Code
+    WHERE s.CustID = @CustID AND REPLACE(LEFT(s.TrDate, 10), '-', '') BETWEEN @FromDate AND @ToDate
+    ORDER BY s.TrDate, s.Code, d.Line
+GO
+-- A bill's status request (the code and status as the page sends them, encrypted), kept.
+CREATE PROCEDURE dbo.osp_process_Bill @Kind nvarchar(20), @CodeKey nvarchar(200), @StatusKey nvarchar(200), @UserName nvarchar(50)
+AS
+    INSERT INTO IC_Bill_Status (Kind, CodeKey, StatusKey, UserName, CreatedOn) VALUES (@Kind, @CodeKey, @StatusKey, @UserName, GETDATE())
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1910', N'Báo cáo giao hàng (CS)', N'Delivery report (CS)', N'19', N'~/Pages/WH_Delivery_Report_CS.aspx', N'WH_Delivery_Report_CS', 10)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1910')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1910', N'Y', N'Y')
+GO

@@ -40,6 +40,7 @@ namespace fenrebex.Pages
             Session["RoleID"] = row["Role"].ToString();
             Session["CustomerID"] = row["CustID"].ToString();
             Session["Dept"] = row["DeptID"].ToString();
+            Session["I_A"] = row["UserID"].ToString();
             Session["Authority"] = row["Permission"].ToString();
             Session["reg_Code"] = global.RegistrationCode;
             Session["Licensed"] = global.Licensed;

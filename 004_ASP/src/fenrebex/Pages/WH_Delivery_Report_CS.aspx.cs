@@ -45,13 +45,12 @@ namespace fenrebex.Pages
         {
             try
             {
+                vPath = ConfigurationManager.AppSettings["PathSite"] + "/Pages/WH_Delivery_Report_CS.aspx";
+                MP_GetTranSearch_Iss.IcHBusDate = "osp_01_Rpt_CS_Delivery";
                 if (!IsPostBack)
                 {
 
                     #region statuslsit
-                    vPath = ConfigurationManager.AppSettings["PathSite"] + "/Pages/WH_Delivery_Report_CS.aspx";
-
-                    MP_GetTranSearch_Iss.IcHBusDate = "osp_01_Rpt_CS_Delivery";
                     Data_search(gvFA_PO, "CustCode");
                     if (Session["I_A"] == null || Session["I_A"].ToString().Equals(""))
                     { Response.Redirect("~/login.aspx"); }
@@ -69,6 +68,7 @@ namespace fenrebex.Pages
                 }
                 else
                 {
+                    us = new logon_us().U_name(Session["I_A"].ToString());
                     if (Request.Params["__EVENTTARGET"].Equals(btCal.UniqueID))
                     {
                         btCal_Process();
