@@ -544,5 +544,68 @@ namespace fenrebex.Tests
             html = await browser.Post(ArInvoicePage, Content + "cmdNew", "Mới");
             Assert.Contains("<th class=\"hide\" scope=\"col\">Qty</th>", html);
         }
+
+        const string ApReconcile = "/Pages/WH_AP_Invoice_Reconcile.aspx";
+
+        /// <summary>A contractor with two reconciles of 2031 (March open, April deleted) and March's lines: two POs,
+        /// one received, and an expense; returns its code.</summary>
+        static string ApReconcileContractor()
+        {
+            string csm = "CSM-" + Unique();
+            Site.Sql("INSERT INTO WH_AP_Invoice_Reconcile (Reconcile_Year, Reconcile_Period, Csm_Code, Csm_Name, Amount, STATUS_FLAG, Delete_Flag) VALUES ('2031', '03', @p0, @p1, 1500.5, @p2, 0), ('2031', '04', @p0, @p1, 9, 'OPEN', 1)", csm, "Name " + csm, "S" + csm.Substring(4));
+            Site.Sql("INSERT INTO WH_AP_Invoice_Reconcile_Line (Reconcile_Year, Reconcile_Period, Csm_Code, Line_Type, PO_No, Received, Employee_Code, Amount, Delete_Flag) VALUES ('2031', '03', @p0, 'PO', @p1, 1, 'E01', 1000, 0), ('2031', '03', @p0, 'PO', @p2, 0, 'E02', 300, 0), ('2031', '03', @p0, 'EXPENSE', NULL, 0, 'E01', 200.5, 0)", csm, "PO1-" + csm, "PO2-" + csm);
+            return csm;
+        }
+
+        static string ApMonth(string csm)
+        {
+            return "{\"p\":{\"RequestValue\":[{\"Reconcile_Year\":\"2031\",\"Reconcile_Period\":\"03\",\"Csm_Code\":\"" + csm + "\",\"STATUS_FLAG\":\"S" + csm.Substring(4) + "\"}]}}";
+        }
+
+        [Fact]
+        public async Task TheAPReconcileYearGivesItsLiveReconcilesPOLinesAndContractors()
+        {
+            string csm = ApReconcileContractor();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(ApReconcile, await browser.Get("/Pages/UserInformation.aspx"));
+            Assert.Contains("id=\"txtYear\"", await browser.Get(ApReconcile));
+            string json = await browser.PostJson(ApReconcile + "/get_data", "{\"p\":{\"RequestValue\":{\"Year\":\"2031\"}}}");
+            Assert.Contains("\"Reconcile_Period\":\"03\",\"Csm_Code\":\"" + csm + "\",\"Csm_Name\":\"Name " + csm + "\",\"Amount\":1500.50", json);
+            Assert.DoesNotContain("\"Reconcile_Period\":\"04\",\"Csm_Code\":\"" + csm + "\"", json);
+            Assert.Contains("\"Csm_Code\":\"" + csm + "\",\"PO_No\":\"PO2-" + csm + "\",\"Received\":false", json);
+            Assert.Contains("{\"Csm_Code\":\"" + csm + "\",\"Csm_Name\":\"Name " + csm + "\"}", json);
+        }
+
+        [Fact]
+        public async Task TheAPReconcileMonthOfAContractorGivesItsLinesTotalsReceiptsExpensesAndEmployees()
+        {
+            string csm = ApReconcileContractor();
+            Site.Browser browser = await Site.LoggedIn();
+            string json = await browser.PostJson(ApReconcile + "/get_dataPO", ApMonth(csm));
+            Assert.Contains("\"DataQuery\":[{\"ID\":", json);
+            Assert.Contains("\"DataTransAmount\":[{\"Trans_Count\":3,\"Trans_Amount\":1500.50}]", json);
+            Assert.Contains("\"DataHasPO\":[{\"PO_No\":\"PO1-" + csm + "\"},{\"PO_No\":\"PO2-" + csm + "\"}]", json);
+            Assert.Contains("\"DataHasReceivePO\":[{\"PO_No\":\"PO1-" + csm + "\",\"Amount\":1000.00}]", json);
+            Assert.Contains("\"DataHasExpense\":[{\"Employee_Code\":\"E01\",\"Amount\":200.50}]", json);
+            Assert.Contains("\"DataEmployee\":[{\"Employee_Code\":\"E01\"},{\"Employee_Code\":\"E02\"}]", json);
+            Assert.Contains("\"Message\":\"Index was out of range", await browser.PostJson(ApReconcile + "/get_dataPO", "{\"p\":{\"RequestValue\":[]}}"));
+        }
+
+        [Fact]
+        public async Task TheAPReconcileRefreshRereadsThePODetailOfTheMonth()
+        {
+            string csm = ApReconcileContractor();
+            Site.Browser browser = await Site.LoggedIn();
+            string json = await browser.PostJson(ApReconcile + "/updateRef", ApMonth(csm));
+            Assert.Contains("{\"d\":{\"ServerMessage\":[\"\"],\"Entity\":{\"DataQuery\":[{\"PO_No\":\"PO1-" + csm + "\",\"Received\":true,\"Employee_Code\":\"E01\",\"Amount\":1000.00},{\"PO_No\":\"PO2-" + csm, json);
+        }
+
+        [Fact]
+        public async Task TheAPReconcileAddDeleteAndUpdateGiveTheRequestBack()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string method in new[] { "get_data_add", "Delete", "update" })
+                Assert.Equal("{\"d\":{\"Csm_Code\":\"C1\",\"Reconcile_Period\":\"03\"}}", await browser.PostJson(ApReconcile + "/" + method, "{\"p\":{\"RequestValue\":{\"Csm_Code\":\"C1\",\"Reconcile_Period\":\"03\"}}}"));
+        }
     }
 }

@@ -4,13 +4,14 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using DataAccess;
-using fenrebex.Entities;
+using Entities;
 using System.Data.SqlClient;
 
 using Microsoft.Reporting.WebForms;
 using System.Data.Common;
-using u = fenrebex.Entities.ClsSecurity;
+using u = Entities.ClsSecurity;
 using ExportLib;
+using Dapper;
 
 namespace fenrebex.Pages
 {
@@ -51,14 +52,14 @@ namespace fenrebex.Pages
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v.Year));
+            p1.Add("sval1", CUtils.CStr(v["Year"]));
             // This query and the two below go through PKG_AP_INVOICE_RECONCILE. The other web
             // methods on this page use PKG_WH_AP_INVOICE_RECONCILE.
             dataQuery = SQLData.ExecuteReader("PKG_AP_INVOICE_RECONCILE.sp_Qry_I1", p1);
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v.Year));
+            p1.Add("sval1", CUtils.CStr(v["Year"]));
             p1.Add("FuncName", "Q2");
             // The same parameter set, including FuncName "Q2", is passed to both sp_GetPopUp_Data
             // and sp_Qry_I2. Rebuilding p1 between the two calls would change what sp_Qry_I2
@@ -115,57 +116,57 @@ namespace fenrebex.Pages
             p1.Add("Delete_Flag", false);
             // Only this pop-up query depends on STATUS_FLAG. The other queries are keyed on year,
             // period and Csm_Code, or on Csm_Code alone.
-            p1.Add("IN_STATUS", CUtils.CStr(v[0].STATUS_FLAG));
+            p1.Add("IN_STATUS", CUtils.CStr(v[0]["STATUS_FLAG"]));
             p1.Add("FuncName", "Q1");
             dataQuery = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_GetPopUp_Data", p1);
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Reconcile_Year));
-            p1.Add("sval2", CUtils.CStr(v[0].Reconcile_Period));
-            p1.Add("sval3", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Reconcile_Year"]));
+            p1.Add("sval2", CUtils.CStr(v[0]["Reconcile_Period"]));
+            p1.Add("sval3", CUtils.CStr(v[0]["Csm_Code"]));
             dataQueryTrans = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I2", p1);
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Reconcile_Year));
-            p1.Add("sval2", CUtils.CStr(v[0].Reconcile_Period));
-            p1.Add("sval3", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Reconcile_Year"]));
+            p1.Add("sval2", CUtils.CStr(v[0]["Reconcile_Period"]));
+            p1.Add("sval3", CUtils.CStr(v[0]["Csm_Code"]));
             dataQueryPODetail = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I1", p1);
 
             p1 = new DynamicParameters();
             // sp_Qry_I3 takes only Csm_Code, so its result does not change with the chosen year or
             // period.
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Csm_Code"]));
             dataQueryHasPO = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I3", p1);
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Reconcile_Year));
-            p1.Add("sval2", CUtils.CStr(v[0].Reconcile_Period));
-            p1.Add("sval3", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Reconcile_Year"]));
+            p1.Add("sval2", CUtils.CStr(v[0]["Reconcile_Period"]));
+            p1.Add("sval3", CUtils.CStr(v[0]["Csm_Code"]));
             dataQueryTransAmount = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I4", p1);
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Reconcile_Year));
-            p1.Add("sval2", CUtils.CStr(v[0].Reconcile_Period));
-            p1.Add("sval3", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Reconcile_Year"]));
+            p1.Add("sval2", CUtils.CStr(v[0]["Reconcile_Period"]));
+            p1.Add("sval3", CUtils.CStr(v[0]["Csm_Code"]));
             dataQueryHasReceivePO = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I5", p1);
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Reconcile_Year));
-            p1.Add("sval2", CUtils.CStr(v[0].Reconcile_Period));
-            p1.Add("sval3", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Reconcile_Year"]));
+            p1.Add("sval2", CUtils.CStr(v[0]["Reconcile_Period"]));
+            p1.Add("sval3", CUtils.CStr(v[0]["Csm_Code"]));
             dataQueryHasExpense = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I6", p1);
 
             p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Reconcile_Year));
-            p1.Add("sval2", CUtils.CStr(v[0].Reconcile_Period));
-            p1.Add("sval3", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Reconcile_Year"]));
+            p1.Add("sval2", CUtils.CStr(v[0]["Reconcile_Period"]));
+            p1.Add("sval3", CUtils.CStr(v[0]["Csm_Code"]));
             dataQueryEmployee = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I7", p1);
 
             rV = new
@@ -241,9 +242,9 @@ namespace fenrebex.Pages
 
             DynamicParameters p1 = new DynamicParameters();
             p1.Add("Delete_Flag", false);
-            p1.Add("sval1", CUtils.CStr(v[0].Reconcile_Year));
-            p1.Add("sval2", CUtils.CStr(v[0].Reconcile_Period));
-            p1.Add("sval3", CUtils.CStr(v[0].Csm_Code));
+            p1.Add("sval1", CUtils.CStr(v[0]["Reconcile_Year"]));
+            p1.Add("sval2", CUtils.CStr(v[0]["Reconcile_Period"]));
+            p1.Add("sval3", CUtils.CStr(v[0]["Csm_Code"]));
             dataQuery = SQLData.ExecuteReader("PKG_WH_AP_INVOICE_RECONCILE.sp_Qry_I1", p1);
 
             rV = new
