@@ -6,7 +6,7 @@
     <asp:HiddenField ID="hfAppStatus" runat="server" />
     <asp:HiddenField ID="hfDB" runat="server" />
     <asp:HiddenField ID="hfDocEntry" runat="server" />
-    <asp:Panel ID="pnlHidden" runat="server" CssClass="d-none">
+    <asp:Panel ID="pnlHidden" runat="server" CssClass="d-none" style="display: none;">
         <asp:TextBox ID="tbUserID" runat="server"></asp:TextBox>
         <asp:TextBox ID="tbCompID" runat="server"></asp:TextBox>
         <asp:TextBox ID="tbDBConn" runat="server"></asp:TextBox>
@@ -178,14 +178,14 @@
                 <asp:RadioButton ID="rdDetail" runat="server" GroupName="rdDisp" Text="Detail" />
                 <asp:RadioButton ID="rdGeneral" runat="server" GroupName="rdDisp" Text="General" />
                 <asp:RadioButton ID="rdCategory" runat="server" GroupName="rdDisp" Text="Category" />
-                <asp:DropDownList ID="ddlLocation" runat="server" CssClass="form-control form-control-sm"></asp:DropDownList>
-                <asp:DropDownList ID="ddPriceLevel" runat="server" CssClass="form-control form-control-sm"></asp:DropDownList>
-                <asp:DropDownList ID="ddVersion" runat="server" CssClass="form-control form-control-sm"></asp:DropDownList>
-                <asp:TextBox ID="tbProdBrand" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
-                <asp:TextBox ID="tbProdModel" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
-                <asp:TextBox ID="tbValidFrm" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
-                <asp:TextBox ID="tbValidTo" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
-                <asp:TextBox ID="tbOrderBy" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
+                Location <asp:DropDownList ID="ddlLocation" runat="server" CssClass="form-control form-control-sm"></asp:DropDownList>
+                Price level <asp:DropDownList ID="ddPriceLevel" runat="server" CssClass="form-control form-control-sm"></asp:DropDownList>
+                Version <asp:DropDownList ID="ddVersion" runat="server" CssClass="form-control form-control-sm"></asp:DropDownList>
+                Brand <asp:TextBox ID="tbProdBrand" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
+                Model <asp:TextBox ID="tbProdModel" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
+                Valid from <asp:TextBox ID="tbValidFrm" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
+                to <asp:TextBox ID="tbValidTo" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
+                Order (DESC) <asp:TextBox ID="tbOrderBy" runat="server" CssClass="form-control form-control-sm"></asp:TextBox>
                 <asp:Button ID="btDiplayAll" runat="server" Text="Display" CssClass="btn btn-sm btn-outline-primary" OnClick="btDiplayAll_Click" />
             </asp:Panel>
             <asp:Panel ID="pnlReport" runat="server" Visible="false">
@@ -200,17 +200,17 @@
                 </asp:Panel>
             </asp:Panel>
 
-            <asp:DropDownList ID="dlSelection" runat="server" CssClass="d-none" AutoPostBack="true" OnSelectedIndexChanged="Comm_Validate">
+            <asp:DropDownList ID="dlSelection" runat="server" CssClass="d-none" style="display: none;" AutoPostBack="true" OnSelectedIndexChanged="Comm_Validate">
                 <asp:ListItem>N/A</asp:ListItem>
             </asp:DropDownList>
-            <asp:DropDownList ID="ddlAtaKind" runat="server" CssClass="d-none" DataTextField="U_Name" DataValueField="U_SubCat"></asp:DropDownList>
+            <asp:DropDownList ID="ddlAtaKind" runat="server" CssClass="d-none" style="display: none;" DataTextField="U_Name" DataValueField="U_SubCat"></asp:DropDownList>
             <div id="SelectTab" runat="server"></div>
             <div id="GridTab" runat="server"></div>
             <asp:UpdatePanel ID="VendorPrice" runat="server" UpdateMode="Conditional"><ContentTemplate></ContentTemplate></asp:UpdatePanel>
             <asp:Panel ID="PnlPrint_Logis" runat="server" Visible="false">
                 <asp:Button ID="btPrint_Logis_status_Close" runat="server" Text="Close" CssClass="btn btn-sm btn-outline-secondary" OnClick="btPrint_Logis_status_Close_Click" />
             </asp:Panel>
-            <asp:Panel ID="pnlGrids" runat="server" CssClass="d-none">
+            <asp:Panel ID="pnlGrids" runat="server" CssClass="d-none" style="display: none;">
                 <asp:GridView ID="grdvAppr" runat="server"></asp:GridView>
                 <asp:GridView ID="grdvRej" runat="server"></asp:GridView>
                 <asp:GridView ID="grdvLog" runat="server"></asp:GridView>
@@ -231,7 +231,7 @@
                 <asp:Button ID="btnUpdateAcctCode" runat="server" Text="Update account" CssClass="btn btn-sm btn-primary" Visible="false" />
                 <iframe id="ifrmPage" runat="server" style="width: 100%; height: 300px; border: 0;"></iframe>
             </gi:WH_ModalPanel>
-            <asp:Panel ID="pnlAttach" runat="server" CssClass="d-none"></asp:Panel>
+            <asp:Panel ID="pnlAttach" runat="server" CssClass="d-none" style="display: none;"></asp:Panel>
             <asp:Button ID="btSearch_Attch" runat="server" Text="Attachments" CssClass="btn btn-sm btn-outline-secondary" OnClick="btSearch_Attch_Click" />
             <ajaxToolkit:ModalPopupExtender ID="ModalPopupMulti_AttchDoc" runat="server" TargetControlID="btSearch_Attch" PopupControlID="pnlAttach"></ajaxToolkit:ModalPopupExtender>
         </div>
