@@ -662,5 +662,55 @@ namespace fenrebex.Tests
             await browser.Post(DeliveryCs, Content + "hdnCode", Unique().ToString(), "__EVENTTARGET", Content + "btRemove");
             Assert.Equal(before, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IC_Bill_Status")));
         }
+            const string SampleOrder = "/Pages/WH_SaleOrder_Sample.aspx";
+
+        static void MySql(string sql, params object[] values)
+        {
+            using (var connection = new System.Data.Odbc.OdbcConnection("Driver={MariaDB Unicode};Server=127.0.0.1;Port=13306;Database=labdb;User=labdb;Password=labdb"))
+            {
+                connection.Open();
+                var command = new System.Data.Odbc.OdbcCommand(sql, connection);
+                foreach (object value in values)
+                    command.Parameters.AddWithValue("", value);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public async Task SampleOrderListsTheLotsOfTheSessionLanguageAndOfTheLotsTyped()
+        {
+            string a = "LA" + Unique(), b = "LB" + Unique();
+            MySql("INSERT INTO wh_sample_lot (LANG_CODE, Lot_att04, WarehouseID, ItemCode, ItemName, Qty) VALUES ('vi-VN', ?, '1', 'I1', 'Widget', 5), ('vi-VN', ?, '1', 'I2', 'Gadget', 7), ('en-US', ?, '1', 'I1', 'Widget', 5)", a, b, a + "E");
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(SampleOrder, await browser.Get("/Default.aspx"));
+            string html = await browser.Get(SampleOrder);
+            Assert.Contains("<td>" + a + "</td>", html);
+            Assert.DoesNotContain(a + "E", html);
+            html = await browser.Post(SampleOrder, Content + "tbLotAtt04", b + ",nolot", Content + "btQuery", "Tìm kiếm");
+            Assert.Contains("<td>" + b + "</td>", html);
+            Assert.DoesNotContain("<td>" + a + "</td>", html);
+            html = await browser.Post(SampleOrder, Content + "btCancel", "X");
+            Assert.DoesNotContain("<td>" + b + "</td>", html);
+        }
+
+        [Fact]
+        public async Task SampleOrderMakesAPickingListForTheUsersWarehouse()
+        {
+            long before = Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM WH_SO_Picking WHERE FacilityCode = '1'"));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(SampleOrder);
+            Assert.Contains("envm-message\">Success!", await browser.Post(SampleOrder, Content + "btDelete2", "Tạo phiếu soạn hàng"));
+            Assert.Equal(before + 1, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM WH_SO_Picking WHERE FacilityCode = '1'")));
+        }
+
+        [Fact]
+        public async Task SampleOrderMakesANewSaleOrderInTheUsersWarehouse()
+        {
+            long before = Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM tbl_SO WHERE Name = 'Sample order' AND OfficeID = '1'"));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(SampleOrder);
+            Assert.Contains("envm-message\">Success!", await browser.Post(SampleOrder, Content + "btDelete", "Tạo đơn hàng"));
+            Assert.Equal(before + 1, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM tbl_SO WHERE Name = 'Sample order' AND OfficeID = '1'")));
+        }
     }
 }

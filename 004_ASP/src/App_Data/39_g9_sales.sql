@@ -1031,3 +1031,43 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1910')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1910', N'Y', N'Y')
 GO
+
+-- WH_SaleOrder_Sample: the picking lists and sample orders it makes for the user's warehouse.
+CREATE TABLE dbo.WH_SO_Picking (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserCode nvarchar(50) NULL,
+    FacilityCode nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+-- A picking list of the user for the warehouse; fg_complete Y when made (a warehouse is needed).
+CREATE PROCEDURE dbo.Sp_SO_Create_Picking @p_UserCode nvarchar(50), @p_FacilityCode nvarchar(50)
+AS
+    IF @p_FacilityCode = ''
+        SELECT 'N' AS fg_complete
+    ELSE
+    BEGIN
+        INSERT INTO WH_SO_Picking (UserCode, FacilityCode, CreatedOn) VALUES (@p_UserCode, @p_FacilityCode, GETDATE())
+        SELECT 'Y' AS fg_complete
+    END
+GO
+-- A new (sample) sale order of the user in the warehouse's office; fg_complete Y when made (a warehouse is needed).
+CREATE PROCEDURE dbo.Sp_SO_Create_Order @p_UserCode nvarchar(50), @p_FacilityCode nvarchar(50)
+AS
+    IF @p_FacilityCode = ''
+        SELECT 'N' AS fg_complete
+    ELSE
+    BEGIN
+        INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, Status, Owner, CreatedBy)
+        SELECT @p_FacilityCode, ISNULL(MAX(Code), 0) + 1, N'Sample order', CONVERT(nvarchar(10), GETDATE(), 120), N'Open', @p_UserCode, @p_UserCode FROM tbl_SO
+        SELECT 'Y' AS fg_complete
+    END
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1911', N'Đơn hàng mẫu', N'Sample sale order', N'19', N'~/Pages/WH_SaleOrder_Sample.aspx', N'WH_SaleOrder_Sample', 11)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1911')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1911', N'Y', N'Y')
+GO

@@ -1,7 +1,5 @@
 using DataAccess.MasterPage;
 using ExportLib;
-using fenrebex.MasterPage;
-using fenrebex.Resources;
 using fenreBex.Administration;
 using fenreBex.weldevik;
 using fenreBex.weldevik.DAL;
@@ -128,7 +126,7 @@ namespace fenrebex.Pages
                     if (dt.Rows[0]["fg_complete"].ToString() == "Y")
                     {
                         envDialog.SetOperationPanelVisible(false, "messageDlg");
-                        envDialog.ShowInformationMessage("Success!", fenrebex.Resources.Resource.MessageTitle, true);
+                        envDialog.ShowInformationMessage("Success!", Resource.MessageTitle, true);
                         // After a success the result grid is emptied, so rows from before the call
                         // are not shown again.
                         gv_DialogResult.DataSource = null;
@@ -139,7 +137,7 @@ namespace fenrebex.Pages
                     else
                     {
                         envDialog.SetOperationPanelVisible(false, "messageDlg");
-                        envDialog.ShowErrorMessage("Key in Fail!", fenrebex.Resources.Resource.MessageTitle, true);
+                        envDialog.ShowErrorMessage("Key in Fail!", Resource.MessageTitle, true);
                         return;
                     }
 
@@ -180,7 +178,7 @@ namespace fenrebex.Pages
                     if (dt.Rows[0]["fg_complete"].ToString() == "Y")
                     {
                         envDialog.SetOperationPanelVisible(false, "messageDlg");
-                        envDialog.ShowInformationMessage("Success!", fenrebex.Resources.Resource.MessageTitle, true);
+                        envDialog.ShowInformationMessage("Success!", Resource.MessageTitle, true);
                         gv_DialogResult.DataSource = null;
                         gv_DialogResult.DataBind();
                         envDialog.ShowModelPopup(true);
@@ -189,7 +187,7 @@ namespace fenrebex.Pages
                     else
                     {
                         envDialog.SetOperationPanelVisible(false, "messageDlg");
-                        envDialog.ShowErrorMessage("Key in Fail!", fenrebex.Resources.Resource.MessageTitle, true);
+                        envDialog.ShowErrorMessage("Key in Fail!", Resource.MessageTitle, true);
                         return;
                     }
 
