@@ -742,5 +742,25 @@ namespace fenrebex.Tests
             Assert.Contains("<td>Nguyen" + key + "</td>", html);
             Assert.DoesNotContain("HP" + key, html);
         }
+
+        [Fact]
+        public async Task TheOutstandingRequestsAreListedLoadedFirstFirstAndSentOnOnceClosed()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            string request = await GoodsRequest(browser, key);
+            await browser.Get(GoodsIssue);
+            string html = await browser.Post(GoodsIssue, Content + "btSrchLogisOut", "Outstanding requests");
+            Assert.Contains("<td>" + request + "</td>", html);
+            string first = Span(html, "lbOutStandNumLogis");
+            Assert.Equal(Site.Sql("SELECT MIN(KeyID) FROM WH_GoodsReq_Hdr WHERE Status = 'O'"), first);
+            html = await browser.Post(GoodsIssue, Content + "btLoad", "Load");
+            Assert.Matches("value=\"" + first + "\"[^>]*name=\"" + Regex.Escape(Content) + "Goods_ReqLine_KeyID\"|name=\"" + Regex.Escape(Content) + "Goods_ReqLine_KeyID\"[^>]*value=\"" + first + "\"", html);
+            await browser.Post(GoodsIssue, Content + "btClosePO", "Close");
+            html = await browser.Post(GoodsIssue, Content + "btSrchLogisSend", "Sent requests");
+            Assert.Contains("<td>" + first + "</td>", html);
+            html = await browser.Post(GoodsIssue, Content + "btSrchLogisOut", "Outstanding requests");
+            Assert.DoesNotContain("<td>" + first + "</td>", Regex.Match(html, "id=\"[^\"]*_gvWaitLog\".*?</table>", RegexOptions.Singleline).Value);
+        }
     }
 }

@@ -47,6 +47,8 @@
                 <asp:CheckBox ID="lblViewDocNumBuyer" runat="server" Text="Buyer: sent" />
                 <asp:Button ID="btSrchBuyer" runat="server" Text="Buyer requests" CssClass="btn btn-sm btn-outline-primary" OnClick="btSrchBuyer_Click" />
                 <asp:Label ID="lbOutStandNumLogis" runat="server"></asp:Label>
+                <asp:GridView ID="gvWaitLog" runat="server" CssClass="table table-sm table-bordered small mb-1"></asp:GridView>
+                <asp:GridView ID="gvRecLog" runat="server" CssClass="table table-sm table-bordered small mb-1"></asp:GridView>
             </asp:Panel>
 
             <asp:UpdatePanel ID="PnlForm" runat="server" UpdateMode="Conditional">
@@ -220,8 +222,6 @@
                 <asp:GridView ID="gvPost_All" runat="server"></asp:GridView>
                 <asp:GridView ID="gvPRBuy" runat="server"></asp:GridView>
                 <asp:GridView ID="gvLogBuy" runat="server"></asp:GridView>
-                <asp:GridView ID="gvWaitLog" runat="server"></asp:GridView>
-                <asp:GridView ID="gvRecLog" runat="server"></asp:GridView>
                 <asp:GridView ID="gvLogdetail" runat="server"></asp:GridView>
             </asp:Panel>
 

@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.Data.SqlClient;
 using System.Web;
 using System.Web.UI;
@@ -126,12 +127,14 @@ namespace fenrebex.Pages
             PanelSerial.Visible = false;
         }
 
-        /// <summary>Opens the goods request tbKey: its number into the close button's confirmation.</summary>
+        /// <summary>Opens the goods request the approval check matched (else tbKey's): its number into the close
+        /// button's confirmation; the close button shows only for a matched, open request.</summary>
         private void Open_PO()
         {
-            hfDocEntry.Value = tbKey.Text;
-            Goods_ReqLine_KeyID.Text = tbKey.Text;
-            btClosePO.Visible = true;
+            string key = BsApvDoc != null && BsApvDoc.MatchUser ? BsApvDoc.DocKey : tbKey.Text;
+            hfDocEntry.Value = key;
+            Goods_ReqLine_KeyID.Text = key;
+            btClosePO.Visible = BsApvDoc != null && BsApvDoc.MatchUser;
         }
 
         private void Goods_Release()
@@ -143,12 +146,24 @@ namespace fenrebex.Pages
             Goods_ReqLine_KeyID.Text = tbKey.Text;
         }
 
+        /// <summary>The goods requests (HLG) already sent on: the closed ones, newest first.</summary>
         private void Document_Search(string pDocType)
         {
+            if (pDocType != "HLG") return;
+            gvRecLog.DataSource = DataAccess.SqlHelper.ExecuteDataset(DataAccess.ConnectionDB.strConnection, CommandType.Text,
+                "SELECT KeyID, WhsCode, ClosedBy, ClosedOn FROM WH_GoodsReq_Hdr WHERE Status = 'C' ORDER BY ClosedOn DESC").Tables[0];
+            gvRecLog.DataBind();
         }
 
+        /// <summary>The goods requests (HLG) still open; the first of them is the one Load opens.</summary>
         private void Document_OutStand(string pDocType)
         {
+            if (pDocType != "HLG") return;
+            DataTable dt = DataAccess.SqlHelper.ExecuteDataset(DataAccess.ConnectionDB.strConnection, CommandType.Text,
+                "SELECT KeyID, WhsCode, CreatedBy FROM WH_GoodsReq_Hdr WHERE Status = 'O' ORDER BY KeyID").Tables[0];
+            gvWaitLog.DataSource = dt;
+            gvWaitLog.DataBind();
+            lbOutStandNumLogis.Text = dt.Rows.Count == 0 ? "" : dt.Rows[0]["KeyID"].ToString();
         }
 
         private void View_Summary_Update()

@@ -113,6 +113,7 @@ namespace fenrebex.Pages
         public string DocAction;
         public string CurrApvUser;
         public bool MatchUser;
+        public string DocKey = "";
 
         public Bs_ApvDoc(string pDBConn, string pUserID, string pAppStatus, string pDocType, string pScreen)
         {
@@ -124,6 +125,7 @@ namespace fenrebex.Pages
             DataTable dt = DataAccess.SqlHelper.ExecuteDataset(ConnectionDB.strConnection, CommandType.Text,
                 "SELECT KeyID FROM WH_GoodsReq_Hdr WHERE KeyID = @KeyID AND Status = 'O'", new SqlParameter("@KeyID", pKey ?? "")).Tables[0];
             MatchUser = dt.Rows.Count > 0;
+            DocKey = MatchUser ? dt.Rows[0]["KeyID"].ToString() : "";
         }
     }
 
