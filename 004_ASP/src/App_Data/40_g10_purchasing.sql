@@ -625,3 +625,85 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2008')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2008', N'Y', N'Y')
 GO
+-- WH_PurchaseOrder_BK (the old PO screen): the orders (EUR; the USD copies in _RisedEU_BK), their lines, the bill prints.
+CREATE TABLE dbo.TB_WH_PURCHASEORDER (
+    POID nvarchar(20) NOT NULL PRIMARY KEY,
+    PODATE nvarchar(20) NULL, EDITSTATUS nvarchar(10) NULL, IGM nvarchar(100) NULL, INCOTERM nvarchar(20) NULL, POTYPE nvarchar(10) NULL,
+    PRODATE nvarchar(20) NULL, DELYTERM nvarchar(20) NULL, EXPIRY nvarchar(20) NULL, PURTYPE nvarchar(20) NULL, SUPCODE nvarchar(50) NULL,
+    SUPFULLNA nvarchar(300) NULL, PURPER nvarchar(100) NULL, PURBANK1 nvarchar(200) NULL, PURTEL nvarchar(50) NULL, PURMAIL nvarchar(100) NULL,
+    ADDRESS1 nvarchar(300) NULL, ADDRESS2 nvarchar(300) NULL, CONATPER nvarchar(100) NULL, REFID nvarchar(50) NULL, FOID nvarchar(50) NULL,
+    CHARGES nvarchar(50) NULL, [PUBLIC] nvarchar(50) NULL, [PRIVATE] nvarchar(50) NULL, OTOTAL nvarchar(50) NULL, CURRENCY nvarchar(10) NULL,
+    OTAX nvarchar(50) NULL, RATE nvarchar(50) NULL, POTOTAL nvarchar(50) NULL, PAYMENT nvarchar(200) NULL, POSTATUS nvarchar(10) NULL,
+    POSSTATUS nvarchar(10) NULL, REMARK nvarchar(500) NULL, STATUSPO nvarchar(10) NULL, PREVID nvarchar(20) NULL, POSTAXRATE nvarchar(20) NULL,
+    POAMT nvarchar(50) NULL, POSTAXAMT nvarchar(50) NULL, POTOTALALL nvarchar(50) NULL, PRETYPE nvarchar(10) NULL, PROGRS nvarchar(10) NULL,
+    CURRSHIP nvarchar(10) NULL, FACTOR nvarchar(20) NULL, IMAGEPATH nvarchar(300) NULL, PURCODE nvarchar(50) NULL, PURNA nvarchar(100) NULL,
+    LANG nvarchar(10) NULL, CreatedBy nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.TB_WH_PURCHASEORDER_RisedEU_BK (
+    POID nvarchar(20) NOT NULL PRIMARY KEY,
+    PODATE nvarchar(20) NULL, EDITSTATUS nvarchar(10) NULL, IGM nvarchar(100) NULL, INCOTERM nvarchar(20) NULL, POTYPE nvarchar(10) NULL,
+    PRODATE nvarchar(20) NULL, DELYTERM nvarchar(20) NULL, EXPIRY nvarchar(20) NULL, PURTYPE nvarchar(20) NULL, SUPCODE nvarchar(50) NULL,
+    SUPFULLNA nvarchar(300) NULL, PURPER nvarchar(100) NULL, PURBANK1 nvarchar(200) NULL, PURTEL nvarchar(50) NULL, PURMAIL nvarchar(100) NULL,
+    ADDRESS1 nvarchar(300) NULL, ADDRESS2 nvarchar(300) NULL, CONATPER nvarchar(100) NULL, REFID nvarchar(50) NULL, FOID nvarchar(50) NULL,
+    CHARGES nvarchar(50) NULL, [PUBLIC] nvarchar(50) NULL, [PRIVATE] nvarchar(50) NULL, OTOTAL nvarchar(50) NULL, CURRENCY nvarchar(10) NULL,
+    OTAX nvarchar(50) NULL, RATE nvarchar(50) NULL, POTOTAL nvarchar(50) NULL, PAYMENT nvarchar(200) NULL, POSTATUS nvarchar(10) NULL,
+    POSSTATUS nvarchar(10) NULL, REMARK nvarchar(500) NULL, STATUSPO nvarchar(10) NULL, PREVID nvarchar(20) NULL, POSTAXRATE nvarchar(20) NULL,
+    POAMT nvarchar(50) NULL, POSTAXAMT nvarchar(50) NULL, POTOTALALL nvarchar(50) NULL, PRETYPE nvarchar(10) NULL, PROGRS nvarchar(10) NULL,
+    CURRSHIP nvarchar(10) NULL, FACTOR nvarchar(20) NULL, IMAGEPATH nvarchar(300) NULL, PURCODE nvarchar(50) NULL, PURNA nvarchar(100) NULL,
+    LANG nvarchar(10) NULL, CreatedBy nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.TB_WH_PURCHASEORDER_DETAILS (
+    ROWID int IDENTITY(1,1) PRIMARY KEY,
+    POID nvarchar(20) NULL, POTRNO nvarchar(30) NULL, ITEMCODE nvarchar(50) NULL, ITEMNAME nvarchar(500) NULL, UNIT nvarchar(20) NULL,
+    QTY decimal(18, 4) NULL, PRICE decimal(18, 4) NULL, LC_QTY decimal(18, 4) NULL, CURRENCY nvarchar(10) NULL, AMOUNT decimal(18, 4) NULL,
+    REQDATE nvarchar(20) NULL, CFMDELYDATE nvarchar(20) NULL, PURESPDATE nvarchar(20) NULL, SCHSTA nvarchar(10) NULL, CHECKOUT nvarchar(10) NULL,
+    ENTERDATE nvarchar(20) NULL, POStatus nvarchar(10) NULL, POStatusRemark nvarchar(200) NULL, SampleRef nvarchar(50) NULL, PrePOID nvarchar(20) NULL,
+    PreTransNo nvarchar(30) NULL, TransNo nvarchar(30) NULL, CNTL nvarchar(10) NULL, BuyDate nvarchar(20) NULL, ExpTime nvarchar(20) NULL,
+    Barcode nvarchar(50) NULL, Cat_Code nvarchar(50) NULL, Cat_Name nvarchar(200) NULL, EqType_ID nvarchar(50) NULL, EqType_Name nvarchar(200) NULL,
+    Image_File nvarchar(300) NULL, NOTE nvarchar(500) NULL, TRNOTE nvarchar(500) NULL
+)
+GO
+CREATE TABLE dbo.TB_WH_PURCHASEORDER_PRINT (
+    ORDERNO nvarchar(20) NOT NULL, TABLENAME nvarchar(50) NOT NULL, BILLCOUNT int NOT NULL
+)
+GO
+CREATE PROCEDURE dbo.SP_SEL_WH_PURCHASEORDER @P_ID nvarchar(20)
+AS
+    SELECT ROWID, POID, POTRNO, ITEMCODE, ITEMNAME, UNIT, QTY, PRICE, LC_QTY, CURRENCY, AMOUNT, REQDATE, CFMDELYDATE, PURESPDATE, SCHSTA, CHECKOUT,
+           ENTERDATE, POStatus, POStatusRemark, SampleRef, PrePOID, PreTransNo, TransNo, CNTL, BuyDate, ExpTime, Barcode, Cat_Code, Cat_Name,
+           EqType_ID, EqType_Name, Image_File, NOTE, TRNOTE
+    FROM TB_WH_PURCHASEORDER_DETAILS WHERE POID = @P_ID ORDER BY POTRNO
+GO
+-- Accounting's correction sends a posted order (P) back to input (I); PUR names the USD copies.
+CREATE PROCEDURE dbo.SP_CORRECT_PUR_ORDER @P_ID nvarchar(10), @P_TYPE nvarchar(10)
+AS
+    UPDATE TB_WH_PURCHASEORDER_RisedEU_BK SET POSTATUS = N'I' WHERE @P_TYPE = N'PUR' AND POID = @P_ID AND POSTATUS = N'P'
+    UPDATE TB_WH_PURCHASEORDER SET POSTATUS = N'I' WHERE @P_TYPE <> N'PUR' AND POID = @P_ID AND POSTATUS = N'P'
+GO
+CREATE PROCEDURE dbo.SP_CANCELLED_PUR_ORDER @P_ID nvarchar(10), @P_TYPE nvarchar(10)
+AS
+    UPDATE TB_WH_PURCHASEORDER_RisedEU_BK SET POSTATUS = N'D' WHERE @P_TYPE = N'PUR' AND POID = @P_ID AND POSTATUS = N'P'
+    UPDATE TB_WH_PURCHASEORDER SET POSTATUS = N'D' WHERE @P_TYPE <> N'PUR' AND POID = @P_ID AND POSTATUS = N'P'
+GO
+-- The prints of an order's bill, by bill (SEC_PRINT_PUR, SEC_PRINT_PUR_ENG).
+CREATE PROCEDURE dbo.SP_UPD_BILL_COUNT @P_ORDERNO nvarchar(10), @P_TABLENAME nvarchar(10)
+AS
+    UPDATE TB_WH_PURCHASEORDER_PRINT SET BILLCOUNT = BILLCOUNT + 1 WHERE ORDERNO = @P_ORDERNO AND TABLENAME = @P_TABLENAME
+    INSERT INTO TB_WH_PURCHASEORDER_PRINT (ORDERNO, TABLENAME, BILLCOUNT)
+        SELECT @P_ORDERNO, @P_TABLENAME, 1 WHERE NOT EXISTS (SELECT 1 FROM TB_WH_PURCHASEORDER_PRINT WHERE ORDERNO = @P_ORDERNO AND TABLENAME = @P_TABLENAME)
+GO
+-- An EUR order copied as a new USD order (its lines are moved to it by the page).
+CREATE PROCEDURE dbo.SP_COPY_FROM_OTHER_TABLE @P_POID nvarchar(10), @P_POID1 nvarchar(10)
+AS
+    INSERT INTO TB_WH_PURCHASEORDER_RisedEU_BK (POID, PODATE, EDITSTATUS, IGM, INCOTERM, POTYPE, PRODATE, DELYTERM, EXPIRY, PURTYPE, SUPCODE, SUPFULLNA, PURPER, PURBANK1, PURTEL, PURMAIL, ADDRESS1, ADDRESS2, CONATPER, REFID, FOID, CHARGES, [PUBLIC], [PRIVATE], OTOTAL, CURRENCY, OTAX, RATE, POTOTAL, PAYMENT, POSTATUS, POSSTATUS, REMARK, STATUSPO, PREVID, POSTAXRATE, POAMT, POSTAXAMT, POTOTALALL, PRETYPE, PROGRS, CURRSHIP, FACTOR, IMAGEPATH, PURCODE, PURNA, LANG, CreatedBy)
+        SELECT @P_POID1, PODATE, N'2', IGM, INCOTERM, POTYPE, PRODATE, DELYTERM, EXPIRY, PURTYPE, SUPCODE, SUPFULLNA, PURPER, PURBANK1, PURTEL, PURMAIL, ADDRESS1, ADDRESS2, CONATPER, REFID, FOID, CHARGES, [PUBLIC], [PRIVATE], OTOTAL, N'USD', OTAX, RATE, POTOTAL, PAYMENT, N'I', POSSTATUS, REMARK, STATUSPO, POID, POSTAXRATE, POAMT, POSTAXAMT, POTOTALALL, PRETYPE, PROGRS, CURRSHIP, FACTOR, IMAGEPATH, PURCODE, PURNA, N'ENG', CreatedBy FROM TB_WH_PURCHASEORDER WHERE POID = @P_POID
+GO
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'2009', N'Đơn mua hàng (mẫu cũ)', N'Purchase order (old screen)', N'20', N'~/Pages/WH_PurchaseOrder_BK.aspx', N'WH_PurchaseOrder_BK', 9)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2009')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2009', N'Y', N'Y')
+GO

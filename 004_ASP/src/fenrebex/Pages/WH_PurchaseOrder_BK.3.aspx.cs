@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_PurchaseOrder_BK : System.Web.UI.Page
+    public partial class WH_PurchaseOrder_BK : fenrebex.Base.BasePage
     {
         #region Item grid columns
         private TemplateField BuildBuyDateField()

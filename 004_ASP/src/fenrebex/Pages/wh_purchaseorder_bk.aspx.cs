@@ -10,7 +10,7 @@ using System.Transactions;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_PurchaseOrder_BK : System.Web.UI.Page
+    public partial class WH_PurchaseOrder_BK : fenrebex.Base.BasePage
     {
         protected void btCorrect_Click(object sender, EventArgs e)
         {
