@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -266,7 +267,7 @@ namespace fenrebex.Tests
         {
             await browser.Get(Receipt);
             string html = await browser.Post(Receipt, Content + "DocSeries", series, Content + "InsertButton", "Tạo phiếu");
-            string name = System.Text.RegularExpressions.Regex.Match(html, "value=\"([^\"]*)\" name=\"" + System.Text.RegularExpressions.Regex.Escape(Content + "dvDetailedView$shname") + "\"").Groups[1].Value;
+            string name = System.Text.RegularExpressions.Regex.Match(html, "value=\"([^\"]*)\"[^>]*name=\"" + System.Text.RegularExpressions.Regex.Escape(Content + "dvDetailedView$shname") + "\"").Groups[1].Value;
             return await browser.Post(Receipt, "__EVENTTARGET", Content + "dvDetailedView", "__EVENTARGUMENT", "Insert$-1", Content + "DocSeries", series,
                 Content + "dvDetailedView$shpho", po.ToString(), Content + "dvDetailedView$shcode", "-", Content + "dvDetailedView$shname", name);
         }
@@ -378,6 +379,104 @@ namespace fenrebex.Tests
             await browser.Post(Plan, Content + "hdnYes", "true", Content + "hdnItem", "\"" + plan + "\"", Content + "hdnLine", "\"" + others + "\"", Content + "hdnPostedby", "\"admin\"");
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0 AND Line = @p1", plan, mine)));
             Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0 AND Line IN (@p1, @p2)", plan, kept, others)));
+        }
+
+        const string OldOrder = "/Pages/WH_PurchaseOrder_BK.aspx";
+
+        static string Field(string html, string name)
+        {
+            Match m = Regex.Match(html, "value=\"([^\"]*)\"[^>]*name=\"" + Regex.Escape(Content + name) + "\"");
+            return m.Success ? m.Groups[1].Value : null;
+        }
+
+        /// <summary>A new order of the old screen, saved with one line; its number.</summary>
+        static async Task<string> NewOldOrder(Site.Browser browser, string supplier, string item)
+        {
+            await browser.Get(OldOrder);
+            await browser.Post(OldOrder, Content + "btnADD", "Thêm");
+            string html = await browser.Post(OldOrder, Content + "txtSupplier", supplier, Content + "poLine$txtMaVattu", item,
+                Content + "poLine$txtQty", "3", Content + "poLine$txtPrice", "2.5", Content + "btnSave", "Lưu");
+            Assert.Contains("[E0521] Data saved successfully", html);
+            return Field(html, "txtID");
+        }
+
+        [Fact]
+        public async Task OldOrderSavesOnlyWithASupplierAndAddsItsLines()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("WH_PurchaseOrder_BK.aspx\"", await browser.Get("/Default.aspx"));
+            await browser.Get(OldOrder);
+            await browser.Post(OldOrder, Content + "btnADD", "Thêm");
+            string html = await browser.Post(OldOrder, Content + "btnSave", "Lưu");
+            Assert.DoesNotContain("Data saved", html);
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM TB_WH_PURCHASEORDER WHERE POID = @p0", Field(html, "txtID"))));
+
+            string item = "VT" + Unique(), id = await NewOldOrder(browser, "101", item);
+            html = await browser.Post(OldOrder, Content + "poLine$txtMaVattu", item + "B", Content + "poLine$txtQty", "2", Content + "poLine$txtPrice", "4", Content + "btnSave", "Lưu");
+            Assert.Equal("15.5", Field(html, "txtAllTotal"));
+            Assert.Equal("101", Site.Sql("SELECT SUPCODE FROM TB_WH_PURCHASEORDER WHERE POID = @p0 AND POSTATUS = 'I'", id));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM TB_WH_PURCHASEORDER_DETAILS WHERE POID = @p0", id)));
+        }
+
+        [Fact]
+        public async Task OldOrderSearchFindsASavedOrderAndAsksForANumber()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string item = "VT" + Unique(), id = await NewOldOrder(browser, "102", item);
+            await browser.Get(OldOrder);
+            Assert.Contains("[E0592] Please enter the order number to search", await browser.Post(OldOrder, Content + "txtID", "", Content + "btSearch", "Tìm"));
+            string html = await browser.Post(OldOrder, Content + "txtID", id, Content + "btSearch", "Tìm");
+            Assert.Equal("102", Field(html, "txtSupplier"));
+            Assert.Contains(item, html);
+        }
+
+        [Fact]
+        public async Task OldOrderPrintsItsBillAndCountsThePrints()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string id = await NewOldOrder(browser, "103", "VT" + Unique());
+            await browser.Post(OldOrder, Content + "ddlLang", "ENG", Content + "btnViewBill", "In đơn");
+            string html = await browser.Post(OldOrder, Content + "ddlLang", "ENG", Content + "btnViewBill", "In đơn");
+            Assert.Contains("clickWindo8('/Pages/ReportViewer.aspx?MNU=PD_OCENGBILL&ID=" + id + "'", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT BILLCOUNT FROM TB_WH_PURCHASEORDER_PRINT WHERE ORDERNO = @p0 AND TABLENAME = 'SEC_PRINT_PUR_ENG'", id)));
+        }
+
+        [Fact]
+        public async Task OldOrderAccountingCorrectsAndCancelsOnlyAPostedOrder()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string id = await NewOldOrder(browser, "104", "VT" + Unique());
+            Assert.Contains("[E0542]", await browser.Post(OldOrder, Content + "btCancelled", "x"));
+            Site.Sql("UPDATE TB_WH_PURCHASEORDER SET POSTATUS = 'P' WHERE POID = @p0", id);
+            await browser.Post(OldOrder, Content + "txtID", id, Content + "btSearch", "Tìm");
+            await browser.Post(OldOrder, Content + "btCancelled", "x");
+            Assert.Equal("D", Site.Sql("SELECT POSTATUS FROM TB_WH_PURCHASEORDER WHERE POID = @p0", id));
+            Site.Sql("UPDATE TB_WH_PURCHASEORDER SET POSTATUS = 'P' WHERE POID = @p0", id);
+            await browser.Post(OldOrder, Content + "txtID", id, Content + "btSearch", "Tìm");
+            await browser.Post(OldOrder, Content + "btCorrect", "x");
+            Assert.Equal("I", Site.Sql("SELECT POSTATUS FROM TB_WH_PURCHASEORDER WHERE POID = @p0", id));
+        }
+
+        [Fact]
+        public async Task OldOrderCopiesAnOrderAsAUsdOrderWithItsLines()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string item = "VT" + Unique(), source = await NewOldOrder(browser, "105", item);
+            Assert.Contains("[E0019] Did you Update the Order Yet?", await browser.Post(OldOrder, Content + "txtMainCopy", "", Content + "btnCopy", "x"));
+            string html = await browser.Post(OldOrder, Content + "btnADD", "Thêm");
+            string copy = Field(html, "txtID");
+            await browser.Post(OldOrder, Content + "txtMainCopy", source, Content + "btnCopy", "x");
+            Assert.Equal(source, Site.Sql("SELECT PREVID FROM TB_WH_PURCHASEORDER_RisedEU_BK WHERE POID = @p0 AND CURRENCY = 'USD'", copy));
+            Assert.Equal(source, Site.Sql("SELECT PrePOID FROM TB_WH_PURCHASEORDER_DETAILS WHERE POID = @p0 AND ITEMCODE = @p1", copy, item));
+        }
+
+        [Fact]
+        public async Task OldOrderTogglesItsLanguage()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await NewOldOrder(browser, "106", "VT" + Unique());
+            string html = await browser.Post(OldOrder, Content + "ddlLang", "ENG", Content + "btnLANG", "x");
+            Assert.Contains("<option selected=\"selected\" value=\"VIE\">", html);
         }
     }
 }

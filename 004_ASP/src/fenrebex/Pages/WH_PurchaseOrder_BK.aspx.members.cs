@@ -162,8 +162,9 @@ namespace fenrebex.Pages
             Select(ddlCurrShip, Str(r, "CURRSHIP"));
             txtFactor.Text = Str(r, "FACTOR");
             txtImagePath.Text = Str(r, "IMAGEPATH");
+            // A copy (mode 2) shows the lines of the order it is copied from: the copy moves them.
             Ult.COLID = "POID";
-            Ult.IDRecord = txtID.Text;
+            Ult.IDRecord = mode == 2 ? gID : txtID.Text;
             Ult.DataBinding();
             Load_ID();
             Load_Grid_Data_Details(grd, Ult.COLID, Ult.IDRecord);
@@ -210,10 +211,10 @@ namespace fenrebex.Pages
             btnADD.Visible = !query;
         }
 
-        /// <summary>The form's fields are read-only (false) or open.</summary>
+        /// <summary>The line entry is open while editing (true) or while the order is in input (I).</summary>
         protected void ActiveButton(bool active)
         {
-            txtID.ReadOnly = !active && txtID.Text != "";
+            ULT.Enabled = active || txtStatus.Text == "I";
         }
 
         protected void Load_ID()

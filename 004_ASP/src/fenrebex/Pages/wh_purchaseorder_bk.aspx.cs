@@ -57,7 +57,7 @@ namespace fenrebex.Pages
                     {
                         SqlParr = new SqlPara("SP_UPD_BILL_COUNT");
                         SqlParr.AddParam(SqlDbType.NVarChar, 10, "P_ORDERNO", txtID.Text.Trim());
-                        SqlParr.AddParam(SqlDbType.NVarChar, 10, "P_TABLENAME", "SEC_PRINT_PUR");
+                        SqlParr.AddParam(SqlDbType.NVarChar, 20, "P_TABLENAME", "SEC_PRINT_PUR");
                         SqlParr.ExecuteNonQuery();
                         Ult.BillNo = txtID.Text.Trim();
                         Response.Write("<Script language=javascript>clickWindo8('" + HelpClass.carddForm("PD_OCBILL", "/Pages/ReportViewer.aspx", Ult.BillNo) + "', '/Pages/wh_purchaseorder.aspx','');</script>");
@@ -66,7 +66,7 @@ namespace fenrebex.Pages
                     {
                         SqlParr = new SqlPara("SP_UPD_BILL_COUNT");
                         SqlParr.AddParam(SqlDbType.NVarChar, 10, "P_ORDERNO", txtID.Text.Trim());
-                        SqlParr.AddParam(SqlDbType.NVarChar, 10, "P_TABLENAME", "SEC_PRINT_PUR_ENG");
+                        SqlParr.AddParam(SqlDbType.NVarChar, 20, "P_TABLENAME", "SEC_PRINT_PUR_ENG");
                         SqlParr.ExecuteNonQuery();
                         Ult.BillNo = txtID.Text.Trim();
                         Response.Write("<Script language=javascript>clickWindo8('" + HelpClass.carddForm("PD_OCENGBILL", "/Pages/ReportViewer.aspx", Ult.BillNo) + "', '/Pages/wh_purchaseorder.aspx','');</script>");
