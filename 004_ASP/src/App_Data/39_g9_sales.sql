@@ -912,3 +912,162 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1908')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1908', N'Y', N'Y')
 GO
+
+-- WH_SaleOrder_Report_CS: the report settings (RUN: the search fills the user's report table), the pop-ups'
+-- statements ('/'-separated; items 28 and 29: the customer search left empty) and the forms' error log.
+CREATE TABLE dbo.IL_Excel_OverView (
+    Code nvarchar(50) NOT NULL PRIMARY KEY,
+    Value_S nvarchar(50) NULL
+)
+GO
+INSERT INTO IL_Excel_OverView (Code, Value_S) VALUES (N'RUN', N'ON')
+GO
+CREATE TABLE dbo.IL_Statement (
+    Name nvarchar(100) NOT NULL PRIMARY KEY,
+    Statement nvarchar(max) NULL
+)
+GO
+INSERT INTO IL_Statement (Name, Statement) VALUES (N'ILException_Popup',
+    N'////////////////////////////Chưa nhập khách hàng/Nhập mã hoặc tên khách hàng để tìm')
+GO
+CREATE TABLE dbo.IL_ErrorLog (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    FormName nvarchar(200) NULL,
+    ScreenName nvarchar(200) NULL,
+    UserName nvarchar(50) NULL,
+    CompanyCode nvarchar(50) NULL,
+    ErrorText nvarchar(max) NULL,
+    LogDate datetime NULL
+)
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1909', N'Báo cáo đơn hàng (CS)', N'Sale order report (CS)', N'19', N'~/fenrebex/Pages/WH_SaleOrder_Report_CS.aspx', N'WH_SaleOrder_Report_CS', 9)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1909')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1909', N'Y', N'Y')
+GO
+
+-- WH_Delivery_Report_CS: its activity log, the reports in the making (IC_H_EDI, one row a user and page),
+-- the report requests and bill status requests it sends (keys as the page encrypts them).
+CREATE TABLE dbo.IC_ActivityLog (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserID nvarchar(50) NULL,
+    UserName nvarchar(100) NULL,
+    LogType int NULL,
+    Form nvarchar(200) NULL,
+    FunctionName nvarchar(200) NULL,
+    Activity nvarchar(max) NULL,
+    LogDate datetime NULL
+)
+GO
+CREATE TABLE dbo.IC_H_EDI (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TransId nvarchar(50) NULL,
+    Posted nvarchar(300) NULL,
+    DataType nvarchar(50) NULL,
+    Kind nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+CREATE TABLE dbo.IC_Report_Request (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ReportKey nvarchar(200) NULL,
+    FromDate nvarchar(8) NULL,
+    ToDate nvarchar(8) NULL,
+    RunID nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+CREATE TABLE dbo.IC_Bill_Status (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Kind nvarchar(20) NULL,
+    CodeKey nvarchar(200) NULL,
+    StatusKey nvarchar(200) NULL,
+    UserName nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+-- The sale orders dated in the range (dd/MM/yyyy; empty: open) whose name or customer holds the text, with
+-- the quantity delivered, and the options of the screen (its report, bills and rejects).
+CREATE PROCEDURE dbo.osp_01_Rpt_CS_Delivery @ID int, @Search nvarchar(200), @Code nvarchar(50), @FromDate nvarchar(10), @ToDate nvarchar(10),
+    @UserID nvarchar(50), @Page_Index int, @ParentModul nvarchar(20)
+AS
+    SELECT s.Code, s.Name, s.TrDate, s.CustID, s.CustName, SUM(ISNULL(d.DlrQty, 0)) AS DlrQty, s.Amt_Total, s.Status, s.Owner,
+           s.DueDate, s.Kian_Title, N'APPROVE' AS Options
+    FROM tbl_SO s LEFT JOIN tbl_SO1 d ON d.Code = s.Code
+    WHERE (@FromDate = '' OR LEFT(s.TrDate, 10) >= RIGHT(@FromDate, 4) + '-' + SUBSTRING(@FromDate, 4, 2) + '-' + LEFT(@FromDate, 2))
+      AND (@ToDate = '' OR LEFT(s.TrDate, 10) <= RIGHT(@ToDate, 4) + '-' + SUBSTRING(@ToDate, 4, 2) + '-' + LEFT(@ToDate, 2))
+      AND (@Search = '' OR s.Name LIKE '%' + @Search + '%' OR s.CustName LIKE '%' + @Search + '%')
+    GROUP BY s.Code, s.Name, s.TrDate, s.CustID, s.CustName, s.Amt_Total, s.Status, s.Owner, s.DueDate, s.Kian_Title
+    ORDER BY s.TrDate, s.Code
+GO
+-- A request for the delivery report of a period (yyyyMMdd), kept and given back.
+CREATE PROCEDURE dbo.Delivery_Rpt_CS @ReportKey nvarchar(200), @FromDate nvarchar(8), @ToDate nvarchar(8), @Filter nvarchar(50), @Num int,
+    @Option nvarchar(50), @RunID nvarchar(50), @Other nvarchar(50), @FromText nvarchar(10), @ToText nvarchar(10)
+AS
+    INSERT INTO IC_Report_Request (ReportKey, FromDate, ToDate, RunID, CreatedOn) VALUES (@ReportKey, @FromDate, @ToDate, @RunID, GETDATE())
+    SELECT ReportKey, FromDate, ToDate, RunID FROM IC_Report_Request WHERE RunID = @RunID AND ReportKey = @ReportKey
+GO
+-- The delivered lines of a customer's sale orders dated in the period (yyyyMMdd).
+CREATE PROCEDURE dbo.xls_Report_Delivery_CS @CustID nvarchar(50), @FromDate nvarchar(8), @ToDate nvarchar(8), @Num int, @UserID nvarchar(50)
+AS
+    SELECT s.Code, s.Name, s.TrDate, s.CustName, d.Line, d.Cat1_Code, d.Cat1_Name, d.Unit, d.Qnty, d.DlrQty, d.Price, d.Amt_Total
+    FROM tbl_SO s JOIN tbl_SO1 d ON d.Code = s.Code
+    WHERE s.CustID = @CustID AND REPLACE(LEFT(s.TrDate, 10), '-', '') BETWEEN @FromDate AND @ToDate
+    ORDER BY s.TrDate, s.Code, d.Line
+GO
+-- A bill's status request (the code and status as the page sends them, encrypted), kept.
+CREATE PROCEDURE dbo.osp_process_Bill @Kind nvarchar(20), @CodeKey nvarchar(200), @StatusKey nvarchar(200), @UserName nvarchar(50)
+AS
+    INSERT INTO IC_Bill_Status (Kind, CodeKey, StatusKey, UserName, CreatedOn) VALUES (@Kind, @CodeKey, @StatusKey, @UserName, GETDATE())
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1910', N'Báo cáo giao hàng (CS)', N'Delivery report (CS)', N'19', N'~/Pages/WH_Delivery_Report_CS.aspx', N'WH_Delivery_Report_CS', 10)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1910')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1910', N'Y', N'Y')
+GO
+
+-- WH_SaleOrder_Sample: the picking lists and sample orders it makes for the user's warehouse.
+CREATE TABLE dbo.WH_SO_Picking (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    UserCode nvarchar(50) NULL,
+    FacilityCode nvarchar(50) NULL,
+    CreatedOn datetime NULL
+)
+GO
+-- A picking list of the user for the warehouse; fg_complete Y when made (a warehouse is needed).
+CREATE PROCEDURE dbo.Sp_SO_Create_Picking @p_UserCode nvarchar(50), @p_FacilityCode nvarchar(50)
+AS
+    IF @p_FacilityCode = ''
+        SELECT 'N' AS fg_complete
+    ELSE
+    BEGIN
+        INSERT INTO WH_SO_Picking (UserCode, FacilityCode, CreatedOn) VALUES (@p_UserCode, @p_FacilityCode, GETDATE())
+        SELECT 'Y' AS fg_complete
+    END
+GO
+-- A new (sample) sale order of the user in the warehouse's office; fg_complete Y when made (a warehouse is needed).
+CREATE PROCEDURE dbo.Sp_SO_Create_Order @p_UserCode nvarchar(50), @p_FacilityCode nvarchar(50)
+AS
+    IF @p_FacilityCode = ''
+        SELECT 'N' AS fg_complete
+    ELSE
+    BEGIN
+        INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, Status, Owner, CreatedBy)
+        SELECT @p_FacilityCode, ISNULL(MAX(Code), 0) + 1, N'Sample order', CONVERT(nvarchar(10), GETDATE(), 120), N'Open', @p_UserCode, @p_UserCode FROM tbl_SO
+        SELECT 'Y' AS fg_complete
+    END
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1911', N'Đơn hàng mẫu', N'Sample sale order', N'19', N'~/Pages/WH_SaleOrder_Sample.aspx', N'WH_SaleOrder_Sample', 11)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1911')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1911', N'Y', N'Y')
+GO
