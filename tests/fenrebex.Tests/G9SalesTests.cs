@@ -712,5 +712,105 @@ namespace fenrebex.Tests
             Assert.Contains("envm-message\">Success!", await browser.Post(SampleOrder, Content + "btDelete", "Tạo đơn hàng"));
             Assert.Equal(before + 1, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM tbl_SO WHERE Name = 'Sample order' AND OfficeID = '1'")));
         }
+            const string OldQuotation = "/Pages/WH_SaleQuotation_BK.aspx";
+
+        /// <summary>A quotation saved through the page for a new customer name; the browser stays on it.</summary>
+        static async Task<Site.Browser> SavedQuotation(string code, string customer)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(OldQuotation);
+            await browser.Post(OldQuotation, Content + "txtCode", code, Content + "dtrDate", "10/05/2026", Content + "txtValidto", "30/05/2026",
+                Content + "txtCustName", customer, Content + "txtSupName", "Sup", Content + "save", "Lưu");
+            return browser;
+        }
+
+        [Fact]
+        public async Task OldQuotationNewGivesTheNextCodeAndToday()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(OldQuotation, await browser.Get("/Default.aspx"));
+            await browser.Get(OldQuotation);
+            string html = await browser.Post(OldQuotation, Content + "create", "Mới");
+            Assert.Matches("value=\"SO\\d{6}\"", html);
+            Assert.Contains("value=\"" + DateTime.Now.ToString("dd/MM/yyyy") + "\" name=\"" + Content + "dtrDate\"", html);
+        }
+
+        [Fact]
+        public async Task OldQuotationSavesAndRefusesAnEmptyCodeOrAValidityBeforeItsDate()
+        {
+            string code = "BQ" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(OldQuotation);
+            Assert.Contains("Chưa nhập số chứng từ hoặc ng&#224;y.", await browser.Post(OldQuotation, Content + "txtCode", "", Content + "save", "Lưu"));
+            Assert.Contains("Date must be less than or equal Valid to", await browser.Post(OldQuotation, Content + "txtCode", code,
+                Content + "dtrDate", "10/05/2026", Content + "txtValidto", "01/05/2026", Content + "save", "Lưu"));
+            browser = await SavedQuotation(code, "Buyer " + code);
+            Assert.Contains("<td>" + code + "</td>", browser.Html);
+            Assert.Equal("Buyer " + code, Site.Sql("SELECT CustName FROM WH_SaleQuotation WHERE Code = @p0 AND Status = 'N'", code));
+        }
+
+        [Fact]
+        public async Task OldQuotationAddsAnItemLineAndSavesItsQuantity()
+        {
+            string code = "BL" + Unique();
+            int item = Unique();
+            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price) VALUES (@p0, @p1, @p2, 'pcs', 12)", item, "Q" + item, "Item " + item);
+            Site.Browser browser = await SavedQuotation(code, "Buyer");
+            Assert.Contains("<td>Item " + item + "</td>", await browser.Post(OldQuotation, Content + "hdDic", "lbSP", Content + "hdResult", item + ";x", Content + "btnGetCodeSL", ""));
+            string qty = System.Text.RegularExpressions.Regex.Match(browser.Html, "name=\"([^\"]*txtQty)\"").Groups[1].Value;
+            await browser.Post(OldQuotation, qty, "3", Content + "save", "Lưu");
+            Assert.Equal(36m, Convert.ToDecimal(Site.Sql("SELECT Total FROM WH_SaleQuotation WHERE Code = @p0", code)));
+        }
+
+        [Fact]
+        public async Task OldQuotationOpensAQuotationPickedInTheList()
+        {
+            string code = "BS" + Unique();
+            await SavedQuotation(code, "Picked " + code);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(OldQuotation);
+            string list = await browser.Post(OldQuotation, Content + "hdSearch", code, Content + "btnSearch", "Tìm kiếm");
+            Assert.Contains("<td>" + code + "</td>", list);
+            string html = await browser.Post(OldQuotation, "__EVENTTARGET", Content + "gridview", "__EVENTARGUMENT", "Select$0");
+            Assert.Contains("value=\"Picked " + code + "\"", html);
+        }
+
+        [Fact]
+        public async Task OldQuotationDeletesTheOpenQuotation()
+        {
+            string code = "BD" + Unique();
+            Site.Browser browser = await SavedQuotation(code, "Buyer");
+            await browser.Post(OldQuotation, Content + "delete", "Xóa");
+            Assert.Equal(0L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM WH_SaleQuotation WHERE Code = @p0", code)));
+        }
+
+        [Fact]
+        public async Task OldQuotationPrintsTheQuotationAsExcel()
+        {
+            string code = "BP" + Unique();
+            Site.Browser browser = await SavedQuotation(code, "Buyer");
+            byte[] file = await browser.PostForFile(OldQuotation, Content + "print", "In");
+            using (var zip = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(file)))
+                Assert.Contains(code, new System.IO.StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()).ReadToEnd());
+        }
+
+        [Fact]
+        public async Task OldQuotationTakesTheSalesPersonPicked()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(OldQuotation);
+            string html = await browser.Post(OldQuotation, Content + "hdDic", "SUP", Content + "hdResult", "admin;x", Content + "btnGetCode", "");
+            Assert.Contains("value=\"admin\" name=\"" + Content + "txtSupCode\"", html);
+        }
+
+        [Fact]
+        public async Task OldQuotationListsThePurchaseRequests()
+        {
+            string code = "BR" + Unique();
+            Site.Browser browser = await SavedQuotation(code, "Buyer");
+            Site.Sql("UPDATE WH_SaleQuotation SET TSPO = @p1 WHERE Code = @p0", code, "PR" + code);
+            string html = await browser.Post(OldQuotation, Content + "btnPRRelease", "PR");
+            Assert.Contains("PR" + code, html);
+        }
     }
 }

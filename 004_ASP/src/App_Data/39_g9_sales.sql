@@ -1071,3 +1071,119 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1911')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1911', N'Y', N'Y')
 GO
+
+-- WH_SaleQuotation_BK: the sale quotations (a renewed one keeps the code it renews in version_code), their lines,
+-- the closing dates of the books and the codes, date, delete and checks it runs.
+CREATE TABLE dbo.WH_SaleQuotation (
+    EntryID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Code nvarchar(50) NOT NULL,
+    Date nvarchar(10) NULL,
+    Validto nvarchar(10) NULL,
+    DueDate nvarchar(10) NULL,
+    TSPO nvarchar(50) NULL DEFAULT '',
+    TSSO nvarchar(50) NULL DEFAULT '',
+    CurrShort nvarchar(10) NULL,
+    CurrSign nvarchar(10) NULL,
+    CurrLong nvarchar(10) NULL,
+    SupCode nvarchar(50) NULL,
+    SupName nvarchar(200) NULL,
+    ReceiveBy nvarchar(100) NULL,
+    CustCode nvarchar(50) NULL,
+    CustName nvarchar(200) NULL,
+    CustGridCode nvarchar(50) NULL,
+    CustGridName nvarchar(200) NULL,
+    EmpCode nvarchar(50) NULL,
+    EmpName nvarchar(200) NULL,
+    Memo nvarchar(500) NULL,
+    Status nvarchar(1) NULL,
+    OhtFrNet decimal(18,4) NULL DEFAULT 0,
+    OhtTxAmt decimal(18,4) NULL DEFAULT 0,
+    Total decimal(18,4) NULL DEFAULT 0,
+    OhtFrSpecialDisc decimal(18,4) NULL DEFAULT 0,
+    TotalSpecialDisc decimal(18,4) NULL DEFAULT 0,
+    version_code nvarchar(50) NULL,
+    LocationID nvarchar(50) NULL,
+    CompanyCode nvarchar(50) NULL,
+    CreatedBy nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.WH_SaleQuotation_Line (
+    LineID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    EntryID int NOT NULL,
+    ItemCode nvarchar(50) NULL,
+    ItemName nvarchar(200) NULL,
+    Qty decimal(18,4) NULL,
+    Price decimal(18,4) NULL,
+    Amt decimal(18,4) NULL,
+    PackingTypeCode nvarchar(50) NULL,
+    PO_Number nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.WH_Closing (
+    CompanyCode nvarchar(50) NOT NULL,
+    ClosingDate nvarchar(10) NOT NULL
+)
+GO
+-- Saves a quotation's header: the entry given, else the one of the code, else a new one (status N); its entry and status.
+CREATE PROCEDURE dbo.WH_SaleQuotation_Save @EntryID int, @Code nvarchar(50), @Date nvarchar(10), @Validto nvarchar(10), @SupCode nvarchar(50), @SupName nvarchar(200),
+    @ReceiveBy nvarchar(100), @CustCode nvarchar(50), @CustName nvarchar(200), @CustGridCode nvarchar(50), @CustGridName nvarchar(200), @EmpCode nvarchar(50),
+    @EmpName nvarchar(200), @Memo nvarchar(500), @CurrShort nvarchar(10), @CurrSign nvarchar(10), @CurrLong nvarchar(10), @LocationID nvarchar(50),
+    @CompanyCode nvarchar(50), @UserID nvarchar(50)
+AS
+BEGIN
+    IF @EntryID = 0
+        SELECT @EntryID = ISNULL(MAX(EntryID), 0) FROM WH_SaleQuotation WHERE RTRIM(Code) = RTRIM(@Code)
+    IF @EntryID = 0
+    BEGIN
+        INSERT INTO WH_SaleQuotation (Code, Date, Validto, DueDate, SupCode, SupName, ReceiveBy, CustCode, CustName, CustGridCode, CustGridName, EmpCode, EmpName,
+            Memo, CurrShort, CurrSign, CurrLong, Status, LocationID, CompanyCode, CreatedBy)
+        VALUES (@Code, @Date, @Validto, @Validto, @SupCode, @SupName, @ReceiveBy, @CustCode, @CustName, @CustGridCode, @CustGridName, @EmpCode, @EmpName,
+            @Memo, @CurrShort, @CurrSign, @CurrLong, 'N', @LocationID, @CompanyCode, @UserID)
+        SET @EntryID = SCOPE_IDENTITY()
+    END
+    ELSE
+        UPDATE WH_SaleQuotation SET Code = @Code, Date = @Date, Validto = @Validto, DueDate = @Validto, SupCode = @SupCode, SupName = @SupName, ReceiveBy = @ReceiveBy,
+            CustCode = @CustCode, CustName = @CustName, CustGridCode = @CustGridCode, CustGridName = @CustGridName, EmpCode = @EmpCode, EmpName = @EmpName,
+            Memo = @Memo, CurrShort = @CurrShort, CurrSign = @CurrSign, CurrLong = @CurrLong, Status = 'M'
+        WHERE EntryID = @EntryID
+    SELECT EntryID, Status FROM WH_SaleQuotation WHERE EntryID = @EntryID
+END
+GO
+-- The next code of a document type at a location: the prefix and the number after the highest of the prefix.
+CREATE PROCEDURE dbo.SP_GetCode @Type nvarchar(20), @LocationID nvarchar(50), @Prefix nvarchar(20), @Option nvarchar(20)
+AS
+    SELECT @Prefix + RIGHT('000000' + CAST(COUNT(*) + 1 AS nvarchar(10)), 6) FROM WH_SaleQuotation WHERE Code LIKE @Prefix + '%' AND (LocationID = @LocationID OR @LocationID IS NULL)
+GO
+-- Today's date as the forms enter it (dd/MM/yyyy).
+CREATE FUNCTION dbo.getDateLocation() RETURNS nvarchar(10)
+AS
+BEGIN
+    RETURN RIGHT('0' + CAST(DAY(GETDATE()) AS nvarchar(2)), 2) + '/' + RIGHT('0' + CAST(MONTH(GETDATE()) AS nvarchar(2)), 2) + '/' + CAST(YEAR(GETDATE()) AS nvarchar(4))
+END
+GO
+-- Deletes a document of a type (SO: a sale quotation and its lines) by its code.
+CREATE PROCEDURE dbo.SP_Delete @CompanyCode nvarchar(50), @Type nvarchar(20), @Code nvarchar(50), @LocationID nvarchar(50)
+AS
+BEGIN
+    IF @Type = 'SO'
+    BEGIN
+        DELETE FROM WH_SaleQuotation_Line WHERE EntryID IN (SELECT EntryID FROM WH_SaleQuotation WHERE RTRIM(Code) = RTRIM(@Code) AND Status <> 'C')
+        DELETE FROM WH_SaleQuotation WHERE RTRIM(Code) = RTRIM(@Code) AND Status <> 'C'
+    END
+END
+GO
+-- The checks of a document (SAL: a sale quotation): its lines without a quantity or a price.
+CREATE PROCEDURE dbo.SP_GetCheck @Code nvarchar(50), @Type nvarchar(20), @LocationID nvarchar(50)
+AS
+    SELECT N'Dòng ' + l.ItemCode + N': chưa có số lượng hoặc đơn giá' AS Message
+    FROM WH_SaleQuotation q JOIN WH_SaleQuotation_Line l ON l.EntryID = q.EntryID
+    WHERE RTRIM(q.Code) = RTRIM(@Code) AND @Type = 'SAL' AND (ISNULL(l.Qty, 0) = 0 OR ISNULL(l.Price, 0) = 0)
+GO
+
+INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
+    (N'1912', N'Báo giá bán hàng (cũ)', N'Sale quotation (old)', N'19', N'~/Pages/WH_SaleQuotation_BK.aspx', N'WH_SaleQuotation_BK', 12)
+GO
+INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'1912')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'1912', N'Y', N'Y')
+GO

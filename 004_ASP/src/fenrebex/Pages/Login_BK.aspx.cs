@@ -41,6 +41,7 @@ namespace fenrebex.Pages
             Session["CustomerID"] = row["CustID"].ToString();
             Session["Dept"] = row["DeptID"].ToString();
             Session["I_A"] = row["UserID"].ToString();
+            Session["sysUserName"] = row["UserID"].ToString();
             Session["Authority"] = row["Permission"].ToString();
             Session["reg_Code"] = global.RegistrationCode;
             Session["Licensed"] = global.Licensed;

@@ -15,7 +15,7 @@ using ExportLib;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleQuotation_BK : PageBase
+    public partial class WH_SaleQuotation_BK : fenrebex.Base.BasePage
     {
         protected void Page_Load(object sender, EventArgs e)
         {

@@ -25,7 +25,7 @@ using CuteChart;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleQuotation_BK : PageBase
+    public partial class WH_SaleQuotation_BK : fenrebex.Base.BasePage
     {
         /// <summary>
         /// Web Forms builds a new page object for every request, so these helpers are created fresh
