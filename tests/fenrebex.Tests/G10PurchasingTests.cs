@@ -471,6 +471,15 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task OldOrderOpenedFromAnotherPageStartsANewEurOrder()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(OldOrder + "?FLAG=1");
+            Assert.Contains("NEW PURCHASE ORDER (EUR)", html);
+            Assert.Equal("I", Field(html, "txtStatus"));
+        }
+
+        [Fact]
         public async Task OldOrderTogglesItsLanguage()
         {
             Site.Browser browser = await Site.LoggedIn();
