@@ -722,5 +722,114 @@ namespace fenrebex.Tests
             await browser.Get("/Pages/CSR_Logbook_Reviewer_Corrected.aspx");
             Assert.Equal("/Pages/Home.aspx", browser.Url);
         }
+
+        const string Corrected = "/Pages/CSR_Logbook_Reviewer_Corrected.aspx";
+
+        static object MySql(string sql, params object[] values)
+        {
+            using (System.Data.Odbc.OdbcConnection connection = new System.Data.Odbc.OdbcConnection("Driver={MariaDB Unicode};Server=127.0.0.1;Port=13306;Database=labdb;User=labdb;Password=labdb"))
+            {
+                connection.Open();
+                System.Data.Odbc.OdbcCommand command = new System.Data.Odbc.OdbcCommand(sql, connection);
+                foreach (object value in values)
+                    command.Parameters.AddWithValue("?", value);
+                return command.ExecuteScalar();
+            }
+        }
+
+        /// <summary>A corrected logbook of this month for the owner; returns its ID.</summary>
+        static int CorrectedLogbook(string owner, string remark)
+        {
+            MySql("INSERT INTO ULogBooks (UserID, `Period`, FlightNo, Remark, `Status`, CorrectedCount) VALUES (?, ?, 'FN', ?, '0', 1)",
+                owner, DateTime.Today.ToString("yyyy-MM-01"), remark);
+            return Convert.ToInt32(MySql("SELECT MAX(ID) FROM ULogBooks WHERE Remark = ?", remark));
+        }
+
+        static string ShowDetail(string html, int id)
+        {
+            return Regex.Match(html, "__doPostBack\\(&#39;(" + Regex.Escape(Content) + "gvList\\$ctl\\d+\\$LinkButtonShowDetail)&#39;,&#39;&#39;\\)\">" + id + "<").Groups[1].Value;
+        }
+
+        static string ListRow(string html, int id)
+        {
+            return Regex.Match(html, "LinkButtonShowDetail&#39;,&#39;&#39;\\)\">" + id + "</a>.*?</tr>", RegexOptions.Singleline).Value;
+        }
+
+        [Fact]
+        public async Task CorrectionLogbookListsTheCorrectedLogbooksAndShowsOnesAuditorsAndSchedules()
+        {
+            string remark = "corr " + Unique();
+            int first = CorrectedLogbook("admin", remark + " A"), second = CorrectedLogbook("admin", remark + " B");
+            MySql("INSERT INTO ULogbookDetailsCorrected (ID, CorrectedFrom, UserID, CorreLevel) VALUES (?, ?, 'admin', 'Cluster')", second, second);
+            MySql("INSERT INTO ULogbookAuditors (LBID, UserID, `Status`, Remark) VALUES (?, 'admin', '1', ?)", second, "auditor of " + remark);
+            MySql("INSERT INTO ULogbookAuditSchedules (LBID, AuditSchedule, Logbook_Month) VALUES (?, ?, '7')", second, "schedule of " + remark);
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("href=\"" + Corrected + "\"", await browser.Get("/Pages/CSR_AuditType.aspx"));
+            string html = await browser.Get(Corrected);
+            Assert.Contains(remark + " A", ListRow(html, first));
+            Assert.Contains(remark + " B", ListRow(html, second));
+
+            html = await browser.Post(Corrected, "__EVENTTARGET", ShowDetail(html, second), "__EVENTARGUMENT", "");
+            Assert.Contains("<td>auditor of " + remark + "</td>", html);
+            Assert.Contains("<td>Administrator</td><td>Failed</td>", html);
+            Assert.Contains(">July</span>", html);
+        }
+
+        [Fact]
+        public async Task CorrectionsAreSubmittedForTheShownLogbookOnly()
+        {
+            string remark = "sub " + Unique();
+            int first = CorrectedLogbook("admin", remark + " A"), second = CorrectedLogbook("admin", remark + " B");
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Corrected);
+            html = await browser.Post(Corrected, Content + "btSendEmail", "Submit Corrections");
+            Assert.Contains("<td>N</td><td>N</td>", ListRow(html, first));
+            Assert.Contains("<td>N</td><td>N</td>", ListRow(html, second));
+
+            html = await browser.Post(Corrected, "__EVENTTARGET", ShowDetail(html, first), "__EVENTARGUMENT", "");
+            html = await browser.Post(Corrected, Content + "btSendEmail", "Submit Corrections");
+            Assert.Contains("<td>N</td><td>Y</td>", ListRow(html, first));
+            Assert.Contains("<td>N</td><td>N</td>", ListRow(html, second));
+        }
+
+        [Fact]
+        public async Task CorrectionLogbookPagesItsList()
+        {
+            string remark = "page " + Unique();
+            for (int i = 0; i <= 10; i++)
+                CorrectedLogbook("admin", remark + " " + i);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Corrected);
+            Assert.Contains(remark + " 10<", html);
+            Assert.DoesNotContain(remark + " 0<", html);
+            html = await browser.Post(Corrected, "__EVENTTARGET", Content + "gvList", "__EVENTARGUMENT", "Page$2");
+            Assert.Contains(remark + " 0<", html);
+        }
+
+        [Fact]
+        public async Task ReviewerFiltersTheCorrectedLogbooksByMonthOwnerAndWords()
+        {
+            string reviewer = "rv" + Unique().ToLower(), owner = "ow" + Unique().ToLower(), other = "ow" + Unique().ToLower(), remark = "flt " + Unique();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, N'rv123', 1, N'2', N'Y')", reviewer);
+            MySql("INSERT INTO user_login (Account, UserName) VALUES (?, ?), (?, ?)", owner, "Owner " + owner, other, "Owner " + other);
+            int mine = CorrectedLogbook(owner, remark + " engine"), mine2 = CorrectedLogbook(owner, remark + " wing");
+            CorrectedLogbook(other, remark + " other");
+            Site.Browser browser = await Site.LoggedIn(reviewer, "rv123");
+            string html = await browser.Get(Corrected);
+            Assert.Contains("No Corrected Logbook!", html);
+
+            string today = Regex.Match(html, "__doPostBack\\('" + Regex.Escape(Content) + "calendarpicker','(\\d+)'\\)\"[^>]*>" + DateTime.Today.Day + "<").Groups[1].Value;
+            await browser.Post(Corrected, "__EVENTTARGET", Content + "calendarpicker", "__EVENTARGUMENT", today);
+            html = await browser.Post(Corrected, "__EVENTTARGET", Content + "ddlUsers", "__EVENTARGUMENT", "", Content + "ddlUsers", owner);
+            Assert.Contains(remark + " engine", ListRow(html, mine));
+            Assert.Contains(remark + " wing", ListRow(html, mine2));
+            Assert.DoesNotContain(remark + " other", html);
+
+            html = await browser.Post(Corrected, "__EVENTTARGET", Content + "txtsearch", "__EVENTARGUMENT", "", Content + "ddlUsers", owner, Content + "txtsearch", "wing");
+            Assert.Contains(remark + " wing", ListRow(html, mine2));
+            Assert.DoesNotContain(remark + " engine", html);
+            html = await browser.Post(Corrected, Content + "ddlUsers", owner, Content + "txtsearch", "no such words", Content + "btnsearch", "Search");
+            Assert.Contains("No Corrected Logbook!", html);
+        }
     }
 }

@@ -1,5 +1,5 @@
 <%@ Page Title="Correction Logbook" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" Inherits="fenrebex.Pages.CSR_Logbook_Reviewer_Corrected" EnableEventValidation="false" %>
-<%-- Written from the controls CSR_Logbook_Reviewer_Corrected.aspx.cs reads; the handlers the first markup wires are written in no piece, so none is wired here. --%>
+<%-- Written from the controls CSR_Logbook_Reviewer_Corrected.aspx.cs reads; wired are the first markup's handlers that call a method of the built piece (CSR_Logbook_Reviewer_Corrected.aspx.members.cs). --%>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:HiddenField ID="hdnFilesUrl" runat="server" />
     <div class="container-fluid">
@@ -16,10 +16,10 @@
             <div class="card-body py-2">
                 <div class="row align-items-center">
                     <div class="col-auto">
-                        <asp:Calendar ID="calendarpicker" CssClass="iContentContentButton3 Option" runat="server" />
+                        <asp:Calendar ID="calendarpicker" CssClass="iContentContentButton3 Option" runat="server" OnSelectionChanged="calendarpicker_SelectionChanged" />
                     </div>
                     <div class="col-auto">
-                        <asp:DropDownList ID="ddlLogbook_Status" runat="server" CssClass="form-control form-control-sm">
+                        <asp:DropDownList ID="ddlLogbook_Status" runat="server" AutoPostBack="True" OnSelectedIndexChanged="ddlLogbook_Status_SelectedIndexChanged" CssClass="form-control form-control-sm">
                             <asp:ListItem Text="-- Filter by Status --" Value="All" />
                             <asp:ListItem Text="Passed" Value="0" />
                             <asp:ListItem Text="Failed" Value="1" />
@@ -29,7 +29,7 @@
                         </asp:DropDownList>
                     </div>
                     <div class="col-auto">
-                        <asp:DropDownList ID="ddlLogbook_Submitted" runat="server" CssClass="form-control form-control-sm">
+                        <asp:DropDownList ID="ddlLogbook_Submitted" runat="server" AutoPostBack="True" OnSelectedIndexChanged="ddlLogbook_Submitted_SelectedIndexChanged" CssClass="form-control form-control-sm">
                             <asp:ListItem Text="-- Filter by Submitted --" Value="All" />
                             <asp:ListItem Text="All" Value="All" />
                             <asp:ListItem Text="Yes" Value="1" />
@@ -37,17 +37,18 @@
                         </asp:DropDownList>
                     </div>
                     <div class="col-auto">
-                        <asp:DropDownList ID="ddlUsers" runat="server" CssClass="form-control form-control-sm" />
+                        <asp:DropDownList ID="ddlUsers" runat="server" AutoPostBack="True" OnSelectedIndexChanged="ddlUsers_SelectedIndexChanged" CssClass="form-control form-control-sm" />
                     </div>
                     <div class="col-auto">
-                        <asp:DropDownList ID="ddlIssueLevel" runat="server" CssClass="form-control form-control-sm">
+                        <asp:DropDownList ID="ddlIssueLevel" runat="server" AutoPostBack="True" OnSelectedIndexChanged="ddlIssueLevel_SelectedIndexChanged" CssClass="form-control form-control-sm">
                             <asp:ListItem Text="Issued By All" Value="All" />
                             <asp:ListItem Text="Cluster" Value="Cluster" />
                             <asp:ListItem Text="Asia Central" Value="Asia Central" />
                         </asp:DropDownList>
                     </div>
                     <div class="col-auto">
-                        <asp:TextBox ID="txtsearch" placeholder="Search…" runat="server" CssClass="form-control form-control-sm" />
+                        <asp:TextBox ID="txtsearch" placeholder="Search…" AutoPostBack="True" OnTextChanged="txtsearch_TextChanged" runat="server" CssClass="form-control form-control-sm" />
+                        <asp:Button ID="btnsearch" runat="server" Text="Search" OnClick="btnsearch_Click" CssClass="btn btn-sm btn-outline-secondary" />
                     </div>
                 </div>
             </div>
@@ -55,9 +56,13 @@
         <div class="row">
             <div class="col">
                 <asp:GridView ID="gvList" runat="server" AutoGenerateColumns="False" DataKeyNames="ID" AllowPaging="True" PageSize="10"
-                    CssClass="table table-sm table-hover table-striped" HeaderStyle-CssClass="table-secondary">
+                    OnRowCommand="gvList_RowCommand" OnPageIndexChanging="gvList_PageIndexChanging" CssClass="table table-sm table-hover table-striped" HeaderStyle-CssClass="table-secondary">
                     <Columns>
-                        <asp:BoundField DataField="ID" HeaderText="ID" ReadOnly="True" />
+                        <asp:TemplateField HeaderText="ID">
+                            <ItemTemplate>
+                                <asp:LinkButton ID="LinkButtonShowDetail" runat="server" CommandName="ShowDetails" CommandArgument='<%# Eval("ID") %>' Text='<%# Eval("ID") %>' />
+                            </ItemTemplate>
+                        </asp:TemplateField>
                         <asp:BoundField DataField="FlightNo" HeaderText="Flight No" ReadOnly="True" />
                         <asp:BoundField DataField="Remark" HeaderText="Remark" ReadOnly="True" />
                         <asp:BoundField DataField="Status" HeaderText="Status" ReadOnly="True" />
@@ -68,6 +73,7 @@
                     </Columns>
                 </asp:GridView>
                 <asp:Label ID="lbPaginationStatus" runat="server" />
+                <asp:Button ID="btSendEmail" runat="server" CssClass="btn iContentContentText4" OnClick="btSendEmail_Click" Text="Submit Corrections" />
             </div>
             <div class="col-auto">
                 <asp:GridView ID="gvFlowManagement" runat="server" AutoGenerateColumns="False" DataKeyNames="id"

@@ -113,11 +113,11 @@ namespace fenrebex.bllAssets.cls
             {
                 List<string> ids = new List<string>();
                 foreach (string id in filter.UserId.Split(','))
-                    ids.Add(int.Parse(id).ToString());
+                    ids.Add(Quote(id));
                 sql += " AND ULogBooks.`UserID` IN (" + string.Join(",", ids) + ")";
             }
             if (!string.IsNullOrEmpty(filter.IssuedLevel) && filter.IssuedLevel != "All")
-                sql += " AND ULogBooks.`CorreLevel` = " + Quote(filter.IssuedLevel);
+                sql += " AND EXISTS (SELECT 1 FROM ULogbookDetailsCorrected AS L WHERE L.CorrectedFrom = ULogBooks.ID AND L.`CorreLevel` = " + Quote(filter.IssuedLevel) + ")";
             return sql;
         }
 

@@ -20,6 +20,7 @@ namespace fenrebex.Pages
             {
                 Response.Redirect("~/Pages/Home.aspx");
             }
+            FlowMgmt = Convert.ToString(Session["usertype"]) == "3" || Convert.ToString(Session["usertype"]) == "4";
         }
 
         protected void Page_Load(object sender, EventArgs e)
@@ -119,6 +120,7 @@ namespace fenrebex.Pages
                     ViewState["MaxPageIndex"] = "0";
                     gvList.PageIndex = 0;
                 }
+                GetLogBookCorrected(Int32.Parse(logBookCorrected.Period_Month), Int32.Parse(logBookCorrected.Period_Year), gvList.PageIndex, (string)ViewState["SortExpression"], (string)ViewState["SortDirection"]);
             }
             catch { }
         }
@@ -285,7 +287,7 @@ namespace fenrebex.Pages
                         WHEN '2' THEN 'Warning' 
                         WHEN '3' THEN 'Late Submitted' ELSE '-'  
                         END 
-                        ) AS Statuses,( CASE `UserID` 
+                        ) AS Statuses,( CASE A.`UserID` 
                             WHEN NULL THEN 'Authority' 
                             WHEN '' THEN 'Authority' 
                             ELSE 'Pilot' END ) as UserType FROM ULogbookAuditors AS A 

@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;
 using fenrebex.bllAssets;
+using fenrebex.bllAssets.cls;
 
 namespace fenrebex.Pages
 {
@@ -31,6 +33,41 @@ namespace fenrebex.Pages
         protected HiddenField hdnFilesUrl;
         protected Button btSaveAuditors;
         protected Button btSaveAuditSchedules;
+
+        protected void ddlLogbook_Status_SelectedIndexChanged(object sender, EventArgs e) { BindData(); }
+        protected void ddlLogbook_Submitted_SelectedIndexChanged(object sender, EventArgs e) { BindData(); }
+        protected void ddlIssueLevel_SelectedIndexChanged(object sender, EventArgs e) { BindData(); }
+        protected void txtsearch_TextChanged(object sender, EventArgs e) { BindData(); }
+        protected void btnsearch_Click(object sender, EventArgs e) { BindData(); }
+        protected void calendarpicker_SelectionChanged(object sender, EventArgs e) { BindData(); }
+
+        protected void ddlUsers_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            BindData();
+            GetReadPage(true);
+        }
+
+        protected void gvList_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            gvList.PageIndex = e.NewPageIndex;
+            BindData();
+        }
+
+        protected void gvList_RowCommand(object sender, GridViewCommandEventArgs e)
+        {
+            if (e.CommandName == "ShowDetails")
+            {
+                ViewState["LBID"] = e.CommandArgument.ToString();
+                GetLogbookDetails(new LogBookCorrected { ID = e.CommandArgument.ToString() });
+                mdlPopUpAddNewAuditor.Show();
+            }
+        }
+
+        protected void btSendEmail_Click(object sender, EventArgs e)
+        {
+            ChangeMailSentStatus(Convert.ToString(ViewState["LBID"]));
+            BindData();
+        }
 
         /// <summary>The users of the flow management (the procedure the flow grid shows) for the given user, as "id,id,..."; the user alone when it lists none. The caller's DisconnDB closes the connection.</summary>
         private string GetFlowManagementUsers(string userid)

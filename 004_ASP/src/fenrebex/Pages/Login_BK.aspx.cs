@@ -38,6 +38,7 @@ namespace fenrebex.Pages
             Session["FullName"] = row["FullName"].ToString();
             Session["OfficeID"] = row["OfficeID"].ToString();
             Session["RoleID"] = row["Role"].ToString();
+            Session["usertype"] = row["Role"].ToString();
             Session["CustomerID"] = row["CustID"].ToString();
             Session["Dept"] = row["DeptID"].ToString();
             Session["I_A"] = row["UserID"].ToString();
