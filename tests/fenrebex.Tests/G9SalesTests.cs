@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -811,6 +812,86 @@ namespace fenrebex.Tests
             Site.Sql("UPDATE WH_SaleQuotation SET TSPO = @p1 WHERE Code = @p0", code, "PR" + code);
             string html = await browser.Post(OldQuotation, Content + "btnPRRelease", "PR");
             Assert.Contains("PR" + code, html);
+        }
+
+        /// <summary>The order header fields the page's save asks for, for the customer.</summary>
+        static string[] SaleOrderHeader(string customer, params string[] more)
+        {
+            string[] fields = { Content + "hdnCode", "", Content + "txtName", "", Content + "txtTrDate", DateTime.Today.ToString("yyyy-MM-dd"),
+                Content + "txtDueDate", "2026-12-31", Content + "txtSupplier", customer, Content + "txtContact", "Ms Lan",
+                Content + "txtKian_Title", "Glassware", Content + "txtAmt", "1,200" };
+            return fields.Concat(more).ToArray();
+        }
+
+        [Fact]
+        public async Task SaleOrderSaveMakesANewOrderThatTheListAndTheReportShow()
+        {
+            string customer = "Save buyer " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains(SaleOrderPage, await browser.Get("/Default.aspx"));
+            await browser.Get(SaleOrderPage);
+            string html = await browser.Post(SaleOrderPage, SaleOrderHeader(customer, Content + "btSave", ""));
+            object code = Site.Sql("SELECT Code FROM tbl_SO WHERE CustName = @p0 AND Status = '0300' AND Amt = 1200", customer);
+            Assert.NotNull(code);
+            Assert.Contains("Sale Order " + code + " created.", html);
+            Assert.Contains(customer, Grid(html, "gvData"));
+            await browser.Get(Report);
+            Assert.Contains(customer, await browser.Post(Report, Content + "btSearch", "Tìm kiếm"));
+        }
+
+        [Fact]
+        public async Task SaleOrderSaveAsksForTheCustomer()
+        {
+            string title = "No buyer " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(SaleOrderPage);
+            string html = await browser.Post(SaleOrderPage, SaleOrderHeader("", Content + "txtKian_Title", title, Content + "btSave", ""));
+            Assert.Contains("alert(\"Customer. information is unavailable.\");", html);
+            Assert.Null(Site.Sql("SELECT Code FROM tbl_SO WHERE Kian_Title = @p0", title));
+        }
+
+        [Fact]
+        public async Task SaleOrderSearchLoadsTheOrderByNumberWithItsLines()
+        {
+            int code = HighCode();
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, CustName, Status) VALUES ('1', @p0, @p1, 'Found buyer', '0350')", code, "SO-" + code);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Name, Qnty) VALUES (@p0, 1, @p1, 2)", code, "Flask " + code);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(SaleOrderPage);
+            string html = await browser.Post(SaleOrderPage, Content + "txtName", "SO-" + code, Content + "btSearch", "");
+            Assert.Contains("value=\"" + code + "\"", html);
+            Assert.Contains("value=\"Found buyer\"", html);
+            Assert.Contains("Flask " + code, Grid(html, "gvFA_PO1"));
+        }
+
+        /// <summary>Posts the status button for a new order with one open line; the order's status and the line's open quantity after it.</summary>
+        static async Task<string> SaleOrderAfter(string button)
+        {
+            int code = HighCode();
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, Status) VALUES ('1', @p0, @p1, '0350')", code, "SO-" + code);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Qnty, OpenQty) VALUES (@p0, 1, 5, 5)", code);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(SaleOrderPage);
+            await browser.Post(SaleOrderPage, Content + "hdnCode", code.ToString(), Content + button, "");
+            return Site.Sql("SELECT Status FROM tbl_SO WHERE Code = @p0", code) + "/" + Convert.ToDecimal(Site.Sql("SELECT OpenQty FROM tbl_SO1 WHERE Code = @p0", code)).ToString("0");
+        }
+
+        [Fact]
+        public async Task SaleOrderCancelSetsCancelled()
+        {
+            Assert.Equal("0359/5", await SaleOrderAfter("btCancelled"));
+        }
+
+        [Fact]
+        public async Task SaleOrderCloseLeavesNothingOpen()
+        {
+            Assert.Equal("0350/0", await SaleOrderAfter("btCloseSO"));
+        }
+
+        [Fact]
+        public async Task SaleOrderCorrectPutsItBackToNew()
+        {
+            Assert.Equal("0300/5", await SaleOrderAfter("btCorrect"));
         }
     }
 }

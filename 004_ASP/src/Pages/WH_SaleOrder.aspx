@@ -87,8 +87,9 @@
         </div>
     </div>
 
-    <!-- The order: the fields the page's script and its pieces read; the buttons the script clicks have no
-         server handler in the page's code, so they post back and do nothing more. -->
+    <!-- The order: the fields the page's script and its pieces read. Save, search and the status buttons run the
+         handlers of WH_SaleOrder.aspx.handlers.cs; the other buttons the script clicks have no server handler in the
+         page's code, so they post back and do nothing more. -->
     <div class="col-12 mx-auto">
         <asp:HiddenField ID="hdnCode" runat="server" />
         <asp:HiddenField ID="hidAction" runat="server" />
@@ -112,8 +113,8 @@
         <asp:HiddenField ID="hdn_txt_value" runat="server" />
         <div class="d-none">
             <asp:Button ID="btClientAction" runat="server" OnClick="ClientAction" />
-            <asp:Button ID="btSearch" runat="server" />
-            <asp:Button ID="btSave" runat="server" />
+            <asp:Button ID="btSearch" runat="server" OnClick="btSearch_Click" />
+            <asp:Button ID="btSave" runat="server" OnClick="btSave_Click" />
             <asp:Button ID="btCommon" runat="server" />
             <asp:Button ID="btCal" runat="server" />
             <asp:Button ID="btDropChange" runat="server" />
@@ -128,9 +129,9 @@
             <asp:Button ID="btSendMG" runat="server" />
             <asp:Button ID="btSend_Appr" runat="server" />
             <asp:Button ID="btnViewBill" runat="server" />
-            <asp:Button ID="btCorrect" runat="server" />
-            <asp:Button ID="btCancelled" runat="server" />
-            <asp:Button ID="btCloseSO" runat="server" />
+            <asp:Button ID="btCorrect" runat="server" OnClick="btCorrect_Click" />
+            <asp:Button ID="btCancelled" runat="server" OnClick="btCancelled_Click" />
+            <asp:Button ID="btCloseSO" runat="server" OnClick="btCloseSO_Click" />
             <asp:Button ID="btSelectionTemp" runat="server" />
         </div>
         <div class="row mt-1">
