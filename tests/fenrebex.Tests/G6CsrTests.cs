@@ -831,5 +831,39 @@ namespace fenrebex.Tests
             html = await browser.Post(Corrected, Content + "ddlUsers", owner, Content + "txtsearch", "no such words", Content + "btnsearch", "Search");
             Assert.Contains("No Corrected Logbook!", html);
         }
+
+        static string RowButton(string html, int id, string text)
+        {
+            return Regex.Match(ListRow(html, id), "__doPostBack\\(&#39;([^&]*)&#39;,&#39;&#39;\\)\">" + text + "<").Groups[1].Value;
+        }
+
+        [Fact]
+        public async Task ExecutingACorrectedLogbookEndsItAndTakesItOffTheList()
+        {
+            string remark = "exe " + Unique();
+            int first = CorrectedLogbook("admin", remark + " A"), second = CorrectedLogbook("admin", remark + " B");
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Corrected);
+            html = await browser.Post(Corrected, "__EVENTTARGET", RowButton(html, first, "Execute Now"), "__EVENTARGUMENT", "");
+            Assert.DoesNotContain(remark + " A", html);
+            Assert.Contains(remark + " B", ListRow(html, second));
+            Assert.Equal("Executed/N", MySql("SELECT CONCAT(`Status`, '/', IsActive) FROM ULogBooks WHERE ID = ?", first));
+        }
+
+        [Fact]
+        public async Task ProceedingMovesTheCorrectedCopyOnWithOneCorrectionLess()
+        {
+            string remark = "prc " + Unique();
+            int first = CorrectedLogbook("admin", remark + " A"), second = CorrectedLogbook("admin", remark + " B");
+            MySql("INSERT INTO ULogBooksCorrected (ID, `Status`, CorrectedCount) VALUES (?, 'Open', 2)", first);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Corrected);
+            html = await browser.Post(Corrected, "__EVENTTARGET", RowButton(html, first, "Proceed"), "__EVENTARGUMENT", "");
+            Assert.Equal("Proceed/1", MySql("SELECT CONCAT(`Status`, '/', CorrectedCount) FROM ULogBooksCorrected WHERE ID = ?", first));
+
+            html = await browser.Post(Corrected, "__EVENTTARGET", RowButton(html, second, "Proceed"), "__EVENTARGUMENT", "");
+            Assert.Contains(remark + " B", ListRow(html, second));
+            Assert.Null(MySql("SELECT ID FROM ULogBooksCorrected WHERE ID = ?", second));
+        }
     }
 }

@@ -70,6 +70,12 @@
                         <asp:BoundField DataField="Email_Sent" HeaderText="Submitted" ReadOnly="True" />
                         <asp:BoundField DataField="End_Date" HeaderText="End date" ReadOnly="True" />
                         <asp:BoundField DataField="Sequence" HeaderText="Sequence" ReadOnly="True" />
+                        <asp:TemplateField>
+                            <ItemTemplate>
+                                <asp:LinkButton ID="lbReview" runat="server" CommandName="ReviewLogbook" CommandArgument='<%# Eval("ID") %>' Text="Execute Now" />
+                                <asp:LinkButton ID="lbStart" runat="server" CommandName="ProceedLogbook" CommandArgument='<%# Eval("ID") %>' Text="Proceed" />
+                            </ItemTemplate>
+                        </asp:TemplateField>
                     </Columns>
                 </asp:GridView>
                 <asp:Label ID="lbPaginationStatus" runat="server" />

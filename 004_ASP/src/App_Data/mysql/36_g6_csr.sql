@@ -75,3 +75,11 @@ CREATE TABLE ReadPages (
     Email VARCHAR(100) NULL,
     Read_Date DATE NOT NULL
 );
+-- The corrected copy of a logbook (same ID) that Proceed moves on.
+CREATE TABLE ULogBooksCorrected (
+    ID INT NOT NULL PRIMARY KEY,
+    `Status` VARCHAR(20) NULL,
+    CorrectedCount INT NOT NULL DEFAULT 0,
+    ModifiedBy VARCHAR(50) NULL,
+    ModifiedDate DATETIME NULL
+);

@@ -61,6 +61,13 @@ namespace fenrebex.Pages
                 GetLogbookDetails(new LogBookCorrected { ID = e.CommandArgument.ToString() });
                 mdlPopUpAddNewAuditor.Show();
             }
+            else if (e.CommandName == "ReviewLogbook")
+            {
+                EndActionOnlogbookCorrected(e.CommandArgument.ToString(), Convert.ToString(Session["userid"]), Convert.ToString(Session["usertype"]));
+                BindData();
+            }
+            else if (e.CommandName == "ProceedLogbook")
+                ProceedActionOnlogbookCorrected(e.CommandArgument.ToString(), "", "", 0, 0, Convert.ToString(Session["userid"]), Convert.ToString(Session["usertype"]));
         }
 
         protected void btSendEmail_Click(object sender, EventArgs e)
