@@ -643,5 +643,43 @@ namespace fenrebex.Tests
             Assert.Matches("name=\"ctl00\\$ContentPlaceHolderHome\\$hdnCustSelect\" (value=\"\" )?/>", html);
             Assert.Matches("name=\"ctl00\\$ContentPlaceHolderHome\\$txtClients\" id=", html);
         }
+
+        /// <summary>The invoice grid of the page (the popup's debit notes left out).</summary>
+        static string InvoicesN1(string html)
+        {
+            return html.Substring(html.IndexOf("id=\"gvInvoice\""), html.IndexOf("id=\"udppopup\"") - html.IndexOf("id=\"gvInvoice\""));
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1SearchFindsThePickedCustomersInvoicesByTheNumberTyped()
+        {
+            int id = NewCustomer("KH " + Unique());
+            string first = NewInvoicedDebit(id, ""), second = NewInvoicedDebit(id, ""), other = NewInvoicedDebit(NewCustomer("KH " + Unique()), "");
+            string invNo = Convert.ToString(Site.Sql("SELECT InvNo FROM tbl_Invoice WHERE DebitNo = @p0", first));
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string html = InvoicesN1(await browser.Post(InvoiceN1, "btSearch", "Tìm kiếm"));
+            Assert.Contains("<td>" + second + "</td>", html);
+            Assert.DoesNotContain(other, html);
+            html = InvoicesN1(await browser.Post(InvoiceN1, "txtInvoiceNo", invNo, "btSearch", "Tìm kiếm"));
+            Assert.Contains("<td>" + first + "</td>", html);
+            Assert.DoesNotContain(second, html);
+            Assert.Contains("No invoice", await browser.Post(InvoiceN1, "txtInvoiceNo", invNo + "X", "btSearch", "Tìm kiếm"));
+        }
+
+        [Fact]
+        public async Task ManualInvoiceN1RefreshShowsThePickedCustomerAndItsInvoices()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            string mine = NewInvoicedDebit(id, ""), other = NewInvoicedDebit(NewCustomer("KH " + Unique()), "");
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string html = await browser.Post(InvoiceN1, "txtFromDate", "01-Jan-2000", "btRefresh", "Refresh");
+            Assert.Contains("value=\"" + name + "\" name=\"txtClients\"", html);
+            Assert.Contains("value=\"" + new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + "\" name=\"txtFromDate\"", html);
+            Assert.Contains("<td>" + mine + "</td>", InvoicesN1(html));
+            Assert.DoesNotContain(other, InvoicesN1(html));
+        }
     }
 }

@@ -159,7 +159,7 @@
         <table id="tbControls" style="width:100%">
                         <tr>
                             <td>
-                                <asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" Width="100px" CssClass="btn btn-primary btn-sm w-100" />
+                                <asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" Width="100px" OnClick="btSearch_Click" CssClass="btn btn-primary btn-sm w-100" />
 
                             </td>
                         </tr>
@@ -184,7 +184,7 @@
                         <tr>
 
                             <td>
-                                <asp:Button ID="btRefresh" runat="server" Text="Refresh" Width="100px" Font-Bold="True" ForeColor="Blue" Font-Names="Arial" Font-Size="12px" CssClass="btn btn-primary btn-sm w-100" />
+                                <asp:Button ID="btRefresh" runat="server" Text="Refresh" Width="100px" OnClick="btRefresh_Click" Font-Bold="True" ForeColor="Blue" Font-Names="Arial" Font-Size="12px" CssClass="btn btn-primary btn-sm w-100" />
                             </td>
 
 

@@ -60,6 +60,18 @@ namespace fenrebex.Pages
             gvInvoice.DataBind();
         }
 
+        /// <summary>Searches the invoices again with the form as it stands (the invoice number typed).</summary>
+        protected void btSearch_Click(object sender, EventArgs e)
+        {
+            ProcessSearchInvoice();
+        }
+
+        /// <summary>Puts the search form back to its defaults (with the customer and debit note picked) and searches again.</summary>
+        protected void btRefresh_Click(object sender, EventArgs e)
+        {
+            KeepDefaultPage();
+        }
+
         /// <summary>The search form opens on its first field.</summary>
         private void SelectedDefaultTab()
         {
