@@ -791,5 +791,18 @@ namespace fenrebex.Tests
             Assert.Matches("ddlOnOff[^>]*>\\s*<option value=\"ON\">", html);
             Assert.Matches("ddlUnit[^>]*>\\s*<option value=\"H\">", html);
         }
+
+        [Fact]
+        public async Task RegisterSampleSearchButtonListsTheWorksheetsHoldingTheNumber()
+        {
+            var (browser, ws, receiving, customer, custID) = await ReceivingOfANewWorksheet();
+            await browser.Get(Register);
+            string html = await browser.Post(Register, F + "txtWorkSheetNo", ws.Substring(1), F + "btSearch", "Tìm kiếm");
+            Assert.Contains("getcode(&#39;" + ws + "&#39;, &#39;&#39;)", html.Replace("'", "&#39;"));
+            Assert.Contains(customer, html);
+            html = await browser.Post(Register, F + "txtWorkSheetNo", ws + "X", F + "btSearch", "Tìm kiếm");
+            Assert.DoesNotContain(ws, html.Replace(ws + "X", ""));
+            Assert.Contains("Không tìm thấy dữ liệu!!", html);
+        }
     }
 }

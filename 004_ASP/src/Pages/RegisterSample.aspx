@@ -26,7 +26,7 @@
         <div class="row">
             <div class="col-md-2 col-label">Số báo cáo</div>
             <div class="col-md-3"><asp:TextBox ID="txtWorkSheetNo" runat="server" CssClass="form-control form-control-sm" /></div>
-            <div class="col-md-2"><asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" CssClass="btn btn-sm btn-primary" /></div>
+            <div class="col-md-2"><asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" CssClass="btn btn-sm btn-primary" OnClick="search_Click" /></div>
         </div>
         <asp:HiddenField ID="hdnWSNo" runat="server" />
         <asp:HiddenField ID="hdnRegistrationNo" runat="server" />
