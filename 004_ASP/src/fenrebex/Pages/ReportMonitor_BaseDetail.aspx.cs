@@ -1,52 +1,11 @@
-using System;
-
 namespace fenrebex.Pages
 {
     /// <summary>
-    /// The technician's result screen: the tests of the office's samples of the year by department, sample
-    /// and due date (Report.LabMonitor), one row a test; the page's script saves each cell it edits
-    /// through ~/Pages_Handles/LAB_TechnicalSaveResult(_All).ashx and reads the list again through
+    /// The technician's result screen; the page's script saves each cell it edits through
+    /// ~/Pages_Handles/LAB_TechnicalSaveResult(_All).ashx and reads the list again through
     /// ~/Pages_Handles/LAB_TechnicalMonitoring.ashx.
     /// </summary>
-    public partial class ReportMonitor_BaseDetail : fenrebex.Base.BasePage
+    public partial class ReportMonitor_BaseDetail : MonitorBaseDetailPage
     {
-        protected global::System.Web.UI.WebControls.DropDownList ddlDepartment;
-        protected global::System.Web.UI.WebControls.Button btGetData;
-        protected global::System.Web.UI.WebControls.GridView gvMonitor;
-        protected global::System.Web.UI.WebControls.TextBox txtIHNo;
-        protected global::System.Web.UI.WebControls.TextBox txtLabDueDate;
-        protected global::AjaxControlToolkit.CalendarExtender cLabDueDate;
-        protected global::System.Web.UI.UpdatePanel updMain;
-
-        /// <summary>
-        /// web.config turns event validation off for the site's pages; the generated class, built
-        /// ahead of the site, does not read it, so it is set here as the markup pages get it.
-        /// </summary>
-        public ReportMonitor_BaseDetail()
-        {
-            EnableEventValidation = false;
-        }
-
-        protected void Page_Load(object sender, EventArgs e)
-        {
-            if (!IsPostBack)
-            {
-                MonitorDepartments.Bind(ddlDepartment);
-                BindGrid();
-            }
-        }
-
-        protected override void BindGrid()
-        {
-            string stErrMsg = string.Empty;
-            gvMonitor.DataSource = new DataAccess.Report().LabMonitor(CurrentOfficeID, DateTime.Now.Year.ToString(), ddlDepartment.SelectedValue,
-                txtIHNo.Text.Trim(), txtLabDueDate.Text.Trim(), ref stErrMsg);
-            gvMonitor.DataBind();
-        }
-
-        protected void btGetData_Click(object sender, EventArgs e)
-        {
-            BindGrid();
-        }
     }
 }
