@@ -199,26 +199,28 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task LoadingListsTheLinesAndTotalsTheContainersSavedOnTheDay()
+        public async Task LoadingListsTheLinesAndTotalsTheContainersAddedToThePickedLineOnTheDay()
         {
-            string worksheet = "WS" + Unique();
-            int code = Commodity(worksheet);
+            int code = Commodity("WS" + Unique());
             Site.Browser browser = await FromMenu(Loading);
             Assert.Contains("alert(\"Please enter the date (dd/MM/yyyy).\")", await browser.Post(Loading, Content + "btSearch", "Search"));
-            string[] day = { Content + "txtDate", "14/12/2026", Content + "txtWorkSheetNo", worksheet };
+            string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code.ToString() };
             string html = await browser.Post(Loading, Concat(day, Content + "btSearch", "Search"));
             Assert.Contains("Lô 1 - 500 tấn", html);
             Assert.Contains("Lô 2 - 300 tấn", html);
+            Assert.Contains("alert(\"Please pick the commodity line.\")", await browser.Post(Loading, Concat(day, Content + "txtNumber", "TCLU1234567", Content + "btSave", "Save")));
+            Assert.Contains("hdnCommodity_Code&#39;).value = " + code + "; document.getElementById(&#39;ctl00_ContentPlaceHolderHome_txtLineNum&#39;).value = 1;", html);
+            day = Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1");
             Assert.Contains("alert(\"Please enter the date, the container number, and bags and weights as numbers.\")",
-                await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1", Content + "txtNumber", "", Content + "btSave", "Save")));
-            await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1", Content + "txtNumber", "TCLU1234567",
-                Content + "txtBags", "1,000", Content + "txtNetWeight", "25,000.5", Content + "txtGrossWeight", "25100", Content + "btSave", "Save"));
-            html = await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1", Content + "txtNumber", "TCLU7654321",
-                Content + "txtBags", "500", Content + "txtNetWeight", "12500", Content + "txtGrossWeight", "12550", Content + "btSave", "Save"));
+                await browser.Post(Loading, Concat(day, Content + "txtNumber", "", Content + "btSave", "Save")));
+            await browser.Post(Loading, Concat(day, Content + "txtNumber", "TCLU1234567", Content + "txtBags", "1,000", Content + "txtNetWeight", "25,000.5",
+                Content + "txtGrossWeight", "25100", Content + "btSave", "Save"));
+            html = await browser.Post(Loading, Concat(day, Content + "txtNumber", "TCLU7654321", Content + "txtBags", "500", Content + "txtNetWeight", "12500",
+                Content + "txtGrossWeight", "12550", Content + "btSave", "Save"));
             Assert.Contains("TCLU1234567", html);
             Assert.Contains("lblSumBags\">1,500<", html);
             Assert.Contains("lblSumNet\">37,500.50<", html);
-            Assert.DoesNotContain("TCLU1234567", await browser.Post(Loading, Content + "txtDate", "15/12/2026", Content + "txtWorkSheetNo", worksheet, Content + "btSearch", "Search"));
+            Assert.DoesNotContain("TCLU1234567", await browser.Post(Loading, Content + "txtDate", "15/12/2026", Content + "ddlGood", code.ToString(), Content + "btSearch", "Search"));
         }
 
         [Fact]
@@ -436,7 +438,12 @@ namespace fenrebex.Tests
         {
             string code = "DL" + Unique();
             Site.Browser browser = await FromMenu(Documents);
+            string form = Regex.Match(browser.Html, "<div id=\"ctl00_ContentPlaceHolderHome_udpMain\">.*?(?=<div id=\"ctl00_ContentPlaceHolderHome_pnPopup\")", RegexOptions.Singleline).Value;
+            Assert.NotEqual("", form);
+            Assert.Equal(Regex.Matches(form, "<div").Count, Regex.Matches(form, "</div>").Count);
             Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(Documents, Content + "txtName", "", Content + "btSave", "Save"));
+            Assert.Contains("alert(\"Please enter the order as a whole number.\")", await browser.Post(Documents, Content + "txtCode", code, Content + "txtName", "Giấy kiểm dịch " + code,
+                Content + "txtOrderNo", "abc", Content + "btSave", "Save"));
             Assert.Contains("alert(\"Saved.\")", await browser.Post(Documents, Content + "txtCode", code, Content + "txtName", "Giấy kiểm dịch " + code,
                 Content + "ddlOfficeID", "1", Content + "txtOrderNo", "4", Content + "ddlOtherYN", "N", Content + "txtRemark", "bản gốc", Content + "btSave", "Save"));
             await browser.Get(Documents);

@@ -459,15 +459,38 @@ namespace fenrebex.Tests
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @p0", code + "X")));
         }
 
+        /// <summary>A contract saved from the form, then picked from the list as pickContract does; the page it shows.</summary>
+        static async Task<string> ContractPicked(Site.Browser browser, int[] people, string code)
+        {
+            await browser.Post(Contract, ContractForm(people, code, "10000000"));
+            string html = await browser.Get(Contract);
+            Assert.Contains("pickContract(&#39;" + code + "&#39;)", html);
+            Assert.Contains("__doPostBack('ctl00$ContentPlaceHolderHome$hdnCode','')", html);
+            return await browser.Post(Contract, "__EVENTTARGET", Content + "hdnCode", Content + "hdnCode", code);
+        }
+
+        [Fact]
+        public async Task ContractPickedShowsInTheFormAndIsChanged()
+        {
+            int[] people = ContractPeople();
+            string code = "HD" + Unique();
+            Site.Browser browser = await ContractWithOffice();
+            string html = await ContractPicked(browser, people, code);
+            Assert.Contains("value=\"HĐ " + code + "\"", html);
+            Assert.Contains("value=\"30/11/2027\"", html);
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(Contract, ContractForm(people, code + "R", "16000000")));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @p0", code)));
+            Assert.Equal(16000000.0, Convert.ToDouble(Site.Sql("SELECT BasicSalary FROM tbl_hr_contract WHERE Code = @p0 AND ModifiedBy = 'admin'", code + "R")));
+        }
+
         [Fact]
         public async Task ContractPickedIsDeleted()
         {
             int[] people = ContractPeople();
             string code = "HD" + Unique();
             Site.Browser browser = await ContractWithOffice();
-            await browser.Post(Contract, ContractForm(people, code, "10000000"));
-            await browser.Get(Contract);
-            string html = await browser.Post(Contract, Content + "hdnCode", code, Content + "txtCode", code, Content + "btCommon", "Delete");
+            Assert.Contains("value=\"HĐ " + code + "\"", await ContractPicked(browser, people, code));
+            string html = await browser.Post(Contract, Content + "txtCode", code, Content + "btCommon", "Delete");
             Assert.Contains("alert(\"Deleted.\")", html);
             Assert.DoesNotContain("pickContract(&#39;" + code + "&#39;)", html);
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_hr_contract WHERE Code = @p0", code)));

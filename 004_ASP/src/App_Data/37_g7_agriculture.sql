@@ -661,7 +661,8 @@ BEGIN
         ORDER BY OrderNo, Code;
 END
 GO
--- Saves the document (a new one when none was picked, its code typed or the next number); refuses an empty name.
+-- Saves the document (a new one when none was picked, its code typed or the next number); refuses an empty name
+-- and an order that is no whole number.
 CREATE PROCEDURE dbo.AG_DocumentList_Save @hdnCode nvarchar(50), @txtCode nvarchar(50), @txtName nvarchar(200), @ddlOfficeID nvarchar(50),
     @txtControlID nvarchar(50), @txtOrderNo nvarchar(20), @ddlOtherYN nvarchar(1), @txtRemark nvarchar(500), @txtGroup nvarchar(100),
     @UserID nvarchar(50)
@@ -671,6 +672,11 @@ BEGIN
     IF @txtName = ''
     BEGIN
         SELECT N'Please enter the name.' AS Message;
+        RETURN;
+    END
+    IF @txtOrderNo <> '' AND ISNUMERIC(@txtOrderNo + '.0e0') = 0
+    BEGIN
+        SELECT N'Please enter the order as a whole number.' AS Message;
         RETURN;
     END
     DECLARE @Code nvarchar(50) = @hdnCode;

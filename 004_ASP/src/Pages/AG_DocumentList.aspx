@@ -140,6 +140,7 @@
                         </div>
                     </div>
                 </div>
+            </div>
         </ContentTemplate>
     </asp:UpdatePanel>
     <asp:Button CssClass="btn btn-primary btn-sm w-100" ID="btSelectionTemp" runat="server" Text="" Style="display: none" />

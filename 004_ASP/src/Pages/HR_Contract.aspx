@@ -13,6 +13,7 @@
         }
         function pickContract(code) {
             document.getElementById("<%= hdnCode.ClientID %>").value = code;
+            <%= ClientScript.GetPostBackEventReference(hdnCode, "") %>;
         }
         function ClosePopup() {
             $find("<%= Popup.ClientID %>").hide();
@@ -30,7 +31,7 @@
         SelectCommand="SELECT Dept, DeptName FROM tbl_Department ORDER BY DeptName" />
     <asp:UpdatePanel ID="updMain" runat="server" UpdateMode="Conditional">
         <ContentTemplate>
-            <asp:HiddenField ID="hdnCode" runat="server" />
+            <asp:HiddenField ID="hdnCode" runat="server" OnValueChanged="hdnCode_ValueChanged" />
             <asp:HiddenField ID="hdnOptions" runat="server" />
             <asp:HiddenField ID="hdnCode_EM" runat="server" />
             <asp:HiddenField ID="hdnCode_MG" runat="server" />

@@ -88,12 +88,19 @@ namespace fenrebex.Pages
             rp_11Quantity.DataBind();
         }
 
-        /// <summary>Binds a line's containers of the day, and their totals in the footer.</summary>
+        /// <summary>
+        /// Binds a line's containers of the day, and their totals in the footer; the line's number is its pick,
+        /// which fills hdnCommodity_Code and txtLineNum for the containers added to it.
+        /// </summary>
         protected void rp_11Quantity_ItemDataBound(object sender, RepeaterItemEventArgs e)
         {
             if (e.Item.ItemType != ListItemType.Item && e.Item.ItemType != ListItemType.AlternatingItem)
                 return;
             DataRowView line = (DataRowView)e.Item.DataItem;
+            Label pick = (Label)e.Item.FindControl("lblCommodity_Line");
+            pick.Attributes["Style"] = "display: block; cursor: pointer; text-decoration: underline;";
+            pick.Attributes["onclick"] = string.Format("document.getElementById('{0}').value = {1}; document.getElementById('{2}').value = {3};",
+                hdnCommodity_Code.ClientID, line["Code"], txtLineNum.ClientID, line["Line"]);
             DataTable containers = AdminBLL.GetTable("AG_Loading_Containers", "@Code", line["Code"].ToString(),
                 "@Line", line["Line"].ToString(), "@TYear", line["TYear"].ToString(), "@Date", hdnReceiveDate.Value);
             Repeater detail = (Repeater)e.Item.FindControl("rp_11Quantity_dtl");

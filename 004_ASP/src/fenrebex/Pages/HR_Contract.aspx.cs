@@ -594,6 +594,20 @@ namespace fenrebex.Pages
         }
 
         /// <summary>
+        /// A contract picked from the list (pickContract) is shown in the form, to be changed or deleted
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected void hdnCode_ValueChanged(object sender, EventArgs e)
+        {
+            string code = hdnCode.Value;
+            Clear_ContractDetails();
+            fn_Display(code);
+            hdnCode.Value = code;
+            btCommon.Enabled = true;
+        }
+
+        /// <summary>
         /// Check box Changed
         /// </summary>
         /// <param name="sender"></param>

@@ -91,6 +91,7 @@ namespace fenrebex.Pages
         /// <summary>Writes what was done, by whom, to the site's log (App_Data/Logs/SystemLog.txt).</summary>
         protected void LogSystemActivities(string activity)
         {
+            Directory.CreateDirectory(Server.MapPath("~/App_Data/Logs"));
             File.AppendAllText(Server.MapPath("~/App_Data/Logs/SystemLog.txt"),
                 DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + uLogin.uUserName + " " + activity + Environment.NewLine);
         }
