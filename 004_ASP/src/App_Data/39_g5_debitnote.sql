@@ -120,8 +120,13 @@ BEGIN
             INSERT INTO Debit (DebitNo, Location, CustID, Currency, Amount, AmountBeforeTax, AmountAfterTax, IsExportInv, CreatedOn)
             VALUES (@DebitNo, @Location, @Cust, @Currency, @Amount, @Amount, @Amount + @Amount * @VATRate / 100, '0', CONVERT(nvarchar(19), GETDATE(), 120));
     END
-    SELECT Amount, AmountAfterTax FROM Debit WHERE DebitNo = @DebitNo;
+    SELECT Amount, AmountAfterTax, Location, CustID FROM Debit WHERE DebitNo = @DebitNo;
 END
+GO
+-- A debit note handed on to invoicing (DataAccess.DebitMas), taken back before it is handed on again.
+CREATE PROCEDURE dbo.DeleteDebitMas @Location nvarchar(50), @DebitNo nvarchar(50), @CustID nvarchar(50)
+AS
+    DELETE FROM tbl_DebitMas WHERE Location = @Location AND DebitNo = @DebitNo AND CustID = @CustID
 GO
 CREATE PROCEDURE dbo.Debit_Words @DebitNo nvarchar(50), @AmountInWords nvarchar(500)
 AS

@@ -2,7 +2,7 @@
 <%-- The first commit holds this page's class only (AC_Cateogry.aspx.cs, with its control fields); this markup lays out those controls. --%>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
-        function getCategory(code, name, accCode, prefix, order, drCr, status) {
+        function getCategory(code, name, accCode, prefix, order, drCr, status, group) {
             document.getElementById("<%= txtCode.ClientID %>").value = code;
             document.getElementById("<%= hdnCode.ClientID %>").value = code;
             document.getElementById("<%= txtName.ClientID %>").value = name;
@@ -11,6 +11,7 @@
             document.getElementById("<%= txtOrder.ClientID %>").value = order;
             document.getElementById("<%= ddlDrCr.ClientID %>").value = drCr == "C" ? "All" : "D";
             document.getElementById("<%= ddlStatus.ClientID %>").value = status == "A" ? "All" : "I";
+            document.getElementById("<%= ddlGroup_Code.ClientID %>").value = group;
         }
     </script>
     <asp:UpdatePanel ID="updMain" runat="server">
@@ -83,7 +84,7 @@
                     <Columns>
                         <asp:TemplateField HeaderText="Code">
                             <ItemTemplate>
-                                <a href="#" onclick='<%# string.Format("getCategory({0},{1},{2},{3},{4},{5},{6}); return false;", Arg(Container.DataItem, "Code"), Arg(Container.DataItem, "Name"), Arg(Container.DataItem, "AccCode"), Arg(Container.DataItem, "Prefix"), Arg(Container.DataItem, "OrderNo"), Arg(Container.DataItem, "DrCr"), Arg(Container.DataItem, "Status")) %>'><%# Server.HtmlEncode(Convert.ToString(Eval("Code"))) %></a>
+                                <a href="#" onclick='<%# string.Format("getCategory({0},{1},{2},{3},{4},{5},{6},{7}); return false;", Arg(Container.DataItem, "Code"), Arg(Container.DataItem, "Name"), Arg(Container.DataItem, "AccCode"), Arg(Container.DataItem, "Prefix"), Arg(Container.DataItem, "OrderNo"), Arg(Container.DataItem, "DrCr"), Arg(Container.DataItem, "Status"), Arg(Container.DataItem, "Group_Code")) %>'><%# Server.HtmlEncode(Convert.ToString(Eval("Code"))) %></a>
                             </ItemTemplate>
                         </asp:TemplateField>
                         <asp:BoundField HeaderText="Name" DataField="Name" />

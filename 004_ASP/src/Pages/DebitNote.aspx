@@ -1,6 +1,35 @@
 <%@ Page Title="Công nợ" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="DebitNote.aspx.cs" Inherits="fenrebex.Pages.DebitNote" EnableEventValidation="false" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
+    <script type="text/javascript">
+        function byId(id) { return document.getElementById(id); }
+        // the customers whose name holds the text typed, offered under the box
+        function findClients(box) {
+            fetch("<%= ResolveUrl("~/Pages_Handles/ST_Customers.ashx") %>?term=" + encodeURIComponent(box.value)).then(function (r) { return r.json(); }).then(function (rows) {
+                byId("dlClients").innerHTML = "";
+                rows.forEach(function (row) { var o = new Option(row.label); o.setAttribute("data-id", row.id); byId("dlClients").appendChild(o); });
+            });
+        }
+        // the customer picked from the list: its ID
+        function pickClient(box) {
+            var o = Array.prototype.filter.call(byId("dlClients").options, function (x) { return x.value == box.value; })[0];
+            byId("<%= hdnCustSelect.ClientID %>").value = byId("<%= hdnCustID.ClientID %>").value = o ? o.getAttribute("data-id") : "";
+        }
+        // the sales orders typed (comma separated)
+        function pickOrders(box) {
+            byId("<%= hdnSONo_build.ClientID %>").value = box.value.split(",").map(function (no) { return no.trim(); }).filter(function (no) { return no != ""; }).join(",");
+        }
+        // the charges typed, as the lines the save reads (customer type 0, other type 1)
+        function charge(type, amount, reason) {
+            var value = parseFloat(byId(amount).value.replace(/,/g, ""));
+            return JSON.stringify(isNaN(value) ? [] : [{ DebitType: type, ReasonDesc: byId(reason).value, Amount: value }]);
+        }
+        function setCharges() {
+            byId("<%= hdnCust.ClientID %>").value = charge(0, "<%= txtCustAmt.ClientID %>", "txtCustReason");
+            byId("<%= hdnOther.ClientID %>").value = charge(1, "<%= txtOtherAmt.ClientID %>", "txtOtherReason");
+        }
+        document.addEventListener("DOMContentLoaded", function () { byId("txtSONo").value = byId("<%= hdnSONo_build.ClientID %>").value; });
+    </script>
     <div class="card p-0" id="card_main">
         <div class="card-header card-header-height pt-1 pb-1">
             <div class="row">
@@ -8,8 +37,8 @@
                 <div class="col-md-9 text-right">
                     <asp:Button ID="btSearch" runat="server" Text="Tìm kiếm" CssClass="btn btn-sm btn-primary" OnClick="btSearch_Click" />
                     <asp:Button ID="btGenerate" runat="server" Text="Tạo công nợ" CssClass="btn btn-sm btn-primary" OnClick="btGenerate_Click" />
-                    <asp:Button ID="btSave" runat="server" Text="Lưu" CssClass="btn btn-sm btn-primary" OnClick="btSave_Click" />
-                    <asp:Button ID="btSaveAuto" runat="server" Text="Lưu tự động" CssClass="btn btn-sm btn-primary" OnClick="btSaveAuto_Click" />
+                    <asp:Button ID="btSave" runat="server" Text="Lưu" CssClass="btn btn-sm btn-primary" OnClick="btSave_Click" OnClientClick="setCharges();" />
+                    <asp:Button ID="btSaveAuto" runat="server" Text="Lưu tự động" CssClass="btn btn-sm btn-primary" OnClick="btSaveAuto_Click" OnClientClick="setCharges();" />
                     <asp:Button ID="btPreview" runat="server" Text="Xem trước" CssClass="btn btn-sm btn-primary" OnClick="btPreview_Click" />
                     <asp:Button ID="btRecheck" runat="server" Text="Kiểm tra" CssClass="btn btn-sm btn-primary" OnClick="btRecheck_Click" />
                     <asp:Button ID="btRecheck1" runat="server" Text="Kiểm tra lại" CssClass="btn btn-sm btn-primary" OnClick="btRecheck_Click1" />
@@ -32,14 +61,14 @@
             <div class="row mt-1">
                 <div class="col-md-1">Khách hàng</div>
                 <div class="col-md-3">
-                    <asp:TextBox ID="txtClients" runat="server" CssClass="form-control form-control-sm" />
+                    <asp:TextBox ID="txtClients" runat="server" CssClass="form-control form-control-sm" list="dlClients" oninput="findClients(this)" onchange="pickClient(this)" /><datalist id="dlClients"></datalist>
                     <asp:HiddenField ID="hdnCustSelect" runat="server" />
                     <asp:HiddenField ID="hdnCustID" runat="server" />
                     <asp:Button ID="btGet" runat="server" Text="..." CssClass="btn btn-xs btn-primary" OnClick="btGet_Click" />
                     <asp:Button ID="btDelCust" runat="server" Text="x" CssClass="btn btn-xs btn-danger" OnClick="btDelCust_Click" />
                 </div>
                 <div class="col-md-1">Sales Order</div>
-                <div class="col-md-3"><asp:Label ID="txtSONo_build" runat="server" /><asp:HiddenField ID="hdnSONo_build" runat="server" /></div>
+                <div class="col-md-3"><asp:Label ID="txtSONo_build" runat="server" /><asp:HiddenField ID="hdnSONo_build" runat="server" /><input id="txtSONo" class="form-control form-control-sm" placeholder="SO1,SO2" onchange="pickOrders(this)" /></div>
                 <div class="col-md-1">Số tham chiếu</div>
                 <div class="col-md-1"><asp:TextBox ID="txtRefNo" runat="server" CssClass="form-control form-control-sm" /></div>
                 <div class="col-md-2"><asp:TextBox ID="txtRefIssueDate" runat="server" CssClass="form-control form-control-sm" /></div>
@@ -65,13 +94,13 @@
             <div class="row mt-1">
                 <div class="col-md-2">Phí khách hàng</div>
                 <div class="col-md-2">
-                    <asp:TextBox ID="txtCustAmt" runat="server" CssClass="form-control form-control-sm text-right" AutoPostBack="true" OnTextChanged="CalTotal" />
+                    <asp:TextBox ID="txtCustAmt" runat="server" CssClass="form-control form-control-sm text-right" /><input id="txtCustReason" class="form-control form-control-sm" placeholder="Nội dung" />
                     <asp:HiddenField ID="hdnCust" runat="server" />
                     <asp:HiddenField ID="hdnClient" runat="server" />
                 </div>
                 <div class="col-md-2">Phí khác</div>
                 <div class="col-md-2">
-                    <asp:TextBox ID="txtOtherAmt" runat="server" CssClass="form-control form-control-sm text-right" />
+                    <asp:TextBox ID="txtOtherAmt" runat="server" CssClass="form-control form-control-sm text-right" /><input id="txtOtherReason" class="form-control form-control-sm" placeholder="Nội dung" />
                     <asp:HiddenField ID="hdnOthers" runat="server" />
                     <asp:HiddenField ID="hdnOther" runat="server" />
                 </div>

@@ -6,6 +6,39 @@
         function loadcalendar() {
             btn = document.getElementById("<%=btSearch.ClientID%>").click();
         }
+        function byId(id) { return document.getElementById(id); }
+        function loaddata(day) {
+            byId("<%=hnSelectedDate.ClientID%>").value = day.getAttribute("data-value") + " 00:00:00.000";
+            byId("<%=btCalByDate.ClientID%>").click();
+        }
+        function autoload() {
+            var ids = ["<%=hdnCode.ClientID%>", "<%=txtCustID.ClientID%>", "<%=txtCustName.ClientID%>", "<%=txtName.ClientID%>", "<%=txtDscription.ClientID%>", "<%=txtStart.ClientID%>", "<%=txtEnd.ClientID%>"];
+            for (var i = 0; i < ids.length; i++) byId(ids[i]).value = "";
+            byId("<%=btSelectionTemp.ClientID%>").click();
+        }
+        function getpopupcode(code) {
+            var list = $find("<%=Popup.ClientID%>"), customers = byId("<%=gvClient.ClientID%>").getElementsByTagName("a"), link = "a[onclick*=\"getpopupcode('" + code + "')\"]";
+            if (list.get_isShown()) {
+                byId("<%=txtCustID.ClientID%>").value = code;
+                byId("<%=txtCustName.ClientID%>").value = byId("<%=gvClient.ClientID%>").querySelector(link).textContent;
+                byId("<%=ddlStatus.ClientID%>").value = "ORDERED";
+                byId("<%=ddlPriority.ClientID%>").value = "Medium";
+                list.hide();
+            } else {
+                var cells = document.querySelector(link).parentNode.parentNode.cells;
+                byId("<%=hdnCode.ClientID%>").value = code;
+                byId("<%=txtName.ClientID%>").value = cells[0].textContent;
+                byId("<%=txtCustName.ClientID%>").value = cells[1].textContent.trim();
+                byId("<%=txtStart.ClientID%>").value = cells[2].textContent.trim();
+                byId("<%=txtEnd.ClientID%>").value = cells[3].textContent.trim();
+                byId("<%=ddlStatus.ClientID%>").value = cells[4].textContent.trim();
+                for (var i = 0; i < customers.length; i++)
+                    if (customers[i].textContent == byId("<%=txtCustName.ClientID%>").value) byId("<%=txtCustID.ClientID%>").value = customers[i].getAttribute("onclick").split("'")[1];
+            }
+            byId("btShowCalendar").click();
+        }
+        function ClosePopup() { $find("<%=Popup.ClientID%>").hide(); }
+        function refresh() { window.location.reload(); }
     </script>
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>

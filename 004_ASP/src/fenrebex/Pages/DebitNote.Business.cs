@@ -201,7 +201,10 @@ namespace fenrebex
         }
     }
 
-    /// <summary>A debit note (Debit): its number and amounts, made from the charges (OTHERS) of the form's customer and sales orders.</summary>
+    /// <summary>
+    /// A debit note (Debit): its number and amounts, made from the charges (OTHERS) of the form's customer and sales orders,
+    /// and handed on to invoicing (tbl_DebitMas through DataAccess.DebitMas).
+    /// </summary>
     public class DEBIT
     {
         public const decimal VATRate = 10;
@@ -249,7 +252,25 @@ namespace fenrebex
                 command.Parameters.AddWithValue("@AmountInWords", Ultils.AmountInWords(Convert.ToDecimal(dt.Rows[0]["AmountAfterTax"])));
                 command.ExecuteNonQuery();
             }
+            HandOn(dt.Rows[0]);
             return true;
+        }
+
+        /// <summary>Hands the debit note on to invoicing (tbl_DebitMas, dated today), in place of what was handed on before.</summary>
+        void HandOn(DataRow debit)
+        {
+            string stErrMsg = "", now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            decimal before = Convert.ToDecimal(debit["Amount"]), after = Convert.ToDecimal(debit["AmountAfterTax"]);
+            DataAccess.DebitMas mas = new DataAccess.DebitMas();
+            mas.DeleteDebitMas(debit["Location"].ToString(), DebitNo, debit["CustID"].ToString(), ref stErrMsg);
+            mas.InsertDebitMas(new Entities.cls_DebitMas
+            {
+                Location = debit["Location"].ToString(), TYear = now.Substring(0, 4), DebitNo = DebitNo, TDate = now.Substring(0, 10),
+                CustID = debit["CustID"].ToString(), FromDate = now.Substring(0, 10), ToDate = now.Substring(0, 10),
+                Amount = before.ToString(CultureInfo.InvariantCulture), VAT = (after - before).ToString(CultureInfo.InvariantCulture),
+                Discount_Amt = "0", TotalAmt = after.ToString(CultureInfo.InvariantCulture), DiscountPer = "0", Payer = "",
+                CreatedBy = Convert.ToString(HttpContext.Current.Session["iCs_UserID"]), CreatedTime = now
+            }, ref stErrMsg);
         }
     }
 }

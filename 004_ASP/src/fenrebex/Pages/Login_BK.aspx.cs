@@ -44,6 +44,8 @@ namespace fenrebex.Pages
             Session["I_A"] = row["UserID"].ToString();
             Session["sysUserName"] = row["UserID"].ToString();
             Session["Authority"] = row["Permission"].ToString();
+            // the same rights as the level CSTeam reads (read 4, write 2: none and read-only export nothing)
+            Session["Permission"] = (row["Permission"].ToString().Contains("R") ? 4 : 0) + (row["Permission"].ToString().Contains("W") ? 2 : 0);
             Session["reg_Code"] = global.RegistrationCode;
             Session["Licensed"] = global.Licensed;
             Session[SessionInformation.SessionKey.WorkingUser] = new Variables
