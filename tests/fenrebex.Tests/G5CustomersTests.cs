@@ -184,6 +184,24 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task CSTeamExportsTheListAsAWorkbookForAUserWhoMayWriteOnly()
+        {
+            const string page = "/Pages/CSTeam.aspx";
+            string reader = "r" + Unique().ToLower();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, Permission, LoginPermission) VALUES (@p0, @p0, 'pw', 1, '1', 'R', 'Y')", reader);
+            foreach (string user in new[] { reader, "admin" })
+            {
+                Site.Browser browser = await Site.LoggedIn(user, user == "admin" ? "admin123" : "pw");
+                browser.SetCookie("UserName", user);
+                browser.SetCookie("Password", "x");
+                string html = await browser.Get(page);
+                Assert.Equal(user == "admin", html.Contains("value=\"Excel\""));
+                if (user == "admin")
+                    Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(await browser.PostForFile(page, Content + "btExport", "Excel"), 0, 2));
+            }
+        }
+
+        [Fact]
         public async Task SLActivitiesRecordsOffersTheStaffAndCustomersAsFilters()
         {
             string name = "KH " + Unique();
@@ -353,6 +371,22 @@ namespace fenrebex.Tests
             string html = await browser.Get(Calendar);
             Assert.Contains(">" + DateTime.Today.Day + "</button></a><p class=\"text-center h12 mt-2 text-bold\">" + count + "<", html);
             Assert.Contains("');\">" + note + "</a>", html);
+        }
+
+        [Fact]
+        public async Task SLCalendarDashboardScriptsPickTheDayAndOpenANewAppointmentSavedOnThatDay()
+        {
+            string name = "KH " + Unique(), note = "Hẹn " + Unique();
+            int id = NewCustomer(name);
+            DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Calendar);
+            foreach (string script in new[] { "function loaddata(day)", "function autoload()", "function getpopupcode(code)", "byId(\"ctl00_ContentPlaceHolderHome_hdnCode\").value = code;" })
+                Assert.Contains(script, html);
+            Assert.Contains("\"ctl00_ContentPlaceHolderHome_hdnCode\", \"ctl00_ContentPlaceHolderHome_txtCustID\"", html);
+            await browser.Post(Calendar, Content + "hnSelectedDate", day.ToString("yyyy-MM-dd") + " 00:00:00.000", Content + "btCalByDate", "Load");
+            await SaveAppointment(browser, id.ToString(), name, note);
+            Assert.Equal(day, Convert.ToDateTime(Site.Sql("SELECT Start_Date FROM SL_CalendarEvents_Data WHERE Description = @p0", note)));
         }
 
         [Fact]
@@ -562,14 +596,22 @@ namespace fenrebex.Tests
 
         const string Debit = "/Pages/DebitNote.aspx";
 
-        /// <summary>Saves the charge lines (one of each type) of the customer's sales orders through the page.</summary>
+        /// <summary>
+        /// Saves the charges (one of each type) of the customer's sales orders through the page, as its script posts them: the
+        /// customer picked from those ST_Customers.ashx finds, the orders typed, the lines made from the charges typed.
+        /// </summary>
         static async Task<Site.Browser> SaveCharges(int id, string orders, decimal customer, decimal other)
         {
             Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(Debit);
-            await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", orders, Content + "txtRemark", "Tháng 12",
-                Content + "hdnCust", "[{\"DebitType\":0,\"DebitCat\":\"SV\",\"ReasonDesc\":\"Phí kiểm nghiệm\",\"Amount\":" + customer + "}]",
-                Content + "hdnOther", "[{\"DebitType\":1,\"DebitCat\":\"OT\",\"ReasonDesc\":\"Phí vận chuyển\",\"Amount\":" + other + "}]", Content + "btSave", "Lưu");
+            string name = Convert.ToString(Site.Sql("SELECT CustName FROM tbl_Customer WHERE CustID = @p0", id));
+            Assert.Contains("\"id\":\"" + id + "\",\"label\":\"" + name + "\"", await browser.Get("/Pages_Handles/ST_Customers.ashx?term=" + Uri.EscapeDataString(name)));
+            string html = await browser.Get(Debit);
+            Assert.Contains("onchange=\"pickClient(this)\"", html);
+            Assert.Contains("onclick=\"setCharges();", html);
+            await browser.Post(Debit, Content + "txtClients", name, Content + "hdnCustSelect", id.ToString(), Content + "hdnCustID", id.ToString(), Content + "hdnSONo_build", orders,
+                Content + "txtRemark", "Tháng 12", Content + "txtCustAmt", customer.ToString(), Content + "txtOtherAmt", other.ToString(),
+                Content + "hdnCust", "[{\"DebitType\":0,\"ReasonDesc\":\"Phí kiểm nghiệm\",\"Amount\":" + customer + "}]",
+                Content + "hdnOther", "[{\"DebitType\":1,\"ReasonDesc\":\"Phí vận chuyển\",\"Amount\":" + other + "}]", Content + "btSave", "Lưu");
             return browser;
         }
 
@@ -617,6 +659,25 @@ namespace fenrebex.Tests
             await browser.Get(Debit);
             Assert.Contains("Không tạo công nợ có Customer ID", await browser.Post(Debit, Content + "hdnCustSelect", other.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Debit WHERE CustID = @p0", other.ToString())));
+        }
+
+        [Fact]
+        public async Task DebitNoteGeneratedIsOfferedByManualInvoiceAndInvoiced()
+        {
+            string name = "KH " + Unique();
+            int id = NewCustomer(name);
+            string order = "SO" + Unique();
+            Site.Browser browser = await SaveCharges(id, order, 1000000, 500000);
+            await browser.Get(Debit);
+            await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ");
+            string debit = Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString()));
+            await browser.Get(Invoice);
+            await browser.Post(Invoice, Content + "txtClients", name, Content + "btGet", "...");
+            await browser.Post(Invoice, "__EVENTTARGET", Content + "gvListofCust", "__EVENTARGUMENT", "Select$0");
+            Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, Content + "btSearch", "Tìm kiếm"));
+            Assert.Contains("value=\"1,650,000\"", await browser.Post(Invoice, "__EVENTTARGET", Content + "gvDataList$ctl02$cbSelect", Content + "gvDataList$ctl02$cbSelect", "on"));
+            Assert.Contains("Đã tạo hóa đơn INV", await browser.Post(Invoice, Content + "gvDataList$ctl02$cbSelect", "on", Content + "btSubmit", "Submit"));
+            Assert.Equal(1650000m, Convert.ToDecimal(Site.Sql("SELECT InvAmt FROM tbl_Invoice WHERE DebitNo = @p0", debit)));
         }
 
         [Fact]
