@@ -27,7 +27,7 @@
             } else {
                 var cells = document.querySelector(link).parentNode.parentNode.cells;
                 byId("<%=hdnCode.ClientID%>").value = code;
-                byId("<%=txtName.ClientID%>").value = cells[0].textContent;
+                byId("<%=txtName.ClientID%>").value = cells[0].textContent.trim();
                 byId("<%=txtCustName.ClientID%>").value = cells[1].textContent.trim();
                 byId("<%=txtStart.ClientID%>").value = cells[2].textContent.trim();
                 byId("<%=txtEnd.ClientID%>").value = cells[3].textContent.trim();
