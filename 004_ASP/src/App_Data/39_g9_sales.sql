@@ -278,14 +278,14 @@ GO
 -- WH_SaleOrder_Report: why an order was sent back.
 ALTER TABLE dbo.tbl_SO ADD Reject_Reason nvarchar(500) NULL
 GO
--- The sale orders dated in the period (TrDate yyyy-MM-dd...; @CustID '' is every customer) with their lines'
+-- The sale orders dated in the period (TrDate yyyy-MM-dd...; @CustID '' is every customer), cancelled ones left out, with their lines'
 -- quantities: ordered, delivered and remaining; the status as code and name.
 CREATE PROCEDURE dbo.WH_SaleOrder_Report_List @FromDate nvarchar(10), @ToDate nvarchar(10), @CustID nvarchar(50), @OfficeID nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
     SELECT so.Code, ISNULL(so.Name, CAST(so.Code AS nvarchar(20))) AS Name, so.TrDate, ISNULL(so.Status, '') AS StatusCode,
-           CASE so.Status WHEN '0350' THEN N'Đăng ký' WHEN '0353' THEN N'Chờ duyệt' WHEN '0354' THEN N'Đã duyệt'
+           CASE so.Status WHEN '0300' THEN N'Mới' WHEN '0350' THEN N'Đăng ký' WHEN '0353' THEN N'Chờ duyệt' WHEN '0354' THEN N'Đã duyệt'
                           WHEN '0359' THEN N'Đã hủy' ELSE ISNULL(so.Status, '') END AS Status,
            ISNULL(NULLIF(c.Alias, ''), so.CustName) AS CustAlias, so.ContactName, so.ContactMobile, so.CCY,
            (SELECT COUNT(*) FROM tbl_SO1 d WHERE d.Code = so.Code) AS ItemsNum,
@@ -297,7 +297,7 @@ BEGIN
            ISNULL(so.Kian_Title, '') AS Kian_Title
     FROM tbl_SO so LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = so.CustID
     WHERE LEFT(so.TrDate, 10) BETWEEN @FromDate AND @ToDate
-      AND (@CustID = '' OR so.CustID = @CustID) AND (@OfficeID = '' OR so.OfficeID = @OfficeID)
+      AND ISNULL(so.Status, '') <> '0359' AND (@CustID = '' OR so.CustID = @CustID) AND (@OfficeID = '' OR so.OfficeID = @OfficeID)
     ORDER BY so.Code DESC;
 END
 GO
@@ -593,7 +593,7 @@ GO
 -- WH_Sales_Revenue: the salespeople (owners) and offices of its lists, the user's own (ilb_glb_org_info_q), the months
 -- whose revenue is locked (tbl_LockPeriod, yyyy-MM), the revenue saved per year, office and salesperson
 -- (tbl_SalesRevenue), and the revenue of a year: per salesperson and month (the saved figures, else the sum of
--- the sale orders' totals) and per customer and month.
+-- the totals of the sale orders not cancelled) and per customer and month.
 CREATE TABLE dbo.tbl_LockPeriod (
     Period nvarchar(7) NOT NULL PRIMARY KEY,
     LockYN nvarchar(1) NOT NULL DEFAULT 'N'
@@ -629,29 +629,29 @@ CREATE PROCEDURE dbo.ilb_sales_revenue_q @TrYear nvarchar(4), @OfficeID nvarchar
 AS
 BEGIN
     SELECT @TrYear AS TrYear, w.Owner,
-           COALESCE(r.[Jan], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-01'
+           COALESCE(r.[Jan], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-01'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jan],
-           COALESCE(r.[Feb], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-02'
+           COALESCE(r.[Feb], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-02'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Feb],
-           COALESCE(r.[Mar], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-03'
+           COALESCE(r.[Mar], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-03'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Mar],
-           COALESCE(r.[Apr], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-04'
+           COALESCE(r.[Apr], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-04'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Apr],
-           COALESCE(r.[May], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-05'
+           COALESCE(r.[May], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-05'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [May],
-           COALESCE(r.[Jun], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-06'
+           COALESCE(r.[Jun], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-06'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jun],
-           COALESCE(r.[Jul], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-07'
+           COALESCE(r.[Jul], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-07'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Jul],
-           COALESCE(r.[Aug], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-08'
+           COALESCE(r.[Aug], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-08'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Aug],
-           COALESCE(r.[Sep], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-09'
+           COALESCE(r.[Sep], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-09'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Sep],
-           COALESCE(r.[Oct], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-10'
+           COALESCE(r.[Oct], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-10'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Oct],
-           COALESCE(r.[Nov], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-11'
+           COALESCE(r.[Nov], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-11'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Nov],
-           COALESCE(r.[Dec], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND LEFT(s.TrDate, 7) = @TrYear + '-12'
+           COALESCE(r.[Dec], (SELECT SUM(s.Amt_Total) FROM tbl_SO s WHERE s.Owner = w.Owner AND ISNULL(s.Status, '') <> '0359' AND LEFT(s.TrDate, 7) = @TrYear + '-12'
                AND (@OfficeID = '' OR s.OfficeID = @OfficeID)), 0) AS [Dec]
     FROM (SELECT Owner FROM tbl_SO WHERE LEFT(TrDate, 4) = @TrYear AND (@OfficeID = '' OR OfficeID = @OfficeID) AND ISNULL(Owner, '') <> ''
           UNION SELECT Owner FROM tbl_SalesRevenue WHERE TrYear = @TrYear AND OfficeID = @OfficeID) w
@@ -673,7 +673,7 @@ BEGIN
            SUM(CASE WHEN SUBSTRING(s.TrDate, 6, 2) = '12' THEN ISNULL(s.Amt_Total, 0) ELSE 0 END) AS [Dec],
            SUM(ISNULL(s.Amt_Total, 0)) AS [Total]
     FROM tbl_SO s
-    WHERE LEFT(s.TrDate, 4) = @TrYear AND (@OfficeID = '' OR s.OfficeID = @OfficeID) AND (@Owner = '' OR s.Owner = @Owner)
+    WHERE LEFT(s.TrDate, 4) = @TrYear AND ISNULL(s.Status, '') <> '0359' AND (@OfficeID = '' OR s.OfficeID = @OfficeID) AND (@Owner = '' OR s.Owner = @Owner)
     GROUP BY ISNULL(s.CustName, '')
     ORDER BY [Khách hàng];
 END

@@ -510,6 +510,9 @@ INSERT INTO tbl_menu_office (OfficeID, MenuID) VALUES (1, N'2005')
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'1', N'2005', N'Y', N'Y')
 GO
+-- The store's department, which WH_GoodsReceipt admits (UserManagement offers it for a user).
+INSERT INTO tbl_Department (Dept, DeptName) VALUES (N'G3000', N'Warehouse')
+GO
 
 -- WH_PurchaseRequest: the amount of a purchase order's lines in the request's currency (the lines' quantity times
 -- price, times the currency factor).

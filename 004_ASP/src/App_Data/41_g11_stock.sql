@@ -328,6 +328,16 @@ BEGIN
             @Technical, @BrandName, @BrandCode, @Employee, @FixAssetCode, @Group, @LeadTime, @PIC, @Sub_Group, @UserID, GETDATE(), @UserID, GETDATE());
 END
 GO
+-- The code a new item gets: IT and the next number.
+CREATE PROCEDURE dbo.Get_WH_ItemMaster_NewCode
+AS
+BEGIN
+    SET NOCOUNT ON;
+    SELECT 'IT' + RIGHT('00000' + CAST(ISNULL(MAX(CAST(SUBSTRING(Code, 3, 10) AS int)), 0) + 1 AS nvarchar(10)), 5) AS Code
+    FROM WH_ItemMaster
+    WHERE Code LIKE 'IT[0-9]%';
+END
+GO
 -- Deletes an item that no count holds stock of: 0 when deleted, 1 otherwise.
 CREATE PROCEDURE dbo.WH_ItemMaster_Delete @Code nvarchar(50)
 AS

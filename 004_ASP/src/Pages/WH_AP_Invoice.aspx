@@ -341,7 +341,7 @@
                             <div class="col-md-4 text-left">
                                 <div class="input-group">
 
-                                    <asp:Button ID="btAddlist" runat="server" Style="min-width: 95%" Text="Select List" CssClass="btn btn-sm btn-primary" />
+                                    <asp:Button ID="btSelectList" runat="server" Style="min-width: 95%" Text="Select List" CssClass="btn btn-sm btn-primary" />
                                     <asp:Button ID="btAddList2" runat="server" Style="min-width: 95%" Text="Add List" CssClass="btn btn-sm btn-primary" />
                                 </div>
                             </div>

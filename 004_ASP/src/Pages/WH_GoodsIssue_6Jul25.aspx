@@ -146,7 +146,7 @@
                     <tr>
                         <td>Price</td><td><asp:TextBox ID="tbProdPrice" runat="server" CssClass="form-control form-control-sm"></asp:TextBox></td>
                         <td>Retail</td><td><asp:TextBox ID="tbRetPrice" runat="server" CssClass="form-control form-control-sm"></asp:TextBox></td>
-                        <td><asp:Image ID="picSrch" runat="server" Visible="false" />
+                        <td><asp:Image ID="picSrch" runat="server" />
                             <asp:Button ID="btAddProd" runat="server" Text="Add line" CssClass="btn btn-sm btn-outline-primary" OnClick="btAddProd_Click" /></td>
                     </tr>
                 </table>

@@ -81,6 +81,7 @@ namespace fenrebex.Pages
             if (!IsPostBack)
             {
                 BindLists();
+                txtCode.Text = AdminBLL.GetTable("Get_WH_ItemMaster_NewCode").Rows[0][0].ToString();
                 pLoadData();
             }
         }

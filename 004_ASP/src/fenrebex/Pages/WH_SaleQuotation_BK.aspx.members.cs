@@ -244,7 +244,10 @@ namespace fenrebex.Pages
                 Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
                 Response.AddHeader("Content-Disposition", "attachment; filename=" + report + "_" + txtCode_Excel.Text + ".xlsx");
                 Response.BinaryWrite(stream.ToArray());
-                Response.End();
+                // Not Response.End: the print's caller catches every exception, so the page could follow the workbook.
+                Response.Flush();
+                Response.SuppressContent = true;
+                Context.ApplicationInstance.CompleteRequest();
             }
         }
     }

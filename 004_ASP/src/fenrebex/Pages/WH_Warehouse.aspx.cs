@@ -138,6 +138,7 @@ namespace fenrebex.Pages
         {
             try
             {
+                LoadWarehouse();
                 if (txtCode.Text != "" && txtName.Text != "")
                 {
                     if (_glsys.Set_WH_Warehouse(txtCode.Text, txtName.Text, ddlOfficeID.Text, txtAddr.Text, hdOfficeID.Value, 1) == 0)
