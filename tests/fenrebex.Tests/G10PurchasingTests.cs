@@ -295,6 +295,19 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task AStoreUserMadeInUserManagementOpensTheGoodsReceipt()
+        {
+            string user = "grm" + Unique();
+            Site.Browser admin = await Site.LoggedIn();
+            await admin.Get("/Pages/UserManagement.aspx");
+            await admin.Post("/Pages/UserManagement.aspx", Content + "txtUserID", user, Content + "txtFullName", "Kho " + user, Content + "txtPassword", "pw-" + user,
+                Content + "ddlOffice", "1", Content + "ddlDept", "G3000", Content + "ddlRole", "2", Content + "btAccept", "Lưu");
+            Site.Browser browser = await Site.LoggedIn(user, "pw-" + user);
+            await browser.Get(Receipt);
+            Assert.Equal(Receipt, browser.Url);
+        }
+
+        [Fact]
         public async Task GoodsReceiptIsDeletedAndTurnsAwayUsersOutsideTheStore()
         {
             int po = Unique();

@@ -69,6 +69,20 @@ namespace fenrebex.Tests
             Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(Warehouse, Content + "txtName", name, Content + "btDelete", "Xóa"));
             Assert.Null(CodeOf(name));
         }
+
+        [Fact]
+        public async Task ARowsDeleteIconDeletesThatRowsWarehouse()
+        {
+            string gone = "Kho X " + Unique(), kept = "Kho Y " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await SaveWarehouse(browser, gone, "1");
+            await SaveWarehouse(browser, kept, "2");
+            await browser.Get(Warehouse);
+            // What grid_function(code, 'DEL') posts: the row's code in hdnCode and btDelete.
+            Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(Warehouse, Content + "hdnCode", CodeOf(gone), Content + "btDelete", "Xóa"));
+            Assert.Null(CodeOf(gone));
+            Assert.NotNull(CodeOf(kept));
+        }
             const string Catalog = "/Pages/WH_ItemMaster_Catalog.aspx";
 
         const string ItemMaster = "/Pages/WH_ItemMaster.aspx";
@@ -122,8 +136,10 @@ namespace fenrebex.Tests
             await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
             Assert.Equal(0, Convert.ToInt32(Site.Sql(logged, before)));
             await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSearch", "Tìm kiếm");
-            await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
+            byte[] file = await browser.PostForFile(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
             Assert.Equal(1, Convert.ToInt32(Site.Sql(logged, before)));
+            using (var zip = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(file)))
+                Assert.Contains("Pipette " + key, new System.IO.StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()).ReadToEnd());
         }
 
         [Fact]
@@ -153,6 +169,24 @@ namespace fenrebex.Tests
             Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await SaveItem(browser, "J" + key, "Pipet", "Pipette", "DC", "2"));
             Assert.Equal(12.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM WH_ItemMaster WHERE Code = @p0", "I" + key)));
             Assert.Equal("DC", Site.Sql("SELECT PRNT_Code FROM WH_ItemMaster WHERE Code = @p0", "J" + key));
+        }
+
+        [Fact]
+        public async Task ANewItemGetsTheNextCodeAndIsSavedUnderIt()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string[] codes = new string[2];
+            for (int i = 0; i < 2; i++)
+            {
+                string html = await browser.Get(ItemMaster);
+                // The read-only code box: the browser posts the value the page gave it.
+                codes[i] = Regex.Match(html, "value=\"(IT\\d{5})\"[^>]*name=\"" + Regex.Escape(Content) + "txtCode\"").Groups[1].Value;
+                Assert.NotEqual("", codes[i]);
+                Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await browser.Post(ItemMaster, Content + "txtCode", codes[i], Content + "txtCatName", "New item " + i,
+                    Content + "ddlUnit", "PC", Content + "btSave", "Lưu"));
+            }
+            Assert.NotEqual(codes[0], codes[1]);
+            Assert.Equal("New item 1", Site.Sql("SELECT Name FROM WH_ItemMaster WHERE Code = @p0", codes[1]));
         }
 
         [Fact]
@@ -395,6 +429,7 @@ namespace fenrebex.Tests
             string invoice = await browser.Get("/Pages/WH_AP_Invoice.aspx");
             Assert.Contains("name=\"" + Content + "btSend_Appr\"", invoice);
             Assert.Contains("name=\"" + Content + "txtRemark\"", invoice);
+            Assert.Contains("name=\"" + Content + "txtRemark\"", await browser.Post("/Pages/WH_AP_Invoice.aspx", Content + "btSend_Appr", "Send Appv"));
         }
 
         const string ArReconcile = "/Pages/WH_AR_Invoice_Reconcile.aspx";
@@ -713,16 +748,18 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task SkippingTheAdvanceIsRefusedOutsideTheManagersGroupAndALineNeedsAFoundItem()
+        public async Task SkippingTheAdvanceIsRefusedOutsideTheManagersGroupAndALineIsAddedForAnItem()
         {
+            string key = Unique();
             Site.Browser browser = await Site.LoggedIn();
+            string request = await GoodsRequest(browser, key);
             await browser.Get(GoodsIssue);
             string html = await browser.Post(GoodsIssue, "__EVENTTARGET", Content + "chkAdvance_Skip", Content + "chkAdvance_Skip", "on");
             Assert.Contains("You do not authorized to action this button", Span(html, "lblErr"));
             Assert.DoesNotContain("name=\"" + Content + "chkAdvance_Skip\" checked", html);
-            html = await browser.Post(GoodsIssue, "__EVENTTARGET", "", Content + "tbProdNo", "ga1", Content + "tbProdPrice", "12", Content + "btAddProd", "Add line");
-            Assert.Equal("Item Code Not Found!", Span(html, "lblErr"));
-            Assert.Matches("value=\"GA1\"[^>]*name=\"" + Regex.Escape(Content) + "tbProdNo\"|name=\"" + Regex.Escape(Content) + "tbProdNo\"[^>]*value=\"GA1\"", html);
+            html = await browser.Post(GoodsIssue, "__EVENTTARGET", "", Content + "tbKey", request, Content + "tbProdNo", "ga" + key.ToLower(), Content + "tbProdPrice", "12", Content + "btAddProd", "Add line");
+            Assert.Equal("", Span(html, "lblErr"));
+            Assert.Matches("name=\"" + Regex.Escape(Content) + "tbLineID\"[^>]*value=\"0\"|value=\"0\"[^>]*name=\"" + Regex.Escape(Content) + "tbLineID\"", html);
         }
 
         [Fact]

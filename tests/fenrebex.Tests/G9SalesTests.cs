@@ -796,6 +796,21 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task OldQuotationPrintSendsTheWorkbookAloneEveryTime()
+        {
+            Site.Browser browser = await SavedQuotation("BW" + Unique(), "Buyer");
+            for (int i = 0; i < 20; i++)
+            {
+                // The log-on page's stylesheet, which a browser asks for and the site lacks: after Mono's 404s,
+                // a Response.End inside the print's try/catch no longer always stops the page.
+                await new Site.Browser().Get("/Content/Site.css");
+                byte[] file = await browser.PostForFile(OldQuotation, Content + "print", "In");
+                // A zip (without a comment) ends with its 22-byte end record, which starts PK 5 6.
+                Assert.Equal("PK\u0005\u0006", System.Text.Encoding.ASCII.GetString(file, file.Length - 22, 4));
+            }
+        }
+
+        [Fact]
         public async Task OldQuotationTakesTheSalesPersonPicked()
         {
             Site.Browser browser = await Site.LoggedIn();
@@ -837,6 +852,47 @@ namespace fenrebex.Tests
             Assert.Contains(customer, Grid(html, "gvData"));
             await browser.Get(Report);
             Assert.Contains(customer, await browser.Post(Report, Content + "btSearch", "Tìm kiếm"));
+        }
+
+        /// <summary>Two orders of a new customer made on the day through the sale order page, of 1,000 and 2,500, the second cancelled there.</summary>
+        static async Task<string> OrdersWithOneCancelled(Site.Browser browser, DateTime day)
+        {
+            string customer = "Revenue buyer " + Unique();
+            foreach (string amount in new[] { "1,000", "2,500" })
+            {
+                await browser.Get(SaleOrderPage);
+                await browser.Post(SaleOrderPage, SaleOrderHeader(customer, Content + "txtTrDate", day.ToString("yyyy-MM-dd"), Content + "txtAmt_Total", amount, Content + "btSave", ""));
+            }
+            object cancelled = Site.Sql("SELECT Code FROM tbl_SO WHERE CustName = @p0 AND Amt_Total = 2500", customer);
+            await browser.Post(SaleOrderPage, Content + "hdnCode", cancelled.ToString(), Content + "btCancelled", "");
+            return customer;
+        }
+
+        [Fact]
+        public async Task SalesRevenueLeavesCancelledOrdersOut()
+        {
+            DateTime day = new DateTime(2032, 1, 1).AddDays(random.Next(0, 2000));
+            Site.Browser browser = await Site.LoggedIn();
+            string customer = await OrdersWithOneCancelled(browser, day);
+            await browser.Get(Revenue);
+            string html = await browser.Post(Revenue, Body + "ddlTrYear", day.Year.ToString(), Body + "ddlOfficeID", "1", Body + "ddlOwner", "", Body + "btSearch", "Tìm kiếm");
+            string row = html.Substring(html.IndexOf(customer));
+            row = row.Substring(0, row.IndexOf("</tr>"));
+            Assert.Contains("1,000.00", row);
+            Assert.DoesNotContain("3,500.00", row);
+        }
+
+        [Fact]
+        public async Task SaleOrderReportNamesNewOrdersAndLeavesCancelledOnesOutOfTheTotal()
+        {
+            DateTime day = new DateTime(2032, 1, 1).AddDays(random.Next(0, 2000));
+            Site.Browser browser = await Site.LoggedIn();
+            string customer = await OrdersWithOneCancelled(browser, day);
+            await browser.Get(Report);
+            string html = await browser.Post(Report, Content + "txtFromDate", day.ToString("dd/MM/yyyy"), Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Tìm kiếm");
+            Assert.Contains(customer, html);
+            Assert.Contains("Mới", html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_gvFA_PO\"")));
+            Assert.Contains("value=\"1,000\" name=\"" + Content + "txtTotal\"", html);
         }
 
         [Fact]
