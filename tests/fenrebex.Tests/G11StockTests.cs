@@ -81,7 +81,11 @@ namespace fenrebex.Tests
             // What grid_function(code, 'DEL') posts: the row's code in hdnCode and btDelete.
             Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(Warehouse, Content + "hdnCode", CodeOf(gone), Content + "btDelete", "Xóa"));
             Assert.Null(CodeOf(gone));
-            Assert.NotNull(CodeOf(kept));
+            string code = CodeOf(kept);
+            Assert.NotNull(code);
+            // The list shows one page of warehouses, which other tests read: the kept one goes too.
+            await browser.Post(Warehouse, Content + "hdnCode", code, Content + "btDelete", "Xóa");
+            Assert.Null(CodeOf(kept));
         }
             const string Catalog = "/Pages/WH_ItemMaster_Catalog.aspx";
 
