@@ -891,7 +891,9 @@ namespace fenrebex.Tests
             await browser.Get(Report);
             string html = await browser.Post(Report, Content + "txtFromDate", day.ToString("dd/MM/yyyy"), Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Tìm kiếm");
             Assert.Contains(customer, html);
-            Assert.Contains("Mới", html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_gvFA_PO\"")));
+            string grid = html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_gvFA_PO\""));
+            Assert.Contains("Mới", grid);
+            Assert.Contains("Đ&#227; hủy", grid);
             Assert.Contains("value=\"1,000\" name=\"" + Content + "txtTotal\"", html);
         }
 

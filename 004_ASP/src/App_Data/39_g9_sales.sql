@@ -278,7 +278,7 @@ GO
 -- WH_SaleOrder_Report: why an order was sent back.
 ALTER TABLE dbo.tbl_SO ADD Reject_Reason nvarchar(500) NULL
 GO
--- The sale orders dated in the period (TrDate yyyy-MM-dd...; @CustID '' is every customer), cancelled ones left out, with their lines'
+-- The sale orders dated in the period (TrDate yyyy-MM-dd...; @CustID '' is every customer) with their lines'
 -- quantities: ordered, delivered and remaining; the status as code and name.
 CREATE PROCEDURE dbo.WH_SaleOrder_Report_List @FromDate nvarchar(10), @ToDate nvarchar(10), @CustID nvarchar(50), @OfficeID nvarchar(50)
 AS
@@ -297,7 +297,7 @@ BEGIN
            ISNULL(so.Kian_Title, '') AS Kian_Title
     FROM tbl_SO so LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = so.CustID
     WHERE LEFT(so.TrDate, 10) BETWEEN @FromDate AND @ToDate
-      AND ISNULL(so.Status, '') <> '0359' AND (@CustID = '' OR so.CustID = @CustID) AND (@OfficeID = '' OR so.OfficeID = @OfficeID)
+      AND (@CustID = '' OR so.CustID = @CustID) AND (@OfficeID = '' OR so.OfficeID = @OfficeID)
     ORDER BY so.Code DESC;
 END
 GO

@@ -51,6 +51,8 @@ namespace fenrebex.Pages
             decimal total = 0, debt = 0;
             foreach (DataRow dr in dt.Rows)
             {
+                if (dr["StatusCode"].ToString() == "0359")
+                    continue; // cancelled orders are listed, not totalled
                 total += Convert.ToDecimal(dr["Amt_Total"]);
                 debt += Convert.ToDecimal(dr["DebtAmt_Remain"]);
             }
