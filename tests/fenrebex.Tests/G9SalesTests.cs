@@ -834,7 +834,7 @@ namespace fenrebex.Tests
         {
             string[] fields = { Content + "hdnCode", "", Content + "txtName", "", Content + "txtTrDate", DateTime.Today.ToString("yyyy-MM-dd"),
                 Content + "txtDueDate", "2026-12-31", Content + "txtSupplier", customer, Content + "txtContact", "Ms Lan",
-                Content + "txtKian_Title", "Glassware", Content + "txtAmt", "1,200" };
+                Content + "txtKian_Title", "Glassware", Content + "txtAmt", "1,200", Content + "ddlDeptID", "IT" };
             return fields.Concat(more).ToArray();
         }
 
@@ -844,7 +844,10 @@ namespace fenrebex.Tests
             string customer = "Save buyer " + Unique();
             Site.Browser browser = await Site.LoggedIn();
             Assert.Contains(SaleOrderPage, await browser.Get("/Default.aspx"));
-            await browser.Get(SaleOrderPage);
+            string form = await browser.Get(SaleOrderPage);
+            // its script asks for a department and picks the customer from a jQuery UI list
+            Assert.Contains("<option value=\"IT\">", form);
+            Assert.Contains("/Scripts/jquery-ui-1.13.3.min.js", form);
             string html = await browser.Post(SaleOrderPage, SaleOrderHeader(customer, Content + "btSave", ""));
             object code = Site.Sql("SELECT Code FROM tbl_SO WHERE CustName = @p0 AND Status = '0300' AND Amt = 1200", customer);
             Assert.NotNull(code);

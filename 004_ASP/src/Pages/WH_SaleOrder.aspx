@@ -150,7 +150,10 @@
             <div class="col-md-2">Ngày <asp:TextBox ID="txtTrDate" runat="server" CssClass="form-control form-control-sm" /></div>
             <div class="col-md-2">Hạn <asp:TextBox ID="txtDueDate" runat="server" CssClass="form-control form-control-sm" /></div>
             <div class="col-md-2">Bộ phận
-                <asp:DropDownList ID="ddlDeptID" runat="server" CssClass="form-control form-control-sm" onchange="drop_onchange(this, 'DEP');">
+                <asp:SqlDataSource ID="sdsDepartments" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>"
+                    SelectCommand="SELECT Dept, DeptName FROM tbl_Department ORDER BY DeptName" />
+                <asp:DropDownList ID="ddlDeptID" runat="server" CssClass="form-control form-control-sm" onchange="drop_onchange(this, 'DEP');"
+                    DataSourceID="sdsDepartments" DataValueField="Dept" DataTextField="DeptName" AppendDataBoundItems="true">
                     <asp:ListItem Value="0" Text="" />
                 </asp:DropDownList>
             </div>
