@@ -441,6 +441,7 @@ namespace fenrebex.Tests
             string form = Regex.Match(browser.Html, "<div id=\"ctl00_ContentPlaceHolderHome_udpMain\">.*?(?=<div id=\"ctl00_ContentPlaceHolderHome_pnPopup\")", RegexOptions.Singleline).Value;
             Assert.NotEqual("", form);
             Assert.Equal(Regex.Matches(form, "<div").Count, Regex.Matches(form, "</div>").Count);
+            Assert.Contains("function refresh()", browser.Html); // Clear opens the page anew, as the Get calls below do
             Assert.Contains("alert(\"Please enter the name.\")", await browser.Post(Documents, Content + "txtName", "", Content + "btSave", "Save"));
             Assert.Contains("alert(\"Please enter the order as a whole number.\")", await browser.Post(Documents, Content + "txtCode", code, Content + "txtName", "Giấy kiểm dịch " + code,
                 Content + "txtOrderNo", "abc", Content + "btSave", "Save"));

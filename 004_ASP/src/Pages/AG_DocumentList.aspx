@@ -11,6 +11,9 @@
         function ClosePopup() {
             $find("<%= Popup.ClientID %>").hide();
         }
+        function refresh() {
+            window.location.href = window.location.pathname;
+        }
     </script>
     <asp:UpdatePanel ID="udpMain" runat="server">
         <ContentTemplate>
