@@ -186,5 +186,29 @@ namespace fenrebex.Base
                 list.Items.Insert(0, new ListItem("", ""));
         }
         #endregion
+
+        #region Scripts of the static markup
+        /// <summary>
+        /// Puts on the page a script function that its rows or controls call, whose text stood in the page's
+        /// static markup (the string resource the build does not hold), on full and partial postbacks.
+        /// </summary>
+        protected void RegisterPageScript(string key, string script)
+        {
+            ScriptManager.RegisterClientScriptBlock(this, typeof(BasePage), key, script, true);
+        }
+
+        /// <summary>
+        /// The pick of the page's popup list as the first commit's markups write it (Pages/LIMS_Services.aspx):
+        /// a row calls <paramref name="function"/>(id), which puts the id in the hidden field, hides the popup
+        /// and clicks the button that posts it back; the popup's close button calls ClosePopup().
+        /// </summary>
+        protected void RegisterPopupPick(string function, HiddenField field, Control popup, Control button)
+        {
+            string hide = "$find(\"" + popup.ClientID + "\").hide();";
+            RegisterPageScript(function, "function " + function + "(id) {\r\n    document.getElementById(\"" + field.ClientID + "\").value = id;\r\n    " + hide
+                + "\r\n    if (document.getElementById(\"" + button.ClientID + "\"))\r\n        document.getElementById(\"" + button.ClientID + "\").click();\r\n}\r\n"
+                + "function ClosePopup() {\r\n    " + hide + "\r\n}\r\n");
+        }
+        #endregion
     }
 }

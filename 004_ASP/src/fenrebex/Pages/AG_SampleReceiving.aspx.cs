@@ -64,6 +64,15 @@ namespace fenrebex.Pages
         private static readonly string[] LineColumns = { "FullReceivingNo", "Line", "UrgentChecking", "SampleInfo", "Description", "SealNo",
             "SourceSample", "Weight", "SampleType", "SampleStatus", "Code", "IHNO" };
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            string hide = "$find(\"" + popup.ClientID + "\").hide();";
+            RegisterPageScript("getcode", "function getcode(val, option) {\r\n    var bt;\r\n    if (option == 'SAMPLE') {\r\n        document.getElementById(\"" + hdnReceivingNo.ClientID
+                + "\").value = val;\r\n        bt = document.getElementById(\"" + btSearch.ClientID + "\");\r\n    }\r\n    else if (option == 'CUST') {\r\n        document.getElementById(\""
+                + hdnCustID.ClientID + "\").value = val;\r\n        bt = document.getElementById(\"" + btGetCustName.ClientID + "\");\r\n    }\r\n    " + hide
+                + "\r\n    bt.click();\r\n}\r\nfunction ClosePopup() {\r\n    " + hide + "\r\n}\r\n");
+        }
+
         #region Applicant
         /// <summary>"...": the customers whose name holds the text; a customer picked there (getcode puts its code in hdnCustID) shows its name.</summary>
         protected void btGetCustName_Click(object sender, EventArgs e)

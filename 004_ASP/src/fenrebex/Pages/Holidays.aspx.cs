@@ -41,6 +41,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterPopupPick("getCode", hdnDate, popup, btSearch);
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

@@ -41,6 +41,12 @@ namespace fenrebex.Pages
             EnableEventValidation = false;
         }
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterPopupPick("getCode", hdnCustID, popup, btGetClient);
+            RegisterPageScript("OpenHyperLink", "function OpenHyperLink(id, page) {\r\n    window.open(\"" + ResolveUrl("~/") + "\" + page + '.aspx?id=' + encodeURIComponent(id), '_blank');\r\n}\r\n");
+        }
+
         protected void btGetData_Click(object sender, EventArgs e)
         {
             string stReceiptDate = "", stYear = "";

@@ -61,6 +61,15 @@ namespace fenrebex.Pages
             "SourceSample", "Weight", "AnalysisRequired", "OnOff", "Time", "Unit", "SampleType", "SampleStatus", "Code", "IHNO",
             "SampleCode", "Quantity", "ExpectedReportDate", "ReceivingNo" };
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            string hide = "$find(\"" + popup.ClientID + "\").hide();";
+            RegisterPageScript("getcode", "function getcode(val, option) {\r\n    var bt;\r\n    if (option == 'SAMPLE') {\r\n        document.getElementById(\"" + hdnCode.ClientID
+                + "\").value = val;\r\n        bt = document.getElementById(\"" + btSearch.ClientID + "\");\r\n    }\r\n    else if (option == 'CUST') {\r\n        document.getElementById(\""
+                + hdnCustID.ClientID + "\").value = val;\r\n        bt = document.getElementById(\"" + btGetCustName.ClientID + "\");\r\n    }\r\n    " + hide
+                + "\r\n    bt.click();\r\n}\r\nfunction ClosePopup() {\r\n    " + hide + "\r\n}\r\n");
+        }
+
         #region Customer
         /// <summary>"...": the customers whose name holds the text; one picked there (getcode puts its id in hdnCustID) fills the customer's details.</summary>
         protected void btGetCustName_Click(object sender, EventArgs e)

@@ -26,6 +26,11 @@ namespace fenrebex.Pages
         protected global::System.Web.UI.WebControls.Panel pnPopup;
         protected global::AjaxControlToolkit.ModalPopupExtender popup;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterPopupPick("getcode", hdnWSNo, popup, btSearch);
+        }
+
         protected void btSearch_Click(object sender, EventArgs e)
         {
             string stWorkSheetNo = txtWorkSheet.Text.Trim() != "" ? txtWorkSheet.Text.Trim() : hdnWSNo.Value;

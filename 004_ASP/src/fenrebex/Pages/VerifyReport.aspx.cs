@@ -38,6 +38,11 @@ namespace fenrebex.Pages
             EnableEventValidation = false;
         }
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterPopupPick("getcode", hdnWorkSheetNo, popup, btSearch);
+        }
+
         DataTable Worksheets(string WorkSheetNo, string IHNo)
         {
             string stErrMsg = string.Empty;

@@ -57,6 +57,13 @@ namespace fenrebex.Pages
         protected Panel pnPopup;
         protected AjaxControlToolkit.ModalPopupExtender popup;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterPopupPick("getcode", hdnWorkSheetNo, popup, btSearch);
+            RegisterPageScript("getOption", "function getOption(id, type) {\r\n    if (id.checked) {\r\n        document.getElementById(\"" + hdnOption.ClientID
+                + "\").value = type;\r\n        document.getElementById(\"" + btGetData.ClientID + "\").click();\r\n    }\r\n}\r\n");
+        }
+
         /// <summary>Opens the worksheet picked in the list, or lists those whose number and sample hold the texts.</summary>
         protected void btSearch_Click(object sender, EventArgs e)
         {
