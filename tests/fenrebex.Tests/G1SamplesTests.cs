@@ -23,6 +23,28 @@ namespace fenrebex.Tests
             return value.Success ? System.Net.WebUtility.HtmlDecode(value.Groups[1].Value) : null;
         }
 
+        /// <summary>A script block of the served page defines the function (not text left on the page) with the controls its callers need.</summary>
+        internal static void AssertScript(string html, string function, params string[] ids)
+        {
+            Match script = Regex.Match(html, "<script[^>]*>((?:(?!</script>)[\\s\\S])*function " + function + "\\((?:(?!</script>)[\\s\\S])*)</script>");
+            Assert.True(script.Success, function + " is defined by no script of the page");
+            foreach (string id in ids)
+                Assert.Contains("\"ctl00_ContentPlaceHolderHome_" + id + "\"", script.Groups[1].Value);
+        }
+
+        [Fact]
+        public async Task TheListPicksTheSamplePagesRowsCallAreScriptsOfTheServedPages()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            AssertScript(await browser.Get("/Pages/SampleStatus.aspx"), "getCode", "hdnID", "popup", "btSearch");
+            AssertScript(browser.Html, "ClosePopup", "popup");
+            AssertScript(await browser.Get("/Pages/TrackSample.aspx"), "getcode", "hdnWSNo", "btSearch");
+            AssertScript(await browser.Get("/Pages/SampleMonitoring.aspx"), "getCode", "hdnCustID", "btGetClient");
+            AssertScript(browser.Html, "OpenHyperLink");
+            AssertScript(await browser.Get("/Pages/AG_SampleReceiving.aspx"), "getcode", "hdnReceivingNo", "btSearch", "hdnCustID", "btGetCustName");
+            AssertScript(await browser.Get("/Pages/SampleRequest_Env.aspx"), "getcode", "hdnCode", "btSearch", "hdnCustID", "btGetCustName");
+        }
+
         static async Task<Site.Browser> Open(string page)
         {
             Site.Browser browser = await Site.LoggedIn();
@@ -701,19 +723,18 @@ namespace fenrebex.Tests
 
         const string Register = "/Pages/RegisterSample.aspx";
 
-        /// <summary>A receiving of a new customer saved on AG_SampleReceiving with a new worksheet number; returns the worksheet and the receiving.</summary>
-        static async Task<(Site.Browser browser, string ws, string receiving, string customer, int custID)> ReceivingOfANewWorksheet()
+        /// <summary>A receiving of a new customer saved on AG_SampleReceiving with a new worksheet number; returns the worksheet and the receiving's number as the page shows it.</summary>
+        internal static async Task<(Site.Browser browser, string ws, string receiving, string customer, int custID)> ReceivingOfANewWorksheet(int samples = 1)
         {
             string customer = NewName("Cty ");
             int custID = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(CustID), 0) + 1 FROM tbl_Customer"));
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName) VALUES (@p0, @p1)", custID, customer);
             string ws = NewName("WS");
             Site.Browser browser = await Open("/Pages/AG_SampleReceiving.aspx");
-            await browser.Post("/Pages/AG_SampleReceiving.aspx", F + "txtNumberOfSample", "1", F + "btGo", "Add Detail");
-            await browser.Post("/Pages/AG_SampleReceiving.aspx", F + "hdnCustID", custID.ToString(), F + "txtAttn", "Mr An", F + "txtTime", "2026-12-14 09:30",
+            await browser.Post("/Pages/AG_SampleReceiving.aspx", F + "txtNumberOfSample", samples.ToString(), F + "btGo", "Add Detail");
+            string html = await browser.Post("/Pages/AG_SampleReceiving.aspx", F + "hdnCustID", custID.ToString(), F + "txtAttn", "Mr An", F + "txtTime", "2026-12-14 09:30",
                 F + "txtDisposalTime", "14-Jan-2027", F + "txtWorkSheetNo", ws, F + "gvSampleInfor$ctl02$txtSampleInfor", "Rice", F + "btSave", "Save");
-            string receiving = (string)Site.Sql("SELECT ReceivingNo FROM tbl_ReceivingSample WHERE WorkSheetNo = @p0", ws);
-            return (browser, ws, receiving, customer, custID);
+            return (browser, ws, Field(html, "txtReceivingNo"), customer, custID);
         }
 
         /// <summary>Opens RegisterSample and picks the worksheet from its list (what getcode posts).</summary>
@@ -743,6 +764,20 @@ namespace fenrebex.Tests
             Assert.Equal(custID, Convert.ToInt32(Site.Sql("SELECT Applicant_CustID FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws)));
             // A Vietnamese template's revised date is two days after the due date.
             Assert.Equal(new DateTime(2027, 1, 7), Convert.ToDateTime(Site.Sql("SELECT RevisedDate FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws)));
+        }
+
+        [Fact]
+        public async Task TheReceivingRegisterSampleOffersIsRegisteredSoItsSamplesAreMonitoredAndFoundByTheirNumbers()
+        {
+            var (browser, ws, receiving, customer, custID) = await ReceivingOfANewWorksheet();
+            await browser.Get(Register);
+            string offered = Regex.Match(await PickWorksheet(browser, ws, ""), "getpopupcode\\((&#39;|')(.*?)(&#39;|')\\)").Groups[2].Value;
+            await browser.Post(Register, F + "hdnReceiving", offered, F + "txtDueDate", "05/01/2027", F + "btSave", "Lưu");
+            string ihno = (string)Site.Sql("SELECT IHNO FROM tbl_SampleDetail WHERE ReceivingNo = @p0", receiving);
+            await browser.Get("/Pages/SampleMonitoring.aspx");
+            Assert.Contains(">" + ihno + "<", await browser.Post("/Pages/SampleMonitoring.aspx", F + "txtWorkSheetNo", ws, F + "btGetData", "Lấy dữ liệu"));
+            await browser.Get("/Pages/VerifyReport.aspx");
+            Assert.Contains("getcode('" + ws + "')", await browser.Post("/Pages/VerifyReport.aspx", F + "txtIHNo", ihno, F + "btSearch", ""));
         }
 
         [Fact]

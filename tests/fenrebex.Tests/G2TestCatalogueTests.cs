@@ -18,6 +18,18 @@ namespace fenrebex.Tests
         }
 
         /// <summary>The value the page shows in its text box.</summary>
+        [Fact]
+        public async Task TheListPicksTheCataloguePagesRowsCallAreScriptsOfTheServedPages()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "TestClassification", "GroupTest", "Services" })
+                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnID", "popup", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/MethodDetail.aspx"), "getCode", "hdnMethodID", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/Holidays.aspx"), "getCode", "hdnDate", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/WorkSheet.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            G1SamplesTests.AssertScript(browser.Html, "getOption", "hdnOption", "btGetData");
+        }
+
         static string Value(string html, string box)
         {
             return Regex.Match(html, "value=\"([^\"]*)\" [^>]*name=\"" + Regex.Escape(F + box) + "\"").Groups[1].Value;

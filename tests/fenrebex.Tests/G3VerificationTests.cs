@@ -103,6 +103,25 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task EachSampleOfAReceivingKeepsItsOwnResultAndTheLeadersLinkCarriesItsCustomer()
+        {
+            var (browser, ws, receiving, customer, custID) = await G1SamplesTests.ReceivingOfANewWorksheet(2);
+            // The samples TestRegister registers the worksheet's tests under (its save stops at the licence, so they are made here).
+            await browser.Get("/Pages/TestRegister.aspx?WorkSheetNo=" + ws);
+            string[] samples = System.Text.RegularExpressions.Regex.Match(browser.Html, "lblReceivingNo\"[^>]*>([^<]*)<").Groups[1].Value.Split(new[] { ", " }, StringSplitOptions.None);
+            Assert.Equal(2, samples.Length);
+            foreach (string sample in samples)
+                Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, SubConfirmYN, LabDueDate) VALUES ('1', @p0, @p1, 'PB', 'M1', 'N', '2026-12-20')", ws, sample);
+            string page = "/Pages/SubVerification.aspx?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#" + custID, true));
+            await browser.Get("/Pages/SubMonitoring.aspx");
+            Assert.Contains(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#" + custID, true), await browser.Post("/Pages/SubMonitoring.aspx", Content + "btGetData", "Lấy dữ liệu"));
+            await browser.Get(page);
+            await browser.Post(page, Content + "gvInput$ctl02$txtResult", "0.21", Content + "gvInput$ctl03$txtResult", "0.22", Content + "btSave", "Lưu");
+            Assert.Equal("0.21", Site.Sql("SELECT Result FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, samples[0]));
+            Assert.Equal("0.22", Site.Sql("SELECT Result FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, samples[1]));
+        }
+
+        [Fact]
         public async Task ResultScreensSaveTheCellsTheirHandlersGetAndShowThemAgainButNotOnConfirmedRows()
         {
             string u = Unique(), ws = Worksheet(u);

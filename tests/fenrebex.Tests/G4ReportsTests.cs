@@ -62,6 +62,15 @@ namespace fenrebex.Tests
             Assert.Null(Site.Sql("SELECT NoteEN FROM tbl_ReportNotes WHERE ID = @p0", int.Parse(id)));
         }
 
+        [Fact]
+        public async Task TheListPicksTheReportPagesRowsCallAreScriptsOfTheServedPages()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/VerifyReport.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportBack.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportNotes.aspx"), "getCode", "hdnID", "btSearch");
+        }
+
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
         /// <summary>A worksheet (report) of one sample with two results, neither verified yet.</summary>

@@ -56,7 +56,7 @@ BEGIN
            ISNULL(r.LabMngConfirmYN, 'N') AS LabMngConfirmYN
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
     WHERE r.OfficeID = @OfficeID AND r.WorkSheetNo = @WorkSheetNo
       AND (@Department = '' OR t.Department = @Department)
       AND (@TestClassification = '' OR t.TestClassification = @TestClassification)

@@ -308,7 +308,7 @@ BEGIN
            CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.Description, '') END AS Description,
            CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.SampleType, '') END AS SampleInfo,
            r.Status AS WorksheetStatus,
-           (SELECT MAX(s.SampleStatus) FROM tbl_ReceivingSample s WHERE s.Location = r.Location AND s.ReceivingNo = r.ReceivingNo) AS SampleStatus,
+           (SELECT MAX(s.SampleStatus) FROM tbl_ReceivingSample s WHERE s.Location = r.Location AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo) AS SampleStatus,
            (SELECT CAST(SUM(CASE WHEN ISNULL(t.Result, '') <> '' THEN 1 ELSE 0 END) AS nvarchar(10)) + '/' + CAST(COUNT(*) AS nvarchar(10))
               FROM tbl_TestRegister t JOIN tbl_TestDetail td ON td.OfficeID = t.OfficeID AND td.TestID = t.TestID
               WHERE t.WorkSheetNo = r.WorksheetNo AND td.Department = 'Organic') AS Organic,
@@ -538,7 +538,8 @@ BEGIN
     SELECT FullReceivingNo, TYear FROM tbl_ReceivingSample WHERE Location = @Location AND FullReceivingNo = @FullReceivingNo;
 END
 GO
--- One commodity line of a receiving.
+-- One commodity line of a receiving: the sample's own number is the receiving's with its line
+-- (AG26-0011-1), under which its tests are registered (tbl_TestRegister.ReceivingNo).
 CREATE PROCEDURE dbo.AG_SampleDetail_Save @OfficeID nvarchar(50), @ReceivingNo nvarchar(50), @IHNO nvarchar(50), @Line nvarchar(10),
     @SampleInfo nvarchar(2000), @Description nvarchar(500), @SealNo nvarchar(200), @SourceSample nvarchar(200), @Weight nvarchar(50),
     @SampleType nvarchar(50), @SampleStatus nvarchar(50), @UrgentChecking nvarchar(1), @TYear nvarchar(4), @User nvarchar(50)
@@ -546,7 +547,7 @@ AS
 BEGIN
     INSERT INTO tbl_SampleDetail (OfficeID, ReceivingNo, IHNO, FullReceivingNo, Line, SampleInfo, Description, SealNo, SourceSample,
         Weight, SampleType, SampleStatus, UrgentChecking, TYear, CreatedBy, CreatedTime)
-    VALUES (@OfficeID, @ReceivingNo, @IHNO, @ReceivingNo, CAST(@Line AS int), @SampleInfo, @Description, @SealNo, @SourceSample,
+    VALUES (@OfficeID, @ReceivingNo, @IHNO, @ReceivingNo + '-' + @Line, CAST(@Line AS int), @SampleInfo, @Description, @SealNo, @SourceSample,
         @Weight, @SampleType, @SampleStatus, @UrgentChecking, @TYear, @User, GETDATE());
 END
 GO
@@ -594,7 +595,7 @@ BEGIN
     FETCH NEXT CASE WHEN @PageSize > 0 THEN @PageSize ELSE 1000000 END ROWS ONLY;
 END
 GO
--- The commodity lines of a receiving.
+-- The commodity lines of a receiving (@FullReceivingNo the receiving's number), or one of them (its own number).
 CREATE PROCEDURE dbo.GetdataSampleDetail @OfficeID nvarchar(50), @ReceivingNo nvarchar(50), @FullReceivingNo nvarchar(50)
 AS
 BEGIN
@@ -605,14 +606,14 @@ BEGIN
            ISNULL(SampleStatus, '') AS SampleStatus, ISNULL(Code, '') AS Code, IHNO, SampleCode, CreatedBy,
            CONVERT(nvarchar(30), CreatedTime, 120) AS CreatedTime
     FROM tbl_SampleDetail
-    WHERE OfficeID = @OfficeID AND ReceivingNo = @ReceivingNo AND ISNULL(FullReceivingNo, ReceivingNo) = @FullReceivingNo
+    WHERE OfficeID = @OfficeID AND ReceivingNo = @ReceivingNo AND @FullReceivingNo IN (ReceivingNo, ISNULL(FullReceivingNo, ReceivingNo))
     ORDER BY Line, IHNO;
 END
 GO
 CREATE PROCEDURE dbo.DeletefromSampleDetail @ReceivingNo nvarchar(50), @FullReceivingNo nvarchar(50)
 AS
 BEGIN
-    DELETE FROM tbl_SampleDetail WHERE ReceivingNo = @ReceivingNo AND ISNULL(FullReceivingNo, ReceivingNo) = @FullReceivingNo;
+    DELETE FROM tbl_SampleDetail WHERE ReceivingNo = @ReceivingNo AND @FullReceivingNo IN (ReceivingNo, ISNULL(FullReceivingNo, ReceivingNo));
 END
 GO
 -- Removes a receiving and its lines.

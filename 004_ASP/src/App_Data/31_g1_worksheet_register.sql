@@ -41,7 +41,7 @@ CREATE PROCEDURE dbo.RegisterSample_WorkSheetList @CompCode nvarchar(50), @WSNo 
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT w.WorkSheetNo, MIN(r.ReceivingNo) AS ReceivingNo,
+    SELECT w.WorkSheetNo, MIN(ISNULL(r.FullReceivingNo, r.ReceivingNo)) AS ReceivingNo,
            ISNULL(MAX(s.Applicant), MAX(ISNULL(c.CustName, r.CustID))) AS [Applicant Name],
            MIN(r.ReceivingTime) AS ReceiveDate, ISNULL(CAST(MAX(s.RegistrationNo) AS nvarchar(20)), '') AS RegistrationNo
     FROM (SELECT WorkSheetNo FROM tbl_ReceivingSample WHERE Location = @CompCode AND ISNULL(WorkSheetNo, '') <> ''
@@ -114,19 +114,20 @@ BEGIN
 END
 GO
 -- The receivings of the user's office a worksheet may take: those carrying its number, and those
--- of the customer that carry none; rows @Start_Index to @End_Index.
+-- of the customer that carry none; rows @Start_Index to @End_Index. Code is the receiving's full
+-- number (AG26-0011), the number its samples (tbl_SampleDetail.ReceivingNo) carry.
 CREATE PROCEDURE dbo.Receiving_GetAvailableList @StatusCode nvarchar(50), @LoginID nvarchar(50), @WSNo nvarchar(50),
     @Start_Index int, @End_Index int, @custcode nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT r.ReceivingNo AS Code, ISNULL(r.FullReceivingNo, r.ReceivingNo) AS FullReceivingNo,
+    SELECT ISNULL(r.FullReceivingNo, r.ReceivingNo) AS Code, ISNULL(r.FullReceivingNo, r.ReceivingNo) AS FullReceivingNo,
            ISNULL(c.CustName, r.CustID) AS Applicant, r.TYear, r.CustID
     FROM tbl_ReceivingSample r
     JOIN tbl_User u ON u.UserID = @LoginID AND CAST(u.OfficeID AS nvarchar(50)) = r.Location
     LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = r.CustID
     WHERE r.WorkSheetNo = @WSNo OR (ISNULL(r.WorkSheetNo, '') = '' AND r.CustID = @custcode)
-    ORDER BY r.ReceivingNo
+    ORDER BY ISNULL(r.FullReceivingNo, r.ReceivingNo)
     OFFSET @Start_Index - 1 ROWS FETCH NEXT @End_Index - @Start_Index + 1 ROWS ONLY;
 END
 GO
@@ -180,7 +181,7 @@ BEGIN
             CONVERT(datetime, NULLIF(@CustomerReportDuedate, ''), 103), CONVERT(datetime, NULLIF(@ReisedDate, ''), 103),
             @ReceivingNo, @CustName, NULLIF(@CustID, ''), @TemplateLang, @ServiceCode, @CustomerCode,
             @AgentID, @AgentName, @BuyerID, @BuyerName, @Comment, @UserID, GETDATE());
-    UPDATE tbl_ReceivingSample SET WorkSheetNo = @WSNo WHERE Location = @Location AND ReceivingNo = @ReceivingNo;
+    UPDATE tbl_ReceivingSample SET WorkSheetNo = @WSNo WHERE Location = @Location AND ISNULL(FullReceivingNo, ReceivingNo) = @ReceivingNo;
 END
 GO
 -- Removes a registration of the user's office.

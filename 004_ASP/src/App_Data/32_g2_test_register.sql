@@ -1,15 +1,18 @@
 -- G2 TestRegister: the worksheet's receivings and samples, the catalogue's tests to register for
 -- them (by name, department and classification) and the office's regulations for the grid's list.
 
--- The receivings and samples of a worksheet, with the customer of the receiving.
+-- The samples of a worksheet's receivings (a receiving without lines as one), each under its own
+-- number (AG26-0011-1), the one its tests are registered under, with the customer of the receiving.
 CREATE PROCEDURE dbo.GetWorkSheet4Register @OfficeID nvarchar(50), @WorkSheetNo nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT r.ReceivingNo, ISNULL(r.CustID, '') AS CustID, ISNULL(r.SampleStatus, '') AS SampleStatus
+    SELECT COALESCE(s.FullReceivingNo, s.ReceivingNo, r.FullReceivingNo, r.ReceivingNo) AS ReceivingNo, ISNULL(r.CustID, '') AS CustID,
+           ISNULL(r.SampleStatus, '') AS SampleStatus
     FROM tbl_ReceivingSample r
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.Location AND s.ReceivingNo = ISNULL(r.FullReceivingNo, r.ReceivingNo)
     WHERE r.Location = @OfficeID AND r.WorkSheetNo = @WorkSheetNo
-    ORDER BY r.ReceivingNo;
+    ORDER BY ReceivingNo;
 END
 GO
 -- The active tests of the catalogue (TestDetail's LIMS_Test) of the office, whose ID or name holds

@@ -5,7 +5,7 @@ CREATE PROCEDURE dbo.RptWorkSheet @Location nvarchar(50), @FromDate nvarchar(30)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT r.ReceivingNo, r.WorkSheetNo, r.TYear, r.ReceivingTime, r.CustID, c.CustName, r.SampleStatus AS Status
+    SELECT ISNULL(r.FullReceivingNo, r.ReceivingNo) AS ReceivingNo, r.WorkSheetNo, r.TYear, r.ReceivingTime, r.CustID, c.CustName, r.SampleStatus AS Status
     FROM tbl_ReceivingSample r
     LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = r.CustID
     WHERE r.Location = @Location

@@ -9,7 +9,8 @@ BEGIN
     SET NOCOUNT ON;
     SELECT t.WorkSheetNo, MAX(r.TYear) AS TYear, MAX(ISNULL(c.CustName, r.CustID)) AS [Applicant Name]
     FROM tbl_TestRegister t
-    LEFT JOIN tbl_ReceivingSample r ON r.Location = t.OfficeID AND r.ReceivingNo = t.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = t.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = t.ReceivingNo
+    LEFT JOIN tbl_ReceivingSample r ON r.Location = t.OfficeID AND ISNULL(r.FullReceivingNo, r.ReceivingNo) = ISNULL(s.ReceivingNo, t.ReceivingNo)
     LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = r.CustID
     WHERE t.OfficeID = @OfficeID AND t.WorkSheetNo LIKE '%' + @WorkSheetNo + '%'
     GROUP BY t.WorkSheetNo

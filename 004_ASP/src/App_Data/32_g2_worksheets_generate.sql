@@ -6,13 +6,13 @@ CREATE PROCEDURE dbo.GetWorkSheet4Generate @Location nvarchar(50), @WorkSheetNo 
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT r.WorkSheetNo, r.ReceivingNo, r.TYear, r.ReceivingTime, ISNULL(r.SampleStatus, '') AS Status,
+    SELECT r.WorkSheetNo, ISNULL(r.FullReceivingNo, r.ReceivingNo) AS ReceivingNo, r.TYear, r.ReceivingTime, ISNULL(r.SampleStatus, '') AS Status,
            ISNULL(c.CustName, r.CustID) AS [Applicant Name],
-           (SELECT COUNT(*) FROM tbl_SampleDetail s WHERE s.OfficeID = r.Location AND s.ReceivingNo = r.ReceivingNo) AS NumberOfSample
+           (SELECT COUNT(*) FROM tbl_SampleDetail s WHERE s.OfficeID = r.Location AND s.ReceivingNo = ISNULL(r.FullReceivingNo, r.ReceivingNo)) AS NumberOfSample
     FROM tbl_ReceivingSample r
     LEFT JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = r.CustID
     WHERE r.Location = @Location AND ISNULL(r.WorkSheetNo, '') <> '' AND r.WorkSheetNo LIKE '%' + @WorkSheetNo + '%'
-      AND (@IHNO = '' OR EXISTS (SELECT 1 FROM tbl_SampleDetail s WHERE s.OfficeID = r.Location AND s.ReceivingNo = r.ReceivingNo AND s.IHNO LIKE '%' + @IHNO + '%'))
+      AND (@IHNO = '' OR EXISTS (SELECT 1 FROM tbl_SampleDetail s WHERE s.OfficeID = r.Location AND s.ReceivingNo = ISNULL(r.FullReceivingNo, r.ReceivingNo) AND s.IHNO LIKE '%' + @IHNO + '%'))
     ORDER BY r.WorkSheetNo;
 END
 GO
@@ -26,7 +26,7 @@ BEGIN
            ISNULL(t.Department, '') AS Department, s.Description
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
     WHERE r.OfficeID = @OfficeID AND r.WorkSheetNo = @RegistrationNo
       AND (@ReceivingNo = '' OR r.ReceivingNo = @ReceivingNo) AND (@Department = '' OR t.Department = @Department)
     ORDER BY SrNo;
@@ -49,7 +49,7 @@ BEGIN
     SET NOCOUNT ON;
     SELECT DISTINCT s.IHNO AS Value, s.IHNO + ISNULL(' - ' + s.Description, '') AS Text
     FROM tbl_TestRegister r
-    JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
     WHERE r.OfficeID = @OfficeID AND r.WorkSheetNo = @WorkSheetNo
     ORDER BY Value;
 END

@@ -1,6 +1,7 @@
 -- G3 verification and monitoring: the due date of a registered test, the monitoring lists of the
 -- technician (ReportMonitor), the department leader (SubMonitoring) and the lab manager
--- (LMGMonitoring), and the menu of the G3 pages.
+-- (LMGMonitoring), and the menu of the G3 pages. A registered test's ReceivingNo is its sample's own
+-- number (tbl_SampleDetail.FullReceivingNo, AG26-0011-1); the sample's ReceivingNo is its receiving's.
 ALTER TABLE dbo.tbl_TestRegister ADD LabDueDate datetime NULL
 GO
 -- Technician: the worksheets of a receiving with their number of tests and those still without a
@@ -14,8 +15,8 @@ BEGIN
            SUM(CASE WHEN ISNULL(r.Result, '') = '' THEN 1 ELSE 0 END) AS Remain_Parameter
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
-    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND rs.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
+    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND ISNULL(rs.FullReceivingNo, rs.ReceivingNo) = ISNULL(s.ReceivingNo, r.ReceivingNo)
     WHERE (ISNULL(@Depts, '') = '' OR t.Department = @Depts)
       AND (ISNULL(@IHNo, '') = '' OR s.IHNO LIKE '%' + @IHNo + '%')
       AND (ISNULL(@LabDueDate, '') = '' OR CAST(r.LabDueDate AS date) = CAST(@LabDueDate AS date))
@@ -35,8 +36,8 @@ BEGIN
            SUM(CASE WHEN ISNULL(r.SubConfirmYN, 'N') <> 'Y' AND ISNULL(r.Result, '') <> '' THEN 1 ELSE 0 END) AS Waiting
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
-    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND rs.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
+    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND ISNULL(rs.FullReceivingNo, rs.ReceivingNo) = ISNULL(s.ReceivingNo, r.ReceivingNo)
     WHERE r.OfficeID = @Location AND (rs.TYear IS NULL OR rs.TYear = @Year)
       AND (ISNULL(@Department, '') = '' OR t.Department = @Department)
       AND (ISNULL(@IHNo, '') = '' OR s.IHNO LIKE '%' + @IHNo + '%')
@@ -58,8 +59,8 @@ BEGIN
     FROM tbl_TestRegister r
     INNER JOIN tbl_User u ON u.UserID = @UserID AND CAST(u.OfficeID AS nvarchar(50)) = r.OfficeID
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
-    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND rs.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
+    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND ISNULL(rs.FullReceivingNo, rs.ReceivingNo) = ISNULL(s.ReceivingNo, r.ReceivingNo)
     WHERE (ISNULL(@IHNo, '') = '' OR s.IHNO LIKE '%' + @IHNo + '%')
       AND (ISNULL(@LabDueDate, '') = '' OR CAST(r.LabDueDate AS date) = CAST(@LabDueDate AS date))
     GROUP BY rs.CustID, r.WorkSheetNo, r.ReceivingNo, s.IHNO, t.Department
@@ -86,7 +87,7 @@ BEGIN
            ISNULL(r.LabMngConfirmYN, 'N') AS LabMngConfirmYN
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
     WHERE r.OfficeID = @OfficeID AND r.WorkSheetNo = @WorkSheetNo
       AND (ISNULL(@Department, '') = '' OR t.Department = @Department)
       AND (ISNULL(@TestClassification, '') = '' OR t.TestClassification = @TestClassification)
@@ -114,7 +115,7 @@ BEGIN
            r.MethodName, r.Unit, r.LOD, r.LOQ, r.Result, r.Requirement, r.PassYN, r.SubConfirmYN, r.LabMngConfirmYN
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
     WHERE r.OfficeID = @OfficeID AND r.WorkSheetNo = @RegistrationNo
       AND (ISNULL(@ReceivingNo, '') = '' OR r.ReceivingNo = @ReceivingNo)
       AND (ISNULL(@TestID, '') = '' OR r.TestID = @TestID)
@@ -168,8 +169,8 @@ BEGIN
            CASE WHEN r.LabMngConfirmYN = 'Y' THEN '1' ELSE '0' END AS LMG_ConfirmYN
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
-    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND rs.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
+    LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND ISNULL(rs.FullReceivingNo, rs.ReceivingNo) = ISNULL(s.ReceivingNo, r.ReceivingNo)
     WHERE r.OfficeID = @Location AND r.LabDueDate IS NOT NULL AND (rs.TYear IS NULL OR rs.TYear = @Year)
       AND (ISNULL(@Department, '') = '' OR t.Department = @Department)
       AND (ISNULL(@IHNo, '') = '' OR s.IHNO LIKE '%' + @IHNo + '%')
@@ -247,7 +248,7 @@ BEGIN
            ISNULL(r.LabMngConfirmYN, 'N') AS LabMngConfirmYN
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
     WHERE r.OfficeID = @OfficeID AND (ISNULL(@Department, '') = '' OR t.Department = @Department) AND ISNULL(r.LabMngConfirmYN, 'N') <> 'Y'
       AND ISNULL(t.TestName, r.TestID) = @NameOnReport
     ORDER BY r.WorkSheetNo, r.ReceivingNo;
@@ -264,7 +265,7 @@ BEGIN
            ISNULL(r.LabMngConfirmYN, 'N') AS LabMngConfirmYN
     FROM tbl_TestRegister r
     LEFT JOIN tbl_TestDetail t ON t.OfficeID = r.OfficeID AND t.TestID = r.TestID
-    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND s.ReceivingNo = r.ReceivingNo
+    LEFT JOIN tbl_SampleDetail s ON s.OfficeID = r.OfficeID AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo
     WHERE r.OfficeID = @OfficeID AND (ISNULL(@Department, '') = '' OR t.Department = @Department) AND ISNULL(r.LabMngConfirmYN, 'N') <> 'Y'
       AND t.TestClassification = @GroupTest
     ORDER BY NameOnReport, r.WorkSheetNo, r.ReceivingNo;

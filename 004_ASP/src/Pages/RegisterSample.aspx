@@ -171,7 +171,8 @@
 
         <%-- Receivings the worksheet may take --%>
         <asp:Panel ID="pnReceiving" runat="server" CssClass="card" Style="display: none; background-color: White;">
-            <div class="card-header">Danh sách số nhận mẫu <asp:TextBox ID="txtCreationData" runat="server" CssClass="form-control form-control-sm" /></div>
+            <div class="card-header">Danh sách số nhận mẫu <asp:TextBox ID="txtCreationData" runat="server" CssClass="form-control form-control-sm" />
+                <asp:Button ID="btCancelReceiving" runat="server" Text="Đóng" CssClass="btn btn-sm btn-danger" /></div>
             <div class="card-body">
                 <asp:GridView ID="gvListofReceiving" runat="server" AutoGenerateColumns="False" AllowPaging="True" PageSize="20"
                     CssClass="table table-sm table-bordered table-hover" EmptyDataText="No Sample Data Found"
@@ -207,7 +208,8 @@
                 </asp:GridView>
             </div>
         </asp:Panel>
-        <ajaxToolkit:ModalPopupExtender ID="mpeReceiving" runat="server" TargetControlID="btSelectionTemp" PopupControlID="pnReceiving" BackgroundCssClass="modalBackground" />
+        <ajaxToolkit:ModalPopupExtender ID="mpeReceiving" runat="server" TargetControlID="btSelectionTemp" PopupControlID="pnReceiving" BackgroundCssClass="modalBackground"
+            CancelControlID="btCancelReceiving" />
 
         <%-- The receiving opened again: the values it had --%>
         <asp:Panel ID="pnDetail" runat="server" CssClass="card" Style="display: none; background-color: White;">
