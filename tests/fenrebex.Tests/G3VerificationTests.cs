@@ -56,8 +56,9 @@ namespace fenrebex.Tests
             string html = await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu");
             Assert.Matches("IH1" + u + "</span>.*?\\s*</td><td[^>]*>\\s*<span[^>]*>20 Dec 2026</span>\\s*</td><td[^>]*>\\s*<span[^>]*>2</span>\\s*</td><td[^>]*>\\s*<span[^>]*>1</span>", html.Replace("\r", "").Replace("\n", ""));
             Assert.DoesNotContain("IH2" + u, html);
-            // Another department has none of them.
-            Assert.DoesNotContain("IH1" + u, await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "IT", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu"));
+            // Another department has none of them; nor has a due date that is no date.
+            Assert.Contains("Không tìm thấy dữ liệu", await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "IT", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu"));
+            Assert.Contains("Không tìm thấy dữ liệu", await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "LAB", Content + "txtLabDueDate", "31/31/2026", Content + "btGetData", "Lấy dữ liệu"));
             // Leader: verified and waiting, by due date.
             await browser.Get("/Pages/SubMonitoring.aspx");
             html = await browser.Post("/Pages/SubMonitoring.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", u, Content + "txtLabDueDate", "21-Dec-2026", Content + "btGetData", "Lấy dữ liệu");

@@ -5,7 +5,7 @@
 ALTER TABLE dbo.tbl_TestRegister ADD LabDueDate datetime NULL
 GO
 -- Technician: the worksheets of a receiving with their number of tests and those still without a
--- result; an empty (or null) department, sample or due date takes them all.
+-- result; an empty (or null) department, sample or due date takes them all, a due date that is no date none.
 CREATE PROCEDURE dbo.iLABS_getWorksheetMonitor @Depts nvarchar(50) = NULL, @IHNo nvarchar(50) = NULL, @LabDueDate nvarchar(30) = NULL
 AS
 BEGIN
@@ -19,7 +19,7 @@ BEGIN
     LEFT JOIN tbl_ReceivingSample rs ON rs.Location = r.OfficeID AND ISNULL(rs.FullReceivingNo, rs.ReceivingNo) = ISNULL(s.ReceivingNo, r.ReceivingNo)
     WHERE (ISNULL(@Depts, '') = '' OR t.Department = @Depts)
       AND (ISNULL(@IHNo, '') = '' OR s.IHNO LIKE '%' + @IHNo + '%')
-      AND (ISNULL(@LabDueDate, '') = '' OR CAST(r.LabDueDate AS date) = CAST(@LabDueDate AS date))
+      AND (ISNULL(@LabDueDate, '') = '' OR CAST(r.LabDueDate AS date) = TRY_CAST(@LabDueDate AS date))
     GROUP BY rs.CustID, r.WorkSheetNo, r.ReceivingNo, s.IHNO
     ORDER BY r.WorkSheetNo, r.ReceivingNo;
 END

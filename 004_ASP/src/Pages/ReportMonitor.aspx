@@ -2,7 +2,7 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
-    <asp:SqlDataSource ID="sqlReportMonitor" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>" SelectCommand="iLABS_getWorksheetMonitor" SelectCommandType="StoredProcedure" CancelSelectOnNullParameter="false" />
+    <asp:SqlDataSource ID="sqlReportMonitor" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>" SelectCommand="iLABS_getWorksheetMonitor" SelectCommandType="StoredProcedure" CancelSelectOnNullParameter="false" EnableViewState="false" />
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>
             <div class="card p-0" id="card_main">
