@@ -153,10 +153,12 @@ namespace fenrebex.Tests
             string u = Unique(), ws = Worksheet(u), leader = "leader" + u;
             Site.Sql("UPDATE tbl_TestDetail SET TestName = @p0 WHERE TestID = @p1", "Chì " + u, "PB" + u);
             Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'N' WHERE WorkSheetNo = @p0", ws);
-            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, 'pw', 1, '0007', 'Y')", leader);
             const string page = "/Pages/VerificationbyTest.aspx";
-            // The administrator enters a result; his role cannot tick the leader's check.
+            // The administrator makes the leader (role 0007) on UserManagement, enters a result; his role cannot tick the leader's check.
             Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/UserManagement.aspx");
+            await browser.Post("/Pages/UserManagement.aspx", Content + "txtUserID", leader, Content + "txtFullName", leader, Content + "txtPassword", "pw",
+                Content + "ddlOffice", "1", Content + "ddlRole", "0007", Content + "btAccept", "Lưu");
             await browser.Get(page);
             string html = await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
             Assert.Contains("IH2" + u, html);
@@ -193,6 +195,17 @@ namespace fenrebex.Tests
             Assert.Contains("TF" + u, strings);
             Assert.Contains("ART" + u, strings);
             Assert.DoesNotContain("TP" + u, strings);
+            File.Delete(file);
+            // "Đơn vị hiện tại" (FST): the tests of its location.
+            Site.Sql("INSERT INTO QLSX_TestResult (TestNo, LocationID, ProductNo, RegDate, RegTime, ItemName, Pass, Test) VALUES (@p0, 1, 'P1', '20261210', '10:30:00', N'Độ bền', 'F', 1)", "TL" + u);
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtFDate", "01/12/2026", Content + "txtToDate", "31/12/2026", Content + "ddlLocation", "FST", Content + "ddlReportOptions", "F", Content + "btGenerate", "");
+            Assert.Equal("/DownloadedFile.aspx", browser.Url);
+            using (System.IO.Compression.ZipArchive zip = System.IO.Compression.ZipFile.OpenRead(file))
+            using (StreamReader reader = new StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()))
+                strings = reader.ReadToEnd();
+            Assert.Contains("TL" + u, strings);
+            Assert.DoesNotContain("TF" + u, strings);
             File.Delete(file);
         }
     }

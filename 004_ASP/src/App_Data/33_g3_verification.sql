@@ -312,6 +312,9 @@ CREATE TABLE dbo.QLSX_TestPara (
     Value nvarchar(200) NULL
 )
 GO
+-- The location the report's "Đơn vị hiện tại" (FST) names.
+INSERT INTO QLSX_Location (LocationID, LocationCode, dvMass) VALUES (1, N'FST', N'FST')
+GO
 
 -- Menu of the G3 pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
@@ -331,4 +334,11 @@ GO
 INSERT INTO tbl_menu_office (OfficeID, MenuID) SELECT 1, MenuID FROM tbl_menu WHERE MenuID LIKE N'13%'
 GO
 INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuID LIKE N'13%'
+GO
+-- The leader, the role VerificationbyTest lets tick results (0007), with that page.
+INSERT INTO tbl_Roles (RoleID, RoleNm) VALUES (N'0007', N'Leader')
+GO
+INSERT INTO tbl_RoleOnOffice (OfficeID, RoleID, HomePage) VALUES (1, N'0007', N'~/Pages/UserInformation.aspx')
+GO
+INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) VALUES (N'0007', N'1308', N'Y', N'Y')
 GO
