@@ -269,6 +269,23 @@ class Session : IDisposable
         return f;
     }
 
+    /// <summary>The name a CREATE UNIQUE INDEX gave the index whose columns ("T.a, T.b") a failed insert or update repeated, as SQL Server names it in its error.</summary>
+    static string UniqueIndex(string columns, out string table)
+    {
+        table = columns.Split('.')[0];
+        var cols = string.Join(",", columns.Split(", ").Select(c => c.Substring(c.IndexOf('.') + 1)));
+        try
+        {
+            using var db = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = DbPath, Mode = SqliteOpenMode.ReadOnly }.ToString());
+            db.Open();
+            using var c = db.CreateCommand();
+            c.CommandText = "SELECT l.name FROM pragma_index_list($t) l WHERE l.\"unique\" = 1 AND l.origin = 'c' AND (SELECT group_concat(name, ',') FROM (SELECT name FROM pragma_index_info(l.name) ORDER BY seqno)) = $c";
+            c.Parameters.AddWithValue("$t", table); c.Parameters.AddWithValue("$c", cols);
+            return c.ExecuteScalar() is string name && name.StartsWith(table + "_") ? name.Substring(table.Length + 1) : null;
+        }
+        catch (SqliteException) { return null; }
+    }
+
     static TsqlException Map(Exception e)
     {
         if (e is TsqlException t) return t;
@@ -283,6 +300,8 @@ class Session : IDisposable
             m = m.TrimEnd('.');
             if (m.StartsWith("no such table: ")) return new TsqlException($"Invalid object name '{m.Substring(15)}'.", 208);
             if (m.StartsWith("no such column: ")) return new TsqlException($"Invalid column name '{m.Substring(16)}'.", 207);
+            if (m.StartsWith("UNIQUE constraint failed: ") && UniqueIndex(m.Substring(26), out var ut) is string ui)
+                return new TsqlException($"Cannot insert duplicate key row in object 'dbo.{ut}' with unique index '{ui}'.", 2601, 14);
             if (m.StartsWith("UNIQUE constraint failed: ")) return new TsqlException($"Violation of PRIMARY KEY or UNIQUE KEY constraint. Cannot insert duplicate key ({m.Substring(26)}).", 2627, 14);
             if (m.StartsWith("NOT NULL constraint failed: ")) { var tc = m.Substring(28).Split('.'); return new TsqlException($"Cannot insert the value NULL into column '{tc.Last()}', table '{tc[0]}'; column does not allow nulls. INSERT fails.", 515); }
             if (m.StartsWith("table ") && m.Contains("already exists")) return new TsqlException($"There is already an object named '{m.Split(' ')[1].Trim('"')}' in the database.", 2714);
@@ -668,7 +687,8 @@ class Session : IDisposable
             case CreateIndexStatement ci:
                 {
                     var t = Translator.TableName(ci.OnName);
-                    Run("CREATE " + (ci.Unique ? "UNIQUE " : "") + "INDEX IF NOT EXISTS " + Translator.Q(t + "_" + ci.Name.Value) + " ON " + Translator.Q(t) + " (" + string.Join(", ", ci.Columns.Select(c => Translator.Q(c.Column.MultiPartIdentifier.Identifiers.Last().Value) + (c.SortOrder == SortOrder.Descending ? " DESC" : ""))) + ")");
+                    Run("CREATE " + (ci.Unique ? "UNIQUE " : "") + "INDEX IF NOT EXISTS " + Translator.Q(t + "_" + ci.Name.Value) + " ON " + Translator.Q(t) + " (" + string.Join(", ", ci.Columns.Select(c => Translator.Q(c.Column.MultiPartIdentifier.Identifiers.Last().Value) + (c.SortOrder == SortOrder.Descending ? " DESC" : ""))) + ")"
+                        + (ci.FilterPredicate != null ? " WHERE " + new Translator(this).Bool(ci.FilterPredicate) : ""));
                     break;
                 }
             case DropIndexStatement: break;

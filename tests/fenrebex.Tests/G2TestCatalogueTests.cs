@@ -148,6 +148,17 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task TestDetailRefusesASecondTestOfTheSameNameInADepartment()
+        {
+            string name = NewName("Asen (As) "), second = NewName("T");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, NewName("T"), name);
+            Assert.Contains("Tên chỉ tiêu bị trùng", await SaveTest(browser, second, name));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Test WHERE TestID = @p0", second)));
+        }
+
+        [Fact]
         public async Task TestCopyRefusesATakenNameAndDeleteRetiresTheTest()
         {
             string testID = NewName("T");

@@ -89,6 +89,10 @@ CREATE TABLE dbo.LIMS_Test (
     Price decimal(18, 2) NULL
 )
 GO
+-- A test name is used once in a department by the tests in use (a save keeps the version it replaces, Inactive);
+-- TestDetail answers a duplicate by this index's name.
+CREATE UNIQUE INDEX UQ_LIMS_Test_Department_TestName ON dbo.LIMS_Test (Department, TestName) WHERE RecordStatus = 'Active'
+GO
 -- The versions a save or a delete replaced, in the order TestDetail copies them.
 CREATE TABLE dbo.LIMS_Test_logs (
     RecID int NULL, VersionID int NULL, Name_of_History nvarchar(200) NULL, Login_of_History nvarchar(200) NULL,
