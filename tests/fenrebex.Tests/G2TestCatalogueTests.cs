@@ -430,9 +430,13 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TestRegisterListsTheWorkSheetAndFoundTestsAndARegulationSetsTheRequirement()
         {
-            string tag = NewName("TR"), code = NewName("QC");
-            Site.Sql("INSERT INTO Lab_Regulations (Code, Name, Alias, [Order], IsActive) VALUES (@p0, @p1, @p0, 99, 1), (@p2, 'Other', @p2, 0, 1)", code, "Pb max " + code, code + "0");
+            string tag = NewName("TR"), name = NewName("QCVN ");
             Site.Browser browser = await Site.LoggedIn();
+            // A regulation made on LIMS_Regulations, with a line for each test (lines are not added on that page).
+            await browser.Get("/Pages/LIMS_Regulations.aspx");
+            await browser.Post("/Pages/LIMS_Regulations.aspx", F + "txtName", name, F + "ddlOfficeID", "1", F + "txtAlias", name, F + "btSave", "Lưu");
+            string code = Convert.ToString(Site.Sql("SELECT Code FROM Lab_Regulations WHERE Name = @p0", name));
+            Site.Sql("INSERT INTO Lab_Regulations (Code, Name, NameOnReport, [Order], IsActive) VALUES (@p0, 'Pb max 0.1', @p1, 1, 1), (@p0, 'Cd max 0.05', @p2, 2, 1)", code, "Pb " + tag, "Cd " + tag);
             string page = await NewRegisterWorkSheet(browser, tag);
             string html = await browser.Get(page);
             Assert.Matches("lblReceivingNo\"[^>]*>TRWS\\w+A, TRWS\\w+B<", html);
@@ -440,9 +444,13 @@ namespace fenrebex.Tests
             html = await browser.Post(page, F + "txtTestName", tag, F + "btSearch", "Search");
             Assert.Contains(tag + "1 - Pb " + tag, html);
             Assert.Contains(tag + "2 - Cd " + tag, html);
+            // The lists offer the regulations, not their lines; the one picked gives each test its own line's requirement and stays picked.
+            Assert.Equal(2, Regex.Matches(html, "value=\"" + code + "\"").Count);
             string list = F + "gvTestSelected$ctl03$ddlRegulations";
             html = await browser.Post(page, "__EVENTTARGET", list, "__EVENTARGUMENT", "", list, code);
-            Assert.Contains("value=\"Pb max " + code + "\"", html);
+            Assert.Matches("ctl02_txtRequirement[^>]*value=\"Pb max 0.1\"|value=\"Pb max 0.1\"[^>]*ctl02_txtRequirement", html);
+            Assert.Matches("ctl03_txtRequirement[^>]*value=\"Cd max 0.05\"|value=\"Cd max 0.05\"[^>]*ctl03_txtRequirement", html);
+            Assert.Equal(2, Regex.Matches(html, "<option selected=\"selected\" value=\"" + code + "\"").Count);
         }
 
         [Fact]

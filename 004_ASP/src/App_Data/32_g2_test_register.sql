@@ -25,7 +25,7 @@ BEGIN
     SET NOCOUNT ON;
     SELECT t.TestID, ISNULL(t.TestName, t.TestID) AS TestName, ISNULL(t.MethodID, '') AS MethodID,
            ISNULL(t.Unit, '') AS Unit, ISNULL(t.LOD, '') AS LOD, ISNULL(t.TAT, '') AS TimeTesting,
-           ISNULL(t.Requirement, '') AS Requirement, '' AS Description, 'N' AS UrgentChecking, 'N' AS SubConYN
+           ISNULL(t.Requirement, '') AS Requirement, '' AS Description, 'N' AS UrgentChecking, 'N' AS SubConYN, '' AS Regulation
     FROM LIMS_Test t
     WHERE t.RecordStatus = 'ACTIVE' AND (ISNULL(t.OfficeID, '') = '' OR t.OfficeID = @OfficeID)
       AND (t.TestID LIKE '%' + @TestName + '%' OR t.TestName LIKE '%' + @TestName + '%')
@@ -34,15 +34,15 @@ BEGIN
     ORDER BY t.TestID;
 END
 GO
--- The active regulations of the office (or of every office), for the grid's regulation lists.
+-- The active regulations (their headers, not their lines) of the office (or of every office), for the grid's regulation lists.
 CREATE PROCEDURE dbo.Lab_Environment_Regulation @OfficeID nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
     SELECT Code, ISNULL(Alias, Code) AS Alias, ISNULL(Name, '') AS Name
     FROM Lab_Regulations
-    WHERE ISNULL(IsActive, 1) = 1 AND (OfficeID IS NULL OR OfficeID = '' OR OfficeID = @OfficeID)
-    ORDER BY [Order], Code;
+    WHERE ISNULL(IsActive, 1) = 1 AND [Order] IS NULL AND (OfficeID IS NULL OR OfficeID = '' OR OfficeID = @OfficeID)
+    ORDER BY Alias, Code;
 END
 GO
 -- The departments and the classifications of the catalogue's active tests, for the filters.

@@ -196,6 +196,7 @@ namespace fenrebex.Pages
             dropDown.DataTextField = "Alias";
             dropDown.DataValueField = "Code";
             dropDown.DataBinding += BindRegulationsDropDown;
+            dropDown.DataBound += RegulationsDataBound;
             dropDown.SelectedIndexChanged += ddlRegulations_SelectedIndexChanged;
             return dropDown;
         }

@@ -162,14 +162,27 @@ namespace fenrebex.Pages
             AddTemplateContent(container, TemplateIndent, test);
         }
 
-        /// <summary>The grid's rows with the requirement of the regulation chosen.</summary>
+        /// <summary>
+        /// The grid's rows, each test with the requirement of its own line of the regulation chosen (the line whose
+        /// name on the report is the test's name: its name is the requirement), and the regulation kept for its list.
+        /// </summary>
         private DataTable GetTestByRegulation(string code)
         {
-            foreach (DataRow regulation in Lab_Environment_Regulation().Rows)
-                if (regulation["Code"].ToString() == code)
-                    foreach (DataRow test in Tests.Rows)
-                        test["Requirement"] = regulation["Name"];
+            foreach (DataRow line in AdminBLL.GetTable("SP_GET_LAB_REGULATION_DETAIL", "@Code", code, "@Type", 1).Rows)
+                foreach (DataRow test in Tests.Select("TestName = '" + line["NameOnReport"].ToString().Replace("'", "''") + "'"))
+                {
+                    test["Requirement"] = line["Name"];
+                    test["Regulation"] = code;
+                }
             return Tests;
+        }
+
+        /// <summary>A row's regulation list: an empty first item, then the regulation the row was given.</summary>
+        private void RegulationsDataBound(object sender, EventArgs e)
+        {
+            DropDownList dropDown = (DropDownList)sender;
+            DropDataBound(dropDown, e);
+            dropDown.SelectedValue = Convert.ToString(DataBinder.Eval(((GridViewRow)dropDown.NamingContainer).DataItem, "Regulation"));
         }
 
         private DataTable Lab_Environment_Regulation()
