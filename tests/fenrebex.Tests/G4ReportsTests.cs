@@ -211,6 +211,11 @@ namespace fenrebex.Tests
             Assert.Equal("Samples " + code, Site.Sql("SELECT NameOnReportEN FROM QueryReports WHERE Code = @p0", code));
             await browser.Get(page);
             Assert.Contains("SELECT WorksheetNo FROM tbl_SampleRegister</textarea>", await browser.Post(page, Content + "hdnCode", code.ToString(), Content + "txtCode", code.ToString(), Content + "btSearch", ""));
+            // The report copied, then saved under a new code.
+            Assert.Contains("Copy thành công", await browser.Post(page, Content + "btCopy", ""));
+            await browser.Post(page, Content + "txtCode", (code + 1).ToString(), Content + "btSave", "Lưu");
+            Assert.Equal("Samples " + code, Site.Sql("SELECT NameOnReportEN FROM QueryReports WHERE Code = @p0", code + 1));
+            Assert.Equal("Samples " + code, Site.Sql("SELECT NameOnReportEN FROM QueryReports WHERE Code = @p0", code));
         }
 
         static string[] Concat(string[] fields, params string[] more)

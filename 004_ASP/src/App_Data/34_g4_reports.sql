@@ -368,13 +368,14 @@ BEGIN
     END
 END
 GO
--- Adds (@AddEdit 'Add') or changes a query report; the caller counts the rows.
+-- Adds (@AddEdit 'Add', or an edit under a code not stored yet: a copy saved under its new code) or changes
+-- a query report; the caller counts the rows.
 CREATE PROCEDURE dbo.AddQueryReport @Code nvarchar(50), @UserID nvarchar(50), @NameOnReportVN nvarchar(200), @NameOnReportEN nvarchar(200),
     @SQLType nvarchar(20), @BarByGroup nvarchar(1), @Query nvarchar(max), @Query1 nvarchar(max), @Query2 nvarchar(max), @Query3 nvarchar(max),
     @AddEdit nvarchar(10), @ShowOnConfig nvarchar(1), @PrintMulti nvarchar(1), @OfficeID nvarchar(50), @QueryGroup nvarchar(50)
 AS
 BEGIN
-    IF @AddEdit = 'Add'
+    IF @AddEdit = 'Add' OR NOT EXISTS (SELECT 1 FROM QueryReports WHERE CAST(Code AS nvarchar(50)) = @Code)
         INSERT INTO QueryReports (Code, OfficeID, Name, NameOnReportEN, NameOnReportVN, ShowOnConfig, QueryGroup, SQLType, Query1, Query2, Query3, Query4)
         VALUES (CAST(@Code AS int), @OfficeID, @NameOnReportEN, @NameOnReportEN, @NameOnReportVN, @ShowOnConfig, @QueryGroup, @SQLType, @Query, @Query1, @Query2, @Query3);
     ELSE
