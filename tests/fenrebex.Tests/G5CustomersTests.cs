@@ -16,6 +16,13 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task EmailConfigsListPickIsAScriptOfTheServedPage()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/EmailConfig.aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+        }
+
+        [Fact]
         public async Task PaymentTermsSavesATermAndRefusesOneWithoutAName()
         {
             string name = "Net 30 " + Unique();

@@ -32,6 +32,15 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task TheListPicksTheCsrPagesRowsCallAreScriptsOfTheServedPages()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "CSR_AuditType", "CSR_Logbook_Auditor", "CSR_Schedule_Sheet", "CSR_Schedule_Sheet_Auditors", "CSR_Schedule_Sheet_Reviewers" })
+                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/CSR_Schedule_Sheet.aspx"), "booking_cancel", "hdnCode", "btCancel");
+        }
+
+        [Fact]
         public async Task AuditTypeIsSavedFoundAndPickedIntoTheForm()
         {
             const string page = "/Pages/CSR_AuditType.aspx";

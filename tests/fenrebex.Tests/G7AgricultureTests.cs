@@ -69,6 +69,13 @@ namespace fenrebex.Tests
         const string Row = Content + "gvBSFContent$ctl0";
 
         [Fact]
+        public async Task ClientBsfsValueLinkIsAScriptOfTheServedPage()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/AG_ClientBSF.aspx"), "OpenHyperlinkOnNewWindow");
+        }
+
+        [Fact]
         public async Task ClientBsfRefusesATickedRowWithoutANameAndAddsNewFields()
         {
             string name = "F" + Unique();

@@ -34,6 +34,15 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task TheListPicksTheHrAndGlPagesRowsCallAreScriptsOfTheServedPages()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "HR_National", "HR_Contract_Type" })
+                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/GL_ReportDashbord.aspx"), "getQueryCode", "hdnCode", "hdnsql", "hdnRptName", "btParameters", "hdnCustID", "btGet");
+        }
+
+        [Fact]
         public async Task ContractTypeRefusesAnEmptyNameAndSavesNewTypes()
         {
             string name = "CT" + Unique();

@@ -17,6 +17,13 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SalePriceListsPickIsAScriptOfTheServedPage()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/WH_Sale_PriceList.aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+        }
+
+        [Fact]
         public async Task CustomersHandlerFindsTheCustomersByNameTypeAndOwner()
         {
             int c = Unique(), s = Unique();

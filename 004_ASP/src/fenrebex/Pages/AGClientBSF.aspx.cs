@@ -24,6 +24,9 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // A field's link opens its values page in a window, as the page's own OpenHyperLink does.
+            RegisterPageScript("OpenHyperlinkOnNewWindow", "function OpenHyperlinkOnNewWindow(page, value, name) {\r\n    var wd = window.open(page + \"?para=\" + encodeURIComponent(value), name, "
+                + "\"WIDTH=950px,HEIGHT=550px,scrollbars=yes, menubar=no,resizable=yes,directories=no,location=no\");\r\n    wd.focus();\r\n}\r\n");
             // The values page names the tables by the session's company database: that of the site.
             if (Session["Company_AG"] == null)
                 Session["Company_AG"] = new SqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["ConnectionDB"].ConnectionString).InitialCatalog;

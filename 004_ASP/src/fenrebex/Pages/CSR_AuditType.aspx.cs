@@ -34,6 +34,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

@@ -48,6 +48,9 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
+            RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
+            RegisterPageScript("booking_cancel", "function booking_cancel(value) {\r\n    document.getElementById(\"" + hdnCode.ClientID
+                + "\").value = value;\r\n    if (confirm('Do you want to cancel booking?'))\r\n        document.getElementById(\"" + btCancel.ClientID + "\").click();\r\n}\r\n");
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

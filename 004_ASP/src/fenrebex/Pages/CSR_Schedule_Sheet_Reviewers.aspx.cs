@@ -47,6 +47,7 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
+            RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

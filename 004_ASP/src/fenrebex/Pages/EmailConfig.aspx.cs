@@ -49,6 +49,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             if (!IsPostBack)
             {
                 ddlEmailType.DataSource = SysBLL.AdminBLL.GetTable("EmailConfig_Types");

@@ -50,6 +50,12 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            string hide = "$find(\"" + popup.ClientID + "\").hide();";
+            RegisterPageScript("getCode", "function getCode(id) {\r\n    document.getElementById(\"" + hdnCustID.ClientID + "\").value = id;\r\n    " + hide
+                + "\r\n    document.getElementById(\"" + btGet.ClientID + "\").click();\r\n}\r\nfunction getQueryCode(id, sqlname, rptname) {\r\n    document.getElementById(\""
+                + hdnCode.ClientID + "\").value = id;\r\n    document.getElementById(\"" + hdnsql.ClientID + "\").value = sqlname;\r\n    document.getElementById(\""
+                + hdnRptName.ClientID + "\").value = rptname;\r\n    document.getElementById(\"" + btParameters.ClientID + "\").click();\r\n}\r\nfunction exportExcel() {\r\n"
+                + "    var bt = document.getElementById(\"" + btGenerate.ClientID + "\");\r\n    if (bt) bt.click();\r\n}\r\nfunction ClosePopup() {\r\n    " + hide + "\r\n    exportExcel();\r\n}\r\n");
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlLocation, Page.User.Identity.Name, CurrentOfficeID);

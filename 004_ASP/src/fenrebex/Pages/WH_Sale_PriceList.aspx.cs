@@ -46,6 +46,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             if (!IsPostBack)
             {
                 txtTrMonth.Text = DateTime.Today.ToString("MM/yyyy");
