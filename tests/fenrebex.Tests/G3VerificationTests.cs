@@ -47,6 +47,19 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task TheVerificationPagesHeaderBoxesAndTheLabManagersLinkAreScriptsOfTheServedPages()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            string id = "?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#C" + u, true));
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/SubVerification.aspx" + id), "Check_Click");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/LMGVerification.aspx" + id), "Check_Click");
+            // The block that defines the list's OpenHyperLink closes each call it opens.
+            string script = System.Text.RegularExpressions.Regex.Match(await browser.Get("/Pages/LMGMonitoring.aspx"), "<script[^>]*>((?:(?!</script>)[\\s\\S])*function OpenHyperLink[\\s\\S]*?)</script>").Groups[1].Value;
+            Assert.Equal(script.Split('(').Length, script.Split(')').Length);
+        }
+
+        [Fact]
         public async Task MonitoringListsCountTheTestsOfEachWorksheetSample()
         {
             string u = Unique(), ws = Worksheet(u);

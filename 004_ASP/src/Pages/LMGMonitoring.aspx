@@ -14,7 +14,7 @@
                         $('#<%= btGetData.ClientID %>').click();
                 return false;   
             });
-        }
+        });
 
     </script>
     <asp:UpdatePanel ID="udpMain" runat="server">

@@ -2,6 +2,13 @@
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <script type="text/javascript">
+        // The grid's header box ticks or clears the lab manager's box of every row that may change.
+        function Check_Click(objRef, name) {
+            var boxes = objRef.closest('table').querySelectorAll("input[type=checkbox][id*='" + name + "']");
+            for (var i = 0; i < boxes.length; i++)
+                if (!boxes[i].disabled)
+                    boxes[i].checked = objRef.checked;
+        }
         $(function () {
             $("#hbtSave").on("click", function () {
 

@@ -47,6 +47,9 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // The grid's header boxes tick or clear a column's boxes of every row that may change.
+            RegisterPageScript("Check_Click", "function Check_Click(objRef, name) {\r\n    var boxes = objRef.closest('table').querySelectorAll(\"input[type=checkbox][id*='\" + name + \"']\");\r\n"
+                + "    for (var i = 0; i < boxes.length; i++)\r\n        if (!boxes[i].disabled)\r\n            boxes[i].checked = objRef.checked;\r\n}\r\n");
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)
