@@ -18,6 +18,18 @@ namespace fenrebex.Tests
         }
 
         /// <summary>The value the page shows in its text box.</summary>
+        [Fact]
+        public async Task TheListPicksTheCataloguePagesRowsCallAreScriptsOfTheServedPages()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "TestClassification", "GroupTest", "Services" })
+                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnID", "popup", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/MethodDetail.aspx"), "getCode", "hdnMethodID", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/Holidays.aspx"), "getCode", "hdnDate", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/WorkSheet.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            G1SamplesTests.AssertScript(browser.Html, "getOption", "hdnOption", "btGetData");
+        }
+
         static string Value(string html, string box)
         {
             return Regex.Match(html, "value=\"([^\"]*)\" [^>]*name=\"" + Regex.Escape(F + box) + "\"").Groups[1].Value;
@@ -133,6 +145,17 @@ namespace fenrebex.Tests
 
             string html = await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "btSearch", "Tìm kiếm");
             Assert.Equal("Chì (Pb) tổng " + testID, WebUtility.HtmlDecode(Value(html, "txtTestName")));
+        }
+
+        [Fact]
+        public async Task TestDetailRefusesASecondTestOfTheSameNameInADepartment()
+        {
+            string name = NewName("Asen (As) "), second = NewName("T");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, NewName("T"), name);
+            Assert.Contains("Tên chỉ tiêu bị trùng", await SaveTest(browser, second, name));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Test WHERE TestID = @p0", second)));
         }
 
         [Fact]
@@ -407,9 +430,13 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TestRegisterListsTheWorkSheetAndFoundTestsAndARegulationSetsTheRequirement()
         {
-            string tag = NewName("TR"), code = NewName("QC");
-            Site.Sql("INSERT INTO Lab_Regulations (Code, Name, Alias, [Order], IsActive) VALUES (@p0, @p1, @p0, 99, 1), (@p2, 'Other', @p2, 0, 1)", code, "Pb max " + code, code + "0");
+            string tag = NewName("TR"), name = NewName("QCVN ");
             Site.Browser browser = await Site.LoggedIn();
+            // A regulation made on LIMS_Regulations, with a line for each test (lines are not added on that page).
+            await browser.Get("/Pages/LIMS_Regulations.aspx");
+            await browser.Post("/Pages/LIMS_Regulations.aspx", F + "txtName", name, F + "ddlOfficeID", "1", F + "txtAlias", name, F + "btSave", "Lưu");
+            string code = Convert.ToString(Site.Sql("SELECT Code FROM Lab_Regulations WHERE Name = @p0", name));
+            Site.Sql("INSERT INTO Lab_Regulations (Code, Name, NameOnReport, [Order], IsActive) VALUES (@p0, 'Pb max 0.1', @p1, 1, 1), (@p0, 'Cd max 0.05', @p2, 2, 1)", code, "Pb " + tag, "Cd " + tag);
             string page = await NewRegisterWorkSheet(browser, tag);
             string html = await browser.Get(page);
             Assert.Matches("lblReceivingNo\"[^>]*>TRWS\\w+A, TRWS\\w+B<", html);
@@ -417,9 +444,13 @@ namespace fenrebex.Tests
             html = await browser.Post(page, F + "txtTestName", tag, F + "btSearch", "Search");
             Assert.Contains(tag + "1 - Pb " + tag, html);
             Assert.Contains(tag + "2 - Cd " + tag, html);
+            // The lists offer the regulations, not their lines; the one picked gives each test its own line's requirement and stays picked.
+            Assert.Equal(2, Regex.Matches(html, "value=\"" + code + "\"").Count);
             string list = F + "gvTestSelected$ctl03$ddlRegulations";
             html = await browser.Post(page, "__EVENTTARGET", list, "__EVENTARGUMENT", "", list, code);
-            Assert.Contains("value=\"Pb max " + code + "\"", html);
+            Assert.Matches("ctl02_txtRequirement[^>]*value=\"Pb max 0.1\"|value=\"Pb max 0.1\"[^>]*ctl02_txtRequirement", html);
+            Assert.Matches("ctl03_txtRequirement[^>]*value=\"Cd max 0.05\"|value=\"Cd max 0.05\"[^>]*ctl03_txtRequirement", html);
+            Assert.Equal(2, Regex.Matches(html, "<option selected=\"selected\" value=\"" + code + "\"").Count);
         }
 
         [Fact]

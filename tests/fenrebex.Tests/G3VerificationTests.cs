@@ -47,6 +47,19 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task TheVerificationPagesHeaderBoxesAndTheLabManagersLinkAreScriptsOfTheServedPages()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            string id = "?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#C" + u, true));
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/SubVerification.aspx" + id), "Check_Click");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/LMGVerification.aspx" + id), "Check_Click");
+            // The block that defines the list's OpenHyperLink closes each call it opens.
+            string script = System.Text.RegularExpressions.Regex.Match(await browser.Get("/Pages/LMGMonitoring.aspx"), "<script[^>]*>((?:(?!</script>)[\\s\\S])*function OpenHyperLink[\\s\\S]*?)</script>").Groups[1].Value;
+            Assert.Equal(script.Split('(').Length, script.Split(')').Length);
+        }
+
+        [Fact]
         public async Task MonitoringListsCountTheTestsOfEachWorksheetSample()
         {
             string u = Unique(), ws = Worksheet(u);
@@ -56,8 +69,9 @@ namespace fenrebex.Tests
             string html = await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu");
             Assert.Matches("IH1" + u + "</span>.*?\\s*</td><td[^>]*>\\s*<span[^>]*>20 Dec 2026</span>\\s*</td><td[^>]*>\\s*<span[^>]*>2</span>\\s*</td><td[^>]*>\\s*<span[^>]*>1</span>", html.Replace("\r", "").Replace("\n", ""));
             Assert.DoesNotContain("IH2" + u, html);
-            // Another department has none of them.
-            Assert.DoesNotContain("IH1" + u, await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "IT", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu"));
+            // Another department has none of them; nor has a due date that is no date.
+            Assert.Contains("Không tìm thấy dữ liệu", await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "IT", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu"));
+            Assert.Contains("Không tìm thấy dữ liệu", await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "LAB", Content + "txtLabDueDate", "31/31/2026", Content + "btGetData", "Lấy dữ liệu"));
             // Leader: verified and waiting, by due date.
             await browser.Get("/Pages/SubMonitoring.aspx");
             html = await browser.Post("/Pages/SubMonitoring.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", u, Content + "txtLabDueDate", "21-Dec-2026", Content + "btGetData", "Lấy dữ liệu");
@@ -103,6 +117,25 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task EachSampleOfAReceivingKeepsItsOwnResultAndTheLeadersLinkCarriesItsCustomer()
+        {
+            var (browser, ws, receiving, customer, custID) = await G1SamplesTests.ReceivingOfANewWorksheet(2);
+            // The samples TestRegister registers the worksheet's tests under (its save stops at the licence, so they are made here).
+            await browser.Get("/Pages/TestRegister.aspx?WorkSheetNo=" + ws);
+            string[] samples = System.Text.RegularExpressions.Regex.Match(browser.Html, "lblReceivingNo\"[^>]*>([^<]*)<").Groups[1].Value.Split(new[] { ", " }, StringSplitOptions.None);
+            Assert.Equal(2, samples.Length);
+            foreach (string sample in samples)
+                Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, SubConfirmYN, LabDueDate) VALUES ('1', @p0, @p1, 'PB', 'M1', 'N', '2026-12-20')", ws, sample);
+            string page = "/Pages/SubVerification.aspx?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#" + custID, true));
+            await browser.Get("/Pages/SubMonitoring.aspx");
+            Assert.Contains(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#" + custID, true), await browser.Post("/Pages/SubMonitoring.aspx", Content + "btGetData", "Lấy dữ liệu"));
+            await browser.Get(page);
+            await browser.Post(page, Content + "gvInput$ctl02$txtResult", "0.21", Content + "gvInput$ctl03$txtResult", "0.22", Content + "btSave", "Lưu");
+            Assert.Equal("0.21", Site.Sql("SELECT Result FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, samples[0]));
+            Assert.Equal("0.22", Site.Sql("SELECT Result FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND ReceivingNo = @p1", ws, samples[1]));
+        }
+
+        [Fact]
         public async Task ResultScreensSaveTheCellsTheirHandlersGetAndShowThemAgainButNotOnConfirmedRows()
         {
             string u = Unique(), ws = Worksheet(u);
@@ -133,10 +166,12 @@ namespace fenrebex.Tests
             string u = Unique(), ws = Worksheet(u), leader = "leader" + u;
             Site.Sql("UPDATE tbl_TestDetail SET TestName = @p0 WHERE TestID = @p1", "Chì " + u, "PB" + u);
             Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'N' WHERE WorkSheetNo = @p0", ws);
-            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, 'pw', 1, '0007', 'Y')", leader);
             const string page = "/Pages/VerificationbyTest.aspx";
-            // The administrator enters a result; his role cannot tick the leader's check.
+            // The administrator makes the leader (role 0007) on UserManagement, enters a result; his role cannot tick the leader's check.
             Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/UserManagement.aspx");
+            await browser.Post("/Pages/UserManagement.aspx", Content + "txtUserID", leader, Content + "txtFullName", leader, Content + "txtPassword", "pw",
+                Content + "ddlOffice", "1", Content + "ddlRole", "0007", Content + "btAccept", "Lưu");
             await browser.Get(page);
             string html = await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
             Assert.Contains("IH2" + u, html);
@@ -173,6 +208,17 @@ namespace fenrebex.Tests
             Assert.Contains("TF" + u, strings);
             Assert.Contains("ART" + u, strings);
             Assert.DoesNotContain("TP" + u, strings);
+            File.Delete(file);
+            // "Đơn vị hiện tại" (FST): the tests of its location.
+            Site.Sql("INSERT INTO QLSX_TestResult (TestNo, LocationID, ProductNo, RegDate, RegTime, ItemName, Pass, Test) VALUES (@p0, 1, 'P1', '20261210', '10:30:00', N'Độ bền', 'F', 1)", "TL" + u);
+            await browser.Get(page);
+            await browser.Post(page, Content + "txtFDate", "01/12/2026", Content + "txtToDate", "31/12/2026", Content + "ddlLocation", "FST", Content + "ddlReportOptions", "F", Content + "btGenerate", "");
+            Assert.Equal("/DownloadedFile.aspx", browser.Url);
+            using (System.IO.Compression.ZipArchive zip = System.IO.Compression.ZipFile.OpenRead(file))
+            using (StreamReader reader = new StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()))
+                strings = reader.ReadToEnd();
+            Assert.Contains("TL" + u, strings);
+            Assert.DoesNotContain("TF" + u, strings);
             File.Delete(file);
         }
     }

@@ -62,6 +62,15 @@ namespace fenrebex.Tests
             Assert.Null(Site.Sql("SELECT NoteEN FROM tbl_ReportNotes WHERE ID = @p0", int.Parse(id)));
         }
 
+        [Fact]
+        public async Task TheListPicksTheReportPagesRowsCallAreScriptsOfTheServedPages()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/VerifyReport.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportBack.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportNotes.aspx"), "getCode", "hdnID", "btSearch");
+        }
+
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
         /// <summary>A worksheet (report) of one sample with two results, neither verified yet.</summary>
@@ -202,6 +211,11 @@ namespace fenrebex.Tests
             Assert.Equal("Samples " + code, Site.Sql("SELECT NameOnReportEN FROM QueryReports WHERE Code = @p0", code));
             await browser.Get(page);
             Assert.Contains("SELECT WorksheetNo FROM tbl_SampleRegister</textarea>", await browser.Post(page, Content + "hdnCode", code.ToString(), Content + "txtCode", code.ToString(), Content + "btSearch", ""));
+            // The report copied, then saved under a new code.
+            Assert.Contains("Copy thành công", await browser.Post(page, Content + "btCopy", ""));
+            await browser.Post(page, Content + "txtCode", (code + 1).ToString(), Content + "btSave", "Lưu");
+            Assert.Equal("Samples " + code, Site.Sql("SELECT NameOnReportEN FROM QueryReports WHERE Code = @p0", code + 1));
+            Assert.Equal("Samples " + code, Site.Sql("SELECT NameOnReportEN FROM QueryReports WHERE Code = @p0", code));
         }
 
         static string[] Concat(string[] fields, params string[] more)
