@@ -235,10 +235,12 @@ namespace fenrebex.Tests
         {
             string worksheet = "WS" + Unique();
             int code = Commodity(worksheet);
-            Site.Sql("INSERT INTO tbl_AG_Booking_Container (LineNum, Code, Line, Date, Number, Bags, NetWeight, GrossWeight) SELECT ISNULL(MAX(LineNum), 0) + 1, @p0, 2, '2026-12-14', 'MSKU0000001', 200, 5000, 5020 FROM tbl_AG_Booking_Container", code);
-            string lineNum = Site.Sql("SELECT LineNum FROM tbl_AG_Booking_Container WHERE Code = @p0", code).ToString();
             Site.Browser browser = await FromMenu(Loading);
-            string[] day = { Content + "txtDate", "14/12/2026", Content + "txtWorkSheetNo", worksheet };
+            string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code.ToString() };
+            await browser.Post(Loading, Concat(day, Content + "btSearch", "Search"));
+            await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "2", Content + "txtNumber", "MSKU0000001",
+                Content + "txtBags", "200", Content + "txtNetWeight", "5000", Content + "txtGrossWeight", "5020", Content + "btSave", "Save"));
+            string lineNum = Site.Sql("SELECT LineNum FROM tbl_AG_Booking_Container WHERE Code = @p0", code).ToString();
             string html = await browser.Post(Loading, Concat(day, Content + "hdnLineNum", lineNum, Content + "btSearch", "Search"));
             Assert.Contains("value=\"MSKU0000001\"", html);
             Assert.Contains("value=\"2\"", html);
