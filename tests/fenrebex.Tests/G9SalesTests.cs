@@ -884,7 +884,11 @@ namespace fenrebex.Tests
             DateTime day = new DateTime(2032, 1, 1).AddDays(random.Next(0, 2000));
             Site.Browser browser = await Site.LoggedIn();
             string customer = await OrdersWithOneCancelled(browser, day);
-            await browser.Get(Revenue);
+            string script = (await browser.Get(Revenue)).Substring(browser.Html.IndexOf("<script>"));
+            script = script.Substring(0, script.IndexOf("</script>"));
+            // the Search button's script: whole, with the check it calls
+            Assert.Equal(script.Split('{').Length, script.Split('}').Length);
+            Assert.Contains("function valid_Close(options)", script);
             string html = await browser.Post(Revenue, Body + "ddlTrYear", day.Year.ToString(), Body + "ddlOfficeID", "1", Body + "ddlOwner", "", Body + "btSearch", "Tìm kiếm");
             string row = html.Substring(html.IndexOf(customer));
             row = row.Substring(0, row.IndexOf("</tr>"));

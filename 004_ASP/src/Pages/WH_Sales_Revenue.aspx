@@ -2,11 +2,25 @@
 
 <asp:Content ID="Content1" runat="server" ContentPlaceHolderID="ContentPlaceHolder1">
     <script>
+        // Search and Excel need the year picked
+        function valid_data(options) {
+            var ctr = document.getElementById("<%=ddlTrYear.ClientID%>");
+            if (ctr.value == '0000') {
+                alert('-- Chọn năm --');
+                ctr.focus();
+                return false;
+            }
+            return true;
+        }
+        function valid_Close(options) {
+            return valid_data(options);
+        }
         $(document).ready(function () {
 
             $("#hbtSearch").on("click", function () {
                 if (valid_Close('SEARCH')) {
                     $('#<%=btSearch.ClientID%>').click();
+                }
             });
             $("#hbtSave").on("click", function () {
                 if (valid_Close('SAV')) {
