@@ -680,7 +680,8 @@ namespace fenrebex.Tests
             string debit = Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString()));
             await browser.Get(Invoice);
             await browser.Post(Invoice, Content + "txtClients", name, Content + "btGet", "...");
-            await browser.Post(Invoice, "__EVENTTARGET", Content + "gvListofCust", "__EVENTARGUMENT", "Select$0");
+            // a click on the customer's name posts its link (the row's own postback is cut short by it)
+            await browser.Post(Invoice, "__EVENTTARGET", Content + "gvListofCust$ctl02$lkbCustName", "__EVENTARGUMENT", "");
             Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, Content + "btSearch", "Tìm kiếm"));
             Assert.Contains("value=\"1,650,000\"", await browser.Post(Invoice, "__EVENTTARGET", Content + "gvDataList$ctl02$cbSelect", Content + "gvDataList$ctl02$cbSelect", "on"));
             Assert.Contains("Đã tạo hóa đơn INV", await browser.Post(Invoice, Content + "gvDataList$ctl02$cbSelect", "on", Content + "btSubmit", "Submit"));

@@ -142,8 +142,14 @@ namespace fenrebex.Pages
         /// <summary>A row of a popup list is picked by a click anywhere on it.</summary>
         protected void OnRowDataBound(object sender, GridViewRowEventArgs e)
         {
-            if (e.Row.RowType == DataControlRowType.DataRow)
-                e.Row.Attributes["onclick"] = ClientScript.GetPostBackClientHyperlink((Control)sender, "Select$" + e.Row.RowIndex);
+            if (e.Row.RowType != DataControlRowType.DataRow)
+                return;
+            e.Row.Attributes["onclick"] = ClientScript.GetPostBackClientHyperlink((Control)sender, "Select$" + e.Row.RowIndex);
+            // the row's Select link too: Mono's grid selects the row its argument names, not the link's row
+            foreach (TableCell cell in e.Row.Cells)
+                foreach (Control link in cell.Controls)
+                    if (link is LinkButton)
+                        ((LinkButton)link).CommandArgument = e.Row.RowIndex.ToString();
         }
         #endregion
 
