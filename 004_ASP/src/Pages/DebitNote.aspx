@@ -28,7 +28,13 @@
             byId("<%= hdnCust.ClientID %>").value = charge(0, "<%= txtCustAmt.ClientID %>", "txtCustReason");
             byId("<%= hdnOther.ClientID %>").value = charge(1, "<%= txtOtherAmt.ClientID %>", "txtOtherReason");
         }
-        document.addEventListener("DOMContentLoaded", function () { byId("txtSONo").value = byId("<%= hdnSONo_build.ClientID %>").value; });
+        // the text of the first line of that type the form holds (the charges found), so that a save keeps it
+        function reason(lines) { var rows = JSON.parse(byId(lines).value || "[]"); return rows.length ? rows[0].ReasonDesc : ""; }
+        document.addEventListener("DOMContentLoaded", function () {
+            byId("txtSONo").value = byId("<%= hdnSONo_build.ClientID %>").value;
+            byId("txtCustReason").value = reason("<%= hdnCust.ClientID %>");
+            byId("txtOtherReason").value = reason("<%= hdnOther.ClientID %>");
+        });
     </script>
     <div class="card p-0" id="card_main">
         <div class="card-header card-header-height pt-1 pb-1">
