@@ -74,6 +74,7 @@ namespace ASP
         {
             writer.Write("\r\n    <script type=\"text/javascript\">\r\n");
             writer.Write(ClickRelay("hbtSearch", btSearch));
+            writer.Write(ClickRelay("hbtNew", btNew));
             writer.Write(ClickRelay("hbtSave", btSubmit));
             writer.Write(ClickRelay("hbtExportDebit", btExportDebit));
             writer.Write(ClickRelay("hbtCancel", btCancel));

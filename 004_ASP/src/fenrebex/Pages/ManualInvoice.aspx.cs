@@ -76,6 +76,8 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // the popup's close link calls it
+            RegisterPageScript("ClosePopup", "function ClosePopup() {\r\n    $find(\"" + popup.ClientID + "\").hide();\r\n}\r\n");
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlLocation, SessionUserID, CurrentOfficeID);
