@@ -332,6 +332,7 @@ namespace fenrebex.Tests
             string html = await browser.Post(page, Content + "ddlGroup_Code", "REV", Content + "txtCode", code, Content + "txtName", "Audit fee", Content + "txtAccCode", "511", Content + "ddlDrCr", "All", Content + "btSave", "Save");
             Assert.Contains("getCategory(\"" + code + "\",\"Audit fee\",\"511\",\"\",\"\",\"C\",\"A\",\"REV\"); return false;", html);
             Assert.Contains("document.getElementById(\"ctl00_ContentPlaceHolderHome_ddlGroup_Code\").value = group;", html);
+            G1SamplesTests.AssertScript(html, "refresh"); // Clear (btClear) opens the form anew
             await browser.Post(page, Content + "ddlGroup_Code", "REV", Content + "txtCode", code, Content + "hdnCode", code, Content + "txtName", "Audit fee CSR", Content + "ddlStatus", "I", Content + "btSave", "Save");
             Assert.Equal("Audit fee CSR|C|REV|I|admin", Site.Sql("SELECT Name + '|' + DrCr + '|' + Group_Code + '|' + Status + '|' + LatestUpdatedBy FROM tbl_GL_Category WHERE Code = @p0", code));
             Assert.DoesNotContain("getCategory(\"" + code + "\"", await browser.Post(page, "__EVENTTARGET", Content + "ddlGroup_Code", Content + "ddlGroup_Code", "EXP"));

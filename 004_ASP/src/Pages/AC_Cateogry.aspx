@@ -13,6 +13,9 @@
             document.getElementById("<%= ddlStatus.ClientID %>").value = status == "A" ? "All" : "I";
             document.getElementById("<%= ddlGroup_Code.ClientID %>").value = group;
         }
+        function refresh() {
+            window.location.href = window.location.pathname;
+        }
     </script>
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>
