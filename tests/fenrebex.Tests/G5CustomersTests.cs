@@ -281,7 +281,12 @@ namespace fenrebex.Tests
             Assert.Contains("Đã hủy hóa đơn " + invNo + ".", await browser.Post(Invoice, Content + "btCancel", "Cancel"));
             Assert.Equal("C", Site.Sql("SELECT InvStatus FROM tbl_InvoiceMas WHERE InvNo = @p0", invNo));
             await browser.Get(Invoice);
-            Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm"));
+            string html = await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm");
+            Assert.Contains("getCode('" + debit + "');", html);
+            // the toolbar's New button (hbtNew) clicks New Invoice; the popup's close link calls ClosePopup
+            Assert.Contains("\"#hbtNew\", function () {\r\n            $('#ctl00_ContentPlaceHolderHome_btNew').click();", html);
+            G1SamplesTests.AssertScript(html, "ClosePopup", "popup");
+            Assert.DoesNotContain("getCode('" + debit + "');", await browser.Post(Invoice, Content + "btNew", "New Invoice"));
         }
 
         const string Groups = "/Pages/EmailGroup.aspx";
@@ -645,6 +650,9 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"1,000,000\"", html);
             Assert.Contains("value=\"200,000\"", html);
             Assert.Contains("value=\"" + name + "\" name=\"ctl00$ContentPlaceHolderHome$txtClients\" disabled=\"disabled\"", html);
+            // the charges' texts go back into their boxes, so that a save from the screen keeps them
+            Assert.Contains("ReasonDesc&quot;:&quot;Phí kiểm nghiệm&quot;", html);
+            Assert.Contains("byId(\"txtCustReason\").value = reason(\"ctl00_ContentPlaceHolderHome_hdnCust\");", html);
             await browser.Get(Debit);
             Assert.Contains("Không tạo công nợ có Customer ID là " + id + " và Sales Order là: " + order + "X",
                 await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order + "X", Content + "btSearch", "Tìm kiếm"));
