@@ -39,6 +39,16 @@
             var ctr = document.getElementById("<%= txtSO_Remark.ClientID %>");
         }
 
+        // btSearch's and btSave's OnClientClick
+        function showLoading() {
+            var loadingOverlay = document.getElementById('loadingOverlay');
+            loadingOverlay.style.display = 'block';
+        }
+        // hbtSave asks it before the export; the export itself needs a search first (btSave_Click)
+        function valid_Close(options) {
+            return true;
+        }
+
         function pageLoad() {
             $("#hbtSearch").on("click", function () {
                 $('#<%= btSearch.ClientID %>').click();

@@ -20,6 +20,10 @@
             $('#<%=pnPopup.ClientID %> .card-body').css('max-height', `${maxHeight * 0.7}px`);
             console.log('Adjusted panel size:', { width: maxWidth, height: maxHeight });
         }
+        // the toolbar's buttons, bound again after each partial postback (they are in updMain)
+        function pageLoad() {
+            load_HotKeys();
+        }
 
         function getCode(value, options) {
             var btn;

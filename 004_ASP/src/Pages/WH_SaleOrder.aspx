@@ -143,6 +143,7 @@
                 <button type="button" id="hbtSave" class="btn btn-sm btn-success">Lưu</button>
                 <button type="button" id="hbtSendSeparate" class="btn btn-sm btn-primary">Tìm</button>
                 <button type="button" class="btn btn-sm btn-info" onclick="approve_onclick('PRINT');">In</button>
+                <button type="button" class="btn btn-sm btn-warning" onclick="approve_onclick('CAL');">Cancel</button>
             </div>
         </div>
         <div class="row mt-1">

@@ -15,7 +15,8 @@
         function valid_Close(options) {
             return valid_data(options);
         }
-        $(document).ready(function () {
+        // the toolbar's buttons are in updMain: bound again after each partial postback
+        function pageLoad() {
 
             $("#hbtSearch").on("click", function () {
                 if (valid_Close('SEARCH')) {
@@ -27,7 +28,7 @@
                     $('#<%=btSave.ClientID%>').click();
                     }
                 });
-        });
+        }
     </script>
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>

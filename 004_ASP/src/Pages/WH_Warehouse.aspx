@@ -45,6 +45,13 @@
         function ClosePopup() {
             $find("<%=Popup.ClientID%>").hide();
         }
+        // btDelete's OnClientClick: it posts back whatever this answers (the server answers for the delete)
+        function Confirm() {
+        }
+        function showLoading() {
+            var loadingOverlay = document.getElementById('loadingOverlay');
+            loadingOverlay.style.display = 'block';
+        }
 
         function pageLoad() {
             $("#hbtSearch").on("click", function () {
