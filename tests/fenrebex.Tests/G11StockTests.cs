@@ -77,7 +77,11 @@ namespace fenrebex.Tests
             Site.Browser browser = await Site.LoggedIn();
             await SaveWarehouse(browser, gone, "1");
             await SaveWarehouse(browser, kept, "2");
-            await browser.Get(Warehouse);
+            string form = await browser.Get(Warehouse);
+            // The row's icon is a glyph of the master's icon sheet; btDelete calls Confirm(), the toolbar showLoading().
+            Assert.Contains(".fa-trash", await new Site.Browser().Get(Regex.Match(form, "href=\"(/Scripts/fontawesome[^\"]*)\"").Groups[1].Value));
+            Assert.Contains("function Confirm()", form);
+            Assert.Contains("function showLoading()", form);
             // What grid_function(code, 'DEL') posts: the row's code in hdnCode and btDelete.
             Assert.Contains("alert(\"XÓA THÀNH CÔNG!\")", await browser.Post(Warehouse, Content + "hdnCode", CodeOf(gone), Content + "btDelete", "Xóa"));
             Assert.Null(CodeOf(gone));
@@ -133,7 +137,10 @@ namespace fenrebex.Tests
             string key = Unique();
             string[] categories = await CatalogItems(key);
             Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(Catalog);
+            // what the toolbar's Excel (valid_Close) and btSearch/btSave (showLoading) call
+            string form = await browser.Get(Catalog);
+            Assert.Contains("function valid_Close(options)", form);
+            Assert.Contains("function showLoading()", form);
             await browser.Post(Catalog, Content + "txtClient", categories[1], Content + "btSave", "Xuất Excel");
             string logged = "SELECT COUNT(*) FROM SYS_PageLog WHERE Note = N'Xuất Excel' AND ID > @p0";
             int before = Convert.ToInt32(Site.Sql("SELECT ISNULL(MAX(ID), 0) FROM SYS_PageLog"));

@@ -874,6 +874,8 @@ namespace fenrebex.Tests
                 await browser.Post(SaleOrderPage, SaleOrderHeader(customer, Content + "txtTrDate", day.ToString("yyyy-MM-dd"), Content + "txtAmt_Total", amount, Content + "btSave", ""));
             }
             object cancelled = Site.Sql("SELECT Code FROM tbl_SO WHERE CustName = @p0 AND Amt_Total = 2500", customer);
+            // the toolbar's Cancel: approve_onclick('CAL') clicks btCancelled for the order loaded
+            Assert.Contains("onclick=\"approve_onclick('CAL');\">Cancel</button>", browser.Html);
             await browser.Post(SaleOrderPage, Content + "hdnCode", cancelled.ToString(), Content + "btCancelled", "");
             return customer;
         }
@@ -889,6 +891,8 @@ namespace fenrebex.Tests
             // the Search button's script: whole, with the check it calls
             Assert.Equal(script.Split('{').Length, script.Split('}').Length);
             Assert.Contains("function valid_Close(options)", script);
+            // bound again after each search: the toolbar is in the update panel the search redraws
+            Assert.Matches("function pageLoad\\(\\) \\{\\s*\\$\\(\"#hbtSearch\"\\)\\.on\\(\"click\"", script);
             string html = await browser.Post(Revenue, Body + "ddlTrYear", day.Year.ToString(), Body + "ddlOfficeID", "1", Body + "ddlOwner", "", Body + "btSearch", "Tìm kiếm");
             string row = html.Substring(html.IndexOf(customer));
             row = row.Substring(0, row.IndexOf("</tr>"));
@@ -902,7 +906,8 @@ namespace fenrebex.Tests
             DateTime day = new DateTime(2032, 1, 1).AddDays(random.Next(0, 2000));
             Site.Browser browser = await Site.LoggedIn();
             string customer = await OrdersWithOneCancelled(browser, day);
-            await browser.Get(Report);
+            // the toolbar's buttons (load_HotKeys) are bound on each load of the page and its update panel
+            Assert.Matches("function pageLoad\\(\\) \\{\\s*load_HotKeys\\(\\);", await browser.Get(Report));
             string html = await browser.Post(Report, Content + "txtFromDate", day.ToString("dd/MM/yyyy"), Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Tìm kiếm");
             Assert.Contains(customer, html);
             string grid = html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_gvFA_PO\""));
