@@ -190,6 +190,11 @@ namespace fenrebex.Tests
             for (int i = 0; i < 2; i++)
             {
                 string html = await browser.Get(ItemMaster);
+                // The visible Lưu passes on to the hidden btSave, and the popup's panel stands outside updMain (a partial update keeps it).
+                Assert.Contains("$(\"#hbtSave\").on(\"click\", function () { $('#ctl00_ContentPlaceHolderHome_btSave').click(); });", html);
+                string main = html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_updMain\""));
+                main = main.Substring(0, main.IndexOf("id=\"ctl00_ContentPlaceHolderHome_up_popup\""));
+                Assert.Equal(Regex.Matches(main, "<div\\b").Count, Regex.Matches(main, "</div>").Count);
                 // The read-only code box: the browser posts the value the page gave it.
                 codes[i] = Regex.Match(html, "value=\"(IT\\d{5})\"[^>]*name=\"" + Regex.Escape(Content) + "txtCode\"").Groups[1].Value;
                 Assert.NotEqual("", codes[i]);

@@ -191,6 +191,10 @@ namespace ASP {
             __parser.AddParsedSubObject(__ctrl82);
             System.Web.UI.WebControls.DropDownList __ctrl83 = this.__BuildControlddlSub_Group();
             __parser.AddParsedSubObject(__ctrl83);
+            // the ends of the row, the column and the form that the literals before it open (no piece holds the literal
+            // after ddlSub_Group); without them the popup's panel (up_popup) renders inside updMain and is lost on its
+            // first partial update
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                </div>\r\n                            </div>\r\n"));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

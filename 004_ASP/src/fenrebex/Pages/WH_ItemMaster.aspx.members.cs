@@ -78,6 +78,16 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // the toolbar's buttons pass on to the hidden server buttons, as on the other warehouse pages; btSave calls save_validate
+            ScriptManager.RegisterClientScriptBlock(this, GetType(), "toolbar", "function save_validate() {\r\n"
+                + "    if (document.getElementById(\"" + txtCode.ClientID + "\").value.trim() == '' || document.getElementById(\"" + txtCatName.ClientID + "\").value.trim() == '') {\r\n"
+                + "        alert('NHẬP ĐẦY ĐỦ THÔNG TIN!');\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n"
+                + "function pageLoad() {\r\n"
+                + "    $(\"#hbtSearch\").on(\"click\", function () { $('#" + btSearch.ClientID + "').click(); });\r\n"
+                + "    $(\"#hbtSave\").on(\"click\", function () { $('#" + btSave.ClientID + "').click(); });\r\n"
+                + "    $(\"#hbtExport\").on(\"click\", function () { $('#" + btExport.ClientID + "').click(); });\r\n}\r\n", true);
+            // the workbook is the whole answer, which a partial postback can't take
+            ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             if (!IsPostBack)
             {
                 BindLists();
