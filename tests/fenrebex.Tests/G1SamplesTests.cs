@@ -32,17 +32,30 @@ namespace fenrebex.Tests
                 Assert.Contains("\"ctl00_ContentPlaceHolderHome_" + id + "\"", script.Groups[1].Value);
         }
 
+        /// <summary>A script block of the served page makes the toolbar button (hbtSearch...) click the server button kept out of view.</summary>
+        internal static void AssertToolbar(string html, string button, string server)
+        {
+            Assert.Matches("<script[^>]*>(?:(?!</script>)[\\s\\S])*#" + button + "\\b(?:(?!</script>|#hbt)[\\s\\S])*ctl00_ContentPlaceHolderHome_" + server + "\\b", html);
+        }
+
         [Fact]
         public async Task TheListPicksTheSamplePagesRowsCallAreScriptsOfTheServedPages()
         {
             Site.Browser browser = await Site.LoggedIn();
             AssertScript(await browser.Get("/Pages/SampleStatus.aspx"), "getCode", "hdnID", "popup", "btSearch");
             AssertScript(browser.Html, "ClosePopup", "popup");
+            AssertToolbar(browser.Html, "hbtSearch", "btSearch");
+            AssertToolbar(browser.Html, "hbtSave", "btSave");
+            AssertScript(browser.Html, "form_validation");
             AssertScript(await browser.Get("/Pages/TrackSample.aspx"), "getcode", "hdnWSNo", "btSearch");
             AssertScript(await browser.Get("/Pages/SampleMonitoring.aspx"), "getCode", "hdnCustID", "btGetClient");
             AssertScript(browser.Html, "OpenHyperLink");
+            AssertToolbar(browser.Html, "hbtSearch", "btGetData");
             AssertScript(await browser.Get("/Pages/AG_SampleReceiving.aspx"), "getcode", "hdnReceivingNo", "btSearch", "hdnCustID", "btGetCustName");
             AssertScript(await browser.Get("/Pages/SampleRequest_Env.aspx"), "getcode", "hdnCode", "btSearch", "hdnCustID", "btGetCustName");
+            AssertToolbar(browser.Html, "hbtSearch", "btSearch");
+            AssertToolbar(browser.Html, "hbtSave", "btSave");
+            AssertToolbar(browser.Html, "hbtGetCust", "btGetCustName");
         }
 
         static async Task<Site.Browser> Open(string page)
@@ -181,6 +194,10 @@ namespace fenrebex.Tests
             Assert.Matches("<td>Received</td><td>Administrator</td>", html);
             Assert.Contains("<td>Name " + test + "</td><td>Đ&#227; nhập</td><td>admin</td>", html);
             Assert.Matches("<td>Micro</td><td>Name " + test + "</td>", html);
+            // A worksheet picked in the list (getcode), then the search again: the list.
+            html = await browser.Post("/Pages/TrackSample.aspx", F + "txtWorkSheet", "", F + "hdnWSNo", ws, F + "btSearch", "Tìm");
+            Assert.Matches("<td>Received</td><td>Administrator</td>", html);
+            Assert.Contains("\"show\":true", await browser.Post("/Pages/TrackSample.aspx", F + "txtWorkSheet", "", F + "btSearch", "Tìm"));
         }
         [Fact]
         public async Task SampleMonitoringPicksAClientAndListsItsSamplesOfADay()
@@ -310,6 +327,8 @@ namespace fenrebex.Tests
             Site.Sql("INSERT INTO tbl_TestRegister (OfficeID, WorkSheetNo, ReceivingNo, TestID, MethodID, LabMngConfirmYN) VALUES ('1', @p0, 'R', 'T1', 'M', 'Y'), ('1', @p0, 'R', 'T2', 'M', 'N')", ws);
 
             Uploader page = await new Uploader().LogOn();
+            // The report's button posts the whole page (the PDF is no partial answer).
+            Assert.Contains("], ['" + F + "btGenerate'], ", await page.Get("/Pages/ReportSampleClassification.aspx"));
             foreach (string[] option in new[] { new[] { "Reg", "ReportSampleClassification", "2" }, new[] { "Done", "ReportSampleClassificationDone", "1" } })
             {
                 await page.Get("/Pages/ReportSampleClassification.aspx");
@@ -775,7 +794,9 @@ namespace fenrebex.Tests
             await browser.Post(Register, F + "hdnReceiving", offered, F + "txtDueDate", "05/01/2027", F + "btSave", "Lưu");
             string ihno = (string)Site.Sql("SELECT IHNO FROM tbl_SampleDetail WHERE ReceivingNo = @p0", receiving);
             await browser.Get("/Pages/SampleMonitoring.aspx");
-            Assert.Contains(">" + ihno + "<", await browser.Post("/Pages/SampleMonitoring.aspx", F + "txtWorkSheetNo", ws, F + "btGetData", "Lấy dữ liệu"));
+            string html = await browser.Post("/Pages/SampleMonitoring.aspx", F + "txtWorkSheetNo", ws, F + "btGetData", "Lấy dữ liệu");
+            Assert.Contains(">" + ihno + "<", html);
+            Assert.Contains(">Rice<", html);
             await browser.Get("/Pages/VerifyReport.aspx");
             Assert.Contains("getcode('" + ws + "')", await browser.Post("/Pages/VerifyReport.aspx", F + "txtIHNo", ihno, F + "btSearch", ""));
         }

@@ -26,6 +26,12 @@ namespace fenrebex.Tests
                 G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnID", "popup", "btSearch");
             G1SamplesTests.AssertScript(await browser.Get("/Pages/MethodDetail.aspx"), "getCode", "hdnMethodID", "btSearch");
             G1SamplesTests.AssertScript(await browser.Get("/Pages/Holidays.aspx"), "getCode", "hdnDate", "btSearch");
+            foreach (string page in new[] { "TestClassification", "GroupTest", "Holidays" })
+            {
+                G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSearch", "btSearch");
+                G1SamplesTests.AssertToolbar(browser.Html, "hbtSave", "btSave");
+                G1SamplesTests.AssertScript(browser.Html, "form_validation");
+            }
             G1SamplesTests.AssertScript(await browser.Get("/Pages/WorkSheet.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
             G1SamplesTests.AssertScript(browser.Html, "getOption", "hdnOption", "btGetData");
         }

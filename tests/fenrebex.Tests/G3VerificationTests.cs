@@ -65,7 +65,7 @@ namespace fenrebex.Tests
             string u = Unique(), ws = Worksheet(u);
             Site.Browser browser = await Site.LoggedIn();
             // Technician: tests and those still without a result, by department and sample.
-            await browser.Get("/Pages/ReportMonitor.aspx");
+            G1SamplesTests.AssertToolbar(await browser.Get("/Pages/ReportMonitor.aspx"), "hbtSearch", "btGetData");
             string html = await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu");
             Assert.Matches("IH1" + u + "</span>.*?\\s*</td><td[^>]*>\\s*<span[^>]*>20 Dec 2026</span>\\s*</td><td[^>]*>\\s*<span[^>]*>2</span>\\s*</td><td[^>]*>\\s*<span[^>]*>1</span>", html.Replace("\r", "").Replace("\n", ""));
             Assert.DoesNotContain("IH2" + u, html);
@@ -172,7 +172,7 @@ namespace fenrebex.Tests
             await browser.Get("/Pages/UserManagement.aspx");
             await browser.Post("/Pages/UserManagement.aspx", Content + "txtUserID", leader, Content + "txtFullName", leader, Content + "txtPassword", "pw",
                 Content + "ddlOffice", "1", Content + "ddlRole", "0007", Content + "btAccept", "Lưu");
-            await browser.Get(page);
+            G1SamplesTests.AssertToolbar(await browser.Get(page), "hbtSave", "btSave");
             string html = await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
             Assert.Contains("IH2" + u, html);
             Assert.Contains("ckSubVerify\" disabled=\"disabled\"", html);

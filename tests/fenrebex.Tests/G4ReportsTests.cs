@@ -55,7 +55,10 @@ namespace fenrebex.Tests
             Assert.Contains("Please enter the note.", await browser.Post(page, Content + "txtEng", "", Content + "txtVietName", "", Content + "btSave", "Lưu"));
             Assert.Contains("Saving data successful!", await browser.Post(page, Content + "txtEng", note, Content + "txtVietName", "Ghi chú", Content + "btSave", "Lưu"));
             string id = Site.Sql("SELECT MAX(ID) FROM tbl_ReportNotes WHERE NoteEN = @p0", note).ToString();
+            // Search lists the notes in the popup; the one picked there (getCode) opens in the form.
+            Assert.Contains("\"show\":true", await browser.Post(page, Content + "btSearch", "Tìm kiếm"));
             Assert.Contains("Ghi ch&#250;</textarea>", await browser.Post(page, Content + "hdnID", id, Content + "btSearch", "Tìm kiếm"));
+            Assert.DoesNotContain("\"show\":true", browser.Html);
             await browser.Post(page, Content + "txtEng", note + " (revised)", Content + "btSave", "Lưu");
             Assert.Equal(note + " (revised)", Site.Sql("SELECT NoteEN FROM tbl_ReportNotes WHERE ID = @p0", int.Parse(id)));
             Assert.Contains("Deleting data successful!", await browser.Post(page, Content + "hdnID", id, Content + "btDelete", "Xóa"));
@@ -69,6 +72,11 @@ namespace fenrebex.Tests
             G1SamplesTests.AssertScript(await browser.Get("/Pages/VerifyReport.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
             G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportBack.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
             G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportNotes.aspx"), "getCode", "hdnID", "btSearch");
+            G1SamplesTests.AssertToolbar(browser.Html, "hbtSearch", "btSearch");
+            G1SamplesTests.AssertToolbar(browser.Html, "hbtSave", "btSave");
+            G1SamplesTests.AssertScript(browser.Html, "form_validation");
+            G1SamplesTests.AssertToolbar(await browser.Get("/Pages/VerifyReport.aspx"), "hbtSearch", "btSearch");
+            G1SamplesTests.AssertToolbar(browser.Html, "hbtVerified", "btVerified");
         }
 
         const string Content = "ctl00$ContentPlaceHolderHome$";

@@ -306,7 +306,7 @@ BEGIN
            r.ReceivingNo AS ReceiptNo, CONVERT(nvarchar(30), r.ReceiveDate, 120) AS ReceiveTime,
            CONVERT(nvarchar(30), r.ReportDueDate, 120) AS ReportDueDate, ISNULL(c.CustName, ISNULL(r.Applicant, '')) AS Applicant,
            CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.Description, '') END AS Description,
-           CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.SampleType, '') END AS SampleInfo,
+           CASE WHEN @ReportType = 'R' THEN '' ELSE ISNULL(d.SampleInfo, '') END AS SampleInfo,
            r.Status AS WorksheetStatus,
            (SELECT MAX(s.SampleStatus) FROM tbl_ReceivingSample s WHERE s.Location = r.Location AND ISNULL(s.FullReceivingNo, s.ReceivingNo) = r.ReceivingNo) AS SampleStatus,
            (SELECT CAST(SUM(CASE WHEN ISNULL(t.Result, '') <> '' THEN 1 ELSE 0 END) AS nvarchar(10)) + '/' + CAST(COUNT(*) AS nvarchar(10))

@@ -2,6 +2,15 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
+    <script type="text/javascript">
+        // Bound again after each partial postback, which renders the button anew.
+        function pageLoad() {
+            $('#hbtSearch').click(function () {
+                $('#<%= btGetData.ClientID %>').click();
+                return false;
+            });
+        }
+    </script>
     <asp:SqlDataSource ID="sqlReportMonitor" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>" SelectCommand="iLABS_getWorksheetMonitor" SelectCommandType="StoredProcedure" CancelSelectOnNullParameter="false" EnableViewState="false" />
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>

@@ -209,6 +209,29 @@ namespace fenrebex.Base
                 + "\r\n    if (document.getElementById(\"" + button.ClientID + "\"))\r\n        document.getElementById(\"" + button.ClientID + "\").click();\r\n}\r\n"
                 + "function ClosePopup() {\r\n    " + hide + "\r\n}\r\n");
         }
+
+        /// <summary>
+        /// A toolbar button of the static markup (hbtSearch, hbtSave) that clicks the page's server button (kept out of
+        /// view by d-none) when <paramref name="condition"/> (if any) holds, as the first markups wire it
+        /// (Pages/LIMS_Services.aspx; return false, as SampleMonitoring's, so a button without a type does not submit
+        /// the form as well; the button clicked as getCode clicks it, so the postback is sent as when it is clicked
+        /// itself); bound again after each partial postback.
+        /// </summary>
+        protected void RegisterToolbarButton(string id, Control button, string condition = null)
+        {
+            RegisterPageScript(id, "$(function () {\r\n    $(\"#" + id + "\").off(\"click\").on(\"click\", function () {\r\n        "
+                + (condition != null ? "if (" + condition + ")\r\n            " : "") + "document.getElementById(\"" + button.ClientID + "\").click();\r\n        return false;\r\n    });\r\n});\r\n");
+        }
+
+        /// <summary>
+        /// form_validation(), which the Save buttons call (OnClientClick, hbtSave): the fields the form marks
+        /// required-field must be filled.
+        /// </summary>
+        protected void RegisterFormValidation()
+        {
+            RegisterPageScript("form_validation", "function form_validation() {\r\n    var empty = $(\".required-field\").filter(function () { return $.trim($(this).val()) == \"\"; });\r\n"
+                + "    if (empty.length) {\r\n        alert(\"Vui lòng nhập đủ các ô bắt buộc.\");\r\n        empty.first().focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n");
+        }
         #endregion
     }
 }

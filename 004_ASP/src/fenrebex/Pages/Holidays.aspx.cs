@@ -42,6 +42,9 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             RegisterPopupPick("getCode", hdnDate, popup, btSearch);
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave);
+            RegisterFormValidation();
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

@@ -43,6 +43,9 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             RegisterPopupPick("getCode", hdnID, popup, btSearch);
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave);
+            RegisterFormValidation();
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
@@ -65,13 +68,16 @@ namespace fenrebex.Pages
             gvReportNotes.DataBind();
         }
 
-        /// <summary>Lists the notes again; the note the list's link or the ID box names opens in the popup.</summary>
+        /// <summary>Lists the notes in the popup; the note the list's link names (getCode: hdnID) opens in the form.</summary>
         protected void btSearch_Click(object sender, EventArgs e)
         {
             BindGrid();
-            int id = NoteID();
-            if (id == 0)
+            int id;
+            if (!int.TryParse(hdnID.Value, out id))
+            {
+                popup.Show();
                 return;
+            }
             string stErrMsg = string.Empty;
             List<cls_Notes> notes = new DataAccess.ReportNotes().GetNotes(id, ref stErrMsg);
             if (notes == null || notes.Count == 0)
@@ -79,12 +85,11 @@ namespace fenrebex.Pages
                 ShowMessage("Note not found.");
                 return;
             }
-            hdnID.Value = notes[0].ID.ToString();
+            hdnID.Value = string.Empty;
             txtNoteID.Text = notes[0].ID.ToString();
             txtEng.Text = notes[0].NoteEN;
             txtVietName.Text = notes[0].NoteVN;
             txtMultilingual.Text = notes[0].NoteEV;
-            popup.Show();
         }
 
         protected void btSave_Click(object sender, EventArgs e)

@@ -15,6 +15,8 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            // The PDF is sent in place of the page: its button posts the whole page, not the update panel.
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btGenerate);
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlLocation, SessionUserID, CurrentOfficeID);
         }

@@ -42,6 +42,9 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             RegisterPopupPick("getCode", hdnID, popup, btSearch);
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave, "form_validation()");
+            RegisterFormValidation();
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlOfficeID, SessionUserID, CurrentOfficeID);
         }

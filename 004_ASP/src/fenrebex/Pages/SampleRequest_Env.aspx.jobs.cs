@@ -68,6 +68,10 @@ namespace fenrebex.Pages
                 + "\").value = val;\r\n        bt = document.getElementById(\"" + btSearch.ClientID + "\");\r\n    }\r\n    else if (option == 'CUST') {\r\n        document.getElementById(\""
                 + hdnCustID.ClientID + "\").value = val;\r\n        bt = document.getElementById(\"" + btGetCustName.ClientID + "\");\r\n    }\r\n    " + hide
                 + "\r\n    bt.click();\r\n}\r\nfunction ClosePopup() {\r\n    " + hide + "\r\n}\r\n");
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave);
+            RegisterToolbarButton("hbtGetCust", btGetCustName);
+            RegisterToolbarButton("hbtDelCust", btDelCustName);
         }
 
         #region Customer

@@ -34,6 +34,7 @@ namespace fenrebex.Pages
         protected void btSearch_Click(object sender, EventArgs e)
         {
             string stWorkSheetNo = txtWorkSheet.Text.Trim() != "" ? txtWorkSheet.Text.Trim() : hdnWSNo.Value;
+            hdnWSNo.Value = "";
             if (stWorkSheetNo == "")
             {
                 BindGrid();

@@ -32,6 +32,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterToolbarButton("hbtSave", btSave);
             if (!IsPostBack)
             {
                 string stErrMsg = string.Empty;

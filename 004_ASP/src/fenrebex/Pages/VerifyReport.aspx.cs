@@ -41,6 +41,11 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             RegisterPopupPick("getcode", hdnWorkSheetNo, popup, btSearch);
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave);
+            RegisterToolbarButton("hbtDataInput", btDataInput);
+            RegisterToolbarButton("hbtVerified", btVerified);
+            RegisterToolbarButton("hbtLMGVerify", btLMGVerify);
         }
 
         DataTable Worksheets(string WorkSheetNo, string IHNo)
