@@ -204,10 +204,34 @@ namespace fenrebex.Base
         /// </summary>
         protected void RegisterPopupPick(string function, HiddenField field, Control popup, Control button)
         {
-            string hide = "$find(\"" + popup.ClientID + "\").hide();";
-            RegisterPageScript(function, "function " + function + "(id) {\r\n    document.getElementById(\"" + field.ClientID + "\").value = id;\r\n    " + hide
-                + "\r\n    if (document.getElementById(\"" + button.ClientID + "\"))\r\n        document.getElementById(\"" + button.ClientID + "\").click();\r\n}\r\n"
-                + "function ClosePopup() {\r\n    " + hide + "\r\n}\r\n");
+            RegisterPageScript(function, "function " + function + "(id) {\r\n    document.getElementById(\"" + field.ClientID + "\").value = id;\r\n    " + HidePopup(popup)
+                + "\r\n    if (document.getElementById(\"" + button.ClientID + "\"))\r\n        document.getElementById(\"" + button.ClientID + "\").click();\r\n}\r\n");
+            RegisterClosePopup(popup);
+        }
+
+        /// <summary>
+        /// The pick of the receiving pages' popup (AG_SampleReceiving, SampleRequest_Env): getcode(val, option) puts a
+        /// receiving (SAMPLE) or a customer (CUST) in its field, hides the popup and clicks that field's button.
+        /// </summary>
+        protected void RegisterSampleOrCustomerPick(HiddenField sample, Control sampleButton, HiddenField customer, Control customerButton, Control popup)
+        {
+            RegisterPageScript("getcode", "function getcode(val, option) {\r\n    var bt;\r\n    if (option == 'SAMPLE') {\r\n        document.getElementById(\"" + sample.ClientID
+                + "\").value = val;\r\n        bt = document.getElementById(\"" + sampleButton.ClientID + "\");\r\n    }\r\n    else if (option == 'CUST') {\r\n        document.getElementById(\""
+                + customer.ClientID + "\").value = val;\r\n        bt = document.getElementById(\"" + customerButton.ClientID + "\");\r\n    }\r\n    " + HidePopup(popup)
+                + "\r\n    bt.click();\r\n}\r\n");
+            RegisterClosePopup(popup);
+        }
+
+        /// <summary>ClosePopup(), which the popup's close button calls: hides the popup.</summary>
+        protected void RegisterClosePopup(Control popup)
+        {
+            RegisterPageScript("ClosePopup", "function ClosePopup() {\r\n    " + HidePopup(popup) + "\r\n}\r\n");
+        }
+
+        /// <summary>The script that hides the popup (a ModalPopupExtender).</summary>
+        protected static string HidePopup(Control popup)
+        {
+            return "$find(\"" + popup.ClientID + "\").hide();";
         }
 
         /// <summary>

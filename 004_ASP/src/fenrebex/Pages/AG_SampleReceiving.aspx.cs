@@ -66,11 +66,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            string hide = "$find(\"" + popup.ClientID + "\").hide();";
-            RegisterPageScript("getcode", "function getcode(val, option) {\r\n    var bt;\r\n    if (option == 'SAMPLE') {\r\n        document.getElementById(\"" + hdnReceivingNo.ClientID
-                + "\").value = val;\r\n        bt = document.getElementById(\"" + btSearch.ClientID + "\");\r\n    }\r\n    else if (option == 'CUST') {\r\n        document.getElementById(\""
-                + hdnCustID.ClientID + "\").value = val;\r\n        bt = document.getElementById(\"" + btGetCustName.ClientID + "\");\r\n    }\r\n    " + hide
-                + "\r\n    bt.click();\r\n}\r\nfunction ClosePopup() {\r\n    " + hide + "\r\n}\r\n");
+            RegisterSampleOrCustomerPick(hdnReceivingNo, btSearch, hdnCustID, btGetCustName, popup);
         }
 
         #region Applicant

@@ -50,7 +50,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            string hide = "$find(\"" + popup.ClientID + "\").hide();";
+            string hide = HidePopup(popup);
             RegisterPageScript("getCode", "function getCode(id) {\r\n    document.getElementById(\"" + hdnCustID.ClientID + "\").value = id;\r\n    " + hide
                 + "\r\n    document.getElementById(\"" + btGet.ClientID + "\").click();\r\n}\r\nfunction getQueryCode(id, sqlname, rptname) {\r\n    document.getElementById(\""
                 + hdnCode.ClientID + "\").value = id;\r\n    document.getElementById(\"" + hdnsql.ClientID + "\").value = sqlname;\r\n    document.getElementById(\""

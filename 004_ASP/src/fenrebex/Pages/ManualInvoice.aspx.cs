@@ -76,8 +76,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            // the popup's close link calls it
-            RegisterPageScript("ClosePopup", "function ClosePopup() {\r\n    $find(\"" + popup.ClientID + "\").hide();\r\n}\r\n");
+            RegisterClosePopup(popup);
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlLocation, SessionUserID, CurrentOfficeID);

@@ -86,6 +86,7 @@ namespace fenrebex.Pages
                                     + "@FromDate=" + StrFromDate + ","
                                     + "@ToDate=" + StrToDate);
             _iSys.Log_WriteLogs("Item", User, "View_List", "", "WH_ItemMaster_Catalog.aspx", "Xuất Excel");
+            Response.Redirect(_result, false);
 
         }
 

@@ -113,7 +113,7 @@ namespace fenrebex.Pages
 
         /// <summary>
         /// Runs the procedure with its parameter text and writes its item rows (the last result set)
-        /// to a workbook under ~/Temp and sends the browser to it; returns the workbook's address.
+        /// to a workbook under ~/Temp; returns the workbook's address.
         /// </summary>
         public static string Get_Excel(this DataAccess.fenreBex_Sys sys, string procedure, string parameters)
         {
@@ -126,7 +126,6 @@ namespace fenrebex.Pages
                 book.Worksheets.Add(ds.Tables[ds.Tables.Count - 1], "Items");
                 book.SaveAs(Path.Combine(folder, name));
             }
-            HttpContext.Current.Response.Redirect("~/Temp/" + name, false);
             return "~/Temp/" + name;
         }
 
