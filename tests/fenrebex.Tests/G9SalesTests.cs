@@ -970,5 +970,30 @@ namespace fenrebex.Tests
         {
             Assert.Equal("0300/5", await SaleOrderAfter("btCorrect"));
         }
+
+        [Fact]
+        public async Task OldQuotationSavedAfterNewIsANewQuotation()
+        {
+            string first = "BN" + Unique(), second = first + "B";
+            Site.Browser browser = await SavedQuotation(first, "First " + first);
+            await browser.Post(OldQuotation, Content + "create", "Mới");
+            await browser.Post(OldQuotation, Content + "txtCode", second, Content + "dtrDate", "10/05/2026", Content + "txtValidto", "30/05/2026",
+                Content + "txtCustName", "Second " + first, Content + "txtSupName", "Sup", Content + "save", "Lưu");
+            Assert.Equal("First " + first, Site.Sql("SELECT CustName FROM WH_SaleQuotation WHERE Code = @p0", first));
+            Assert.Equal("Second " + first, Site.Sql("SELECT CustName FROM WH_SaleQuotation WHERE Code = @p0", second));
+        }
+
+        [Fact]
+        public async Task SaleOrderDatedDayFirstCountsInItsMonth()
+        {
+            DateTime day = new DateTime(2040, 1, 13).AddDays(random.Next(0, 2000));
+            string customer = "Day-first buyer " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(SaleOrderPage);
+            await browser.Post(SaleOrderPage, SaleOrderHeader(customer, Content + "txtTrDate", day.ToString("dd/MM/yyyy"), Content + "btSave", ""));
+            await browser.Get(Report);
+            Assert.Contains(customer, await browser.Post(Report, Content + "txtFromDate", day.ToString("01/MM/yyyy"),
+                Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Tìm kiếm"));
+        }
     }
 }

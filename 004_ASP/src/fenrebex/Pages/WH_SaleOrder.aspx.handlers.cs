@@ -28,7 +28,7 @@ namespace fenrebex.Pages
                 ShowMessage(missing);
                 return;
             }
-            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), trDate = DateText(txtTrDate.Text);
             bool isNew = hdnCode.Value == "";
             if (isNew)
             {
@@ -48,15 +48,15 @@ namespace fenrebex.Pages
                 "VAT = @VAT, TransportFee = @TransportFee, OtherFee = @OtherFee, Amt_Total = @Amt_Total, PaidAmt = @PaidAmt, RemainAmt = @RemainAmt, " +
                 "DebtAmt = @DebtAmt, DebtAmt_Remain = @DebtAmt_Remain, WhsCode = @WhsCode, LatestUpdatedOn = @Now, LatestUpdatedBy = @UserID " +
                 "WHERE Code = @Code",
-                new SqlParameter("@Name", txtName.Text.Trim()), new SqlParameter("@TrDate", txtTrDate.Text.Trim()),
-                new SqlParameter("@TrYear", txtTrDate.Text.Trim().Length >= 4 ? txtTrDate.Text.Trim().Substring(0, 4) : ""),
-                new SqlParameter("@DueDate", txtDueDate.Text.Trim()), new SqlParameter("@DeptID", ddlDeptID.SelectedValue),
+                new SqlParameter("@Name", txtName.Text.Trim()), new SqlParameter("@TrDate", trDate),
+                new SqlParameter("@TrYear", trDate.Length >= 4 ? trDate.Substring(0, 4) : ""),
+                new SqlParameter("@DueDate", DateText(txtDueDate.Text)), new SqlParameter("@DeptID", ddlDeptID.SelectedValue),
                 new SqlParameter("@Dscription", txtDscription.Text), new SqlParameter("@Kian_Title", txtKian_Title.Text),
                 new SqlParameter("@Owner", ddlOwner.SelectedValue != "" ? ddlOwner.SelectedValue : SessionUserID ?? ""),
                 new SqlParameter("@CustID", hdnCode_Sup.Value), new SqlParameter("@CustName", txtSupplier.Text.Trim()),
                 new SqlParameter("@CustAddress", txtAddress.Text), new SqlParameter("@ContactName", txtContact.Text),
                 new SqlParameter("@ContactMobile", txtTelNo.Text), new SqlParameter("@Invoice_No", txtInvoice_No.Text),
-                new SqlParameter("@Invoice_Date", txtInvoice_Date.Text), new SqlParameter("@GL_Date", txtGL_Date.Text),
+                new SqlParameter("@Invoice_Date", DateText(txtInvoice_Date.Text)), new SqlParameter("@GL_Date", DateText(txtGL_Date.Text)),
                 new SqlParameter("@CCY", ddlCCYVND.SelectedValue), new SqlParameter("@ExCCY", hdnExCCY.Value),
                 Amount("@Amt", txtAmt.Text), Amount("@Discount_RT", txtDiscount_RT.Text), Amount("@Discount", txtDiscount.Text),
                 Amount("@VAT_RT", txtVAT_RT.Text), Amount("@VAT", txtVAT.Text), Amount("@TransportFee", txtTransportFee.Text),
@@ -165,6 +165,13 @@ namespace fenrebex.Pages
         static string Text(object value)
         {
             return value == DBNull.Value ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A date box's day-first date (dd/MM/yyyy, the order date's calendar format) as yyyy-MM-dd, which the reports compare; else its text as it is.</summary>
+        static string DateText(string text)
+        {
+            DateTime date;
+            return DateTime.TryParseExact(text.Trim(), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? date.ToString("yyyy-MM-dd") : text.Trim();
         }
 
         /// <summary>The amount the box holds (its thousands commas dropped); null when it is empty.</summary>

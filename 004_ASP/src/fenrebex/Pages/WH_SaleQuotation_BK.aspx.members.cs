@@ -134,11 +134,11 @@ namespace fenrebex.Pages
             txtCode.ReadOnly = EditMode;
         }
 
-        /// <summary>Saves the quotation's header (a new one when it has no entry yet); false with a message when it fails.</summary>
+        /// <summary>Saves the quotation's header (a new one after New, EditMode false); false with a message when it fails.</summary>
         bool UpdateData()
         {
             SqlParameter[] values = {
-                new SqlParameter("@EntryID", hdEntryID.Value.ToInt32()), new SqlParameter("@Code", txtCode.Text.Trim()),
+                new SqlParameter("@EntryID", EditMode ? hdEntryID.Value.ToInt32() : 0), new SqlParameter("@Code", txtCode.Text.Trim()),
                 new SqlParameter("@Date", dtrDate.SelectedDate.ToDateTime().ToString("yyyy-MM-dd")), new SqlParameter("@Validto", txtValidto.SelectedDate.ToDateTime().ToString("yyyy-MM-dd")),
                 new SqlParameter("@SupCode", txtSupCode.Text), new SqlParameter("@SupName", txtSupName.Text), new SqlParameter("@ReceiveBy", txtReceiveBy.Text),
                 new SqlParameter("@CustCode", txtCustCode.Text), new SqlParameter("@CustName", txtCustName.Text),
