@@ -197,10 +197,10 @@ namespace fenrebex.Tests
             const string page = "/Pages/TestFailReport.aspx";
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get(page);
-            await browser.Post(page, Content + "txtFDate", "01/12/2026", Content + "txtToDate", "31/12/2026", Content + "ddlLocation", "ALL", Content + "ddlReportOptions", "F", Content + "btGenerate", "");
-            // The page sends the browser on to DownloadedFile.aspx, which exists nowhere; the workbook is written.
-            Assert.Equal("/DownloadedFile.aspx", browser.Url);
+            byte[] sent = await browser.PostForFile(page, Content + "txtFDate", "01/12/2026", Content + "txtToDate", "31/12/2026", Content + "ddlLocation", "ALL", Content + "ddlReportOptions", "F", Content + "btGenerate", "");
+            // The page sends the browser on to DownloadedFile.aspx, which sends the workbook written.
             string file = Path.Combine(Site.Root, "004_ASP", "src", "Files", "ReportExcelTemplate", "ReportFailadmin1.xlsx");
+            Assert.Equal(File.ReadAllBytes(file), sent);
             string strings;
             using (System.IO.Compression.ZipArchive zip = System.IO.Compression.ZipFile.OpenRead(file))
             using (StreamReader reader = new StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()))

@@ -758,5 +758,21 @@ namespace fenrebex.Tests
             Assert.Contains("<td>" + mine + "</td>", InvoicesN1(html));
             Assert.DoesNotContain(other, InvoicesN1(html));
         }
+
+        [Fact]
+        public async Task CSTeamOpensForAUserLoggedOnWithTheBoxThatKeepsThePassword()
+        {
+            const string page = "/Pages/CSTeam.aspx", logOn = "/Pages/Login_BK.aspx";
+            Site.Browser browser = new Site.Browser();
+            await browser.Get(logOn);
+            await browser.Post(logOn, Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "admin123", Site.LogOn + "RememberMe", "on", Site.LogOn + "LoginButton", "Đăng nhập");
+            Assert.Contains("value=\"Excel\"", await browser.Get(page));
+            Assert.Equal(page, browser.Url);
+            // Logged on again without "Lưu mật khẩu": the cookies expire and CSTeam sends the user home.
+            await browser.Get(logOn);
+            await browser.Post(logOn, Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "admin123", Site.LogOn + "LoginButton", "Đăng nhập");
+            await browser.Get(page);
+            Assert.Equal("/Home.aspx", browser.Url);
+        }
     }
 }

@@ -128,9 +128,13 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"Số tài khoản bắt đầu bằng\"", parameters);
             string[] period = { Content + "txtFromDate", today, Content + "txtToDate", today };
             Assert.Contains("alert(\"Nhập giá trị cho tham số Số tài khoản bắt đầu bằng.\")", await browser.Post(Dashboard, Concat(period, Content + "btGenerate", "Generate")));
-            string html = await browser.Post(Dashboard, Concat(period, Content + "gvParameters$ctl02$txtValue", code, Content + "gvParameters$ctl03$ddlValue", "D", Content + "btGenerate", "Generate"));
-            Assert.Contains("<td>" + code + "</td><td>Phải thu khác</td>", WebUtility.HtmlDecode(html));
-            Assert.DoesNotContain("<td>" + code + "1</td>", html);
+            // "To Excel": the report's rows come as a workbook.
+            byte[] file = await browser.PostForFile(Dashboard, Concat(period, Content + "gvParameters$ctl02$txtValue", code, Content + "gvParameters$ctl03$ddlValue", "D", Content + "btGenerate", "Generate"));
+            string rows;
+            using (var zip = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(file)))
+                rows = new System.IO.StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()).ReadToEnd();
+            Assert.Contains("<x:t>" + code + "</x:t></x:si><x:si><x:t>Phải thu khác</x:t>", rows);
+            Assert.DoesNotContain(code + "1", rows);
         }
 
         [Fact]

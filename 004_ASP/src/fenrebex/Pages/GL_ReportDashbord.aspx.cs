@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
-using System.Text;
-using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;
@@ -50,6 +48,8 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // The workbook is sent in place of the page: btGenerate posts the whole page, not the update panel.
+            ScriptManager.GetCurrent(this).RegisterPostBackControl(btGenerate);
             string hide = HidePopup(popup);
             RegisterPageScript("getCode", "function getCode(id) {\r\n    document.getElementById(\"" + hdnCustID.ClientID + "\").value = id;\r\n    " + hide
                 + "\r\n    document.getElementById(\"" + btGet.ClientID + "\").click();\r\n}\r\nfunction getQueryCode(id, sqlname, rptname) {\r\n    document.getElementById(\""
@@ -140,7 +140,7 @@ namespace fenrebex.Pages
             return DateTime.TryParseExact((text ?? string.Empty).Trim(), DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
         }
 
-        /// <summary>Runs the picked report with the period, office, customer and the parameters' values; shows its rows.</summary>
+        /// <summary>Runs the picked report with the period, office, customer and the parameters' values; sends its rows as a workbook.</summary>
         protected void btGenerate_Click(object sender, EventArgs e)
         {
             DateTime fromDate, toDate;
@@ -185,24 +185,7 @@ namespace fenrebex.Pages
             using (SqlDataReader reader = cmd.ExecuteReader())
                 result.Load(reader);
             objConDB.CloseConnectDB();
-            ltrQueries.Text = Table(hdnRptName.Value, result);
-        }
-
-        /// <summary>The rows as an HTML table under the report's name.</summary>
-        private static string Table(string name, DataTable rows)
-        {
-            StringBuilder html = new StringBuilder("<h6>" + HttpUtility.HtmlEncode(name) + "</h6><table class=\"table table-sm table-bordered\"><tr>");
-            foreach (DataColumn column in rows.Columns)
-                html.Append("<th>").Append(HttpUtility.HtmlEncode(column.ColumnName)).Append("</th>");
-            html.Append("</tr>");
-            foreach (DataRow row in rows.Rows)
-            {
-                html.Append("<tr>");
-                foreach (object value in row.ItemArray)
-                    html.Append("<td>").Append(HttpUtility.HtmlEncode(Convert.ToString(value))).Append("</td>");
-                html.Append("</tr>");
-            }
-            return html.Append("</table>").ToString();
+            CSR_ScheduleSheet.Excel(this, result, found[0]["Name"].ToString());
         }
     }
 }

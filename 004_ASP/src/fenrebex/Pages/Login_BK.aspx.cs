@@ -56,6 +56,10 @@ namespace fenrebex.Pages
             };
             user.UpdateLoginStatus(row["OfficeID"].ToString(), userCode, "Y");
             Session["loginstatus"] = "Y";
+            // "Lưu mật khẩu" keeps the user name and password in the cookies CSTeam opens with; unticked, they expire.
+            Response.Cookies["UserName"].Value = Login1.RememberMeSet ? Login1.UserName : "";
+            Response.Cookies["Password"].Value = Login1.RememberMeSet ? Login1.Password : "";
+            Response.Cookies["UserName"].Expires = Response.Cookies["Password"].Expires = DateTime.Now.AddDays(Login1.RememberMeSet ? 30 : -1);
             e.Authenticated = true;
         }
     }
