@@ -181,13 +181,14 @@ namespace fenrebex.Tests
             int id = NewCustomer("KH " + alias, alias, true);
             Site.Sql("INSERT INTO tbl_Client_Config (ConfigID, Location, ConfigName, DisplayName, CSTeam) VALUES (@p0, '1', N'Hóa đơn điện tử', 'E-invoice', 'Y')", 700000 + new Random().Next(99999));
             const string page = "/Pages/CSTeam.aspx";
-            Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(page);
-            Assert.Equal("/Home.aspx", browser.Url);
-            browser.SetCookie("UserName", "admin");
-            browser.SetCookie("Password", "x");
+            // Logged on with "Lưu mật khẩu": the log-on keeps the cookies CSTeam opens with.
+            Site.Browser browser = await Site.LoggedIn(remember: true);
             Assert.Contains("<td>" + alias + "</td>", await browser.Get(page));
             Assert.Contains("table-active", await browser.Post(page, "__EVENTTARGET", Content + "gvClient", "__EVENTARGUMENT", "Select$0"));
+            // Logged on again without it: the cookies expire and CSTeam sends the user home.
+            await Site.LoggedIn(browser: browser);
+            await browser.Get(page);
+            Assert.Equal("/Home.aspx", browser.Url);
         }
 
         [Fact]
@@ -198,9 +199,7 @@ namespace fenrebex.Tests
             Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, Permission, LoginPermission) VALUES (@p0, @p0, 'pw', 1, '1', 'R', 'Y')", reader);
             foreach (string user in new[] { reader, "admin" })
             {
-                Site.Browser browser = await Site.LoggedIn(user, user == "admin" ? "admin123" : "pw");
-                browser.SetCookie("UserName", user);
-                browser.SetCookie("Password", "x");
+                Site.Browser browser = await Site.LoggedIn(user, user == "admin" ? "admin123" : "pw", true);
                 string html = await browser.Get(page);
                 Assert.Equal(user == "admin", html.Contains("value=\"Excel\""));
                 if (user == "admin")
@@ -757,22 +756,6 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"" + new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + "\" name=\"txtFromDate\"", html);
             Assert.Contains("<td>" + mine + "</td>", InvoicesN1(html));
             Assert.DoesNotContain(other, InvoicesN1(html));
-        }
-
-        [Fact]
-        public async Task CSTeamOpensForAUserLoggedOnWithTheBoxThatKeepsThePassword()
-        {
-            const string page = "/Pages/CSTeam.aspx", logOn = "/Pages/Login_BK.aspx";
-            Site.Browser browser = new Site.Browser();
-            await browser.Get(logOn);
-            await browser.Post(logOn, Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "admin123", Site.LogOn + "RememberMe", "on", Site.LogOn + "LoginButton", "Đăng nhập");
-            Assert.Contains("value=\"Excel\"", await browser.Get(page));
-            Assert.Equal(page, browser.Url);
-            // Logged on again without "Lưu mật khẩu": the cookies expire and CSTeam sends the user home.
-            await browser.Get(logOn);
-            await browser.Post(logOn, Site.LogOn + "UserName", "admin", Site.LogOn + "Password", "admin123", Site.LogOn + "LoginButton", "Đăng nhập");
-            await browser.Get(page);
-            Assert.Equal("/Home.aspx", browser.Url);
         }
     }
 }

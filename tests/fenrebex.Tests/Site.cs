@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -44,12 +45,13 @@ namespace fenrebex.Tests
             }
         }
 
-        /// <summary>A browser session logged on through the log-on page.</summary>
-        public static async Task<Browser> LoggedIn(string user = "admin", string password = "admin123")
+        /// <summary>A browser session logged on through the log-on page ("Lưu mật khẩu" ticked when remember).</summary>
+        public static async Task<Browser> LoggedIn(string user = "admin", string password = "admin123", bool remember = false, Browser browser = null)
         {
-            Browser browser = new Browser();
+            browser = browser ?? new Browser();
             await browser.Get("/Pages/Login_BK.aspx");
-            await browser.Post("/Pages/Login_BK.aspx", LogOn + "UserName", user, LogOn + "Password", password, LogOn + "LoginButton", "Đăng nhập");
+            string[] fields = { LogOn + "UserName", user, LogOn + "Password", password, LogOn + "LoginButton", "Đăng nhập" };
+            await browser.Post("/Pages/Login_BK.aspx", remember ? fields.Concat(new[] { LogOn + "RememberMe", "on" }).ToArray() : fields);
             return browser;
         }
 
