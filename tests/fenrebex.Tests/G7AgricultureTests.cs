@@ -205,19 +205,29 @@ namespace fenrebex.Tests
             return code;
         }
 
-        [Fact]
-        public async Task LoadingListsTheLinesAndTotalsTheContainersAddedToThePickedLineOnTheDay()
+        /// <summary>A receiving of two sample lines saved on AG_SampleReceiving, and the loading page opened from the menu; the
+        /// receiving's code, the value of its entry in the page's goods.</summary>
+        static async Task<(Site.Browser browser, string code)> LoadingOfANewReceiving()
         {
-            int code = Commodity("WS" + Unique());
+            string receiving = (await G1SamplesTests.ReceivingOfANewWorksheet(2)).receiving;
             Site.Browser browser = await FromMenu(Loading);
+            Match good = Regex.Match(browser.Html, "<option value=\"(\\d+)\">" + receiving + "</option>");
+            Assert.True(good.Success, receiving + " is not among the goods");
+            return (browser, good.Groups[1].Value);
+        }
+
+        [Fact]
+        public async Task LoadingListsTheLinesOfAReceivingAndTotalsTheContainersAddedToThePickedLineOnTheDay()
+        {
+            var (browser, code) = await LoadingOfANewReceiving();
             Assert.Contains("alert(\"Please enter the date (dd/MM/yyyy).\")", await browser.Post(Loading, Content + "btSearch", "Search"));
-            string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code.ToString() };
+            string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code };
             string html = await browser.Post(Loading, Concat(day, Content + "btSearch", "Search"));
-            Assert.Contains("Lô 1 - 500 tấn", html);
-            Assert.Contains("Lô 2 - 300 tấn", html);
+            Assert.Matches(">\\s*Rice\\s*<", html);
             Assert.Contains("alert(\"Please pick the commodity line.\")", await browser.Post(Loading, Concat(day, Content + "txtNumber", "TCLU1234567", Content + "btSave", "Save")));
             Assert.Contains("hdnCommodity_Code&#39;).value = " + code + "; document.getElementById(&#39;ctl00_ContentPlaceHolderHome_txtLineNum&#39;).value = 1;", html);
-            day = Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "1");
+            Assert.Contains("hdnCommodity_Code&#39;).value = " + code + "; document.getElementById(&#39;ctl00_ContentPlaceHolderHome_txtLineNum&#39;).value = 2;", html);
+            day = Concat(day, Content + "hdnCommodity_Code", code, Content + "txtLineNum", "1");
             Assert.Contains("alert(\"Please enter the date, the container number, and bags and weights as numbers.\")",
                 await browser.Post(Loading, Concat(day, Content + "txtNumber", "", Content + "btSave", "Save")));
             await browser.Post(Loading, Concat(day, Content + "txtNumber", "TCLU1234567", Content + "txtBags", "1,000", Content + "txtNetWeight", "25,000.5",
@@ -227,26 +237,25 @@ namespace fenrebex.Tests
             Assert.Contains("TCLU1234567", html);
             Assert.Contains("lblSumBags\">1,500<", html);
             Assert.Contains("lblSumNet\">37,500.50<", html);
-            Assert.DoesNotContain("TCLU1234567", await browser.Post(Loading, Content + "txtDate", "15/12/2026", Content + "ddlGood", code.ToString(), Content + "btSearch", "Search"));
+            Assert.DoesNotContain("TCLU1234567", await browser.Post(Loading, Content + "txtDate", "15/12/2026", Content + "ddlGood", code, Content + "btSearch", "Search"));
         }
 
         [Fact]
-        public async Task LoadingLoadsThePickedContainerAndSavesItsChanges()
+        public async Task LoadingLoadsTheContainerOfItsRowLinkAndSavesItsChanges()
         {
-            string worksheet = "WS" + Unique();
-            int code = Commodity(worksheet);
-            Site.Browser browser = await FromMenu(Loading);
-            string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code.ToString() };
+            var (browser, code) = await LoadingOfANewReceiving();
+            string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code };
             await browser.Post(Loading, Concat(day, Content + "btSearch", "Search"));
-            await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code.ToString(), Content + "txtLineNum", "2", Content + "txtNumber", "MSKU0000001",
-                Content + "txtBags", "200", Content + "txtNetWeight", "5000", Content + "txtGrossWeight", "5020", Content + "btSave", "Save"));
-            string lineNum = Site.Sql("SELECT LineNum FROM tbl_AG_Booking_Container WHERE Code = @p0", code).ToString();
-            string html = await browser.Post(Loading, Concat(day, Content + "hdnLineNum", lineNum, Content + "btSearch", "Search"));
+            string html = await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code, Content + "txtLineNum", "2", Content + "txtNumber", "MSKU0000001",
+                Content + "txtShippingSeal", "S1", Content + "txtItsSealNo", "L1", Content + "txtBags", "200", Content + "txtNetWeight", "5000", Content + "txtGrossWeight", "5020", Content + "btSave", "Save"));
+            string lineNum = Regex.Match(html, "getcode\\(&#39;(\\d+)&#39;\\);\">\\1<").Groups[1].Value;
+            html = await browser.Post(Loading, Concat(day, Content + "hdnLineNum", lineNum, Content + "btSearch", "Search"));
             Assert.Contains("value=\"MSKU0000001\"", html);
             Assert.Contains("value=\"2\"", html);
-            await browser.Post(Loading, Concat(day, Content + "txtNumber", "MSKU0000001", Content + "txtBags", "240", Content + "txtNetWeight", "6000", Content + "txtGrossWeight", "6030", Content + "btSave", "Save"));
+            await browser.Post(Loading, Concat(day, Content + "txtLineNum", "2", Content + "txtNumber", "MSKU0000001",
+                Content + "txtShippingSeal", "S1", Content + "txtItsSealNo", "L1", Content + "txtBags", "240", Content + "txtNetWeight", "6000", Content + "txtGrossWeight", "6030", Content + "btSave", "Save"));
             Assert.Equal(240m, Convert.ToDecimal(Site.Sql("SELECT Bags FROM tbl_AG_Booking_Container WHERE LineNum = @p0", int.Parse(lineNum))));
-            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_AG_Booking_Container WHERE Code = @p0", code)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_AG_Booking_Container WHERE Code = @p0", int.Parse(code))));
         }
 
         const string Tracking = "/Pages/AG_DailyTracking.aspx";
@@ -503,6 +512,16 @@ namespace fenrebex.Tests
             Assert.Equal(2, links.Count);
             foreach (Match link in links)
                 Assert.StartsWith(code, link.Groups[2].Value);
+        }
+
+        [Fact]
+        public async Task LoadingsRowLinkSaveAndCloseAreScriptsOfTheServedPage()
+        {
+            Site.Browser browser = await FromMenu(Loading);
+            G1SamplesTests.AssertScript(browser.Html, "getcode", "hdnLineNum", "btSearch");
+            G1SamplesTests.AssertScript(browser.Html, "validsave", "txtNumber", "txtDate", "txtShippingSeal", "txtItsSealNo", "txtBags", "txtNetWeight", "txtGrossWeight");
+            G1SamplesTests.AssertScript(browser.Html, "validRequired");
+            G1SamplesTests.AssertScript(browser.Html, "closewindow");
         }
     }
 }

@@ -276,7 +276,8 @@ END
 GO
 
 -- AGDailyLoading2Container: the commodities received for a worksheet and their lines (cls_tbl_AG_Commodity,
--- cls_tbl_AG_Commodity_Detail), and the containers each line is loaded into (cls_tbl_AG_Booking_Container).
+-- cls_tbl_AG_Commodity_Detail: the receivings and sample lines AG_SampleReceiving saves, its number the code),
+-- and the containers each line is loaded into (cls_tbl_AG_Booking_Container).
 CREATE TABLE dbo.tbl_AG_Commodity (
     Code int NOT NULL PRIMARY KEY,
     Name nvarchar(200) NOT NULL,
@@ -322,7 +323,7 @@ CREATE PROCEDURE dbo.AG_Loading_Goods
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT CAST(Code AS nvarchar(20)) AS Code, Name FROM tbl_AG_Commodity ORDER BY Name;
+    SELECT ReceivingNo AS Code, FullReceivingNo AS Name FROM tbl_ReceivingSample WHERE ISNUMERIC(ReceivingNo) = 1 ORDER BY Name;
 END
 GO
 -- The commodity lines of the worksheet, office and good (each left empty for all).
@@ -330,12 +331,12 @@ CREATE PROCEDURE dbo.AG_Loading_Lines @WorkSheetNo nvarchar(50), @OfficeID nvarc
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT d.Code, d.Line, d.TYear, d.SampleInfo, d.Weight
-    FROM tbl_AG_Commodity_Detail d JOIN tbl_AG_Commodity c ON c.Code = d.Code
-    WHERE (@WorkSheetNo = '' OR c.WorkSheetNo = @WorkSheetNo)
-      AND (@OfficeID = '' OR c.OfficeID = @OfficeID)
-      AND (@Good = '' OR CAST(c.Code AS nvarchar(20)) = @Good)
-    ORDER BY d.Code, d.Line;
+    SELECT CAST(c.ReceivingNo AS int) AS Code, d.Line, d.TYear, d.SampleInfo, d.Weight
+    FROM tbl_SampleDetail d JOIN tbl_ReceivingSample c ON c.Location = d.OfficeID AND c.FullReceivingNo = d.ReceivingNo
+    WHERE ISNUMERIC(c.ReceivingNo) = 1 AND (@WorkSheetNo = '' OR c.WorkSheetNo = @WorkSheetNo)
+      AND (@OfficeID = '' OR c.Location = @OfficeID)
+      AND (@Good = '' OR c.ReceivingNo = @Good)
+    ORDER BY c.TYear, CAST(c.ReceivingNo AS int), d.Line;
 END
 GO
 -- The containers of a commodity line loaded on the day (yyyy-MM-dd).

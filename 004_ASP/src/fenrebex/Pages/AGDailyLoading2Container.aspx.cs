@@ -8,7 +8,7 @@ using fenrebex.SysBLL;
 namespace fenrebex.Pages
 {
     /// <summary>
-    /// Quantity loaded into containers: the commodity lines of a worksheet (tbl_AG_Commodity_Detail),
+    /// Quantity loaded into containers: the commodity lines of a worksheet (the sample lines of AG_SampleReceiving),
     /// each with the containers loaded on the day (tbl_AG_Booking_Container) and their totals; a
     /// container is added to the picked line (hdnCommodity_Code and its line txtLineNum), or a picked
     /// container (hdnLineNum) is changed. The generated class builds the page.
@@ -39,6 +39,20 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // The scripts of the class's script frame (as Pages/AG_Booking_Quality.aspx writes them): a container's link
+            // (getcode), Save's required fields (validsave) and Close (closewindow).
+            RegisterPageScript("getcode", "function getcode(id) {\r\n    document.getElementById(\"" + hdnLineNum.ClientID + "\").value = id;\r\n    document.getElementById(\""
+                + btSearch.ClientID + "\").click();\r\n}\r\n");
+            RegisterPageScript("validRequired", "function validRequired(ctr, name) {\r\n    if (ctr.value.trim() == \"\") {\r\n        alert(\"Please enter \" + name + \".\");\r\n"
+                + "        ctr.focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n");
+            string save = "function validsave() {\r\n    var ctr;\r\n";
+            TextBox[] boxes = { txtNumber, txtDate, txtShippingSeal, txtItsSealNo, txtBags, txtNetWeight, txtGrossWeight };
+            string[] names = { "Container Number", "Date", "Shipping Seal", "Lanlenia Seal No.", "Bags", "Net Weight", "Gross Weight" };
+            for (int i = 0; i < boxes.Length; i++)
+                save += "    ctr = document.getElementById(\"" + boxes[i].ClientID + "\");\r\n    if (!validRequired(ctr, \"" + names[i] + "\"))\r\n        return false;\r\n";
+            RegisterPageScript("validsave", save + "    return true;\r\n}\r\n");
+            // Close posts back itself (no server handler): a search clicked here as well would be aborted by it.
+            RegisterPageScript("closewindow", "function closewindow() {\r\n    window.close();\r\n}\r\n");
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
