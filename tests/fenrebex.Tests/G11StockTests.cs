@@ -815,5 +815,33 @@ namespace fenrebex.Tests
             html = await browser.Post(GoodsIssue, Content + "btSrchLogisOut", "Outstanding requests");
             Assert.DoesNotContain("<td>" + first + "</td>", Regex.Match(html, "id=\"[^\"]*_gvWaitLog\".*?</table>", RegexOptions.Singleline).Value);
         }
+
+        [Fact]
+        public async Task TheWarehouseListsLastPageShowsTheLastWarehouse()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            var made = new System.Collections.Generic.List<string>();
+            do
+            {
+                made.Add("Kho P " + Unique());
+                await SaveWarehouse(browser, made.Last(), "1");
+            } while (Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_Warehouse")) < 16);
+            int count = Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_Warehouse"));
+            await browser.Get(Warehouse);
+            string html = await browser.Post(Warehouse, "__EVENTTARGET", Content + "gvFA_Warehouse", "__EVENTARGUMENT", "Page$" + ((count - 1) / 15 + 1));
+            Assert.Contains("value=\"" + CodeOf(made.Last()) + "\"", html);
+            // The list's first page, which other tests read, is left as it was.
+            foreach (string name in made)
+                await browser.Post(Warehouse, Content + "hdnCode", CodeOf(name), Content + "btDelete", "Xóa");
+        }
+
+        [Fact]
+        public async Task DashboardServesTheDataTablesPluginAndSetsItsTablesUpOnce()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(Dashboard);
+            Assert.Single(Regex.Matches(html, "\\.dataTable\\("));
+            Assert.Contains("fn.dataTable=", await browser.Get(Regex.Match(html, "<script src=\"(/Scripts/vendor_admin/datatables/[^\"]+)\"").Groups[1].Value));
+        }
     }
 }

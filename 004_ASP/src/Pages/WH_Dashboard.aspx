@@ -3,6 +3,8 @@
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 
 <asp:Content ID="Content2" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <script src="/Scripts/vendor_admin/datatables/dataTables.min.js"></script>
+    <link rel="stylesheet" href="/Scripts/vendor_admin/datatables/dataTables.dataTables.min.css" />
     <script type="text/javascript">
         let VAT_RATE = 0.1;
         let PAGE_SIZE = 20;

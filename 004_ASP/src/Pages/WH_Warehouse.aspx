@@ -174,7 +174,7 @@
                         <div id="tb_data_po1" class="card-body table-responsive pb-1 pt-0 pr-0 pl-0 mt-1 mb-1">
                             <asp:GridView ID="gvFA_Warehouse" runat="server" AutoGenerateColumns="false" Width="100%" ShowHeader="true"
                                 EmptyDataText="No Data Found!!!!" EnableModelValidation="true" CssClass="table table-bordered table-hover table-sm w-100 gridview"
-                                HeaderStyle-CssClass="iGridViewHeader" EnableViewState="true" AllowCustomPaging="true" AllowPaging="true" PageSize="15"
+                                HeaderStyle-CssClass="iGridViewHeader" EnableViewState="true" AllowCustomPaging="False" AllowPaging="true" PageSize="15"
                                 OnPageIndexChanging="OnPaging">
                                 <Columns>
                                     <asp:TemplateField HeaderText="#" ItemStyle-Width="2%" ItemStyle-HorizontalAlign="Center" HeaderStyle-CssClass="text-center m-0 p-0" ItemStyle-CssClass="text-center m-0 p-0">

@@ -64,11 +64,12 @@ namespace fenrebex.Pages
                 Response.Redirect("~/Default.aspx");
             }
             
-            // This startup script is registered on every request, postbacks included. The
-            // UpdatePanel replaces the table markup on partial postbacks, so DataTables must be
-            // reapplied to the new elements. It sorts column 2 descending, while the
-            // document-ready setup sorts it ascending.
-            ScriptManager.RegisterStartupScript(Page, GetType(), "Popup", "$('.table_format').dataTable({\"aLengthMenu\": [[10, 20, 50, 75, -1], [10, 20, 50, 75, \"All\"]],\"iDisplayLength\": 10, \"order\": [[ 2, \"desc\" ]]});", true);
+            // The markup's document-ready setup applies DataTables on the first load (a second
+            // setup of the same table is refused). The UpdatePanel replaces the table markup on
+            // partial postbacks, so this startup script reapplies it to the new elements. It sorts
+            // column 2 descending, while the document-ready setup sorts it ascending.
+            if (IsPostBack)
+                ScriptManager.RegisterStartupScript(Page, GetType(), "Popup", "$('.table_format').dataTable({\"aLengthMenu\": [[10, 20, 50, 75, -1], [10, 20, 50, 75, \"All\"]],\"iDisplayLength\": 10, \"order\": [[ 2, \"desc\" ]]});", true);
 
             if (IsPostBack)
             {
@@ -140,6 +141,10 @@ namespace fenrebex.Pages
 
         protected void gv_PreRender(object sender, EventArgs e)
         {
+            // DataTables reads the columns from the table's thead.
+            GridView gv = (GridView)sender;
+            if (gv.HeaderRow != null)
+                gv.HeaderRow.TableSection = TableRowSection.TableHeader;
         }
 
 

@@ -98,6 +98,7 @@ namespace fenrebex.Pages
             // The handler is shared by both grids, so it acts on whichever grid raised the event.
             GridView gr = (GridView)sender;
             gr.PageIndex = e.NewPageIndex;
+            ProcessMethod();
         }
         protected void btSave_Click(object sender, EventArgs e)
         {
