@@ -43,5 +43,19 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             Assert.Contains("<a href=\"/Pages/UserInformation.aspx\">Thông tin Người sử dụng</a>", html);
             Assert.Contains("<a href=\"/Pages/RoleAccess.aspx\">Gán quyền cho người dùng</a>", html);
         }
+
+        [Fact]
+        public async Task ClearAndRefreshOpenThePageAnewOnThePagesWhoseControlsCallRefresh()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "RoleAccess", "MenuOnOfficeSetting", "WH_ItemMaster", "WH_Sale_PriceList", "SampleStatus", "SampleCategory", "TrackSample",
+                "SampleMonitoring", "AG_SampleReceiving", "SampleRequest_Env", "TestClassification", "GroupTest", "Services", "MethodDetail", "Holidays", "WorkSheet",
+                "ReportMonitor_BaseDetail", "SupervisorMonitor_BaseDetail", "ReportNotes", "VerifyReport", "ReportBack", "ManualInvoice", "EmailConfig", "HR_Payslip", "HR_TimeKeeping" })
+            {
+                string html = await browser.Get("/Pages/" + page + ".aspx");
+                Assert.Contains("onclick=\"refresh();\"", html);
+                G1SamplesTests.AssertRefresh(html);
+            }
+        }
     }
 }

@@ -23,6 +23,12 @@ namespace fenrebex.Tests
             return value.Success ? System.Net.WebUtility.HtmlDecode(value.Groups[1].Value) : null;
         }
 
+        /// <summary>The served page defines refresh(), which its Clear or Refresh calls, as opening the page anew at its path.</summary>
+        internal static void AssertRefresh(string html)
+        {
+            Assert.Contains("function refresh() {\r\n    window.location.href = window.location.pathname;\r\n}", html);
+        }
+
         /// <summary>A script block of the served page defines the function (not text left on the page) with the controls its callers need.</summary>
         internal static void AssertScript(string html, string function, params string[] ids)
         {

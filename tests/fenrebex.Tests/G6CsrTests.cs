@@ -876,5 +876,20 @@ namespace fenrebex.Tests
             Assert.Contains(remark + " B", ListRow(html, second));
             Assert.Null(MySql("SELECT ID FROM ULogBooksCorrected WHERE ID = ?", second));
         }
+
+        [Fact]
+        public async Task CsrClearOpensTheFormAnew()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "CSR_AuditType", "CSR_Logbook_Auditor", "CSR_Schedule_Sheet", "CSR_Schedule_Sheet_Auditors", "CSR_Schedule_Sheet_Reviewers" })
+            {
+                string html = await browser.Get("/Pages/" + page + ".aspx");
+                Assert.Contains("value=\"Clear\" onclick=\"refresh();\"", html);
+                G1SamplesTests.AssertRefresh(html);
+                if (page == "CSR_AuditType" || page == "CSR_Schedule_Sheet_Auditors") // Clear's markup stands after updMain's div
+                    Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btClear'], [", html);
+            }
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/CSR_AuditType.aspx"), "crud_validate", "txtName"); // Save: return crud_validate();
+        }
     }
 }

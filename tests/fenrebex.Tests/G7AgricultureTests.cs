@@ -504,5 +504,19 @@ namespace fenrebex.Tests
             foreach (Match link in links)
                 Assert.StartsWith(code, link.Groups[2].Value);
         }
+
+        [Fact]
+        public async Task LighterClearOpensTheFormAnewSoTheNextSaveAddsASecondLighter()
+        {
+            const string page = "/Pages/AG_Lighter.aspx";
+            string name = "L" + Unique();
+            Site.Browser browser = await FromMenu(page);
+            Assert.Contains("value=\"Clear\" onclick=\"refresh();\"", browser.Html);
+            G1SamplesTests.AssertRefresh(browser.Html);
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name, Content + "btSave", "Save"));
+            await browser.Get(page); // refresh()
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name + "B", Content + "btSave", "Save"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(DISTINCT Code) FROM tbl_AG_Lighter WHERE Name IN (@p0, @p1)", name, name + "B")));
+        }
     }
 }

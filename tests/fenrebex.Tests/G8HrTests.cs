@@ -506,5 +506,22 @@ namespace fenrebex.Tests
             Assert.Contains("{\"command\": \"Delete\", \"contractNo\": \"" + code + "\", \"return_status\": \"0\"}",
                 System.IO.File.ReadAllText(System.IO.Path.Combine(Site.Root, ".run", "gateway.log")));
         }
+
+        [Theory]
+        [InlineData("/Pages/HR_National.aspx", "tbl_hr_national")]
+        [InlineData("/Pages/HR_Contract_Type.aspx", "tbl_hr_contract_type")]
+        public async Task NationalAndContractTypeClearOpensTheFormAnewSoTheNextSaveAddsASecondRow(string page, string table)
+        {
+            string name = "CL" + Unique();
+            Site.Browser browser = await FromMenu(page);
+            G1SamplesTests.AssertRefresh(browser.Html);
+            G1SamplesTests.AssertScript(browser.Html, "crud_validate", "txtName"); // Save: return crud_validate();
+            if (page == "/Pages/HR_National.aspx") // Clear's markup stands after updMain's div: posted as from inside it
+                Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btClear'], [", browser.Html);
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name, Content + "btSave", "Save"));
+            await browser.Get(page); // refresh()
+            Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name + "B", Content + "btSave", "Save"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(DISTINCT Code) FROM " + table + " WHERE Name IN (@p0, @p1)", name, name + "B")));
+        }
     }
 }

@@ -228,6 +228,20 @@ namespace fenrebex.Base
             RegisterPageScript("ClosePopup", "function ClosePopup() {\r\n    " + HidePopup(popup) + "\r\n}\r\n");
         }
 
+        /// <summary>
+        /// refresh(), which Clear and the toolbar's Refresh call: opens the page anew at its path, as the first markups
+        /// (fenrebex/Pages/AG_Booking_Services.aspx) reload the frame that shows it, so the next Save starts a new record.
+        /// Static for the pages not on BasePage (AG_Lighter, WH_ItemMaster). A Clear button the generated class builds in
+        /// its UpdatePanel, but whose markup stands after the panel's closing tag (the blank static markup leaves the
+        /// panel's div closed early), is posted as from inside it, so its full postback does not undo the new page.
+        /// </summary>
+        public static void RegisterRefresh(Page page, Control clear = null)
+        {
+            ScriptManager.RegisterClientScriptBlock(page, typeof(BasePage), "refresh", "function refresh() {\r\n    window.location.href = window.location.pathname;\r\n}\r\n", true);
+            if (clear != null)
+                ScriptManager.GetCurrent(page).RegisterAsyncPostBackControl(clear);
+        }
+
         /// <summary>The script that hides the popup (a ModalPopupExtender).</summary>
         protected static string HidePopup(Control popup)
         {
@@ -255,6 +269,18 @@ namespace fenrebex.Base
         {
             RegisterPageScript("form_validation", "function form_validation() {\r\n    var empty = $(\".required-field\").filter(function () { return $.trim($(this).val()) == \"\"; });\r\n"
                 + "    if (empty.length) {\r\n        alert(\"Vui lòng nhập đủ các ô bắt buộc.\");\r\n        empty.first().focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n");
+        }
+
+        /// <summary>
+        /// crud_validate(), which Save calls (return crud_validate();), as the script frame of the generated classes
+        /// (HR_National, HR_Contract_Type, CSR_AuditType) writes it, with validRequired(ctr, name), which it calls: the
+        /// name box is filled, or an alert, the box focused, and no postback.
+        /// </summary>
+        protected void RegisterCrudValidate(Control name)
+        {
+            RegisterPageScript("crud_validate", "function validRequired(ctr, name) {\r\n    if ($.trim(ctr.value) == \"\") {\r\n        alert(\"Please enter \" + name + \".\");\r\n"
+                + "        ctr.focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\nfunction crud_validate() {\r\n    var ctr = document.getElementById(\""
+                + name.ClientID + "\");\r\n    if (!validRequired(ctr, \"Audit Type Name\")) return false;\r\n}\r\n");
         }
         #endregion
     }

@@ -66,6 +66,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterSampleOrCustomerPick(hdnReceivingNo, btSearch, hdnCustID, btGetCustName, popup);
         }
 

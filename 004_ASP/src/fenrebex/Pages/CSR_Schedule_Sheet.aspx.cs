@@ -47,6 +47,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             RegisterPageScript("booking_cancel", "function booking_cancel(value) {\r\n    document.getElementById(\"" + hdnCode.ClientID

@@ -43,6 +43,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this, btClear);
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             if (!IsPostBack)

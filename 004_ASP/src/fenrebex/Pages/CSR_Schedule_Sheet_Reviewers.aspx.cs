@@ -46,6 +46,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             if (!IsPostBack)

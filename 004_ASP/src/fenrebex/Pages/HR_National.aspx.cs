@@ -37,7 +37,9 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this, btClear);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
+            RegisterCrudValidate(txtName);
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

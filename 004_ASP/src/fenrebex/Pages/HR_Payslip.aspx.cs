@@ -19,6 +19,11 @@ namespace fenrebex.Pages
         protected Button btSave;
         protected Button btClear;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterRefresh(this);
+        }
+
         protected void btSearch_Click(object sender, EventArgs e)
         {
         }

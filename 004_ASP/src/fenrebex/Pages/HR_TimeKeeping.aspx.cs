@@ -26,6 +26,11 @@ namespace fenrebex.Pages
         protected Panel pnPopup;
         protected AjaxControlToolkit.ModalPopupExtender Popup;
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterRefresh(this);
+        }
+
         protected void btSearch_Click(object sender, EventArgs e)
         {
         }

@@ -41,6 +41,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnDate, popup, btSearch);
             RegisterToolbarButton("hbtSearch", btSearch);
             RegisterToolbarButton("hbtSave", btSave);

@@ -76,6 +76,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterClosePopup(popup);
             if (!IsPostBack)
             {

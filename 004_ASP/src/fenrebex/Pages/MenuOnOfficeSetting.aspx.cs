@@ -13,6 +13,7 @@ namespace fenrebex.Pages {
     public partial class MenuOnOfficeSetting : fenrebex.Base.BasePage {
 
         protected void Page_Load(object sender, EventArgs e) {
+            RegisterRefresh(this);
             // hiển thị page
 
             this.RenderHeader("/menuonofficesetting");

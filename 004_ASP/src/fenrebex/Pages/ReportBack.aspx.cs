@@ -45,6 +45,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getcode", hdnWorkSheetNo, popup, btSearch);
             if (!IsPostBack)
             {

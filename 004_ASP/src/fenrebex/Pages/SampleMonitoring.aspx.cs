@@ -43,6 +43,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnCustID, popup, btGetClient);
             RegisterToolbarButton("hbtSearch", btGetData);
             RegisterPageScript("OpenHyperLink", "function OpenHyperLink(id, page) {\r\n    window.open(\"" + ResolveUrl("~/") + "\" + page + '.aspx?id=' + encodeURIComponent(id), '_blank');\r\n}\r\n");

@@ -63,6 +63,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterSampleOrCustomerPick(hdnCode, btSearch, hdnCustID, btGetCustName, popup);
             RegisterToolbarButton("hbtSearch", btSearch);
             RegisterToolbarButton("hbtSave", btSave);

@@ -38,6 +38,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnID, popup, btSearch);
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

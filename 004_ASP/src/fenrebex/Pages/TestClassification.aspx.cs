@@ -39,6 +39,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnID, popup, btSearch);
             RegisterToolbarButton("hbtSearch", btSearch);
             RegisterToolbarButton("hbtSave", btSave, "form_validation()");

@@ -28,6 +28,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getcode", hdnWSNo, popup, btSearch);
         }
 

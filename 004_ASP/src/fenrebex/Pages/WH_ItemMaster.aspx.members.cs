@@ -78,6 +78,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             // the toolbar's buttons pass on to the hidden server buttons, as on the other warehouse pages; btSave calls save_validate
             ScriptManager.RegisterClientScriptBlock(this, GetType(), "toolbar", "function save_validate() {\r\n"
                 + "    if (document.getElementById(\"" + txtCode.ClientID + "\").value.trim() == '' || document.getElementById(\"" + txtCatName.ClientID + "\").value.trim() == '') {\r\n"

@@ -46,6 +46,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
             if (!IsPostBack)
             {

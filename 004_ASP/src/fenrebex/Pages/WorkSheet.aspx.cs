@@ -59,6 +59,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterPopupPick("getcode", hdnWorkSheetNo, popup, btSearch);
             RegisterPageScript("getOption", "function getOption(id, type) {\r\n    if (id.checked) {\r\n        document.getElementById(\"" + hdnOption.ClientID
                 + "\").value = type;\r\n        document.getElementById(\"" + btGetData.ClientID + "\").click();\r\n    }\r\n}\r\n");
