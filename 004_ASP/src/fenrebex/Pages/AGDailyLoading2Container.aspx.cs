@@ -43,8 +43,7 @@ namespace fenrebex.Pages
             // (getcode), Save's required fields (validsave) and Close (closewindow).
             RegisterPageScript("getcode", "function getcode(id) {\r\n    document.getElementById(\"" + hdnLineNum.ClientID + "\").value = id;\r\n    document.getElementById(\""
                 + btSearch.ClientID + "\").click();\r\n}\r\n");
-            RegisterPageScript("validRequired", "function validRequired(ctr, name) {\r\n    if (ctr.value.trim() == \"\") {\r\n        alert(\"Please enter \" + name + \".\");\r\n"
-                + "        ctr.focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n");
+            RegisterValidRequired();
             string save = "function validsave() {\r\n    var ctr;\r\n";
             TextBox[] boxes = { txtNumber, txtDate, txtShippingSeal, txtItsSealNo, txtBags, txtNetWeight, txtGrossWeight };
             string[] names = { "Container Number", "Date", "Shipping Seal", "Lanlenia Seal No.", "Bags", "Net Weight", "Gross Weight" };
