@@ -196,30 +196,21 @@ namespace fenrebex.Tests
 
         const string Loading = "/Pages/AG_DailyLoading2Container.aspx";
 
-        /// <summary>A commodity of a new worksheet with two lines; its code.</summary>
-        static int Commodity(string worksheet)
-        {
-            int code = new Random().Next(100000, 999999999);
-            Site.Sql("INSERT INTO tbl_AG_Commodity (Code, Name, OfficeID, WorkSheetNo, TYear) VALUES (@p0, N'Gạo trắng 5%', '1', @p1, '2026')", code, worksheet);
-            Site.Sql("INSERT INTO tbl_AG_Commodity_Detail (Code, Line, TYear, SampleInfo, Weight) VALUES (@p0, 1, '2026', N'Lô 1 - 500 tấn', 500), (@p0, 2, '2026', N'Lô 2 - 300 tấn', 300)", code);
-            return code;
-        }
-
         /// <summary>A receiving of two sample lines saved on AG_SampleReceiving, and the loading page opened from the menu; the
-        /// receiving's code, the value of its entry in the page's goods.</summary>
-        static async Task<(Site.Browser browser, string code)> LoadingOfANewReceiving()
+        /// receiving's code, the value of its entry in the page's goods, and its worksheet.</summary>
+        static async Task<(Site.Browser browser, string code, string ws)> LoadingOfANewReceiving()
         {
-            string receiving = (await G1SamplesTests.ReceivingOfANewWorksheet(2)).receiving;
+            var (_, ws, receiving, _, _) = await G1SamplesTests.ReceivingOfANewWorksheet(2);
             Site.Browser browser = await FromMenu(Loading);
             Match good = Regex.Match(browser.Html, "<option value=\"(\\d+)\">" + receiving + "</option>");
             Assert.True(good.Success, receiving + " is not among the goods");
-            return (browser, good.Groups[1].Value);
+            return (browser, good.Groups[1].Value, ws);
         }
 
         [Fact]
         public async Task LoadingListsTheLinesOfAReceivingAndTotalsTheContainersAddedToThePickedLineOnTheDay()
         {
-            var (browser, code) = await LoadingOfANewReceiving();
+            var (browser, code, _) = await LoadingOfANewReceiving();
             Assert.Contains("alert(\"Please enter the date (dd/MM/yyyy).\")", await browser.Post(Loading, Content + "btSearch", "Search"));
             string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code };
             string html = await browser.Post(Loading, Concat(day, Content + "btSearch", "Search"));
@@ -243,7 +234,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task LoadingLoadsTheContainerOfItsRowLinkAndSavesItsChanges()
         {
-            var (browser, code) = await LoadingOfANewReceiving();
+            var (browser, code, _) = await LoadingOfANewReceiving();
             string[] day = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code };
             await browser.Post(Loading, Concat(day, Content + "btSearch", "Search"));
             string html = await browser.Post(Loading, Concat(day, Content + "hdnCommodity_Code", code, Content + "txtLineNum", "2", Content + "txtNumber", "MSKU0000001",
@@ -263,17 +254,18 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TrackingListsTheWorksheetsAndLoadsThePickedOneWithItsContainersAndTotals()
         {
-            string worksheet = "WT" + Unique();
-            int code = Commodity(worksheet);
-            Commodity(worksheet + "X");
-            Site.Sql("INSERT INTO tbl_AG_Booking_Container (LineNum, Code, Line, WorksheetNo, Date, Number, Bags, NetWeight, GrossWeight) SELECT ISNULL(MAX(LineNum), 0) + 1, @p0, 1, @p1, '2026-12-14', 'MSKU1000001', 1000, 25000, 25100 FROM tbl_AG_Booking_Container", code, worksheet);
-            Site.Sql("INSERT INTO tbl_AG_Booking_Container (LineNum, Code, Line, WorksheetNo, Date, Number, Bags, NetWeight, GrossWeight) SELECT ISNULL(MAX(LineNum), 0) + 1, @p0, 2, @p1, '2026-12-15', 'MSKU1000002', 500, 12500.5, 12550 FROM tbl_AG_Booking_Container", code, worksheet);
+            var (loading, code, worksheet) = await LoadingOfANewReceiving();
+            string[] line = { Content + "txtDate", "14/12/2026", Content + "ddlGood", code, Content + "hdnCommodity_Code", code, Content + "txtShippingSeal", "S1", Content + "txtItsSealNo", "L1" };
+            await loading.Post(Loading, Concat(line, Content + "txtLineNum", "1", Content + "txtNumber", "MSKU1000001", Content + "txtBags", "1000", Content + "txtNetWeight", "25000",
+                Content + "txtGrossWeight", "25100", Content + "btSave", "Save"));
+            await loading.Post(Loading, Concat(line, Content + "txtLineNum", "2", Content + "txtNumber", "MSKU1000002", Content + "txtBags", "500", Content + "txtNetWeight", "12500.5",
+                Content + "txtGrossWeight", "12550", Content + "btSave", "Save"));
             Site.Browser browser = await FromMenu(Tracking);
             string list = await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "btSearch", "Search");
             Assert.Contains("getCode(&#39;" + worksheet + "&#39;)", list);
-            Assert.Contains("getCode(&#39;" + worksheet + "X&#39;)", list);
             string html = await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
             Assert.Contains("lblWorkSheetNo\">" + worksheet + "<", html);
+            Assert.Contains("lblNumberOfSample\">2<", html);
             Assert.Contains("MSKU1000001", html);
             Assert.Contains("MSKU1000002", html);
             Assert.Contains("lblSumBags\">1,500<", html);
@@ -283,8 +275,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TrackingSubmitsTheDailyReportOnlyOnceItIsGenerated()
         {
-            string worksheet = "WT" + Unique();
-            Commodity(worksheet);
+            string worksheet = (await G1SamplesTests.ReceivingOfANewWorksheet(2)).ws;
             Site.Browser browser = await FromMenu(Tracking);
             await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
             Assert.Contains("generate it first.", await browser.Post(Tracking, Content + "btSubmit", "Submit"));
@@ -300,8 +291,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TrackingPreviewGivesTheReportLinkOfTheWorksheet()
         {
-            string worksheet = "WT" + Unique();
-            Commodity(worksheet);
+            string worksheet = (await G1SamplesTests.ReceivingOfANewWorksheet(2)).ws;
             Site.Browser browser = await FromMenu(Tracking);
             await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
             string html = await browser.Post(Tracking, "__EVENTTARGET", Content + "lkPreview");

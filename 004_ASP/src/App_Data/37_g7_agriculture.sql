@@ -276,30 +276,8 @@ END
 GO
 
 -- AGDailyLoading2Container: the commodities received for a worksheet and their lines (cls_tbl_AG_Commodity,
--- cls_tbl_AG_Commodity_Detail: the receivings and sample lines AG_SampleReceiving saves, its number the code),
--- and the containers each line is loaded into (cls_tbl_AG_Booking_Container).
-CREATE TABLE dbo.tbl_AG_Commodity (
-    Code int NOT NULL PRIMARY KEY,
-    Name nvarchar(200) NOT NULL,
-    OfficeID nvarchar(50) NULL,
-    ReceivingNo nvarchar(50) NULL,
-    TYear nvarchar(4) NULL,
-    WorkSheetNo nvarchar(50) NULL,
-    CustID nvarchar(50) NULL,
-    CreatedBy nvarchar(50) NULL,
-    CreatedTime datetime NULL DEFAULT GETDATE()
-)
-GO
-CREATE TABLE dbo.tbl_AG_Commodity_Detail (
-    Code int NOT NULL,
-    Line int NOT NULL,
-    OfficeID nvarchar(50) NULL,
-    TYear nvarchar(4) NULL,
-    SampleInfo nvarchar(500) NULL,
-    Weight decimal(18, 3) NULL,
-    PRIMARY KEY (Code, Line)
-)
-GO
+-- cls_tbl_AG_Commodity_Detail: the receivings and sample lines AG_SampleReceiving saves in tbl_ReceivingSample and
+-- tbl_SampleDetail, its number the code), and the containers each line is loaded into (cls_tbl_AG_Booking_Container).
 CREATE TABLE dbo.tbl_AG_Booking_Container (
     LineNum int NOT NULL PRIMARY KEY,
     Code int NOT NULL,
@@ -397,8 +375,8 @@ CREATE PROCEDURE dbo.AG_DailyTracking_WorkSheets @WorkSheetNo nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT c.WorkSheetNo, MAX(c.ReceivingNo) AS ReceivingNo, MAX(c.TYear) AS TYear, MAX(c.CustID) AS CustID, COUNT(d.Line) AS Samples
-    FROM tbl_AG_Commodity c LEFT JOIN tbl_AG_Commodity_Detail d ON d.Code = c.Code
+    SELECT c.WorkSheetNo, MAX(c.FullReceivingNo) AS ReceivingNo, MAX(c.TYear) AS TYear, MAX(c.CustID) AS CustID, COUNT(d.Line) AS Samples
+    FROM tbl_ReceivingSample c LEFT JOIN tbl_SampleDetail d ON c.Location = d.OfficeID AND c.FullReceivingNo = d.ReceivingNo
     WHERE c.WorkSheetNo LIKE '%' + @WorkSheetNo + '%'
     GROUP BY c.WorkSheetNo
     ORDER BY c.WorkSheetNo;
@@ -409,18 +387,18 @@ CREATE PROCEDURE dbo.AG_DailyTracking_Get @WorkSheetNo nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
-    SELECT c.WorkSheetNo, MAX(c.ReceivingNo) AS ReceivingNo, MAX(c.TYear) AS TYear, MAX(c.CustID) AS CustID, MAX(c.CreatedBy) AS CreatedBy,
+    SELECT c.WorkSheetNo, MAX(c.FullReceivingNo) AS ReceivingNo, MAX(c.TYear) AS TYear, MAX(c.CustID) AS CustID, MAX(c.CreatedBy) AS CreatedBy,
            MAX(c.CreatedTime) AS CreatedOn, COUNT(d.Line) AS Samples, MAX(r.IHNO) AS IHNO, MAX(r.Submitted) AS Submitted,
            MAX(r.SubmittedBy) AS SubmittedBy, MAX(r.SubmittedOn) AS SubmittedOn
-    FROM tbl_AG_Commodity c LEFT JOIN tbl_AG_Commodity_Detail d ON d.Code = c.Code
+    FROM tbl_ReceivingSample c LEFT JOIN tbl_SampleDetail d ON c.Location = d.OfficeID AND c.FullReceivingNo = d.ReceivingNo
         LEFT JOIN TEST.IHDailyReport r ON r.WorkSheetNo = c.WorkSheetNo
     WHERE c.WorkSheetNo = @WorkSheetNo
     GROUP BY c.WorkSheetNo;
-    SELECT d.Code AS Commodity_Code, d.Line AS Commodity_Line, d.TYear, c.Name, d.SampleInfo, d.Weight, r.IHNO
-    FROM tbl_AG_Commodity_Detail d JOIN tbl_AG_Commodity c ON c.Code = d.Code
+    SELECT c.ReceivingNo AS Commodity_Code, d.Line AS Commodity_Line, d.TYear, c.FullReceivingNo AS Name, d.SampleInfo, d.Weight, r.IHNO
+    FROM tbl_SampleDetail d JOIN tbl_ReceivingSample c ON c.Location = d.OfficeID AND c.FullReceivingNo = d.ReceivingNo
         LEFT JOIN TEST.IHDailyReport r ON r.WorkSheetNo = c.WorkSheetNo
-    WHERE c.WorkSheetNo = @WorkSheetNo
-    ORDER BY d.Code, d.Line;
+    WHERE ISNUMERIC(c.ReceivingNo) = 1 AND c.WorkSheetNo = @WorkSheetNo
+    ORDER BY c.TYear, CAST(c.ReceivingNo AS int), d.Line;
 END
 GO
 -- Type '' makes the worksheet's daily report under the next number; type IH submits the one made.
@@ -430,7 +408,7 @@ CREATE PROCEDURE TEST.uSP_IHDailyReportGen @Type nvarchar(10), @PlantCode nvarch
 AS
 BEGIN
     SET NOCOUNT ON;
-    IF NOT EXISTS (SELECT 1 FROM tbl_AG_Commodity WHERE WorkSheetNo = @WorkSheetNo)
+    IF NOT EXISTS (SELECT 1 FROM tbl_ReceivingSample WHERE WorkSheetNo = @WorkSheetNo)
         SELECT N'Worksheet ' + @WorkSheetNo + N' not found.' AS Message;
     ELSE IF @Type = 'IH' AND NOT EXISTS (SELECT 1 FROM TEST.IHDailyReport WHERE WorkSheetNo = @WorkSheetNo)
         SELECT N'Worksheet ' + @WorkSheetNo + N' has no daily report yet: generate it first.' AS Message;
@@ -464,7 +442,7 @@ END
 GO
 
 -- AG_Booking_Quality: the quantities of each lighter loading of a booking (withdrawn from the warehouse,
--- packed as ordered, loaded in the lighter), on the lighters of tbl_AG_Lighter and the goods of tbl_AG_Commodity.
+-- packed as ordered, loaded in the lighter), on the lighters of tbl_AG_Lighter and the goods of AG_Loading_Goods.
 CREATE TABLE dbo.tbl_AG_Booking_Quality (
     Lighter_Code nvarchar(50) NOT NULL PRIMARY KEY,
     Booking_Code nvarchar(50) NOT NULL,
