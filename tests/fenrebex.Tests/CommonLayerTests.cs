@@ -57,5 +57,23 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 G1SamplesTests.AssertRefresh(html);
             }
         }
+
+        [Fact]
+        public async Task SaveChecksTheSaveButtonsCallAreDefinedWithValidRequiredThatNeedsNoJQuery()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get("/Pages/AG_SampleReceiving.aspx"); // iContent_v2.Master: no jQuery
+            Assert.Contains("onclick=\"javascript:return Validate_Save();\"", html);
+            G1SamplesTests.AssertScript(html, "Validate_Save", "hdnCustID", "txtNumberOfSample", "txtAttn", "txtTime", "txtDisposalTime");
+            Assert.Contains("if (ctr.value.trim() == \"\")", html);
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/SampleRequest_Env.aspx"), "Validate_Save", "hdnCustID", "txtNumberSample", "txtCust_Attn", "txtTrDate");
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/Buyer.aspx"), "validate_crud", "txtCustName", "txtAddress"); // Lưu: return validate_crud();
+            foreach (string page in new[] { "Buyer", "CSR_Clients", "PaymentTerms" }) // their markups' checks call validRequired
+            {
+                html = await browser.Get("/Pages/" + page + ".aspx");
+                G1SamplesTests.AssertScript(html, "validRequired");
+                G1SamplesTests.AssertRefresh(html);
+            }
+        }
     }
 }

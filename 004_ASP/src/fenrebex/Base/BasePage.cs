@@ -278,16 +278,36 @@ namespace fenrebex.Base
         /// </summary>
         protected void RegisterCrudValidate(Control name)
         {
-            RegisterValidRequired();
-            RegisterPageScript("crud_validate", "function crud_validate() {\r\n    var ctr = document.getElementById(\""
-                + name.ClientID + "\");\r\n    if (!validRequired(ctr, \"Audit Type Name\")) return false;\r\n}\r\n");
+            RegisterRequiredCheck(this, "crud_validate", name, "Audit Type Name");
         }
 
-        /// <summary>validRequired(ctr, name), which the script frames' checks call: false, with an alert and the box focused, when it is empty.</summary>
+        /// <summary>validRequired(ctr, name), which the script frames' checks call: false, with an alert and the box focused, when it is empty (no jQuery: iContent_v2.Master has none).</summary>
         protected void RegisterValidRequired()
         {
-            RegisterPageScript("validRequired", "function validRequired(ctr, name) {\r\n    if ($.trim(ctr.value) == \"\") {\r\n        alert(\"Please enter \" + name + \".\");\r\n"
-                + "        ctr.focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n");
+            RegisterValidRequired(this);
+        }
+
+        /// <summary>validRequired for the pages not on BasePage (Buyer).</summary>
+        public static void RegisterValidRequired(Page page)
+        {
+            ScriptManager.RegisterClientScriptBlock(page, typeof(BasePage), "validRequired", "function validRequired(ctr, name) {\r\n    if (ctr.value.trim() == \"\") {\r\n        alert(\"Please enter \" + name + \".\");\r\n"
+                + "        ctr.focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n", true);
+        }
+
+        /// <summary>
+        /// A check Save calls (return validate_crud(); return Validate_Save();), as the script frames of the generated
+        /// classes write them (Holidays' and ReportNotes' validate_crud, AG_SampleReceiving's and SampleRequest_Env's
+        /// Validate_Save): each field in turn, by validRequired(ctr, name); at the first empty one, no postback.
+        /// Static for the pages not on BasePage (Buyer).
+        /// </summary>
+        public static void RegisterRequiredCheck(Page page, string function, params object[] fieldsAndNames)
+        {
+            RegisterValidRequired(page);
+            string script = "function " + function + "() {\r\n    var ctr;\r\n";
+            for (int i = 0; i < fieldsAndNames.Length; i += 2)
+                script += "    ctr = document.getElementById(\"" + ((Control)fieldsAndNames[i]).ClientID + "\");\r\n    if (!validRequired(ctr, "
+                    + HttpUtility.JavaScriptStringEncode((string)fieldsAndNames[i + 1], true) + ")) return false;\r\n";
+            ScriptManager.RegisterClientScriptBlock(page, typeof(BasePage), function, script + "}\r\n", true);
         }
         #endregion
     }

@@ -68,6 +68,7 @@ namespace fenrebex.Pages
         {
             RegisterRefresh(this);
             RegisterSampleOrCustomerPick(hdnReceivingNo, btSearch, hdnCustID, btGetCustName, popup);
+            RegisterRequiredCheck(this, "Validate_Save", hdnCustID, "Client Information.", txtNumberOfSample, "Number of Sample", txtAttn, "Attn.", txtTime, "Time Receipt", txtDisposalTime, "Disposal Time");
         }
 
         #region Applicant

@@ -34,6 +34,8 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
+            fenrebex.Base.BasePage.RegisterRequiredCheck(this, "validate_crud", txtCustName, "Tên KH", txtAddress, "Địa chỉ"); // Save: what btSave_Click asks
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlProvince, SessionUserID, Convert.ToString(Session["OfficeID"]));

@@ -18,6 +18,8 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
+            RegisterValidRequired(); // the markup's validate_crud calls it
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlProvince, Page.User.Identity.Name, CurrentOfficeID);

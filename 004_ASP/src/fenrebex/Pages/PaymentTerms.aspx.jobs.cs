@@ -14,6 +14,8 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
+            RegisterValidRequired(); // the markup's save_validation calls it
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlOfficeID, SessionUserID, CurrentOfficeID);

@@ -65,6 +65,7 @@ namespace fenrebex.Pages
         {
             RegisterRefresh(this);
             RegisterSampleOrCustomerPick(hdnCode, btSearch, hdnCustID, btGetCustName, popup);
+            RegisterRequiredCheck(this, "Validate_Save", hdnCustID, "Client Information.", txtNumberSample, "Number of Sample", txtCust_Attn, "Attn.", txtTrDate, "Time Receipt");
             RegisterToolbarButton("hbtSearch", btSearch);
             RegisterToolbarButton("hbtSave", btSave);
             RegisterToolbarButton("hbtGetCust", btGetCustName);
