@@ -843,5 +843,13 @@ namespace fenrebex.Tests
             Assert.Single(Regex.Matches(html, "\\.dataTable\\("));
             Assert.Contains("fn.dataTable=", await browser.Get(Regex.Match(html, "<script src=\"(/Scripts/vendor_admin/datatables/[^\"]+)\"").Groups[1].Value));
         }
+
+        [Fact]
+        public async Task WarehouseRefreshIsServed()
+        {
+            string html = await (await Site.LoggedIn()).Get(Warehouse);
+            Assert.Contains("onclick=\"refresh();\"", html); // the toolbar's Refresh
+            G1SamplesTests.AssertRefresh(html);
+        }
     }
 }
