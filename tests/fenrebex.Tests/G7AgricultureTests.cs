@@ -512,6 +512,9 @@ namespace fenrebex.Tests
             G1SamplesTests.AssertScript(browser.Html, "validsave", "txtNumber", "txtDate", "txtShippingSeal", "txtItsSealNo", "txtBags", "txtNetWeight", "txtGrossWeight");
             G1SamplesTests.AssertScript(browser.Html, "validRequired");
             G1SamplesTests.AssertScript(browser.Html, "closewindow");
+            // validsave's page (master iContent_v2) loads the jQuery its master names.
+            string jquery = Regex.Match(browser.Html, "src=\"\\.\\.(/Content/[^\"]*jquery[^\"]*)\"").Groups[1].Value;
+            Assert.Contains("jQuery v3.3.1", await new Site.Browser().Get(jquery));
         }
 
         [Fact]
