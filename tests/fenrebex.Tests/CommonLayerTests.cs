@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -74,6 +75,14 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 G1SamplesTests.AssertScript(html, "validRequired");
                 G1SamplesTests.AssertRefresh(html);
             }
+            foreach (string[] check in new[] { // page, the check its buttons call, the boxes it reads
+                new[] { "Office", "form_validation" }, new[] { "CUS_ServicesRequest_Advance", "form_validation" }, new[] { "MethodDetail", "form_validation" },
+                new[] { "TestPakage", "form_validation" }, new[] { "EmailConfig", "form_validation" }, new[] { "Quotation", "form_validation" },
+                new[] { "CSR_Schedule_Sheet", "save_validation", "txtFromDate", "txtToDate" }, new[] { "CSR_Schedule_Sheet_Auditors", "save_validation", "txtFromDate", "txtToDate" },
+                new[] { "CSR_Schedule_Sheet_Reviewers", "save_validation", "txtFromDate", "txtToDate" }, new[] { "WH_Sale_PriceList", "valid_data", "txtTrMonth" },
+                new[] { "ReportNotes", "validate_delete", "txtNoteID" }, new[] { "AG_SampleReceiving", "fn_validate", "txtReceivingNo" },
+                new[] { "SampleRequest_Env", "fn_validate", "hdnReceivingNo" }, new[] { "GL_Account", "validRequired" } })
+                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + check[0] + ".aspx"), check[1], check.Skip(2).ToArray());
         }
     }
 }

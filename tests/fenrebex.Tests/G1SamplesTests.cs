@@ -866,5 +866,18 @@ namespace fenrebex.Tests
             Assert.DoesNotContain(ws, html.Replace(ws + "X", ""));
             Assert.Contains("Không tìm thấy dữ liệu!!", html);
         }
+
+        [Fact]
+        public async Task SampleRequestEnvSavesTheDayFirstDatesItsCalendarsWrite()
+        {
+            Site.Browser browser = await Open(EnvRequest);
+            await browser.Post(EnvRequest, F + "txtNumberSample", "1", F + "btGo", "Go");
+            string sample = NewName("Ho ");
+            string html = await browser.Post(EnvRequest, F + "txtCustName", "Cty " + sample, F + "txtSample_Name", sample, F + "txtTrDate", "14/12/2026",
+                F + "txtSample_Date", "05/12/2026", EnvGrid + "ctl02$txtSampleInfo", "Nuoc 1", F + "btSave", "Lưu"); // the calendars' Format: dd/MM/yyyy
+            Assert.Contains("Đã lưu " + Field(html, "txtReceivingNo") + ".", html);
+            Assert.Equal("14-Dec-2026", Field(html, "txtTrDate"));
+            Assert.Equal("05-Dec-2026", Field(html, "txtSample_Date"));
+        }
     }
 }

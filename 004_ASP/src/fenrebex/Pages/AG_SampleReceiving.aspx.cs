@@ -69,6 +69,7 @@ namespace fenrebex.Pages
             RegisterRefresh(this);
             RegisterSampleOrCustomerPick(hdnReceivingNo, btSearch, hdnCustID, btGetCustName, popup);
             RegisterRequiredCheck(this, "Validate_Save", hdnCustID, "Client Information.", txtNumberOfSample, "Number of Sample", txtAttn, "Attn.", txtTime, "Time Receipt", txtDisposalTime, "Disposal Time");
+            RegisterRequiredCheck(this, "fn_validate", txtReceivingNo, "Receiving No"); // Promissory, Re-IHNO: the receiving opened
         }
 
         #region Applicant

@@ -50,6 +50,7 @@ namespace fenrebex.Pages
             RegisterRefresh(this);
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
+            RegisterRequiredCheck(this, "save_validation", txtFromDate, "From Date", txtToDate, "To Date"); // Save: the period the sheet shows
             RegisterPageScript("booking_cancel", "function booking_cancel(value) {\r\n    document.getElementById(\"" + hdnCode.ClientID
                 + "\").value = value;\r\n    if (confirm('Do you want to cancel booking?'))\r\n        document.getElementById(\"" + btCancel.ClientID + "\").click();\r\n}\r\n");
             if (!IsPostBack)

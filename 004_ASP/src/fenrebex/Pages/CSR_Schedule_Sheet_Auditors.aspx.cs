@@ -46,6 +46,7 @@ namespace fenrebex.Pages
             RegisterRefresh(this, btClear);
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
+            RegisterRequiredCheck(this, "save_validation", txtFromDate, "From Date", txtToDate, "To Date"); // Save: the period the sheet shows
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

@@ -42,6 +42,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterFormValidation(); // Save: return form_validation();
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, SessionUserID, CurrentOfficeID);

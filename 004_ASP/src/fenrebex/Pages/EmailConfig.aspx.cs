@@ -51,6 +51,8 @@ namespace fenrebex.Pages
         {
             RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnCode, Popup, btSearch);
+            RegisterFormValidation(); // Save: return form_validation();
+            RegisterToolbarButton("hbtSave", btSave);
             if (!IsPostBack)
             {
                 ddlEmailType.DataSource = SysBLL.AdminBLL.GetTable("EmailConfig_Types");

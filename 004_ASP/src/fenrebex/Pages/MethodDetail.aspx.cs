@@ -39,6 +39,7 @@ namespace fenrebex.Pages
         {
             RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnMethodID, popup, btSearch);
+            RegisterFormValidation(); // Save: return form_validation();
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
         }

@@ -18,6 +18,8 @@ namespace fenrebex.Pages
                 BindParentOffice();
                 BindGrid();
             }
+            RegisterFormValidation(); // Save: return form_validation();
+            RegisterToolbarButton("hbtSave", btSave);
         }
 
         /// <summary>The offices (procedure Office_List), filtered by name; an empty name lists them all.</summary>

@@ -22,6 +22,8 @@ namespace fenrebex.Pages
                 }
             }
             catch (Exception ex) { lbMsg.Text = ex.Message; }
+            RegisterFormValidation(); // Save: return form_validation();
+            RegisterToolbarButton("hbtSave", btSave);
         }
 
         protected void btDeleTest_Click(object sender, EventArgs e)

@@ -47,6 +47,10 @@ namespace fenrebex.Pages
             RegisterToolbarButton("hbtSearch", btSearch);
             RegisterToolbarButton("hbtSave", btSave);
             RegisterFormValidation();
+            RegisterToolbarButton("hbtDelete", btDelete);
+            RegisterValidRequired(); // Delete: validate_delete, as the generated class's script writes it (the note's ID box)
+            RegisterPageScript("validate_delete", "function validate_delete() {\r\n    var ctr = document.getElementById(\"" + txtNoteID.ClientID + "\");\r\n    if (!validRequired(ctr, \"Notes ID\")) return false;\r\n"
+                + "\r\n    if (!confirm(\"Do you want to delete this Note ID: \" + ctr.value)) return false;\r\n}\r\n");
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

@@ -66,6 +66,7 @@ namespace fenrebex.Pages
             RegisterRefresh(this);
             RegisterSampleOrCustomerPick(hdnCode, btSearch, hdnCustID, btGetCustName, popup);
             RegisterRequiredCheck(this, "Validate_Save", hdnCustID, "Client Information.", txtNumberSample, "Number of Sample", txtCust_Attn, "Attn.", txtTrDate, "Time Receipt");
+            RegisterRequiredCheck(this, "fn_validate", hdnReceivingNo, "Receiving No"); // Promissory, Re-IHNO, Exp. TRF: the request opened
             RegisterToolbarButton("hbtSearch", btSearch);
             RegisterToolbarButton("hbtSave", btSave);
             RegisterToolbarButton("hbtGetCust", btGetCustName);
@@ -261,7 +262,7 @@ namespace fenrebex.Pages
         private static string Date(string text)
         {
             DateTime d;
-            return DateTime.TryParse(text.Trim(), CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d.ToString("yyyy-MM-dd HH:mm:ss") : null;
+            return DateTime.TryParseExact(text.Trim(), new[] { "dd/MM/yyyy", "dd-MMM-yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d) ? d.ToString("yyyy-MM-dd HH:mm:ss") : null;
         }
 
         protected void btSave_Click(object sender, EventArgs e)

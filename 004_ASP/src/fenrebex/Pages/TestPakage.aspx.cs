@@ -65,6 +65,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterFormValidation(); // Save: return form_validation();
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlLocation, Page.User.Identity.Name, CurrentOfficeID);
         }

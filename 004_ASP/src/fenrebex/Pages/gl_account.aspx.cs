@@ -51,6 +51,7 @@ namespace fenrebex.Pages
                     }
                 }
             }
+            fenrebex.Base.BasePage.RegisterValidRequired(this); // the markup's save_validation calls it
 
            
         }
