@@ -50,10 +50,14 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             Site.Browser browser = await Site.LoggedIn();
             foreach (string page in new[] { "RoleAccess", "MenuOnOfficeSetting", "WH_ItemMaster", "WH_Sale_PriceList", "SampleStatus", "SampleCategory", "TrackSample",
                 "SampleMonitoring", "AG_SampleReceiving", "SampleRequest_Env", "TestClassification", "GroupTest", "Services", "MethodDetail", "Holidays", "WorkSheet",
-                "ReportMonitor_BaseDetail", "SupervisorMonitor_BaseDetail", "ReportNotes", "VerifyReport", "ReportBack", "ManualInvoice", "EmailConfig", "HR_Payslip", "HR_TimeKeeping" })
+                "ReportMonitor_BaseDetail", "SupervisorMonitor_BaseDetail", "ReportNotes", "VerifyReport", "ReportBack", "ManualInvoice", "EmailConfig", "HR_Payslip", "HR_TimeKeeping",
+                "SampleType", "CUS_ServicesRequst_Advance_Config", "CUS_ServicesRequest_Advance", "WorkSheetReport", "LIMS_Services", "ReportMonitor", "LMGMonitoring",
+                "ReportHistory", "QueryReportSetting", "TestReportSetting", "Buyer", "PaymentTerms", "ClientConfig_Other", "EmailGroup", "Quotation", "CSR_Clients",
+                "AC_Summary_Rev_Exp", "/Pages/CSR_LOGBOOK.aspx?rev=0", "GL_Account", "GL_ReportDashbord", "WH_Order_PO_Factory_Report", "WH_Items_Clients", "WH_Sales_Revenue",
+                "/fenrebex/Pages/WH_SaleOrder_Report_CS.aspx", "/Pages/wh/goodsreceipt.aspx", "WH_Warehouse", "WH_ItemMaster_Catalog", "UserInformation", "RoleAccess_Query", "Office" })
             {
-                string html = await browser.Get("/Pages/" + page + ".aspx");
-                Assert.Contains("onclick=\"refresh();\"", html);
+                string html = await browser.Get(page.StartsWith("/") ? page : "/Pages/" + page + ".aspx");
+                Assert.Matches("onclick=\"(javascript:)?refresh\\(\\);?\"", html);
                 G1SamplesTests.AssertRefresh(html);
             }
         }

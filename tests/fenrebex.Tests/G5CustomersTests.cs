@@ -757,5 +757,19 @@ namespace fenrebex.Tests
             Assert.Contains("<td>" + mine + "</td>", InvoicesN1(html));
             Assert.DoesNotContain(other, InvoicesN1(html));
         }
+
+        [Fact]
+        public async Task BuyerRefreshOpensTheFormAnewSoTheNextSaveAddsASecondCustomer()
+        {
+            string name = "Công ty Refresh " + Unique();
+            const string page = "/Pages/Buyer.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertRefresh(await browser.Get(page)); // Refresh: onclick="refresh();"
+            Assert.Contains("Đã lưu khách hàng", await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "Sóc Trăng", Content + "btSave", "Lưu"));
+            await browser.Get(page); // refresh()
+            Assert.Contains("Đã lưu khách hàng", await browser.Post(page, Content + "txtCustName", name + "B", Content + "txtAddress", "Cà Mau", Content + "btSave", "Lưu"));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(DISTINCT CustID) FROM tbl_Customer WHERE CustName IN (@p0, @p1)", name, name + "B")));
+            Assert.Equal("Sóc Trăng", Site.Sql("SELECT Address FROM tbl_Customer WHERE CustName = @p0", name));
+        }
     }
 }

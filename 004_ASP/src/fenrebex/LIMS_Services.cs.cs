@@ -48,6 +48,7 @@ namespace fenrebex
 
             protected void Page_Load(object sender, EventArgs e)
             {
+                RegisterRefresh(this);
                 try
                 {
                     #region AUTHORIZE FORM

@@ -42,6 +42,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, SessionUserID, CurrentOfficeID);

@@ -12,6 +12,7 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             // Unauthenticated requests stop here before any permission or data work.
             if (!this.Request.IsAuthenticated)
             {

@@ -30,6 +30,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlLocation, SessionUserID, CurrentOfficeID);

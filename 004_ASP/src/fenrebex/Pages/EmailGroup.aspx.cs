@@ -16,6 +16,7 @@ namespace fenrebex.Pages
         TB_EmailSetting _emailSetting = new TB_EmailSetting();
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             // Initial load only; postbacks keep the user's entries and selections from view state.
             if (!Page.IsPostBack)
             {

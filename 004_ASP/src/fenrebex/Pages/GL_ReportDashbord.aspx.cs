@@ -48,6 +48,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             // The workbook is sent in place of the page: btGenerate posts the whole page, not the update panel.
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btGenerate);
             string hide = HidePopup(popup);

@@ -20,6 +20,11 @@ namespace fenrebex.Pages
         #endregion
 
         #region Event
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
+        }
+
         /// <summary>
         /// Runs when the hidden btGetData is clicked by the visible search button's script, inside
         /// udpMain.

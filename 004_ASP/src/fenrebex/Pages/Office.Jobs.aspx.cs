@@ -13,6 +13,7 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             if (!IsPostBack)
             {
                 BindParentOffice();

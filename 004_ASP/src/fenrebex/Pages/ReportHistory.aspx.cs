@@ -65,6 +65,11 @@ namespace fenrebex.Pages
             gvReportListing.DataBind();
         }
 
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            RegisterRefresh(this);
+        }
+
         protected void btViewList_Click(object sender, EventArgs e)
         {
             gvReportListing.PageIndex = 0;

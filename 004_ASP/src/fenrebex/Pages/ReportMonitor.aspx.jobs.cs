@@ -8,6 +8,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             if (!IsPostBack)
                 MonitorDepartments.Bind(ddlDepartment);
         }

@@ -28,6 +28,7 @@ namespace fenrebex.Pages
         #region Webform event
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             // Loads the values only on the first request, so edits posted back by the save button
             // are not overwritten before the click handler reads them.
             if (!IsPostBack)

@@ -10,6 +10,7 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             if (!Page.IsPostBack)
             {
                 qcAutocomplete();

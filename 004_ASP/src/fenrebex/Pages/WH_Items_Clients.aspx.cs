@@ -26,6 +26,7 @@ namespace fenrebex.Pages
         T_Sql T_Conn;
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             ((Label)this.Master.FindControl("lblTitle")).Text = "Bảng giá";
             Session["IPCLIENT"] = Request.ServerVariables["REMOTE_ADDR"].ToString();
             if (!IsPostBack)

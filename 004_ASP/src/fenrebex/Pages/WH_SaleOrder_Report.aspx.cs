@@ -18,6 +18,7 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             if (!IsPostBack)
             {
                 DateTime today = DateTime.Today;

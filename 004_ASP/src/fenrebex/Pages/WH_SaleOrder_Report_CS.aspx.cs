@@ -32,6 +32,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             if (!IsPostBack)
             {
                 initForm();

@@ -82,6 +82,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             if (!IsPostBack)
             {
                 ShowDefault();

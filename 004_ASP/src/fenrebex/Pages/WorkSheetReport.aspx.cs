@@ -37,6 +37,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlLocation, Page.User.Identity.Name, CurrentOfficeID);

@@ -47,6 +47,7 @@ namespace fenrebex.Pages
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this, btClear);
 
 
             if (!IsPostBack)

@@ -32,6 +32,7 @@ namespace fenrebex.Pages
         #region -Event-
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             // Loading runs only on the first request. Postbacks keep control values from view
             // state, so rebinding here would overwrite the user's edits.
             if (!IsPostBack)

@@ -33,6 +33,7 @@ namespace fenrebex.Pages
         #region Events
         protected void Page_Load(object sender, EventArgs e)
         {
+            fenrebex.Base.BasePage.RegisterRefresh(this);
             // The && binds tighter than ||, so the "supply" check only exempts users outside
             // G2A2_2 and G3000; any signed-in user in those two departments passes, and an empty
             // username always redirects.
