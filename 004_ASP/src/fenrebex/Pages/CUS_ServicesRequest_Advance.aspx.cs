@@ -42,6 +42,7 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            RegisterRefresh(this);
             RegisterFormValidation(); // Save: return form_validation();
             if (!IsPostBack)
             {
