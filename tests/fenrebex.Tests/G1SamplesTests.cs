@@ -866,5 +866,22 @@ namespace fenrebex.Tests
             Assert.DoesNotContain(ws, html.Replace(ws + "X", ""));
             Assert.Contains("Không tìm thấy dữ liệu!!", html);
         }
+
+        [Fact]
+        public async Task SampleTypeSearchOpensTheListAndAPickFillsTheForm()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string name = NewName("Type "), prefix = NewName("P");
+            AssertScript(await browser.Get("/Pages/SampleType.aspx"), "form_validation"); // hbtSave's check
+            await browser.Post("/Pages/SampleType.aspx", F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", "VN " + name,
+                F + "txtOrderNo", "3", F + "btSave", "Lưu");
+            await browser.Get("/Pages/SampleType.aspx");
+            string html = await browser.Post("/Pages/SampleType.aspx", F + "btSearch", "Tìm kiếm"); // hbtSearch
+            Assert.Contains("\"show\":true", html); // the list's popup opened (the type may stand on a later page)
+            string id = (string)Site.Sql("SELECT ID FROM tbl_SampleType WHERE Prefix = @p0", prefix);
+            html = await browser.Post("/Pages/SampleType.aspx", F + "hdnID", id, F + "btSearch", "Tìm kiếm"); // getCode
+            Assert.Equal(prefix, Field(html, "txtPrefix"));
+            Assert.Equal("VN " + name, Field(html, "txtNameVN"));
+        }
     }
 }

@@ -14,7 +14,7 @@
 
             $find("<%= popup.ClientID %>").hide();
         }
-        $(document).ready(function () {
+        function pageLoad() { // bound again after each partial postback, which renders the toolbar anew
             $("#hbtSearch").on("click", function () {
                 $('#<%= btSearch.ClientID %>').click();
             });
@@ -22,7 +22,7 @@
                 if (form_validation())
                     $('#<%= btSave.ClientID %>').click();
             });
-        });
+        }
         function adjustPopupSize() {
             var maxWidth = $(window).width();
             var maxHeight = $(window).height();

@@ -267,8 +267,14 @@ namespace fenrebex.Base
         /// </summary>
         protected void RegisterFormValidation()
         {
-            RegisterPageScript("form_validation", "function form_validation() {\r\n    var empty = $(\".required-field\").filter(function () { return $.trim($(this).val()) == \"\"; });\r\n"
-                + "    if (empty.length) {\r\n        alert(\"Vui lòng nhập đủ các ô bắt buộc.\");\r\n        empty.first().focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n");
+            RegisterFormValidation(this);
+        }
+
+        /// <summary>form_validation for the pages not on BasePage (SampleType).</summary>
+        public static void RegisterFormValidation(Page page)
+        {
+            ScriptManager.RegisterClientScriptBlock(page, typeof(BasePage), "form_validation", "function form_validation() {\r\n    var empty = $(\".required-field\").filter(function () { return $.trim($(this).val()) == \"\"; });\r\n"
+                + "    if (empty.length) {\r\n        alert(\"Vui lòng nhập đủ các ô bắt buộc.\");\r\n        empty.first().focus();\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n", true);
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ namespace fenrebex.Pages
         }
         protected void btSearch_Click(object sender, EventArgs e)
         {
+            if (hdnID.Value != "") { ShowType(); return; }
             System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("SampleType_L_Get_ALL");
             Thread oThread = new Thread(delegate ()
             {
@@ -38,6 +39,7 @@ namespace fenrebex.Pages
             });
             oThread.Start();
             oThread.Join();
+            popup.Show();
         }
         protected void btSave_Click(object sender, EventArgs e)
         {
