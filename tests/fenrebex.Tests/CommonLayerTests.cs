@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -74,6 +77,46 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 G1SamplesTests.AssertScript(html, "validRequired");
                 G1SamplesTests.AssertRefresh(html);
             }
+        }
+
+        [Fact]
+        public async Task FunctionsThePagesControlsCallAreDefinedWithTheirBodies()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string all = "('#ctl00_ContentPlaceHolderHome_{0} input[type=\"checkbox\"][id*=\"' + {1} + '\"]').prop('checked', ckAll.checked);";
+            foreach (string[] page in new[] {
+                new[] { "RoleAccess", "selectAll", string.Format(all, "gvRoles", "options") }, // header boxes: selectAll(this, 'ckbRead'), 'ckbWrite'
+                new[] { "RoleAccess_Query", "selectAll", string.Format(all, "gvRoles", "options") }, // selectAll(this, 'ckOK')
+                new[] { "MenuOnOfficeSetting", "selectAll", string.Format(all, "gvMenu", "'ckSelect'") }, // selectAll(this)
+                new[] { "WH_Inventory", "selectAll", string.Format(all, "gvTran", "options == 'DEL' ? 'ckDel' : 'ckSelect'") }, // selectAll(this, 'SAV'), 'DEL'
+                new[] { "AG_Fumigationservices", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x
+                new[] { "AG_Services", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" },
+                new[] { "WH_ItemMaster", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x and Close
+                new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" } }) // Bags, the weights: onkeypress
+            {
+                string html = await browser.Get("/Pages/" + page[0] + ".aspx");
+                G1SamplesTests.AssertScript(html, page[1]);
+                Assert.Contains(page[2], html);
+            }
+        }
+
+        [Fact]
+        public async Task TickingAllTheQueryReportsOfARoleBySelectAllGivesThemAll()
+        {
+            const string F = "ctl00$ContentPlaceHolderHome$";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/RoleAccess_Query.aspx");
+            string html = await browser.Post("/Pages/RoleAccess_Query.aspx", F + "ddlOfficeID", "1", F + "ddRole", "3", "__EVENTTARGET", F + "ddRole");
+            G1SamplesTests.AssertScript(html, "selectAll"); // the header box: selectAll(this, 'ckOK'), which ticks each row's box of gvRoles
+            Assert.Contains("$('#ctl00_ContentPlaceHolderHome_gvRoles input[type=\"checkbox\"][id*=\"' + options + '\"]').prop('checked', ckAll.checked);", html);
+            List<string> fields = new List<string> { F + "ddlOfficeID", "1", F + "ddRole", "3", F + "btSave", "Save" };
+            foreach (Match box in Regex.Matches(html, "name=\"(ctl00\\$ContentPlaceHolderHome\\$gvRoles\\$ctl\\d+\\$ckOK)\""))
+                fields.AddRange(new[] { box.Groups[1].Value, "on" });
+            int reports = fields.Count / 2 - 3;
+            Assert.True(reports >= 2);
+            html = await browser.Post("/Pages/RoleAccess_Query.aspx", fields.ToArray());
+            Assert.Contains("Đã gán " + reports + " báo cáo", html);
+            Assert.Equal(reports, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_QueryRoles WHERE OfficeID = '1' AND RoleID = '3'")));
         }
     }
 }

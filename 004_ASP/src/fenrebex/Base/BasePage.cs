@@ -222,10 +222,20 @@ namespace fenrebex.Base
             RegisterClosePopup(popup);
         }
 
-        /// <summary>ClosePopup(), which the popup's close button calls: hides the popup.</summary>
-        protected void RegisterClosePopup(Control popup)
+        /// <summary>ClosePopup(), which the popup's close button calls: hides the popup. Static for the pages not on BasePage (WH_ItemMaster).</summary>
+        public static void RegisterClosePopup(Control popup)
         {
-            RegisterPageScript("ClosePopup", "function ClosePopup() {\r\n    " + HidePopup(popup) + "\r\n}\r\n");
+            ScriptManager.RegisterClientScriptBlock(popup.Page, typeof(BasePage), "ClosePopup", "function ClosePopup() {\r\n    " + HidePopup(popup) + "\r\n}\r\n", true);
+        }
+
+        /// <summary>
+        /// selectAll(ckAll, options), which a grid's header box calls: the rows' boxes whose ID holds <paramref name="box"/> (a
+        /// script expression of options) ticked as the header box is, as the first markups write it (M.COM/Pages/RoleOnOffice.aspx).
+        /// </summary>
+        protected void RegisterSelectAll(Control grid, string box)
+        {
+            RegisterPageScript("selectAll", "function selectAll(ckAll, options) {\r\n    $('#" + grid.ClientID + " input[type=\"checkbox\"][id*=\"' + " + box
+                + " + '\"]').prop('checked', ckAll.checked);\r\n}\r\n");
         }
 
         /// <summary>

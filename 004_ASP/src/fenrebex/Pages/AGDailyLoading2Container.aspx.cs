@@ -52,6 +52,8 @@ namespace fenrebex.Pages
             RegisterPageScript("validsave", save + "    return true;\r\n}\r\n");
             // Close posts back itself (no server handler): a search clicked here as well would be aborted by it.
             RegisterPageScript("closewindow", "function closewindow() {\r\n    window.close();\r\n}\r\n");
+            // Bags and the weights call validnumber on each key (as Pages/AG_Booking_Quality.aspx writes it).
+            RegisterPageScript("validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}\r\n");
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);

@@ -40,6 +40,8 @@ namespace fenrebex.Pages
         {
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
+
+            RegisterClosePopup(Popup);
         }
 
         /// <summary>With a code picked from the list (hdnCode), loads that service; otherwise lists those whose name holds the text.</summary>

@@ -22,6 +22,8 @@ namespace fenrebex.Pages
             {
                 loadForm();
             }
+
+            RegisterClosePopup(Popup);
         }
 
         protected void btSave_Click(object sender, EventArgs e)

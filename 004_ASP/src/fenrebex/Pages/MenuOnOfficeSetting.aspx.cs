@@ -35,6 +35,8 @@ namespace fenrebex.Pages {
                 // Check config button
                 this.ConfigEventButton();
             }
+
+            RegisterSelectAll(gvMenu, "'ckSelect'");
         }
 
         /// <summary>

@@ -34,6 +34,8 @@ namespace fenrebex.Pages
                 BindRoles();
                 BindGrid();
             }
+
+            RegisterSelectAll(gvRoles, "options");
         }
 
         /// <summary>The roles the chosen office uses.</summary>

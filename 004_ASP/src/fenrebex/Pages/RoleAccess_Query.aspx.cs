@@ -27,6 +27,8 @@ namespace fenrebex.Pages
                 BindRoles();
                 BindGrid();
             }
+
+            RegisterSelectAll(gvRoles, "options");
         }
 
         private void BindRoles()

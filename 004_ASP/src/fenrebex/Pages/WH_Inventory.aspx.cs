@@ -33,6 +33,8 @@ namespace fenrebex.Pages
                 LoadDefaultData();
                 RefreshData();
             }
+
+            RegisterSelectAll(gvTran, "options == 'DEL' ? 'ckDel' : 'ckSelect'");
         }
 
         #region NET COMMON FUNCTIONS

@@ -95,6 +95,8 @@ namespace fenrebex.Pages
                 txtCode.Text = AdminBLL.GetTable("Get_WH_ItemMaster_NewCode").Rows[0][0].ToString();
                 pLoadData();
             }
+
+            fenrebex.Base.BasePage.RegisterClosePopup(Popup);
         }
 
         /// <summary>The form's lists: offices, departments, categories (parent) and the listed values.</summary>
