@@ -28,6 +28,8 @@ namespace fenrebex.Pages
                 BindRoles();
                 BindGrid();
             }
+
+            RegisterSelectAll(gvRoles, "options");
         }
 
         private void BindRoles()
