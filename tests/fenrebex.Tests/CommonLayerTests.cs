@@ -105,7 +105,16 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "AG_Fumigationservices", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x
                 new[] { "AG_Services", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" },
                 new[] { "WH_ItemMaster", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x and Close
-                new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" } }) // Bags, the weights: onkeypress
+                new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" }, // Bags, the weights: onkeypress
+                new[] { "ReportMonitor_BaseDetail", "GridActions_saveAll", "$.post('/Pages_Handles/LAB_TechnicalSaveResult_All.ashx', { data: JSON.stringify(cells) }" }, // Lưu
+                new[] { "SupervisorMonitor_BaseDetail", "GridActions_saveAll", "$.post('/Pages_Handles/LAB_SupervisorSaveResult_All.ashx', { data: JSON.stringify(cells) }" },
+                new[] { "SupervisorMonitor_BaseDetail", "grid_checkboxchange", "$(ctrl).addClass('changed');" }, // Appr.: grid_checkboxchange(this)
+                new[] { "ReportMonitor_BaseDetail", "toggleFilterMenu", "$('#gvMonitor').find('span.' + list.data('column'))" }, // a header's funnel: toggleFilterMenu(event, 'jobMenu')
+                new[] { "SupervisorMonitor_BaseDetail", "grid_filter", "$(this).toggle(on).find(':checkbox').prop('checked', on);" }, // its search box: onkeyup
+                new[] { "SupervisorMonitor_BaseDetail", "applyFilter", "$('#' + menu).hide();" }, // its OK: applyFilter('jobMenu', 'jobno')
+                new[] { "ReportMonitor_BaseDetail", "clearFilter", "applyFilter(menu, column);" }, // its Clear
+                new[] { "ReportMonitor_BaseDetail", "GridActions_CopyAll", "$(selector).val($(selector).first().val());" }, // Kết quả, Đơn vị: GridActions_CopyAll(event, '.copy_result:visible')
+                new[] { "SupervisorMonitor_BaseDetail", "toggleColumnManager", "$('#columnManager').show();" } }) // Cài đặt bảng, the panel's x
             {
                 string html = await browser.Get("/Pages/" + page[0] + ".aspx");
                 G1SamplesTests.AssertScript(html, page[1]);

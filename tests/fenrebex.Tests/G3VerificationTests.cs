@@ -221,5 +221,25 @@ namespace fenrebex.Tests
             Assert.DoesNotContain("TF" + u, strings);
             File.Delete(file);
         }
+
+        [Fact]
+        public async Task SupervisorsSaveSendsAChangedResultAndTickOfTheGridToTheHandlerItsScriptNames()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/SupervisorMonitor_BaseDetail.aspx");
+            string html = await browser.Post("/Pages/SupervisorMonitor_BaseDetail.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "");
+            // Lưu calls GridActions_saveAll(), the Appr. box grid_checkboxchange(this): the changed cells and ticks of the rows, by
+            // their data-id and data-field, go to the handler the script names.
+            G1SamplesTests.AssertScript(html, "grid_checkboxchange");
+            G1SamplesTests.AssertScript(html, "GridActions_saveAll");
+            Assert.Contains("field: 'Sup_ConfirmYN', value: this.checked ? '1' : '0'", html);
+            string handler = System.Text.RegularExpressions.Regex.Match(html, "function GridActions_saveAll\\(\\)[^<]*?\\$\\.post\\('([^']+)'").Groups[1].Value;
+            string key = System.Text.RegularExpressions.Regex.Match(html, "data-field=\"Sup_Result\" data-id=\"([^\"]*\\|CD" + u + "\\|[^\"]*)\"").Groups[1].Value;
+            Assert.Contains("Saving data successful!", await browser.Post(handler, "data",
+                "[{\"id\":\"" + key + "\",\"field\":\"Sup_Result\",\"value\":\"0.02\"},{\"id\":\"" + key + "\",\"field\":\"Sup_ConfirmYN\",\"value\":\"1\"}]"));
+            Assert.Equal("0.02", Site.Sql("SELECT Sup_Result FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1", ws, "CD" + u));
+            Assert.Equal("Y", Site.Sql("SELECT SubConfirmYN FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND TestID = @p1", ws, "CD" + u));
+        }
     }
 }
