@@ -83,6 +83,8 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "ReportNotes", "validate_delete", "txtNoteID" }, new[] { "AG_SampleReceiving", "fn_validate", "txtReceivingNo" },
                 new[] { "SampleRequest_Env", "fn_validate", "hdnReceivingNo" }, new[] { "GL_Account", "validRequired" } })
                 G1SamplesTests.AssertScript(await browser.Get("/Pages/" + check[0] + ".aspx"), check[1], check.Skip(2).ToArray());
+            foreach (string page in new[] { "MethodDetail", "TestPakage", "WH_Sale_PriceList" }) // their toolbar Save clicks the Save button the check guards
+                G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSave", "btSave");
         }
     }
 }

@@ -40,6 +40,8 @@ namespace fenrebex.Pages
             RegisterRefresh(this);
             RegisterPopupPick("getCode", hdnMethodID, popup, btSearch);
             RegisterFormValidation(); // Save: return form_validation();
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave);
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
         }

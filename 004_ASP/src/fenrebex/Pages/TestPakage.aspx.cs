@@ -66,6 +66,8 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             RegisterFormValidation(); // Save: return form_validation();
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave);
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlLocation, Page.User.Identity.Name, CurrentOfficeID);
         }

@@ -51,6 +51,9 @@ namespace fenrebex.Pages
             RegisterValidRequired(); // Search, Save, Init: valid_data(options), its 'SAV' branch the month box as the generated class's script has it
             RegisterPageScript("valid_data", "function valid_data(options) {\r\n    var ctr;\r\n    if (options == 'SAV') {\r\n        ctr = document.getElementById(\"" + txtTrMonth.ClientID
                 + "\");\r\n        if (!validRequired(ctr, \"Tháng\")) return false;\r\n    }\r\n    return true;\r\n}\r\n");
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtSave", btSave);
+            RegisterToolbarButton("hbtInitPrice", btPriceInit);
             if (!IsPostBack)
             {
                 txtTrMonth.Text = DateTime.Today.ToString("MM/yyyy");
