@@ -105,7 +105,9 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "AG_Fumigationservices", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x
                 new[] { "AG_Services", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" },
                 new[] { "WH_ItemMaster", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x and Close
-                new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" } }) // Bags, the weights: onkeypress
+                new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" }, // Bags, the weights: onkeypress
+                new[] { "CSR_Schedule_Sheet", "export_excel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btExport\").click();" }, // "To Excel"
+                new[] { "CSR_Schedule_Sheet_Reviewers", "export_excel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btExport\").click();" } })
             {
                 string html = await browser.Get("/Pages/" + page[0] + ".aspx");
                 G1SamplesTests.AssertScript(html, page[1]);

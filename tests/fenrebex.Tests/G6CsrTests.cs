@@ -891,5 +891,20 @@ namespace fenrebex.Tests
             }
             G1SamplesTests.AssertScript(await browser.Get("/Pages/CSR_AuditType.aspx"), "crud_validate", "txtName"); // Save: return crud_validate();
         }
+
+        [Fact]
+        public async Task ScheduleSheetsToExcelLinkSendsTheWorkbookThroughExportExcel()
+        {
+            DateTime day; string name, auditor;
+            BookAudit(out day, out name, out auditor);
+            foreach (string page in new[] { "/Pages/CSR_Schedule_Sheet.aspx", "/Pages/CSR_Schedule_Sheet_Reviewers.aspx" })
+            {
+                Site.Browser browser = await Sheet(page, day);
+                Assert.Contains("onclick=\"export_excel();\">To Excel", browser.Html);
+                Match click = Regex.Match(browser.Html, "<script[^>]*>(?:(?!</script>)[\\s\\S])*function export_excel\\(\\) \\{\\s*document\\.getElementById\\(\"ctl00_ContentPlaceHolderHome_(\\w+)\"\\)\\.click\\(\\);");
+                Assert.True(click.Success, page + ": export_excel is defined by no script of the page");
+                Assert.StartsWith("PK", await browser.Post(page, Content + click.Groups[1].Value, "Export"));
+            }
+        }
     }
 }

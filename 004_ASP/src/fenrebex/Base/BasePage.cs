@@ -325,6 +325,15 @@ namespace fenrebex.Base
                     + HttpUtility.JavaScriptStringEncode((string)fieldsAndNames[i + 1], true) + ")) return false;\r\n";
             ScriptManager.RegisterClientScriptBlock(page, typeof(BasePage), function, script + "}\r\n", true);
         }
+
+        /// <summary>
+        /// A function a visible link calls that clicks the server button kept out of view, as the generated classes'
+        /// script frame writes it (CSR_Schedule_Sheet's and CSR_Schedule_Sheet_Reviewers' export_excel: btExport).
+        /// </summary>
+        protected void RegisterButtonClick(string function, Control button)
+        {
+            RegisterPageScript(function, "function " + function + "() {\r\n    document.getElementById(\"" + button.ClientID + "\").click();\r\n}\r\n");
+        }
         #endregion
     }
 }

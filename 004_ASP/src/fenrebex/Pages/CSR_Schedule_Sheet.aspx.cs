@@ -58,6 +58,8 @@ namespace fenrebex.Pages
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
                 CSR_ScheduleSheet.BindEmployees(gvEmployee, ddlOfficeID.SelectedValue);
             }
+
+            RegisterButtonClick("export_excel", btExport); // "To Excel"
         }
 
         protected override void OnPaging(object sender, GridViewPageEventArgs e)
