@@ -118,7 +118,9 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "SupervisorMonitor_BaseDetail", "applyFilter", "$('#' + menu).hide();" }, // its OK: applyFilter('jobMenu', 'jobno')
                 new[] { "ReportMonitor_BaseDetail", "clearFilter", "applyFilter(menu, column);" }, // its Clear
                 new[] { "ReportMonitor_BaseDetail", "GridActions_CopyAll", "$(selector).val($(selector).first().val());" }, // Kết quả, Đơn vị: GridActions_CopyAll(event, '.copy_result:visible')
-                new[] { "SupervisorMonitor_BaseDetail", "toggleColumnManager", "$('#columnManager').show();" } }) // Cài đặt bảng, the panel's x
+                new[] { "SupervisorMonitor_BaseDetail", "toggleColumnManager", "$('#columnManager').show();" }, // Cài đặt bảng, the panel's x
+                new[] { "CSR_Schedule_Sheet", "export_excel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btExport\").click();" }, // "To Excel"
+                new[] { "CSR_Schedule_Sheet_Reviewers", "export_excel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btExport\").click();" } })
             {
                 string html = await browser.Get("/Pages/" + page[0] + ".aspx");
                 G1SamplesTests.AssertScript(html, page[1]);
