@@ -105,7 +105,10 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "AG_Fumigationservices", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x
                 new[] { "AG_Services", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" },
                 new[] { "WH_ItemMaster", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x and Close
-                new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" } }) // Bags, the weights: onkeypress
+                new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" }, // Bags, the weights: onkeypress
+                new[] { "WH_Items_Clients", "gridview_ckAll", "if (boxes[i].type == \"checkbox\" && boxes[i].id.indexOf(box) >= 0)\r\n            boxes[i].checked = chkAll.checked;" }, // selectAll's
+                new[] { "ImportData", "importexcel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btLoadData\").click();" }, // the file box's plus
+                new[] { "ImportData", "showLoading", "document.getElementById('loadingOverlay').style.display = 'block';" } }) // Load Data, Import
             {
                 string html = await browser.Get("/Pages/" + page[0] + ".aspx");
                 G1SamplesTests.AssertScript(html, page[1]);
@@ -130,6 +133,15 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             html = await browser.Post("/Pages/RoleAccess_Query.aspx", fields.ToArray());
             Assert.Contains("Đã gán " + reports + " báo cáo", html);
             Assert.Equal(reports, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_QueryRoles WHERE OfficeID = '1' AND RoleID = '3'")));
+        }
+
+        [Fact]
+        public async Task ImportDataPostsLoadDataInFullSoTheSheetGoesWithIt()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get("/Pages/ImportData.aspx"); // the panel's async postback would send no file
+            Assert.Contains("_updateControls(['tctl00$ContentPlaceHolderHome$updMain'", html);
+            Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btLoadData'], ", html);
         }
     }
 }

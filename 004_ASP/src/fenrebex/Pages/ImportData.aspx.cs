@@ -43,6 +43,12 @@ namespace fenrebex.Pages
                 ddlSQlTables.Items.Add(new System.Web.UI.WebControls.ListItem("Chỉ tiêu (tbl_TestDetail)", "tbl_TestDetail"));
                 ddlSQlTables.Items.Add(new System.Web.UI.WebControls.ListItem("Phương pháp (tbl_Method)", "tbl_Method"));
             }
+
+            // importexcel(), the file box's plus, as the page's script frame opens it; showLoading(), Load Data's and Import's.
+            RegisterPageScript("importexcel", "function importexcel() {\r\n    document.getElementById(\"" + btLoadData.ClientID + "\").click();\r\n}\r\n");
+            // Load Data posts in full (the page's panel would post it async, without the file).
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btLoadData);
+            RegisterPageScript("showLoading", "function showLoading() {\r\n    document.getElementById('loadingOverlay').style.display = 'block';\r\n}\r\n");
         }
 
         private DataTable Template(string table, ref string stErrMsg)

@@ -40,6 +40,10 @@ namespace fenrebex.Pages
                 Load_Company();
                 Load_Owner();
             }
+
+            // gridview_ckAll(chkAll, gv, box), which the header boxes' selectAll calls: the grid's boxes whose ID holds box ticked as chkAll.
+            ScriptManager.RegisterClientScriptBlock(this, GetType(), "gridview_ckAll", "function gridview_ckAll(chkAll, gv, box) {\r\n    var boxes = gv.getElementsByTagName(\"input\");\r\n"
+                + "    for (var i = 0; i < boxes.length; i++)\r\n        if (boxes[i].type == \"checkbox\" && boxes[i].id.indexOf(box) >= 0)\r\n            boxes[i].checked = chkAll.checked;\r\n}\r\n", true);
         }
         private void Load_categorys()
         {
