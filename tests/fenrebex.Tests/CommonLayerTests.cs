@@ -120,7 +120,10 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "ReportMonitor_BaseDetail", "GridActions_CopyAll", "$(selector).val($(selector).first().val());" }, // Kết quả, Đơn vị: GridActions_CopyAll(event, '.copy_result:visible')
                 new[] { "SupervisorMonitor_BaseDetail", "toggleColumnManager", "$('#columnManager').show();" }, // Cài đặt bảng, the panel's x
                 new[] { "CSR_Schedule_Sheet", "export_excel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btExport\").click();" }, // "To Excel"
-                new[] { "CSR_Schedule_Sheet_Reviewers", "export_excel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btExport\").click();" } })
+                new[] { "CSR_Schedule_Sheet_Reviewers", "export_excel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btExport\").click();" },
+                new[] { "WH_Items_Clients", "gridview_ckAll", "if (boxes[i].type == \"checkbox\" && boxes[i].id.indexOf(box) >= 0)\r\n            boxes[i].checked = chkAll.checked;" }, // selectAll's
+                new[] { "ImportData", "importexcel", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btLoadData\").click();" }, // the file box's plus
+                new[] { "ImportData", "showLoading", "document.getElementById('loadingOverlay').style.display = 'block';" } }) // Load Data, Import
             {
                 string html = await browser.Get("/Pages/" + page[0] + ".aspx");
                 G1SamplesTests.AssertScript(html, page[1]);
@@ -145,6 +148,15 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             html = await browser.Post("/Pages/RoleAccess_Query.aspx", fields.ToArray());
             Assert.Contains("Đã gán " + reports + " báo cáo", html);
             Assert.Equal(reports, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_QueryRoles WHERE OfficeID = '1' AND RoleID = '3'")));
+        }
+
+        [Fact]
+        public async Task ImportDataPostsLoadDataInFullSoTheSheetGoesWithIt()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get("/Pages/ImportData.aspx"); // the panel's async postback would send no file
+            Assert.Contains("_updateControls(['tctl00$ContentPlaceHolderHome$updMain'", html);
+            Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btLoadData'], ", html);
         }
     }
 }

@@ -328,7 +328,7 @@ namespace fenrebex.Base
 
         /// <summary>
         /// A function a visible link calls that clicks the server button kept out of view, as the generated classes'
-        /// script frame writes it (CSR_Schedule_Sheet's and CSR_Schedule_Sheet_Reviewers' export_excel: btExport).
+        /// script frame writes it (CSR_Schedule_Sheet's and CSR_Schedule_Sheet_Reviewers' export_excel: btExport; ImportData's importexcel: btLoadData).
         /// </summary>
         protected void RegisterButtonClick(string function, Control button)
         {
