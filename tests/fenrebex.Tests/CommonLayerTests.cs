@@ -92,6 +92,9 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 G1SamplesTests.AssertScript(await browser.Get("/Pages/" + check[0] + ".aspx"), check[1], check.Skip(2).ToArray());
             foreach (string page in new[] { "MethodDetail", "TestPakage", "WH_Sale_PriceList" }) // their toolbar Save clicks the Save button the check guards
                 G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSave", "btSave");
+            foreach (string[] bar in new[] { new[] { "WorkSheet", "hbtSearch", "btSearch" }, new[] { "WorkSheet", "hbtGenerate", "btGenerate" }, // page, toolbar button, the server button it clicks
+                new[] { "SubVerification", "hbtSave", "btSave" }, new[] { "SubVerification", "hbtDailyExp", "btDailyExp" }, new[] { "SampleRequest_Env", "hbtnViewTRF", "btnViewTRF" } })
+                G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + bar[0] + ".aspx"), bar[1], bar[2]);
         }
 
         [Fact]

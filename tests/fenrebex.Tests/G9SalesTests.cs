@@ -995,5 +995,16 @@ namespace fenrebex.Tests
             Assert.Contains(customer, await browser.Post(Report, Content + "txtFromDate", day.ToString("01/MM/yyyy"),
                 Content + "txtToDate", day.ToString("dd/MM/yyyy"), Content + "btSearch", "Tìm kiếm"));
         }
+
+        [Fact]
+        public async Task PriceListIsInitialisedUnderTheMonthItsReadOnlyNameBoxShows()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(PriceList), month = DateTime.Today.ToString("MM/yyyy");
+            Assert.Matches("value=\"" + System.Text.RegularExpressions.Regex.Escape(month) + "\"[^>]*readonly[^>]*id=\"ctl00_ContentPlaceHolderHome_txtName\"", html);
+            html = await browser.Post(PriceList, Content + "txtTrMonth", month, Content + "txtName", month, Content + "txtFromDate", DateTime.Today.ToString("01/MM/yyyy"),
+                Content + "txtToDate", DateTime.Today.ToString("01/MM/yyyy"), Content + "btPriceInit", "Khởi tạo");
+            Assert.Contains("Đã khởi tạo bảng giá", html);
+        }
     }
 }

@@ -71,6 +71,10 @@ namespace fenrebex.Pages
             RegisterToolbarButton("hbtSave", btSave);
             RegisterToolbarButton("hbtGetCust", btGetCustName);
             RegisterToolbarButton("hbtDelCust", btDelCustName);
+            {
+                // The toolbar's Exp.TRF clicks btnViewTRF (its own fn_validate guards it), as the generated class's script frame has it.
+                RegisterToolbarButton("hbtnViewTRF", btnViewTRF);
+            }
         }
 
         #region Customer

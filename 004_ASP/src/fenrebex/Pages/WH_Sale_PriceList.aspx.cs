@@ -67,7 +67,7 @@ namespace fenrebex.Pages
             }
         }
 
-        /// <summary>The month picked: the period is its first to its last day.</summary>
+        /// <summary>The month picked: the period is its first to its last day, and the list's name (read-only "Bảng giá số") the month.</summary>
         protected void txtTrMonth_TextChanged(object sender, EventArgs e)
         {
             DateTime month;
@@ -75,6 +75,7 @@ namespace fenrebex.Pages
                 return;
             txtFromDate.Text = month.ToString("dd/MM/yyyy");
             txtToDate.Text = month.AddMonths(1).AddDays(-1).ToString("dd/MM/yyyy");
+            txtName.Text = month.ToString("MM/yyyy");
         }
 
         static string Date(string ddMMyyyy)
