@@ -98,6 +98,14 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
         }
 
         [Fact]
+        public async Task ToolbarsInsideAnUpdatePanelAreBoundAgainAfterEachPartialPostback()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            foreach (string page in new[] { "ClientConfig_Other", "LMGMonitoring", "TestReportSetting" })
+                Assert.Matches(@"function pageLoad\(\) \{[^\n]*\n\s*\$\(""#hbtSearch""\)", await browser.Get("/Pages/" + page + ".aspx"));
+        }
+
+        [Fact]
         public async Task FunctionsThePagesControlsCallAreDefinedWithTheirBodies()
         {
             Site.Browser browser = await Site.LoggedIn();

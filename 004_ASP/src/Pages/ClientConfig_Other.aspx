@@ -11,7 +11,7 @@
                     document.getElementById("<%=btDel.ClientID %>").click();
             }
         }
-        $(document).ready(function () {
+        function pageLoad() { // after each partial postback too: the toolbar stands in the UpdatePanel
             $("#hbtSearch").on("click", function () {
 
                 $('#<%=btSearch.ClientID %>').click();
@@ -20,7 +20,7 @@
 
                 $('#<%=btSave.ClientID %>').click();
             });
-        });
+        }
     </script>
     <asp:UpdatePanel ID="updMain" runat="server">
         <ContentTemplate>

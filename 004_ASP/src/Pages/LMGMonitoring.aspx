@@ -9,12 +9,12 @@
         function OpenHyperLink(id, page) {
             window.location.href = page + '.aspx?id=' + encodeURIComponent(id);
         }
-            $(document).ready(function () {
+            function pageLoad() { // after each partial postback too: the toolbar stands in the UpdatePanel
                 $("#hbtSearch").click(function () {
                         $('#<%= btGetData.ClientID %>').click();
                 return false;   
             });
-        });
+        }
 
     </script>
     <asp:UpdatePanel ID="udpMain" runat="server">

@@ -27,7 +27,7 @@
             $('#<%= hdnlang_code.ClientID %>').val(langcode);
             $('#<%= btEdit_Template.ClientID %>').click();
         }
-        $(document).ready(function () {
+        function pageLoad() { // after each partial postback too: the toolbar stands in the UpdatePanel
             $("#hbtSearch").on("click", function () {
                 $('#<%= btSearch.ClientID %>').click();
             });
@@ -51,7 +51,7 @@
 
                 $find("<%= popup_temp.ClientID %>").hide();
             });
-        });
+        }
 
     </script>
     <asp:UpdatePanel ID="updMain" runat="server">
