@@ -92,6 +92,13 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 G1SamplesTests.AssertScript(await browser.Get("/Pages/" + check[0] + ".aspx"), check[1], check.Skip(2).ToArray());
             foreach (string page in new[] { "MethodDetail", "TestPakage", "WH_Sale_PriceList" }) // their toolbar Save clicks the Save button the check guards
                 G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSave", "btSave");
+            foreach (string[] bar in new[] { // page, its toolbar button, the server button kept out of view it clicks
+                new[] { "RoleAccess", "hbtSave", "ContentPlaceHolderHome_btSave" }, new[] { "RoleAccess_Query", "hbtSave", "ContentPlaceHolderHome_btSave" },
+                new[] { "MenuOnOfficeSetting", "hbtSave", "ContentPlaceHolderHome_btSave" }, new[] { "Office", "hbtSearch", "contents_btSearch" },
+                new[] { "EmailConfig", "hbtSearch", "ContentPlaceHolderHome_btSearch" }, new[] { "Quotation", "hbtSearch", "_content_btSearch" },
+                new[] { "SL_Calendar_Dashboard", "hbtSearch", "ContentPlaceHolderHome_btSearch" } })
+                Assert.Contains("$(\"#" + bar[1] + "\").off(\"click\").on(\"click\", function () {\r\n        document.getElementById(\"ctl00_" + bar[2] + "\").click();",
+                    await browser.Get("/Pages/" + bar[0] + ".aspx"));
         }
 
         [Fact]
@@ -157,6 +164,18 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             string html = await browser.Get("/Pages/ImportData.aspx"); // the panel's async postback would send no file
             Assert.Contains("_updateControls(['tctl00$ContentPlaceHolderHome$updMain'", html);
             Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btLoadData'], ", html);
+        }
+
+        [Fact]
+        public async Task ATrfGroupSavedAfterTheToolbarSavesCheckIsOfferedOnTheAdvancePage()
+        {
+            const string F = "ctl00$ContentPlaceHolderHome$", Config = "/Pages/CUS_ServicesRequst_Advance_Config.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get(Config), "form_validation"); // hbtSave: if (form_validation()) clicks btSave
+            string prefix = "KA" + DateTime.Now.Ticks % 100000000, name = "TRF " + prefix;
+            await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", name, F + "btSave", "Lưu");
+            string id = (string)Site.Sql("SELECT ID FROM CUS_ServicesRequst_Advance_Config WHERE Prefix = @p0", prefix);
+            Assert.Contains("value=\"" + id + "\">" + name + "</option>", await browser.Get("/Pages/CUS_ServicesRequest_Advance.aspx"));
         }
     }
 }

@@ -267,8 +267,14 @@ namespace fenrebex.Base
         /// </summary>
         protected void RegisterToolbarButton(string id, Control button, string condition = null)
         {
-            RegisterPageScript(id, "$(function () {\r\n    $(\"#" + id + "\").off(\"click\").on(\"click\", function () {\r\n        "
-                + (condition != null ? "if (" + condition + ")\r\n            " : "") + "document.getElementById(\"" + button.ClientID + "\").click();\r\n        return false;\r\n    });\r\n});\r\n");
+            RegisterToolbarButton(this, id, button, condition);
+        }
+
+        /// <summary>RegisterToolbarButton for the pages not on BasePage (SL_Calendar_Dashboard).</summary>
+        public static void RegisterToolbarButton(Page page, string id, Control button, string condition = null)
+        {
+            ScriptManager.RegisterClientScriptBlock(page, typeof(BasePage), id, "$(function () {\r\n    $(\"#" + id + "\").off(\"click\").on(\"click\", function () {\r\n        "
+                + (condition != null ? "if (" + condition + ")\r\n            " : "") + "document.getElementById(\"" + button.ClientID + "\").click();\r\n        return false;\r\n    });\r\n});\r\n", true);
         }
 
         /// <summary>

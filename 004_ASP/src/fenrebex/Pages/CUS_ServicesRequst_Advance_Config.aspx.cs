@@ -33,6 +33,9 @@ namespace fenrebex.Pages
                     Edit(id);
                 }
             }
+            {
+                RegisterFormValidation(); // hbtSave: if (form_validation())
+            }
         }
         #region Event        
         protected override void DoEdit(string commandName, string commandArgument)

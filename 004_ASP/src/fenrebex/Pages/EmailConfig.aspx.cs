@@ -62,6 +62,9 @@ namespace fenrebex.Pages
                 SysBLL.AdminBLL.BindOffices(ddlOffice, SessionUserID, CurrentOfficeID);
                 BindMenus(string.Empty);
             }
+            {
+                RegisterToolbarButton("hbtSearch", btSearch);
+            }
         }
 
         /// <summary>The menus a setting can be sent from, those of the setting ticked.</summary>

@@ -37,6 +37,9 @@ namespace fenrebex.Pages {
             }
 
             RegisterSelectAll(gvMenu, "'ckSelect'");
+            {
+                RegisterToolbarButton("hbtSave", btSave);
+            }
         }
 
         /// <summary>

@@ -26,6 +26,9 @@ namespace fenrebex.Pages
                 RegisterPageScript("showInfo", "function showInfo(code) {\r\n    document.getElementById(\"" + txtOfficeID.ClientID + "\").value = code;\r\n    document.getElementById(\""
                     + btSearch.ClientID + "\").click();\r\n}\r\n");
             }
+            {
+                RegisterToolbarButton("hbtSearch", btSearch);
+            }
         }
 
         /// <summary>The offices (procedure Office_List), filtered by name; an empty name lists them all.</summary>

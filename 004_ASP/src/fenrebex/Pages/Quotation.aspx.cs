@@ -25,6 +25,9 @@ namespace fenrebex.Pages
             catch (Exception ex) { lbMsg.Text = ex.Message; }
             RegisterFormValidation(); // Save: return form_validation();
             RegisterToolbarButton("hbtSave", btSave);
+            {
+                RegisterToolbarButton("hbtSearch", btSearch);
+            }
         }
 
         protected void btDeleTest_Click(object sender, EventArgs e)

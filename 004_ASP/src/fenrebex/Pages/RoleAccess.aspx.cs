@@ -36,6 +36,9 @@ namespace fenrebex.Pages
             }
 
             RegisterSelectAll(gvRoles, "options");
+            {
+                RegisterToolbarButton("hbtSave", btSave);
+            }
         }
 
         /// <summary>The roles the chosen office uses.</summary>

@@ -30,6 +30,9 @@ namespace fenrebex.Pages
             }
 
             RegisterSelectAll(gvRoles, "options");
+            {
+                RegisterToolbarButton("hbtSave", btSave);
+            }
         }
 
         private void BindRoles()

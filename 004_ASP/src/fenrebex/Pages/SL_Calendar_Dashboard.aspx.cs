@@ -317,6 +317,9 @@ namespace fenrebex.Pages
                     }
                 }                    
             }
+            {
+                fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtSearch", btSearch);
+            }
         }
         string month_name(int month, string pre)
         {
