@@ -95,13 +95,20 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             foreach (string[] bar in new[] { new[] { "WorkSheet", "hbtSearch", "btSearch" }, new[] { "WorkSheet", "hbtGenerate", "btGenerate" }, // page, toolbar button, the server button it clicks
                 new[] { "SubVerification", "hbtSave", "btSave" }, new[] { "SubVerification", "hbtDailyExp", "btDailyExp" }, new[] { "SampleRequest_Env", "hbtnViewTRF", "btnViewTRF" } })
                 G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + bar[0] + ".aspx"), bar[1], bar[2]);
+            foreach (string[] bar in new[] { // page, its toolbar button, the server button kept out of view it clicks
+                new[] { "RoleAccess", "hbtSave", "ContentPlaceHolderHome_btSave" }, new[] { "RoleAccess_Query", "hbtSave", "ContentPlaceHolderHome_btSave" },
+                new[] { "MenuOnOfficeSetting", "hbtSave", "ContentPlaceHolderHome_btSave" }, new[] { "Office", "hbtSearch", "contents_btSearch" },
+                new[] { "EmailConfig", "hbtSearch", "ContentPlaceHolderHome_btSearch" }, new[] { "Quotation", "hbtSearch", "_content_btSearch" },
+                new[] { "SL_Calendar_Dashboard", "hbtSearch", "ContentPlaceHolderHome_btSearch" } })
+                Assert.Contains("$(\"#" + bar[1] + "\").off(\"click\").on(\"click\", function () {\r\n        document.getElementById(\"ctl00_" + bar[2] + "\").click();",
+                    await browser.Get("/Pages/" + bar[0] + ".aspx"));
         }
 
         [Fact]
         public async Task ToolbarsInsideAnUpdatePanelAreBoundAgainAfterEachPartialPostback()
         {
             Site.Browser browser = await Site.LoggedIn();
-            foreach (string page in new[] { "ClientConfig_Other", "LMGMonitoring", "TestReportSetting" })
+            foreach (string page in new[] { "ClientConfig_Other", "LMGMonitoring", "TestReportSetting", "CUS_ServicesRequst_Advance_Config" })
                 Assert.Matches(@"function pageLoad\(\) \{[^\n]*\n\s*\$\(""#hbtSearch""\)", await browser.Get("/Pages/" + page + ".aspx"));
         }
 
@@ -168,6 +175,18 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             string html = await browser.Get("/Pages/ImportData.aspx"); // the panel's async postback would send no file
             Assert.Contains("_updateControls(['tctl00$ContentPlaceHolderHome$updMain'", html);
             Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btLoadData'], ", html);
+        }
+
+        [Fact]
+        public async Task ATrfGroupSavedAfterTheToolbarSavesCheckIsOfferedOnTheAdvancePage()
+        {
+            const string F = "ctl00$ContentPlaceHolderHome$", Config = "/Pages/CUS_ServicesRequst_Advance_Config.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get(Config), "form_validation"); // hbtSave: if (form_validation()) clicks btSave
+            string prefix = "KA" + DateTime.Now.Ticks % 100000000, name = "TRF " + prefix;
+            await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", name, F + "btSave", "Lưu");
+            string id = (string)Site.Sql("SELECT ID FROM CUS_ServicesRequst_Advance_Config WHERE Prefix = @p0", prefix);
+            Assert.Contains("value=\"" + id + "\">" + name + "</option>", await browser.Get("/Pages/CUS_ServicesRequest_Advance.aspx"));
         }
     }
 }

@@ -14,7 +14,7 @@
 
             $find("<%= popup.ClientID %>").hide();
         }
-        $(document).ready(function () {
+        function pageLoad() { // after each partial postback too: the toolbar stands in the UpdatePanel
             $("#hbtSearch").on("click", function () {
                 $('#<%= btSearch.ClientID %>').click();
             });
@@ -22,7 +22,7 @@
                 if (form_validation())
                     $('#<%= btSave.ClientID %>').click();
             });
-        });
+        }
     </script>
     <asp:UpdatePanel ID="udpMain" runat="server">
         <ContentTemplate>
