@@ -121,6 +121,7 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "RoleAccess", "selectAll", string.Format(all, "gvRoles", "options") }, // header boxes: selectAll(this, 'ckbRead'), 'ckbWrite'
                 new[] { "RoleAccess_Query", "selectAll", string.Format(all, "gvRoles", "options") }, // selectAll(this, 'ckOK')
                 new[] { "MenuOnOfficeSetting", "selectAll", string.Format(all, "gvMenu", "'ckSelect'") }, // selectAll(this)
+                new[] { "EmailConfig", "selectAll", string.Format(all, "gvMenu", "options") }, // selectAll(this, 'ckSelect')
                 new[] { "WH_Inventory", "selectAll", string.Format(all, "gvTran", "options == 'DEL' ? 'ckDel' : 'ckSelect'") }, // selectAll(this, 'SAV'), 'DEL'
                 new[] { "AG_Fumigationservices", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x
                 new[] { "AG_Services", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" },

@@ -64,6 +64,7 @@ namespace fenrebex.Pages
             }
             {
                 RegisterToolbarButton("hbtSearch", btSearch);
+                RegisterSelectAll(gvMenu, "options"); // the menus' header box: selectAll(this, 'ckSelect')
             }
         }
 
