@@ -127,7 +127,7 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "AG_Services", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" },
                 new[] { "WH_ItemMaster", "ClosePopup", "$find(\"ctl00_ContentPlaceHolderHome_Popup\").hide();" }, // the list's x and Close
                 new[] { "AG_DailyLoading2Container", "validnumber", "function validnumber(textbox) {\r\n    return true;\r\n}" }, // Bags, the weights: onkeypress
-                new[] { "Office", "showInfo", "document.getElementById(\"ctl00_contents_txtOfficeID\").value = code;\r\n    document.getElementById(\"ctl00_contents_btSearch\").click();" }, // a row of the list
+                new[] { "Office", "showInfo", "document.getElementById(\"ctl00_contents_txtOfficeID\").value = value;\r\n    document.getElementById(\"ctl00_contents_btSearch\").click();" }, // a row of the list
                 new[] { "WH_Sale_PriceList", "accept_rejected", "document.getElementById(\"ctl00_ContentPlaceHolderHome_btReject\").click();" }, // the reject box's Từ chối
                 new[] { "ReportMonitor_BaseDetail", "GridActions_saveAll", "$.post('/Pages_Handles/LAB_TechnicalSaveResult_All.ashx', { data: JSON.stringify(cells) }" }, // Lưu
                 new[] { "SupervisorMonitor_BaseDetail", "GridActions_saveAll", "$.post('/Pages_Handles/LAB_SupervisorSaveResult_All.ashx', { data: JSON.stringify(cells) }" },

@@ -191,7 +191,7 @@ namespace fenrebex.Tests
             {
                 string html = await browser.Get(ItemMaster);
                 // The visible Lưu passes on to the hidden btSave, and the popup's panel stands outside updMain (a partial update keeps it).
-                Assert.Contains("$(\"#hbtSave\").on(\"click\", function () { $('#ctl00_ContentPlaceHolderHome_btSave').click(); });", html);
+                Assert.Contains("$(\"#hbtSave\").off(\"click\").on(\"click\", function () {\r\n        document.getElementById(\"ctl00_ContentPlaceHolderHome_btSave\").click();", html);
                 string main = html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_updMain\""));
                 main = main.Substring(0, main.IndexOf("id=\"ctl00_ContentPlaceHolderHome_up_popup\""));
                 Assert.Equal(Regex.Matches(main, "<div\\b").Count, Regex.Matches(main, "</div>").Count);

@@ -334,11 +334,14 @@ namespace fenrebex.Base
 
         /// <summary>
         /// A function a visible link calls that clicks the server button kept out of view, as the generated classes'
-        /// script frame writes it (CSR_Schedule_Sheet's and CSR_Schedule_Sheet_Reviewers' export_excel: btExport; ImportData's importexcel: btLoadData).
+        /// script frame writes it (CSR_Schedule_Sheet's and CSR_Schedule_Sheet_Reviewers' export_excel: btExport; ImportData's importexcel: btLoadData);
+        /// with <paramref name="field"/>, function(value) first puts the value it is given there (a row's link: Office's
+        /// showInfo(code), AGDailyLoading2Container's getcode(id)).
         /// </summary>
-        protected void RegisterButtonClick(string function, Control button)
+        protected void RegisterButtonClick(string function, Control button, Control field = null)
         {
-            RegisterPageScript(function, "function " + function + "() {\r\n    document.getElementById(\"" + button.ClientID + "\").click();\r\n}\r\n");
+            RegisterPageScript(function, "function " + function + (field != null ? "(value) {\r\n    document.getElementById(\"" + field.ClientID + "\").value = value;" : "() {")
+                + "\r\n    document.getElementById(\"" + button.ClientID + "\").click();\r\n}\r\n");
         }
         #endregion
     }

@@ -41,15 +41,9 @@ namespace fenrebex.Pages
         {
             // The scripts of the class's script frame (as Pages/AG_Booking_Quality.aspx writes them): a container's link
             // (getcode), Save's required fields (validsave) and Close (closewindow).
-            RegisterPageScript("getcode", "function getcode(id) {\r\n    document.getElementById(\"" + hdnLineNum.ClientID + "\").value = id;\r\n    document.getElementById(\""
-                + btSearch.ClientID + "\").click();\r\n}\r\n");
-            RegisterValidRequired();
-            string save = "function validsave() {\r\n    var ctr;\r\n";
-            TextBox[] boxes = { txtNumber, txtDate, txtShippingSeal, txtItsSealNo, txtBags, txtNetWeight, txtGrossWeight };
-            string[] names = { "Container Number", "Date", "Shipping Seal", "Lanlenia Seal No.", "Bags", "Net Weight", "Gross Weight" };
-            for (int i = 0; i < boxes.Length; i++)
-                save += "    ctr = document.getElementById(\"" + boxes[i].ClientID + "\");\r\n    if (!validRequired(ctr, \"" + names[i] + "\"))\r\n        return false;\r\n";
-            RegisterPageScript("validsave", save + "    return true;\r\n}\r\n");
+            RegisterButtonClick("getcode", btSearch, hdnLineNum);
+            RegisterRequiredCheck(this, "validsave", txtNumber, "Container Number", txtDate, "Date", txtShippingSeal, "Shipping Seal", txtItsSealNo, "Lanlenia Seal No.",
+                txtBags, "Bags", txtNetWeight, "Net Weight", txtGrossWeight, "Gross Weight");
             // Close posts back itself (no server handler): a search clicked here as well would be aborted by it.
             RegisterPageScript("closewindow", "function closewindow() {\r\n    window.close();\r\n}\r\n");
             // Bags and the weights call validnumber on each key (as Pages/AG_Booking_Quality.aspx writes it).

@@ -33,9 +33,7 @@ namespace fenrebex.Pages
                     Edit(id);
                 }
             }
-            {
-                RegisterFormValidation(); // hbtSave: if (form_validation())
-            }
+            RegisterFormValidation(); // hbtSave: if (form_validation())
         }
         #region Event        
         protected override void DoEdit(string commandName, string commandArgument)

@@ -62,10 +62,8 @@ namespace fenrebex.Pages
                 SysBLL.AdminBLL.BindOffices(ddlOffice, SessionUserID, CurrentOfficeID);
                 BindMenus(string.Empty);
             }
-            {
-                RegisterToolbarButton("hbtSearch", btSearch);
-                RegisterSelectAll(gvMenu, "options"); // the menus' header box: selectAll(this, 'ckSelect')
-            }
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterSelectAll(gvMenu, "options"); // the menus' header box: selectAll(this, 'ckSelect')
         }
 
         /// <summary>The menus a setting can be sent from, those of the setting ticked.</summary>

@@ -37,9 +37,7 @@ namespace fenrebex.Pages {
             }
 
             RegisterSelectAll(gvMenu, "'ckSelect'");
-            {
-                RegisterToolbarButton("hbtSave", btSave);
-            }
+            RegisterToolbarButton("hbtSave", btSave);
         }
 
         /// <summary>

@@ -21,14 +21,9 @@ namespace fenrebex.Pages
             }
             RegisterFormValidation(); // Save: return form_validation();
             RegisterToolbarButton("hbtSave", btSave);
-            {
-                // A row of the list: showInfo('<OfficeCode>') loads that office into the form, as its code and Search do.
-                RegisterPageScript("showInfo", "function showInfo(code) {\r\n    document.getElementById(\"" + txtOfficeID.ClientID + "\").value = code;\r\n    document.getElementById(\""
-                    + btSearch.ClientID + "\").click();\r\n}\r\n");
-            }
-            {
-                RegisterToolbarButton("hbtSearch", btSearch);
-            }
+            // A row of the list: showInfo('<OfficeCode>') loads that office into the form, as its code and Search do.
+            RegisterButtonClick("showInfo", btSearch, txtOfficeID);
+            RegisterToolbarButton("hbtSearch", btSearch);
         }
 
         /// <summary>The offices (procedure Office_List), filtered by name; an empty name lists them all.</summary>

@@ -25,9 +25,7 @@ namespace fenrebex.Pages
             catch (Exception ex) { lbMsg.Text = ex.Message; }
             RegisterFormValidation(); // Save: return form_validation();
             RegisterToolbarButton("hbtSave", btSave);
-            {
-                RegisterToolbarButton("hbtSearch", btSearch);
-            }
+            RegisterToolbarButton("hbtSearch", btSearch);
         }
 
         protected void btDeleTest_Click(object sender, EventArgs e)

@@ -36,9 +36,7 @@ namespace fenrebex.Pages
             }
 
             RegisterSelectAll(gvRoles, "options");
-            {
-                RegisterToolbarButton("hbtSave", btSave);
-            }
+            RegisterToolbarButton("hbtSave", btSave);
         }
 
         /// <summary>The roles the chosen office uses.</summary>

@@ -30,9 +30,7 @@ namespace fenrebex.Pages
             }
 
             RegisterSelectAll(gvRoles, "options");
-            {
-                RegisterToolbarButton("hbtSave", btSave);
-            }
+            RegisterToolbarButton("hbtSave", btSave);
         }
 
         private void BindRoles()

@@ -317,9 +317,7 @@ namespace fenrebex.Pages
                     }
                 }                    
             }
-            {
-                fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtSearch", btSearch);
-            }
+            fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtSearch", btSearch);
         }
         string month_name(int month, string pre)
         {

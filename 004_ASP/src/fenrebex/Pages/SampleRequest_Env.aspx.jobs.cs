@@ -71,10 +71,8 @@ namespace fenrebex.Pages
             RegisterToolbarButton("hbtSave", btSave);
             RegisterToolbarButton("hbtGetCust", btGetCustName);
             RegisterToolbarButton("hbtDelCust", btDelCustName);
-            {
-                // The toolbar's Exp.TRF clicks btnViewTRF (its own fn_validate guards it), as the generated class's script frame has it.
-                RegisterToolbarButton("hbtnViewTRF", btnViewTRF);
-            }
+            // The toolbar's Exp.TRF clicks btnViewTRF (its own fn_validate guards it), as the generated class's script frame has it.
+            RegisterToolbarButton("hbtnViewTRF", btnViewTRF);
         }
 
         #region Customer

@@ -69,11 +69,9 @@ namespace fenrebex.Pages
                 VerificationLists.BindLists(ddlClassification, ddlSample, CurrentOfficeID, lblWorkSheet.Text, ddlDepartment.SelectedValue);
                 BindGrid();
             }
-            {
-                // The toolbar's Lưu and Báo cáo click btSave and btDailyExp, as the generated class's script frame has them.
-                RegisterToolbarButton("hbtSave", btSave);
-                RegisterToolbarButton("hbtDailyExp", btDailyExp);
-            }
+            // The toolbar's Lưu and Báo cáo click btSave and btDailyExp, as the generated class's script frame has them.
+            RegisterToolbarButton("hbtSave", btSave);
+            RegisterToolbarButton("hbtDailyExp", btDailyExp);
         }
 
         protected override void BindGrid()

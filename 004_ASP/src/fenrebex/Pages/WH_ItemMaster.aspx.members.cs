@@ -79,14 +79,13 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
-            // the toolbar's buttons pass on to the hidden server buttons, as on the other warehouse pages; btSave calls save_validate
-            ScriptManager.RegisterClientScriptBlock(this, GetType(), "toolbar", "function save_validate() {\r\n"
+            // btSave calls save_validate; the toolbar's buttons pass on to the hidden server buttons, as on the other warehouse pages
+            ScriptManager.RegisterClientScriptBlock(this, GetType(), "save_validate", "function save_validate() {\r\n"
                 + "    if (document.getElementById(\"" + txtCode.ClientID + "\").value.trim() == '' || document.getElementById(\"" + txtCatName.ClientID + "\").value.trim() == '') {\r\n"
-                + "        alert('NHẬP ĐẦY ĐỦ THÔNG TIN!');\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n"
-                + "function pageLoad() {\r\n"
-                + "    $(\"#hbtSearch\").on(\"click\", function () { $('#" + btSearch.ClientID + "').click(); });\r\n"
-                + "    $(\"#hbtSave\").on(\"click\", function () { $('#" + btSave.ClientID + "').click(); });\r\n"
-                + "    $(\"#hbtExport\").on(\"click\", function () { $('#" + btExport.ClientID + "').click(); });\r\n}\r\n", true);
+                + "        alert('NHẬP ĐẦY ĐỦ THÔNG TIN!');\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n", true);
+            fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtSearch", btSearch);
+            fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtSave", btSave);
+            fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtExport", btExport);
             // the workbook is the whole answer, which a partial postback can't take
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             if (!IsPostBack)

@@ -59,12 +59,10 @@ namespace fenrebex.Pages
                 txtTrMonth.Text = DateTime.Today.ToString("MM/yyyy");
                 txtTrMonth_TextChanged(txtTrMonth, EventArgs.Empty);
             }
-            {
-                // The reject box's Từ chối: accept_rejected(), as WH_SaleOrder_Report_CS's markup writes it (the reason, then btReject).
-                RegisterPageScript("accept_rejected", "function accept_rejected() {\r\n    var ctr = document.getElementById(\"" + txtSO_Remark.ClientID + "\");\r\n"
-                    + "    if (!validRequired(ctr, 'Lý do từ chối:')) {\r\n        alert(\"Chưa nhập lý do từ chối. Thanks, \");\r\n        ctr.focus();\r\n        return;\r\n    }\r\n"
-                    + "    document.getElementById(\"" + btReject.ClientID + "\").click();\r\n}\r\n");
-            }
+            // The reject box's Từ chối: accept_rejected(), as WH_SaleOrder_Report_CS's markup writes it (the reason, then btReject).
+            RegisterPageScript("accept_rejected", "function accept_rejected() {\r\n    var ctr = document.getElementById(\"" + txtSO_Remark.ClientID + "\");\r\n"
+                + "    if (!validRequired(ctr, 'Lý do từ chối:')) {\r\n        alert(\"Chưa nhập lý do từ chối. Thanks, \");\r\n        ctr.focus();\r\n        return;\r\n    }\r\n"
+                + "    document.getElementById(\"" + btReject.ClientID + "\").click();\r\n}\r\n");
         }
 
         /// <summary>The month picked: the period is its first to its last day, and the list's name (read-only "Bảng giá số") the month.</summary>

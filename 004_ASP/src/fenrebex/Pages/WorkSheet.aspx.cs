@@ -63,11 +63,9 @@ namespace fenrebex.Pages
             RegisterPopupPick("getcode", hdnWorkSheetNo, popup, btSearch);
             RegisterPageScript("getOption", "function getOption(id, type) {\r\n    if (id.checked) {\r\n        document.getElementById(\"" + hdnOption.ClientID
                 + "\").value = type;\r\n        document.getElementById(\"" + btGetData.ClientID + "\").click();\r\n    }\r\n}\r\n");
-            {
-                // The toolbar's Tìm kiếm and Tạo WS click the hidden server buttons, as the generated class's script frame has them.
-                RegisterToolbarButton("hbtSearch", btSearch);
-                RegisterToolbarButton("hbtGenerate", btGenerate);
-            }
+            // The toolbar's Tìm kiếm and Tạo WS click the hidden server buttons, as the generated class's script frame has them.
+            RegisterToolbarButton("hbtSearch", btSearch);
+            RegisterToolbarButton("hbtGenerate", btGenerate);
         }
 
         /// <summary>Opens the worksheet picked in the list, or lists those whose number and sample hold the texts.</summary>
