@@ -306,10 +306,16 @@ namespace fenrebex.Tests
             string html = await browser.Get(InventoryDashboard);
             Assert.Contains("bindto: '#chart_stock_out_item'", html);
             Assert.Matches("chart_stock_out_item', data: \\{ x: 'x', columns: \\[\\['x'[^\\]]*'D" + key + "'", html);
+            // C3 and D3, which the charts call, answer where the page loads them from
+            Assert.Contains("C3.js v0.6.14", await new Site.Browser().Get(Regex.Match(html, "src=\"([^\"]*/c3charts/c3\\.min\\.js)\"").Groups[1].Value));
+            Assert.Contains("d3js.org Version 5.4.0", await new Site.Browser().Get(Regex.Match(html, "src=\"([^\"]*/c3charts/d3-5\\.4\\.0\\.min\\.js)\"").Groups[1].Value));
             html = await browser.Post(InventoryDashboard, DashboardContent + "txtTrDate", DateTime.Today.ToString("MMM-yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-US")),
                 DashboardContent + "hdnTitle", "Tồn kho", DashboardContent + "btGetData_Remain", "");
             Assert.Contains("<tr><td>D" + key + "</td><td>3</td></tr>", html);
             Assert.Contains("alert(\"Tháng không hợp lệ (MMM-yyyy): 13-2026\")", await browser.Post(InventoryDashboard, DashboardContent + "txtTrDate", "13-2026", DashboardContent + "btLoadDashBoard", "Load"));
+            // Load is a partial postback of the page's update panel: the charts of a month with nothing moved come as startup scripts
+            Assert.Contains("|scriptStartupBlock|ScriptContentNoTags|c3.generate({ bindto: '#chart_stock_out_item', data: { x: 'x', columns: [['x'], ['Stock out']]", await browser.Post(InventoryDashboard,
+                "ctl00$ScriptManager1", DashboardContent + "updMain|" + DashboardContent + "btLoadDashBoard", "__ASYNCPOST", "true", DashboardContent + "txtTrDate", "Jan-2020", DashboardContent + "btLoadDashBoard", "Load"));
         }
             const string Inventory = "/Pages/WH_Inventory.aspx";
 

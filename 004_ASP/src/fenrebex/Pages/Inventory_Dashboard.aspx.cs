@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Text;
 using System.Web;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using fenrebex.SysBLL;
 
 namespace fenrebex.Pages
@@ -19,6 +20,13 @@ namespace fenrebex.Pages
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            // C3 and D3, which the charts are drawn with, from where the dashboard master loads them
+            const string c3 = "~/Content/assets/vendor/charts/c3charts/";
+            ScriptManager.RegisterClientScriptInclude(this, GetType(), "c3", ResolveUrl(c3 + "c3.min.js"));
+            ScriptManager.RegisterClientScriptInclude(this, GetType(), "d3", ResolveUrl(c3 + "d3-5.4.0.min.js"));
+            HtmlLink css = new HtmlLink { Href = c3 + "c3.css" };
+            css.Attributes["rel"] = "stylesheet";
+            Header.Controls.Add(css);
             if (!IsPostBack)
             {
                 txtTrDate.Text = DateTime.Today.ToString("MMM-yyyy", en);
@@ -89,8 +97,8 @@ namespace fenrebex.Pages
             ltr_pro_monitor_as_item_c3chart_combine.Text = Chart("chart_stock_remain", ds.Tables[3], "Item", "Remain", "bar");
         }
 
-        /// <summary>A C3 chart of the rows (a label column and Qty).</summary>
-        static string Chart(string id, DataTable rows, string labelColumn, string series, string type)
+        /// <summary>A C3 chart of the rows (a label column and Qty), drawn by a startup script, which runs after a partial postback too.</summary>
+        string Chart(string id, DataTable rows, string labelColumn, string series, string type)
         {
             List<string> labels = new List<string> { "'x'" }, values = new List<string> { "'" + HttpUtility.JavaScriptStringEncode(series) + "'" };
             foreach (DataRow row in rows.Rows)
@@ -98,9 +106,10 @@ namespace fenrebex.Pages
                 labels.Add("'" + HttpUtility.JavaScriptStringEncode(row[labelColumn].ToString()) + "'");
                 values.Add(Convert.ToDecimal(row["Qty"]).ToString(CultureInfo.InvariantCulture));
             }
-            return "<div id=\"" + id + "\"></div><script type=\"text/javascript\">if (typeof c3 !== 'undefined') c3.generate({ bindto: '#" + id
+            ScriptManager.RegisterStartupScript(this, GetType(), id, "c3.generate({ bindto: '#" + id
                 + "', data: { x: 'x', columns: [[" + string.Join(", ", labels) + "], [" + string.Join(", ", values) + "]], type: '" + type
-                + "' }, axis: { x: { type: 'category' } } });</script>";
+                + "' }, axis: { x: { type: 'category' } } });", true);
+            return "<div id=\"" + id + "\"></div>";
         }
     }
 }
