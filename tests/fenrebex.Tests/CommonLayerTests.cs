@@ -170,12 +170,12 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
         }
 
         [Fact]
-        public async Task ImportDataPostsLoadDataInFullSoTheSheetGoesWithIt()
+        public async Task ImportDataPostsLoadDataAndDownloadInFullSoTheSheetGoesWithThem()
         {
             Site.Browser browser = await Site.LoggedIn();
-            string html = await browser.Get("/Pages/ImportData.aspx"); // the panel's async postback would send no file
+            string html = await browser.Get("/Pages/ImportData.aspx"); // the panel's async postback would send no file, and take no file for its answer
             Assert.Contains("_updateControls(['tctl00$ContentPlaceHolderHome$updMain'", html);
-            Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btLoadData'], ", html);
+            Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btLoadData','ctl00$ContentPlaceHolderHome$btnDownload'], ", html);
         }
 
         [Fact]

@@ -271,7 +271,9 @@ namespace fenrebex.Tests
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get(Invoice);
             Assert.Contains(">" + invNo + "<", await browser.Post(Invoice, Content + "txtInvoiceNo", invNo, Content + "btSearch", "Tìm kiếm"));
-            Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, "__EVENTTARGET", Content + "gvInvoice", "__EVENTARGUMENT", "Select$0"));
+            string html = await browser.Post(Invoice, "__EVENTTARGET", Content + "gvInvoice", "__EVENTARGUMENT", "Select$0");
+            Assert.Contains("getCode('" + debit + "');", html);
+            G4ReportsTests.AssertPostsInFull(html, "btExportDebit"); // Khác > Xuất công nợ
             Assert.Contains(debit, await browser.Post(Invoice, Content + "btExportDebit", "Export Debit"));
             await browser.Get(Invoice);
             Assert.DoesNotContain(debit, await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm"));
@@ -280,7 +282,7 @@ namespace fenrebex.Tests
             Assert.Contains("Đã hủy hóa đơn " + invNo + ".", await browser.Post(Invoice, Content + "btCancel", "Cancel"));
             Assert.Equal("C", Site.Sql("SELECT InvStatus FROM tbl_InvoiceMas WHERE InvNo = @p0", invNo));
             await browser.Get(Invoice);
-            string html = await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm");
+            html = await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm");
             Assert.Contains("getCode('" + debit + "');", html);
             // the toolbar's New button (hbtNew) clicks New Invoice; the popup's close link calls ClosePopup
             Assert.Contains("\"#hbtNew\", function () {\r\n            $('#ctl00_ContentPlaceHolderHome_btNew').click();", html);

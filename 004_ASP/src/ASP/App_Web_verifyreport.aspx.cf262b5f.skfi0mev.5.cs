@@ -503,7 +503,7 @@ namespace ASP {
             this.udpMain = __ctrl;
             __ctrl.TemplateControl = this;
             // udpMain holds all action buttons and inputs, so their postbacks refresh only this
-            // panel through partial rendering.
+            // panel through partial rendering (but btDataSheet's, registered for a full postback).
             __ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control2));
             __ctrl.ID = "udpMain";
             this.__PageInspector_SetTraceData(__ctrl, null, 5690, 6880, false);

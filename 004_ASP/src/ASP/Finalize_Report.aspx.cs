@@ -1559,7 +1559,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.UpdatePanel();
             this.udpMain = @__ctrl;
             // Everything built by control4 lives inside this UpdatePanel, so postbacks from its
-            // buttons refresh only this region through partial rendering.
+            // buttons refresh only this region through partial rendering (but lkbTestDataSheet's, registered for a full postback).
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control4));
             @__ctrl.ID = "udpMain";
             object[] parameters =  new object[] { @__ctrl, null, 879, 13001, false };

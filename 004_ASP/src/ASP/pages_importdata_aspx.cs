@@ -285,8 +285,8 @@ namespace ASP
             @__ctrl.ID = "btnDownload";
             @__ctrl.Text = "Download";
             @__ctrl.CssClass = "btn btn-xs btn-primary";
-            // btnDownload has no OnClientClick, so no overlay is shown for a template download. It
-            // still posts back from inside the update panel.
+            // btnDownload has no OnClientClick, so no overlay is shown for a template download. The
+            // code-behind registers it for a full postback, as the file is the whole answer.
             @__ctrl.Click -= new System.EventHandler(this.btnDownload_Click);
             @__ctrl.Click += new System.EventHandler(this.btnDownload_Click);
             #pragma warning restore 436

@@ -59,6 +59,7 @@ namespace fenrebex.Pages
         protected override void OnInit(EventArgs e)
         {
             base.OnInit(e);
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(lkbTestDataSheet); // the workbook is the whole answer, which a partial postback can't take
             gvWorkSheet.RowCommand += (sender, args) =>
             {
                 if (args.CommandName == "select" && gvWorkSheet.SelectedIndex < 0)

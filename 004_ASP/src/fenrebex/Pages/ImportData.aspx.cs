@@ -46,8 +46,9 @@ namespace fenrebex.Pages
 
             // importexcel(), the file box's plus, as the page's script frame opens it; showLoading(), Load Data's and Import's.
             RegisterButtonClick("importexcel", btLoadData);
-            // Load Data posts in full (the page's panel would post it async, without the file).
+            // Load Data posts in full (the page's panel would post it async, without the file), and so does Download (the sheet is the whole answer).
             System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btLoadData);
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btnDownload);
             RegisterPageScript("showLoading", "function showLoading() {\r\n    document.getElementById('loadingOverlay').style.display = 'block';\r\n}\r\n");
         }
 

@@ -78,6 +78,7 @@ namespace fenrebex.Pages
         {
             RegisterRefresh(this);
             RegisterClosePopup(popup);
+            ScriptManager.GetCurrent(this).RegisterPostBackControl(btExportDebit); // the list's file is the whole answer, which a partial postback can't take
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlLocation, SessionUserID, CurrentOfficeID);

@@ -68,6 +68,7 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             RegisterRefresh(this);
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btDownload); // the report's file is the whole answer, which a partial postback can't take
         }
 
         protected void btViewList_Click(object sender, EventArgs e)

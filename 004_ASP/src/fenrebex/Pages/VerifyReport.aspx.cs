@@ -47,6 +47,7 @@ namespace fenrebex.Pages
             RegisterToolbarButton("hbtDataInput", btDataInput);
             RegisterToolbarButton("hbtVerified", btVerified);
             RegisterToolbarButton("hbtLMGVerify", btLMGVerify);
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btDataSheet); // the workbook is the whole answer, which a partial postback can't take
         }
 
         DataTable Worksheets(string WorkSheetNo, string IHNo)
