@@ -44,6 +44,12 @@ namespace fenrebex.Tests
             Assert.Matches("<script[^>]*>(?:(?!</script>)[\\s\\S])*#" + button + "\\b(?:(?!</script>|#hbt)[\\s\\S])*ctl00_ContentPlaceHolderHome_" + server + "\\b", html);
         }
 
+        /// <summary>The page's ScriptManager posts the button back in full (its third list), so the file it sends is not read as an UpdatePanel's answer.</summary>
+        internal static void AssertFullPostBack(string html, string button)
+        {
+            Assert.Matches("_updateControls\\(\\[[^\\]]*\\], \\[[^\\]]*\\], \\[[^\\]]*'ctl00\\$ContentPlaceHolderHome\\$" + button + "'", html);
+        }
+
         [Fact]
         public async Task TheListPicksTheSamplePagesRowsCallAreScriptsOfTheServedPages()
         {
@@ -714,6 +720,8 @@ namespace fenrebex.Tests
         public async Task SampleRequestEnvExportsTheTrfAndItsUploadAddsTheLines()
         {
             var (browser, number, html) = await SavedEnvRequest(NewName("Suoi "));
+            AssertFullPostBack(html, "btnViewTRF");
+            AssertFullPostBack(html, "btUpload");
             byte[] trf = await browser.PostForFile(EnvRequest, F + "btnViewTRF", "Exp. TRF");
             Assert.Equal((byte)'P', trf[0]);
             Assert.Equal((byte)'K', trf[1]);

@@ -102,7 +102,8 @@ namespace fenrebex.Tests
             string id = Value(html, "txtMethodID");
             Assert.Equal("Định lượng", Site.Sql("SELECT Dscription FROM tbl_Method WHERE MethodID = @p0", id));
 
-            await browser.Get("/Pages/MethodDetail.aspx");
+            G1SamplesTests.AssertToolbar(await browser.Get("/Pages/MethodDetail.aspx"), "hbtExport", "btnExport");
+            G1SamplesTests.AssertFullPostBack(browser.Html, "btnExport");
             html = await browser.Post("/Pages/MethodDetail.aspx", F + "hdnMethodID", id, F + "btSearch", "Tìm kiếm");
             Assert.Equal(name, Value(html, "txtMethodName"));
             html = await browser.Post("/Pages/MethodDetail.aspx", F + "txtMethodID", id, F + "btnExport", "Export");

@@ -117,6 +117,20 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SubVerificationSendsTheDailyReportAndTheResultsAsFiles()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            string page = "/Pages/SubVerification.aspx?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#C" + u, true));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            foreach (string[] button in new[] { new[] { "btDailyExp", "B.C K.Q hàng ngày " }, new[] { "btExport", "Xuất dữ liệu" } }) // toolbar Báo cáo clicks btDailyExp
+            {
+                G1SamplesTests.AssertFullPostBack(browser.Html, button[0]);
+                Assert.Equal((byte)'P', (await browser.PostForFile(page, Content + button[0], button[1]))[0]);
+            }
+        }
+
+        [Fact]
         public async Task EachSampleOfAReceivingKeepsItsOwnResultAndTheLeadersLinkCarriesItsCustomer()
         {
             var (browser, ws, receiving, customer, custID) = await G1SamplesTests.ReceivingOfANewWorksheet(2);

@@ -119,7 +119,7 @@ namespace fenrebex.Tests
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, Location, CustType) VALUES (@p0, @p1, N'Hà Nội', '1', 'BUYER')", id, name);
             const string page = "/Pages/Buyer.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(page);
+            G1SamplesTests.AssertFullPostBack(await browser.Get(page), "btExport");
             Assert.StartsWith("PK", await browser.Post(page, Content + "txtCustName", name, Content + "btExport", "Xuất File"));
             await browser.Get(page);
             await browser.Post(page, Content + "hdnCustID", id.ToString(), Content + "btSearch", "Tìm kiếm");

@@ -36,6 +36,7 @@ namespace fenrebex.Pages
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
             fenrebex.Base.BasePage.RegisterRequiredCheck(this, "validate_crud", txtCustName, "Tên KH", txtAddress, "Địa chỉ"); // Save: what btSave_Click asks
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport); // Excel sends a file: a full postback, not the UpdatePanel's
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlProvince, SessionUserID, Convert.ToString(Session["OfficeID"]));

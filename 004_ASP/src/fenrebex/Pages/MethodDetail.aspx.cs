@@ -42,6 +42,8 @@ namespace fenrebex.Pages
             RegisterFormValidation(); // Save: return form_validation();
             RegisterToolbarButton("hbtSearch", btSearch);
             RegisterToolbarButton("hbtSave", btSave);
+            RegisterToolbarButton("hbtExport", btnExport);
+            ScriptManager.GetCurrent(this).RegisterPostBackControl(btnExport); // Excel sends a file: a full postback, not the UpdatePanel's
             if (!IsPostBack)
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, CurrentOfficeID);
         }

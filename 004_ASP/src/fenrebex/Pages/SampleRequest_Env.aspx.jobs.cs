@@ -73,6 +73,8 @@ namespace fenrebex.Pages
             RegisterToolbarButton("hbtDelCust", btDelCustName);
             // The toolbar's Exp.TRF clicks btnViewTRF (its own fn_validate guards it), as the generated class's script frame has it.
             RegisterToolbarButton("hbtnViewTRF", btnViewTRF);
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btnViewTRF); // Exp. TRF sends a file and the upload reads one: full postbacks, not the UpdatePanel's
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btUpload);
         }
 
         #region Customer

@@ -72,6 +72,8 @@ namespace fenrebex.Pages
             // The toolbar's Lưu and Báo cáo click btSave and btDailyExp, as the generated class's script frame has them.
             RegisterToolbarButton("hbtSave", btSave);
             RegisterToolbarButton("hbtDailyExp", btDailyExp);
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btDailyExp); // both send a file: a full postback, not the UpdatePanel's
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
         }
 
         protected override void BindGrid()
