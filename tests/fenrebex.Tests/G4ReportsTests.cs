@@ -81,12 +81,6 @@ namespace fenrebex.Tests
 
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
-        /// <summary>The page registers the button for a full postback: a file is the whole answer, which a partial postback's parser refuses.</summary>
-        internal static void AssertPostsInFull(string html, string button)
-        {
-            Assert.Matches(@"_updateControls\(\[[^\]]*\], \[[^\]]*\], \[[^\]]*'ctl00\$ContentPlaceHolderHome\$" + button + "'", html);
-        }
-
         /// <summary>A worksheet (report) of one sample with two results, neither verified yet.</summary>
         static string Report(string u)
         {
@@ -108,7 +102,7 @@ namespace fenrebex.Tests
             Assert.Contains("getcode('" + ws + "')", await browser.Post(page, Content + "txtIHNo", "IH" + u, Content + "btSearch", ""));
             string html = await browser.Post(page, Content + "hdnWorkSheetNo", ws, Content + "btSearch", "");
             Assert.Contains("value=\"" + ws + "\"", html);
-            AssertPostsInFull(html, "btDataSheet");
+            G1SamplesTests.AssertFullPostBack(html, "btDataSheet");
             Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(await browser.PostForFile(page, Content + "btDataSheet", "Download Daily Result"), 0, 2));
             Assert.Contains("Not all results are verified yet.", await browser.Post(page, Content + "btSave", ""));
             Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'Y' WHERE WorkSheetNo = @p0", ws);
@@ -130,7 +124,7 @@ namespace fenrebex.Tests
             Match select = Regex.Match(html, "__doPostBack\\(&#39;([^&]*lkbRegistrationNo)&#39;");
             html = await browser.Post(page, "__EVENTTARGET", select.Groups[1].Value);
             Assert.Contains("0.2", html);
-            AssertPostsInFull(html, "lkbTestDataSheet");
+            G1SamplesTests.AssertFullPostBack(html, "lkbTestDataSheet");
             Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(await browser.PostForFile(page, "__EVENTTARGET", Content + "lkbTestDataSheet"), 0, 2));
             Assert.Contains("Please enter the notes.", await browser.Post(page, Content + "txtNotes", "", Content + "btSave", ""));
             Assert.Contains("Saving data successful!", await browser.Post(page, Content + "txtNotes", "Mẫu do khách hàng gửi", Content + "btSave", ""));
@@ -196,7 +190,7 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"Client " + u + "\"", await browser.Post(page, Content + "hdnCustID", cust.ToString(), Content + "btGetAgent", ""));
             string html = await browser.Post(page, Content + "txtReportNo", u, Content + "btViewList", "");
             Assert.Contains("getcode_ws(&#39;WS1" + u + "&#39;)", html);
-            AssertPostsInFull(html, "btDownload");
+            G1SamplesTests.AssertFullPostBack(html, "btDownload");
             Assert.DoesNotContain("WS2" + u, html);
             Assert.Contains("The report file is not found.", await browser.Post(page, Content + "hdnCode_WS", "WS2" + u, Content + "btDownload", ""));
             Assert.Equal("%PDF-1.4", await browser.Post(page, Content + "hdnCode_WS", "WS1" + u, Content + "btDownload", ""));

@@ -273,7 +273,7 @@ namespace fenrebex.Tests
             Assert.Contains(">" + invNo + "<", await browser.Post(Invoice, Content + "txtInvoiceNo", invNo, Content + "btSearch", "Tìm kiếm"));
             string html = await browser.Post(Invoice, "__EVENTTARGET", Content + "gvInvoice", "__EVENTARGUMENT", "Select$0");
             Assert.Contains("getCode('" + debit + "');", html);
-            G4ReportsTests.AssertPostsInFull(html, "btExportDebit"); // Khác > Xuất công nợ
+            G1SamplesTests.AssertFullPostBack(html, "btExportDebit"); // Khác > Xuất công nợ
             Assert.Contains(debit, await browser.Post(Invoice, Content + "btExportDebit", "Export Debit"));
             await browser.Get(Invoice);
             Assert.DoesNotContain(debit, await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm"));
