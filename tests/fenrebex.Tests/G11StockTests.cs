@@ -153,21 +153,6 @@ namespace fenrebex.Tests
                 Assert.Contains("Pipette " + key, new System.IO.StreamReader(zip.GetEntry("xl/sharedStrings.xml").Open()).ReadToEnd());
         }
 
-        [Fact]
-        public async Task StorerApprovesOneWarehouseExportRejectsAnotherAndMustPickOne()
-        {
-            string key = Unique();
-            Site.Sql("INSERT INTO WH_WhsExport (pNo, ExternWhseKey, Status) VALUES (@p0, @p1, 'NEW'), (@p2, @p3, 'NEW')", "E1" + key, "SO1" + key, "E2" + key, "SO2" + key);
-            Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(Catalog);
-            string html = await browser.Post(Catalog, Content + "hdnCode", "E1" + key, Content + "btnViewBill", "A/R Invoice");
-            Assert.Contains("Vui lòng kiểm tra lại đơn hàng: SO1" + key, html);
-            Assert.Equal("APPROVED", Site.Sql("SELECT Status FROM WH_WhsExport WHERE pNo = @p0", "E1" + key));
-            Assert.Contains("MsgBox('Vui lòng chọn topic return hoặc outbound')", await browser.Post(Catalog, Content + "hdnCode", "", Content + "btnViewBill", "A/R Invoice"));
-            await browser.Post(Catalog, Content + "hdnCode", "E2" + key, Content + "txtSO_Remark", "Sai số lượng", Content + "btRemove", "Reject");
-            Assert.Equal("REJECTED", Site.Sql("SELECT Status FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
-            Assert.Equal("Sai số lượng", Site.Sql("SELECT SONote FROM WH_WhsExport WHERE pNo = @p0", "E2" + key));
-        }
             [Fact]
         public async Task ItemsAreSavedThroughTheFormAndAnEmptyNameOrABadPriceRefused()
         {
@@ -249,16 +234,17 @@ namespace fenrebex.Tests
             const string Dashboard = "/Pages/WH_Dashboard.aspx";
         const string DashboardContent = "ctl00$ContentPlaceHolder1$";
 
-        /// <summary>A warehouse and an item made through their pages, an export of the item from the warehouse approved
-        /// in the catalogue and a count into the warehouse; returns the warehouse code.</summary>
+        /// <summary>A warehouse and an item made through their pages, a goods request (no page makes one) for 2 of the item
+        /// from the warehouse issued and approved on the goods issue page, and a count into the warehouse; returns the warehouse code.</summary>
         static async Task<string> DashboardData(Site.Browser browser, string key)
         {
             await SaveWarehouse(browser, "Kho " + key, "1");
             string warehouse = CodeOf("Kho " + key);
             await SaveItem(browser, "D" + key, "Axit " + key, "HCl", "HC", "3");
-            Site.Sql("INSERT INTO WH_WhsExport (pNo, ExternWhseKey, Status, WhsCode, Item_Code, Quantity) VALUES (@p0, @p1, 'NEW', @p2, @p3, 2)", "X" + key, "SO" + key, warehouse, "D" + key);
-            await browser.Get(Catalog);
-            await browser.Post(Catalog, Content + "hdnCode", "X" + key, Content + "btnViewBill", "A/R Invoice");
+            Site.Sql("INSERT INTO WH_GoodsReq_Hdr (KeyID, WhsCode, CreatedBy) VALUES (@p0, @p1, 'admin')", "SO" + key, warehouse);
+            Site.Sql("INSERT INTO WH_GoodsReq_Line (KeyID, ItemCode, Qty) VALUES (@p0, @p1, 2)", "SO" + key, "D" + key);
+            await Issue(browser, "SO" + key);
+            await browser.Post(GoodsIssue, Content + "BtnPO", "Approve");
             Site.Sql("INSERT INTO WH_LabelInventory (Room_Date, Room_Code, Location, Item_Code, Quantity) VALUES (GETDATE(), @p0, @p1, @p2, 5)", "R" + key, warehouse, "D" + key);
             return warehouse;
         }
@@ -277,7 +263,7 @@ namespace fenrebex.Tests
             string warehouse = await DashboardData(browser, key);
             Assert.Contains("value=\"" + warehouse + "\">Kho " + key + "</option>", await browser.Get(Dashboard));
             string html = await browser.Post(Dashboard, "__EVENTTARGET", DashboardContent + "ddlWarehouse", DashboardContent + "ddlWarehouse", warehouse, DashboardContent + "txtDateRange", Range());
-            Assert.Contains("<td>X" + key + "</td><td>SO" + key + "</td><td>D" + key + "</td><td>Axit " + key + "</td><td>2.0000</td>", Regex.Replace(html, "\\s+<", "<"));
+            Assert.Contains("<td>" + Site.Sql("SELECT pNo FROM WH_WhsExport WHERE ExternWhseKey = @p0", "SO" + key) + "</td><td>SO" + key + "</td><td>D" + key + "</td><td>Axit " + key + "</td><td>2.0000</td>", Regex.Replace(html, "\\s+<", "<"));
             Assert.Contains("<td>R" + key + "</td><td>D" + key + "</td><td>Axit " + key + "</td><td>5.0000</td>", Regex.Replace(html, "\\s+<", "<"));
             Assert.DoesNotContain(">warehouse<", html);
             string sheet = await browser.Post(Dashboard, "__EVENTTARGET", "gvReceipt", "__EVENTARGUMENT", "export excel", DashboardContent + "ddlWarehouse", warehouse, DashboardContent + "txtDateRange", Range());
@@ -631,6 +617,10 @@ namespace fenrebex.Tests
             string request = await GoodsRequest(browser, key);
             Assert.Contains("href=\"" + GoodsIssue + "\"", await browser.Get(Warehouse));
             await browser.Get(GoodsIssue);
+            // Load is a partial postback of the form's update panel: it brings the request the confirmation names
+            Assert.Contains("name=\"" + Content + "hfDocEntry\" value=\"" + request + "\"", await browser.Post(GoodsIssue, "ctl00$ScriptManager1", Content + "PnlForm|" + Content + "btLoad_OutandLog",
+                "__ASYNCPOST", "true", Content + "tbKey", request, Content + "btLoad_OutandLog", "Load request"));
+            await browser.Get(GoodsIssue);
             Assert.DoesNotContain(Content + "btClosePO", await browser.Post(GoodsIssue, Content + "tbKey", "GRX" + key, Content + "btLoad_OutandLog", "Load request"));
             Assert.Contains(Content + "btClosePO", await browser.Post(GoodsIssue, Content + "tbKey", request, Content + "btLoad_OutandLog", "Load request"));
             Assert.Contains("close Good Request : [ " + request + " ]", await browser.Post(GoodsIssue, Content + "btClosePO", "Close"));
@@ -641,6 +631,37 @@ namespace fenrebex.Tests
             Assert.Equal("C|admin", Site.Sql("SELECT Status + '|' + ClosedBy FROM WH_GoodsReq_Hdr WHERE KeyID = @p0", request));
             Assert.Contains("Goods request [" + request + "] is not open.", Span(await browser.Post(GoodsIssue, Content + "btClosePO", "Close"), "lblErr"));
             Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_WhsExport WHERE ExternWhseKey = @p0", request)));
+        }
+
+        /// <summary>The goods request loaded and closed on the goods issue page: its goods issued, waiting for approval.</summary>
+        static async Task Issue(Site.Browser browser, string request)
+        {
+            await browser.Get(GoodsIssue);
+            await browser.Post(GoodsIssue, Content + "tbKey", request, Content + "btLoad_OutandLog", "Load request");
+            await browser.Post(GoodsIssue, Content + "btClosePO", "Close");
+        }
+
+        [Fact]
+        public async Task AnIssuedRequestIsApprovedOnceAnotherRejectedWithTheMemoAndNothingLoadedRefused()
+        {
+            string key = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            string request = await GoodsRequest(browser, key), warehouse = CodeOf("Kho GI " + key);
+            Site.Sql("INSERT INTO WH_GoodsReq_Hdr (KeyID, WhsCode, CreatedBy) VALUES (@p0, @p1, 'admin')", "GS" + key, warehouse);
+            Site.Sql("INSERT INTO WH_GoodsReq_Line (KeyID, ItemCode, Qty) VALUES (@p0, @p1, 1)", "GS" + key, "GA" + key);
+            string status = "SELECT MIN(x) + ',' + MAX(x) FROM (SELECT Status + '|' + ISNULL(ApprovedBy, '') + '|' + ISNULL(SONote, '') AS x FROM WH_WhsExport WHERE ExternWhseKey = @p0) t";
+            await browser.Get(GoodsIssue);
+            Assert.Contains("No goods issue of request [  ] waits for approval.", await browser.Post(GoodsIssue, Content + "BtnPO", "Approve"));
+            await Issue(browser, request);
+            Assert.Contains("Approved! Goods issue of request [ " + request + " ]: 2 line(s).", await browser.Post(GoodsIssue, Content + "BtnPO", "Approve"));
+            Assert.Equal("APPROVED|admin|,APPROVED|admin|", Site.Sql(status, request));
+            Assert.Contains("No goods issue of request [ " + request + " ] waits for approval.", await browser.Post(GoodsIssue, Content + "btReject", "Reject"));
+            await Issue(browser, "GS" + key);
+            Assert.Contains("Rejected! Goods issue of request [ GS" + key + " ]: 1 line(s).", await browser.Post(GoodsIssue, Content + "tbJrnlMemo", "Sai số lượng", Content + "btReject", "Reject"));
+            Assert.Equal("REJECTED||Sai số lượng,REJECTED||Sai số lượng", Site.Sql(status, "GS" + key));
+            // The list's first page, which other tests read, is left as it was.
+            await browser.Get(Warehouse);
+            await browser.Post(Warehouse, Content + "hdnCode", warehouse, Content + "btDelete", "Xóa");
         }
 
         [Fact]

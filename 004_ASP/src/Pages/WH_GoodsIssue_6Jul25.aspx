@@ -5,7 +5,6 @@
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:HiddenField ID="hfAppStatus" runat="server" />
     <asp:HiddenField ID="hfDB" runat="server" />
-    <asp:HiddenField ID="hfDocEntry" runat="server" />
     <asp:Panel ID="pnlHidden" runat="server" CssClass="d-none" style="display: none;">
         <asp:TextBox ID="tbUserID" runat="server"></asp:TextBox>
         <asp:TextBox ID="tbCompID" runat="server"></asp:TextBox>
@@ -53,6 +52,7 @@
 
             <asp:UpdatePanel ID="PnlForm" runat="server" UpdateMode="Conditional">
                 <ContentTemplate>
+                    <asp:HiddenField ID="hfDocEntry" runat="server" />
                     <asp:Panel ID="P_A" runat="server">
                         <table class="table table-sm mb-1">
                             <tr>

@@ -182,8 +182,28 @@ namespace fenrebex.Pages
         {
         }
 
+        /// <summary>Approves (A) or rejects (R, the memo its reason) the goods issue of the request loaded: its warehouse
+        /// export lines still new, through the storer's procedures.</summary>
         private void Approve_Docs(string pAction)
         {
+            string key = GetParam("Goods_ReqLine_KeyID");
+            DataTable dt = DataAccess.SqlHelper.ExecuteDataset(DataAccess.ConnectionDB.strConnection, CommandType.Text,
+                "SELECT pNo FROM WH_WhsExport WHERE ExternWhseKey = @Key AND Status = 'NEW'", new SqlParameter("@Key", key)).Tables[0];
+            if (dt.Rows.Count == 0)
+            {
+                Alert("Goods Issue", "No goods issue of request [ " + key + " ] waits for approval.", "warning");
+                return;
+            }
+            foreach (DataRow row in dt.Rows)
+            {
+                if (pAction == "A")
+                    DataAccess.SqlHelper.ExecuteDataset(DataAccess.ConnectionDB.strConnection, CommandType.StoredProcedure, "WH_WhsExport_ApproveStorer",
+                        new SqlParameter("@Code", row["pNo"]), new SqlParameter("@Action", "Approve"), new SqlParameter("@UserID", UID()));
+                else
+                    DataAccess.SqlHelper.ExecuteDataset(DataAccess.ConnectionDB.strConnection, CommandType.StoredProcedure, "sp_WH_WhsExport_Rejected",
+                        new SqlParameter("@pNo", row["pNo"]), new SqlParameter("@SONote", tbJrnlMemo.Text));
+            }
+            Alert(pAction == "A" ? "Approved!" : "Rejected!", "Goods issue of request [ " + key + " ]: " + dt.Rows.Count + " line(s).", "success");
         }
 
         private void Load_Product(bool pSearch)
