@@ -302,8 +302,10 @@ namespace fenrebex.Tests
             await admin.Get("/Pages/UserManagement.aspx");
             await admin.Post("/Pages/UserManagement.aspx", Content + "txtUserID", user, Content + "txtFullName", "Kho " + user, Content + "txtPassword", "pw-" + user,
                 Content + "ddlOffice", "1", Content + "ddlDept", "G3000", Content + "ddlRole", "2", Content + "btAccept", "Lưu");
+            await G11StockTests.NewItem(admin, "Stock " + user, "HC", "1");
             Site.Browser browser = await Site.LoggedIn(user, "pw-" + user);
-            await browser.Get(Receipt);
+            // the stock list shows the items made on the item master
+            Assert.Contains(">Stock " + user + "<", await browser.Get(Receipt));
             Assert.Equal(Receipt, browser.Url);
         }
 

@@ -103,6 +103,19 @@ namespace fenrebex.Tests
                 Content + "ddlPRNT_Code", category, Content + "txtPrice", price, Content + "txtPurPrice", "1", Content + "ddlUnit", "PC", Content + "btSave", "Lưu");
         }
 
+        /// <summary>
+        /// An item made as a user makes it: the item master's new form, under the code it gives, in the office it offers, with the
+        /// name, category and price typed (and the other fields given); returns its number, the Code the sales, price and BOM pages read.
+        /// </summary>
+        internal static async Task<int> NewItem(Site.Browser browser, string name, string category, string price, params string[] more)
+        {
+            string html = await browser.Get(ItemMaster);
+            string code = Regex.Match(html, "value=\"(IT\\d{5})\"[^>]*name=\"" + Regex.Escape(Content) + "txtCode\"").Groups[1].Value;
+            Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await browser.Post(ItemMaster, new[] { Content + "txtCode", code, Content + "txtCatName", name,
+                Content + "ddlOfficeID", "1", Content + "ddlPRNT_Code", category, Content + "txtPrice", price, Content + "ddlUnit", "PC", Content + "btSave", "Lưu" }.Concat(more).ToArray()));
+            return Convert.ToInt32(Site.Sql("SELECT No FROM WH_ItemMaster WHERE Code = @p0", code));
+        }
+
         /// <summary>Two items of one new category and one of another, saved through the item master; returns the two category codes.</summary>
         static async Task<string[]> CatalogItems(string key)
         {

@@ -693,7 +693,7 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task InvoiceLookupsAnswerVendorsAndStaffAsTextAndValue()
+        public async Task InvoiceLookupsAnswerVendorsStaffAndMaterialsAsTextAndValue()
         {
             Site.Browser browser = await Site.LoggedIn();
             string client = "CSR" + Unique();
@@ -701,6 +701,10 @@ namespace fenrebex.Tests
             string id = Value(browser.Html, "txtCustID");
             Assert.Contains("\"" + id + " - Công ty " + client + "-," + id + "\"", Regex.Unescape(await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/GetVendor_AutoComp", "{\"prefixText\":\"" + client + "\"}")));
             Assert.Contains("\"admin-Administrator-,", await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/Get_Partner_AutoComp", "{\"prefixText\":\"admin\"}"));
+            // the materials are the items made on the item master
+            await G11StockTests.NewItem(browser, "Material " + client, "HC", "1");
+            string code = (string)Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Name = @p0", "Material " + client);
+            Assert.Contains("\"" + code + " - Material " + client + "-," + code + "\"", await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/Get_MaterialCode_AutoComp", "{\"prefixText\":\"" + client + "\"}"));
         }
 
         [Fact]

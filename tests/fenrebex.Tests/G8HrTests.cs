@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
 using Xunit;
@@ -229,13 +230,13 @@ namespace fenrebex.Tests
 
         const string Bom = "/Pages/ERP_BOM.aspx";
 
-        /// <summary>A finished good and two raw materials named with the text; their codes.</summary>
-        static int[] BomItems(string name)
+        /// <summary>A finished good and two raw materials named with the text, made on the item master; their numbers.</summary>
+        static async Task<int[]> BomItems(string name)
         {
-            int code = new Random().Next(1000000, 999999999);
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, GroupID) VALUES (@p0, @p1, @p2, 'Hop', 50000, '100'), (@p0 + 1, @p1 + '-1', @p2 + ' flour', 'Kg', 20000, '400'), (@p0 + 2, @p1 + '-2', @p2 + ' sugar', 'Kg', 18000, '400')",
-                code, "FG" + name, name);
-            return new[] { code, code + 1, code + 2 };
+            Site.Browser browser = await Site.LoggedIn();
+            return new[] { await G11StockTests.NewItem(browser, name, "HC", "50000", Content + "ddlUnit", "BOX", Content + "ddlGroup", "100"),
+                await G11StockTests.NewItem(browser, name + " flour", "HC", "20000", Content + "ddlUnit", "KG", Content + "ddlGroup", "400"),
+                await G11StockTests.NewItem(browser, name + " sugar", "HC", "18000", Content + "ddlUnit", "KG", Content + "ddlGroup", "400") };
         }
 
         static async Task<Site.Browser> BomOf(int good)
@@ -249,14 +250,14 @@ namespace fenrebex.Tests
         public async Task BomListsTheGoodsAndLoadsThePickedOneWithItsLines()
         {
             string name = "B" + Unique();
-            int[] items = BomItems(name);
+            int[] items = await BomItems(name);
             Site.Sql("INSERT INTO tbl_BOM (ParentCode, LineNum, Code, ChildNum, Quantity, Unit, Price, AddQuantity) VALUES (@p0, 1, @p1, 1, 2.5, 'Kg', 20000, 0)", items[0], items[1]);
             Site.Browser browser = await FromMenu(Bom);
             string list = await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "txtCatName", name, Content + "btCommon", "");
             Assert.Contains("getCode(&#39;" + items[0] + "&#39;)", list);
             Assert.Contains("getCode(&#39;" + items[2] + "&#39;)", list);
             string html = await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "hdnCode", items[0].ToString(), Content + "btGoodsSelection", "...");
-            Assert.Contains("value=\"FG" + name + "\"", html);
+            Assert.Contains("value=\"" + Site.Sql("SELECT Code FROM WH_ItemMaster WHERE No = @p0", items[0]) + "\"", html);
             Assert.Contains(name + " flour</textarea>", html);
             Assert.DoesNotContain(name + " sugar</textarea>", html);
         }
@@ -265,15 +266,15 @@ namespace fenrebex.Tests
         public async Task BomRefusesToSaveWithoutAGoodAndSavesThePickedMaterials()
         {
             string name = "B" + Unique();
-            int[] items = BomItems(name);
+            int[] items = await BomItems(name);
             Site.Browser browser = await FromMenu(Bom);
             Assert.Contains("alert(\"Chọn hàng trước.\")", await browser.Post(Bom, Content + "btSave", "Lưu"));
             await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "hdnCode", items[0].ToString(), Content + "btGoodsSelection", "...");
-            Assert.Contains(name + " sugar", await browser.Post(Bom, Content + "hdnOptions", "RM", Content + "txtCat_Name", name, Content + "btCat_RM_Gets", "..."));
-            await browser.Post(Bom, Content + "hdnOptions", "RM", Content + "hdnRM_Cat1_Code", items[1].ToString(), Content + "btCat_RM_Gets", "...");
-            await browser.Post(Bom, Content + "btAdd", "Thêm");
-            await browser.Post(Bom, Content + "hdnOptions", "RM", Content + "hdnRM_Cat1_Code", items[2].ToString(), Content + "btCat_RM_Gets", "...");
-            Assert.Contains(name + " sugar</textarea>", await browser.Post(Bom, Content + "btAdd", "Thêm"));
+            string list = await browser.Post(Bom, Content + "hdnOptions", "RM", Content + "txtCat_Name", name, Content + "btCat_RM_Gets", "...");
+            // the raw materials (group 400) may be ticked, the good not; the popup's x (ClosePopup) adds the ticked ones
+            string[] ticks = System.Text.RegularExpressions.Regex.Matches(list, "type=\"checkbox\" name=\"([^\"]*ckSelect)\" ?/?>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+            Assert.Equal(2, ticks.Length);
+            Assert.Contains(name + " sugar</textarea>", await browser.Post(Bom, Content + "hdnOptions", "RM", ticks[0], "on", ticks[1], "on", Content + "btAdd", "Thêm"));
             Assert.Contains("alert(\"Đã lưu.\")", await browser.Post(Bom, Content + "gvBOM$ctl02$txtQuantity", "2.5", Content + "gvBOM$ctl03$txtQuantity", "1,200.5",
                 Content + "txtStep", "2", Content + "btSave", "Lưu"));
             Assert.Equal(2.5m, Convert.ToDecimal(Site.Sql("SELECT Quantity FROM tbl_BOM WHERE ParentCode = @p0 AND Code = @p1", items[0], items[1])));
@@ -285,7 +286,7 @@ namespace fenrebex.Tests
         public async Task BomRemovesALineAndChangesALinesMaterialFromItsList()
         {
             string name = "B" + Unique();
-            int[] items = BomItems(name);
+            int[] items = await BomItems(name);
             Site.Sql("INSERT INTO tbl_BOM (ParentCode, LineNum, Code, ChildNum, Quantity, Unit, Price, AddQuantity) VALUES (@p0, 1, @p1, 1, 3, 'Kg', 20000, 0), (@p0, 2, @p2, 1, 4, 'Kg', 18000, 0)", items[0], items[1], items[2]);
             Site.Browser browser = await BomOf(items[0]);
             string html = await browser.Post(Bom, Content + "hdn_del_father", items[0].ToString(), Content + "hdn_del_line", items[1].ToString(), Content + "btRemoveTest", "");
@@ -305,8 +306,8 @@ namespace fenrebex.Tests
         {
             string name = "B" + Unique();
             for (int i = 0; i < 4; i++)
-                BomItems(name + i);
-            int[] items = BomItems(name + "Z");
+                await BomItems(name + i);
+            int[] items = await BomItems(name + "Z");
             Site.Sql("INSERT INTO tbl_BOM (ParentCode, LineNum, Code, ChildNum, Quantity, Unit, Price, AddQuantity) VALUES (@p0, 1, @p1, 1, 3, 'Kg', 20000, 0)", items[0], items[1]);
             Site.Browser browser = await BomOf(items[0]);
             string first = await browser.Post(Bom, Content + "hdnOptions", "FG", Content + "txtCatName", name, Content + "btCommon", "");

@@ -48,29 +48,28 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ItemsHandlerGivesTheStockOfTheWarehouse()
         {
-            int item = Unique(), wh = Unique();
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT, PRNT_Name) VALUES (@p0, @p1, @p2, 'pcs', 10, 8, 'Widgets')", item, "IT" + item, "Widget " + item);
+            int n = Unique(), wh = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            int item = await G11StockTests.NewItem(browser, "Widget " + n, "HC", "10", Content + "txtVAT_RT", "8");
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (@p0, @p1, 100, 30, 5)", wh, item);
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (@p0, @p1, 7, 0, 0)", wh + 1, item);
 
-            Site.Browser browser = await Site.LoggedIn();
-            string json = await browser.Get("/Pages_Handles/SY_ItemsMaster.ashx?sCatName=IT" + item + "&sWhsCode=" + wh);
+            string json = await browser.Get("/Pages_Handles/SY_ItemsMaster.ashx?sCatName=Widget " + n + "&sWhsCode=" + wh);
             Assert.Contains("\"itemcode\":\"" + item + "\"", json);
             Assert.Contains("\"StockSumQty\":100", json);
             Assert.Contains("\"AvailableQty\":70", json);
-            Assert.Contains("\"StockSumQty\":107", await browser.Get("/Pages_Handles/SY_ItemsMaster.ashx?sCatName=IT" + item + "&sWhsCode="));
+            Assert.Contains("\"StockSumQty\":107", await browser.Get("/Pages_Handles/SY_ItemsMaster.ashx?sCatName=Widget " + n + "&sWhsCode="));
         }
 
         [Fact]
         public async Task OrderLineHandlerSavesTheLineOfAnExistingOrderOnly()
         {
-            int order = Unique(), item = Unique();
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT) VALUES (@p0, @p1, 'Gadget', 'box', 10, 10)", item, "G" + item);
+            int order = Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            int item = await G11StockTests.NewItem(browser, "Gadget", "HC", "10", Content + "txtVAT_RT", "10");
             Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustName) VALUES ('1', @p0, 'Buyer')", order);
             string line = "/Pages_Handles/SL_PurchaseOrder.ashx?action=gv_generateData&order_line=1&cat1_code=" + item +
                 "&boxQty=3&unitPrice=10&totalAmt=30&note=first&replace=&VAT=10&whscode=1&line_replace=&order_code=";
-
-            Site.Browser browser = await Site.LoggedIn();
             Assert.Contains("\"saved\":1", await browser.Get(line + order));
             Assert.Equal(33m, Convert.ToDecimal(Site.Sql("SELECT Amt_Total FROM tbl_SO1 WHERE Code = @p0 AND Line = 1", order)));
             Assert.Contains("\"error\":\"Sale order " + (order + 1) + " does not exist.\"", await browser.Get(line + (order + 1)));
@@ -205,13 +204,12 @@ namespace fenrebex.Tests
         [Fact]
         public async Task PriceListSetsUpTheItemsWithStockThenSavesAndApprovesNewPrices()
         {
-            int item = Unique();
-            string name = "Pump " + item;
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Price, PRNT_Code, PRNT_Name) VALUES (@p0, @p1, @p2, 100, 60, 'Pumps')", item, "P" + item, name);
+            string name = "Pump " + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            int item = await G11StockTests.NewItem(browser, name, "TB", "100");
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (1, @p0, 8, 0, 2)", item);
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (2, @p0, 4, 0, 1)", item);
 
-            Site.Browser browser = await Site.LoggedIn();
             Assert.Contains(PriceList, await browser.Get("/Default.aspx"));
             await browser.Get(PriceList);
             Assert.Contains("Chưa nhập tên bảng giá.", await browser.Post(PriceList, Content + "txtName", "", Content + "btPriceInit", "Khởi tạo"));
@@ -225,10 +223,10 @@ namespace fenrebex.Tests
             Assert.Contains("Giá bán không hợp lệ: " + name, await browser.Post(PriceList, With(NewPrices(html, name, "abc"), Content + "btSave", "Lưu")));
             html = await browser.Post(PriceList, With(NewPrices(html, name, "125.5"), Content + "btSave", "Lưu"));
             Assert.Contains("Đã lưu", html);
-            Assert.Equal(100m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", item)));
+            Assert.Equal(100m, Convert.ToDecimal(Site.Sql("SELECT Price FROM WH_ItemMaster WHERE No = @p0", item)));
             html = await browser.Post(PriceList, Content + "btApproval", "Aprroval");
             Assert.Contains("Đã duyệt bảng giá", html);
-            Assert.Equal(125.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", item)));
+            Assert.Equal(125.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM WH_ItemMaster WHERE No = @p0", item)));
             Assert.Contains("đã được duyệt", await browser.Post(PriceList, Content + "btApproval", "Aprroval"));
         }
 
@@ -263,15 +261,17 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ItemsPriceListSavesThePricesOfTheCategoryAndDeletesGoodsNotOnAnOrder()
         {
-            int cat = Unique(), a = Unique(), b = Unique();
-            string nameA = "Valve " + a, nameB = "Hose " + b;
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'pcs', 10, 8, @p3, 'Fittings', '1')", a, "V" + a, nameA, cat);
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, VAT_RT, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'm', 20, 8, @p3, 'Fittings', '1')", b, "H" + b, nameB, cat);
-            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code) VALUES (@p0, 1, @p1)", b, b);
-
+            int cat = Unique();
+            string nameA = "Valve " + cat, nameB = "Hose " + cat;
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, 'Fittings')", cat.ToString());
             Site.Browser browser = await Site.LoggedIn();
+            int a = await G11StockTests.NewItem(browser, nameA, cat.ToString(), "10", Content + "txtVAT_RT", "8");
+            int b = await G11StockTests.NewItem(browser, nameB, cat.ToString(), "20", Content + "txtVAT_RT", "8");
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code) VALUES (@p0, 1, @p1)", cat, b);
+
             Assert.Contains(ItemsClients, await browser.Get("/Default.aspx"));
-            await browser.Get(ItemsClients);
+            // validRequired, which the toolbar's Save calls to check that a client is picked
+            Assert.Contains("function validRequired(ctr, name)", await browser.Get(ItemsClients));
             string html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), Content + "btLoad_Cat", "Gets");
             Assert.Contains(">" + nameA + "<", html);
             Assert.Contains(">" + nameB + "<", html);
@@ -280,16 +280,16 @@ namespace fenrebex.Tests
             html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameA, "txtPrice"), "15.5",
                 RowField(html, nameA, "txtVAT_RT"), "10", RowField(html, nameA, "txtDiscount_RT"), "0.05", RowField(html, nameA, "txtOrder"), "2",
                 RowField(html, nameB, "txtPrice"), "", Content + "btSave", "Save");
-            Assert.Equal(15.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", a)));
-            Assert.Equal(10m, Convert.ToDecimal(Site.Sql("SELECT VAT_RT FROM tbl_CAT1 WHERE Code = @p0", a)));
-            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT [Order] FROM tbl_CAT1 WHERE Code = @p0", a)));
-            Assert.Equal(20m, Convert.ToDecimal(Site.Sql("SELECT Price FROM tbl_CAT1 WHERE Code = @p0", b)));
+            Assert.Equal(15.5m, Convert.ToDecimal(Site.Sql("SELECT Price FROM WH_ItemMaster WHERE No = @p0", a)));
+            Assert.Equal(10m, Convert.ToDecimal(Site.Sql("SELECT VAT_RT FROM WH_ItemMaster WHERE No = @p0", a)));
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT [Order] FROM WH_ItemMaster WHERE No = @p0", a)));
+            Assert.Equal(20m, Convert.ToDecimal(Site.Sql("SELECT Price FROM WH_ItemMaster WHERE No = @p0", b)));
             Assert.Contains("15.50", html);
 
             Assert.Contains("không xoá được", await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameB, "ckSelect_DEL"), "on", Content + "btDelGood", "Delete"));
-            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CAT1 WHERE Code = @p0", b)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_ItemMaster WHERE No = @p0", b)));
             html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), RowField(html, nameA, "ckSelect_DEL"), "on", Content + "btDelGood", "Delete");
-            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_CAT1 WHERE Code = @p0", a)));
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_ItemMaster WHERE No = @p0", a)));
             Assert.DoesNotContain(">" + nameA + "<", html);
             Assert.Contains(">" + nameB + "<", html);
         }
@@ -326,14 +326,14 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ItemsPriceListShowsTheGoodsOfTheCategoryForTheClientPicked()
         {
-            int cat = Unique(), item = Unique(), client = Unique();
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price, PRNT_Code, PRNT_Name, OfficeID) VALUES (@p0, @p1, @p2, 'pcs', 5, @p3, 'Seals', '1')", item, "S" + item, "Seal " + item, cat);
-
+            int cat = Unique(), client = Unique();
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, 'Seals')", cat.ToString());
             Site.Browser browser = await Site.LoggedIn();
+            await G11StockTests.NewItem(browser, "Seal " + cat, cat.ToString(), "5");
             await browser.Get(ItemsClients);
             string html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), Content + "hdnOptions", "SUP",
                 Content + "hdnCode_Sup", client.ToString(), Content + "hdn_r_index", "0", Content + "btGet", "Gets");
-            Assert.Contains(">Seal " + item + "<", html);
+            Assert.Contains(">Seal " + cat + "<", html);
             Assert.Contains(">" + client + "<", html);
         }
 
@@ -426,16 +426,16 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ShopSaleOrderShowsTheCategoriesEquipmentAndCustomerOfTheOrderPicked()
         {
-            int order = HighCode(), other = order + 1, item = Unique(), otherItem = Unique(), customer = Unique(), category = Unique();
+            int order = HighCode(), other = order + 1, customer = Unique(), category = Unique();
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, CustType) VALUES (@p0, @p1, 'Street', 'C')", customer, "Shop buyer " + customer);
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatName, PRNT_Code, PRNT_Name, GroupID) VALUES (@p0, 'Pump', @p1, @p2, 'G')", item, category, "Cat " + category);
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatName, PRNT_Code, PRNT_Name, GroupID) VALUES (@p0, 'Valve', @p1, @p2, 'G')", otherItem, category + 1, "Cat " + (category + 1));
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1), (@p2, @p3)", category.ToString(), "Cat " + category, (category + 1).ToString(), "Cat " + (category + 1));
+            Site.Browser browser = await Site.LoggedIn();
+            int item = await G11StockTests.NewItem(browser, "Pump", category.ToString(), "1"), otherItem = await G11StockTests.NewItem(browser, "Valve", (category + 1).ToString(), "1");
             Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustID, CustName, Dscription) VALUES ('1', @p0, @p1, 'Buyer', @p2)", order, customer.ToString(), "Counter sale " + order);
             Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustName) VALUES ('1', @p0, 'Other')", other);
             Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code, EqType_ID, EqType_Name) VALUES (@p0, 1, @p1, @p2, 'Eq')", order, item, "E" + order);
             Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code, EqType_ID, EqType_Name) VALUES (@p0, 1, @p1, @p2, 'Eq')", other, otherItem, "E" + other);
 
-            Site.Browser browser = await Site.LoggedIn();
             Assert.Contains(Shop, await browser.Get("/Default.aspx"));
             string html = await browser.Get(Shop);
             html = await browser.Post(Shop, "__EVENTTARGET", Content + "gvFA_SO", "__EVENTARGUMENT", "View_FA_SO$" + RowIndex(html, "gvFA_SO", ">" + order + "<"));
@@ -450,14 +450,26 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ShopSaleOrderCategoryPickedIsKeptAndTheListsComeBack()
         {
-            int item = Unique(), category = Unique();
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatName, PRNT_Code, PRNT_Name, GroupID) VALUES (@p0, 'Pump', @p1, @p2, @p3)", item, category, "Cat " + category, "G" + category);
-
+            int category = Unique();
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1)", category.ToString(), "Cat " + category);
             Site.Browser browser = await Site.LoggedIn();
+            await G11StockTests.NewItem(browser, "Pump", category.ToString(), "1", Content + "ddlGroup", "400");
             string html = await browser.Get(Shop);
             html = await browser.Post(Shop, "__EVENTTARGET", Content + "gvData_PrCat", "__EVENTARGUMENT", "View_Category$" + RowIndex(html, "gvData_PrCat", "Cat " + category));
-            Assert.Contains("G" + category + ": Cat " + category, html);
+            Assert.Contains("400: Cat " + category, html);
             Assert.Contains("Cat " + category, Grid(html, "gvData_PrCat"));
+        }
+
+        [Fact]
+        public async Task SampleOrderOffersTheItemMastersItemsAndTheirCategories()
+        {
+            int cat = Unique();
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1)", cat.ToString(), "Samples " + cat);
+            Site.Browser browser = await Site.LoggedIn();
+            int item = await G11StockTests.NewItem(browser, "Sample item " + cat, cat.ToString(), "1");
+            string html = await browser.Get("/Pages/WH_SaleOrder_Sample.aspx");
+            Assert.Contains("<option value=\"Samples " + cat + "\">Samples " + cat + "</option>", html);
+            Assert.Contains("<option value=\"" + item + "\">Sample item " + cat + "</option>", html);
         }
 
         const string Quotation = "/Pages/WH_SaleQuotation.aspx";
@@ -761,10 +773,9 @@ namespace fenrebex.Tests
         public async Task OldQuotationAddsAnItemLineAndSavesItsQuantity()
         {
             string code = "BL" + Unique();
-            int item = Unique();
-            Site.Sql("INSERT INTO tbl_CAT1 (Code, CatCd, CatName, Unit, Price) VALUES (@p0, @p1, @p2, 'pcs', 12)", item, "Q" + item, "Item " + item);
+            int item = await G11StockTests.NewItem(await Site.LoggedIn(), "Item " + code, "HC", "12");
             Site.Browser browser = await SavedQuotation(code, "Buyer");
-            Assert.Contains("<td>Item " + item + "</td>", await browser.Post(OldQuotation, Content + "hdDic", "lbSP", Content + "hdResult", item + ";x", Content + "btnGetCodeSL", ""));
+            Assert.Contains("<td>Item " + code + "</td>", await browser.Post(OldQuotation, Content + "hdDic", "lbSP", Content + "hdResult", item + ";x", Content + "btnGetCodeSL", ""));
             string qty = System.Text.RegularExpressions.Regex.Match(browser.Html, "name=\"([^\"]*txtQty)\"").Groups[1].Value;
             await browser.Post(OldQuotation, qty, "3", Content + "save", "Lưu");
             Assert.Equal(36m, Convert.ToDecimal(Site.Sql("SELECT Total FROM WH_SaleQuotation WHERE Code = @p0", code)));

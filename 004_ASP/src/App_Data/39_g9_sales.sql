@@ -1,6 +1,6 @@
 -- G9 warehouse sales. First the warehouse tables that the sales, purchasing and stock pages share
--- (their columns are the entity classes' fields: cls_tbl_WH, cls_tbl_CAT1, cls_tbl_CAT_WH, cls_tbl_SO,
--- cls_tbl_SO1; the customers and payment terms are 35_g5_customers.sql's) and the procedures of the handlers in ~/Pages_Handles.
+-- (their columns are the entity classes' fields: cls_tbl_WH, cls_tbl_CAT_WH, cls_tbl_SO, cls_tbl_SO1; the items, tbl_CAT1,
+-- are the item master's, 41_g11_stock.sql; the customers and payment terms are 35_g5_customers.sql's) and the procedures of the handlers in ~/Pages_Handles.
 
 CREATE TABLE dbo.tbl_WH (
     [Code] int NOT NULL PRIMARY KEY,
@@ -15,63 +15,6 @@ CREATE TABLE dbo.tbl_WH (
     [Type] nvarchar(400) NULL,
     [Manager] nvarchar(400) NULL,
     [ManagerName] nvarchar(400) NULL,
-    [SampleYN] nvarchar(400) NULL
-)
-GO
-CREATE TABLE dbo.tbl_CAT1 (
-    [Code] int NOT NULL PRIMARY KEY,
-    [CatCd] nvarchar(400) NULL,
-    [CatName] nvarchar(400) NULL,
-    [OfficeID] nvarchar(400) NULL,
-    [DeptID] nvarchar(400) NULL,
-    [PRNT_Code] int NULL,
-    [Unit] nvarchar(400) NULL,
-    [Price] decimal(18,4) NULL,
-    [Depreciation_year] decimal(18,4) NULL,
-    [Order] int NULL,
-    [CreatedOn] nvarchar(400) NULL,
-    [CreatedBy] nvarchar(400) NULL,
-    [LatestUpdatedOn] nvarchar(400) NULL,
-    [LatestUpdatedBy] nvarchar(400) NULL,
-    [GroupID] nvarchar(400) NULL,
-    [Prefix] nvarchar(400) NULL,
-    [PIC] nvarchar(400) NULL,
-    [Sub_Group] int NULL,
-    [MG_Approval] nvarchar(400) NULL,
-    [Barcode] nvarchar(400) NULL,
-    [Image] nvarchar(400) NULL,
-    [VAT_RT] decimal(18,4) NULL,
-    [Discount_RT] decimal(18,4) NULL,
-    [Discount_FrDate] nvarchar(400) NULL,
-    [Discount_FrTime] nvarchar(400) NULL,
-    [Discount_ToDate] nvarchar(400) NULL,
-    [Discount_ToTime] nvarchar(400) NULL,
-    [PurPrice] decimal(18,4) NULL,
-    [PurUnit] nvarchar(400) NULL,
-    [PurVAT_RT] decimal(18,4) NULL,
-    [SerialNo] nvarchar(400) NULL,
-    [PurAccCode] nvarchar(400) NULL,
-    [SalAccCode] nvarchar(400) NULL,
-    [AccCode] nvarchar(400) NULL,
-    [InventoryYN] int NULL,
-    [FixAssetCode] nvarchar(400) NULL,
-    [Employee] nvarchar(400) NULL,
-    [Technical] nvarchar(400) NULL,
-    [Image1] nvarchar(400) NULL,
-    [Image2] nvarchar(400) NULL,
-    [Image3] nvarchar(400) NULL,
-    [CustID] nvarchar(400) NULL,
-    [CustName] nvarchar(400) NULL,
-    [Dscription] nvarchar(400) NULL,
-    [TechnicalInfor] nvarchar(400) NULL,
-    [BrandName] nvarchar(400) NULL,
-    [BrandCode] int NULL,
-    [Guarantee] int NULL,
-    [PRNT_Name] nvarchar(400) NULL,
-    [LeadTime] int NULL,
-    [SPQ] decimal(18,4) NULL,
-    [MinInv] decimal(18,4) NULL,
-    [NameAlias] nvarchar(400) NULL,
     [SampleYN] nvarchar(400) NULL
 )
 GO
@@ -467,9 +410,9 @@ BEGIN
         SELECT N'Bảng giá ' + @Code + N' đã được duyệt.' AS Msg;
     ELSE IF @Action = 'SIGN'
     BEGIN
-        UPDATE tbl_CAT1 SET Price = (SELECT d.NewPrice FROM tbl_SL_Price1 d WHERE CAST(d.Code AS nvarchar(20)) = @Code AND d.Cat1_Code = tbl_CAT1.Code),
-            LatestUpdatedOn = CONVERT(nvarchar(19), GETDATE(), 120), LatestUpdatedBy = @UserID
-        WHERE Code IN (SELECT d.Cat1_Code FROM tbl_SL_Price1 d WHERE CAST(d.Code AS nvarchar(20)) = @Code);
+        UPDATE WH_ItemMaster SET Price = (SELECT d.NewPrice FROM tbl_SL_Price1 d WHERE CAST(d.Code AS nvarchar(20)) = @Code AND d.Cat1_Code = WH_ItemMaster.No),
+            LatestUpdatedOn = GETDATE(), LatestUpdatedBy = @UserID
+        WHERE No IN (SELECT d.Cat1_Code FROM tbl_SL_Price1 d WHERE CAST(d.Code AS nvarchar(20)) = @Code);
         UPDATE tbl_SL_Price SET Status = 'A' WHERE CAST(Code AS nvarchar(20)) = @Code;
         SELECT N'Đã duyệt bảng giá ' + @Code + N'.' AS Msg;
     END
@@ -500,10 +443,7 @@ INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', Me
 GO
 
 -- WH_Items_Clients (price list of the goods): the lists its drop-downs read through proc_get_LoadAnyCombo (the categories are
--- the items' parents, the offices and owners the site's own), the goods with their prices, and their price save or delete.
-CREATE VIEW dbo.CA_PRCATEGORY AS
-    SELECT DISTINCT PRNT_Code AS Code, PRNT_Name AS CatName FROM tbl_CAT1 WHERE PRNT_Code IS NOT NULL
-GO
+-- the items' parents, CA_PRCATEGORY in 41_g11_stock.sql; the offices and owners the site's own), the goods with their prices, and their price save or delete.
 CREATE VIEW dbo.CA_Office AS
     SELECT CAST(OfficeID AS nvarchar(20)) AS VisibilityCd, OfficeNm AS VisibilityName FROM tbl_office
 GO
@@ -561,11 +501,11 @@ BEGIN
             SET @v = SUBSTRING(@v, CHARINDEX('^', @v) + 1, 400);
             SET @code = REPLACE(SUBSTRING(@o, CHARINDEX(N'❁', @o) + 1, 400), '^', '');
             SET @o = SUBSTRING(@o, CHARINDEX('^', @o) + 1, CHARINDEX(N'❁', @o) - CHARINDEX('^', @o) - 1);
-            UPDATE tbl_CAT1 SET Price = ISNULL(CAST(NULLIF(@p, '') AS decimal(18, 4)), Price),
+            UPDATE WH_ItemMaster SET Price = ISNULL(CAST(NULLIF(@p, '') AS decimal(18, 4)), Price),
                 Discount_RT = ISNULL(CAST(NULLIF(@d, '') AS decimal(18, 4)), Discount_RT),
                 VAT_RT = ISNULL(CAST(NULLIF(@v, '') AS decimal(18, 4)), VAT_RT),
-                [Order] = CAST(NULLIF(@o, '') AS int), LatestUpdatedOn = CONVERT(nvarchar(19), GETDATE(), 120)
-            WHERE CAST(Code AS nvarchar(50)) = @code;
+                [Order] = CAST(NULLIF(@o, '') AS int), LatestUpdatedOn = GETDATE()
+            WHERE CAST(No AS nvarchar(50)) = @code;
             SET @n = @n + @@ROWCOUNT;
         END
         SELECT @n AS Saved;
@@ -576,7 +516,7 @@ BEGIN
             SELECT N'Mặt hàng đã có trong đơn bán hàng, không xoá được.' AS strMsg;
         ELSE
         BEGIN
-            DELETE FROM tbl_CAT1 WHERE '^' + @p_arrKey + '^' LIKE '%^' + CAST(Code AS nvarchar(50)) + '^%';
+            DELETE FROM WH_ItemMaster WHERE '^' + @p_arrKey + '^' LIKE '%^' + CAST(No AS nvarchar(50)) + '^%';
             SELECT @@ROWCOUNT AS Deleted;
         END
     END

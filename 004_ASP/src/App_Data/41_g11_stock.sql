@@ -150,6 +150,20 @@ CREATE TABLE dbo.WH_ItemMaster (
     LatestUpdatedOn datetime NULL
 )
 GO
+-- The items under the names the sales, price, BOM and receipt pages read (cls_tbl_CAT1's: the number Code, the code
+-- CatCd, the name CatName) with their category's name, and the categories the items have (WH_Items_Clients).
+CREATE VIEW dbo.tbl_CAT1 AS
+    SELECT i.No AS Code, i.Code AS CatCd, i.Name AS CatName, i.[Group] AS GroupID, c.CatName AS PRNT_Name, i.PRNT_Code, i.OfficeID, i.DeptID,
+        i.Unit, i.Price, i.PurPrice, i.PurUnit, i.VAT_RT, i.PurVAT_RT, i.Discount_RT, i.Discount_FrDate, i.Discount_FrTime, i.Discount_ToDate,
+        i.Discount_ToTime, i.Depreciation_year, i.[Order], i.Prefix, i.PIC, i.Sub_Group, i.MG_Approval, i.Barcode, i.Image, i.Image1, i.Image2,
+        i.Image3, i.SerialNo, i.SalAccCode, i.PurAccCode, i.AccCode, i.InventoryYN, i.FixAssetCode, i.Employee, i.Technical, i.Dscription,
+        i.TechnicalInfor, i.BrandName, i.BrandCode, i.Guarantee, i.LeadTime, i.SPQ, i.MinInv, i.NameAlias, i.SampleYN, i.CreatedOn,
+        i.CreatedBy, i.LatestUpdatedOn, i.LatestUpdatedBy
+    FROM WH_ItemMaster i LEFT JOIN WH_ItemCategory c ON c.CatCd = i.PRNT_Code
+GO
+CREATE VIEW dbo.CA_PRCATEGORY AS
+    SELECT DISTINCT PRNT_Code AS Code, PRNT_Name AS CatName FROM tbl_CAT1 WHERE PRNT_Code IS NOT NULL
+GO
 -- The stock counted in the rooms (labels), read by the item master.
 CREATE TABLE dbo.WH_LabelInventory (
     No int IDENTITY(1,1) PRIMARY KEY,
@@ -272,11 +286,12 @@ CREATE TABLE dbo.WH_ListValue (
     OrderBy int NULL
 )
 GO
+-- The groups' codes are those ERP_BOM reads: a raw material (400) may be ticked onto a bill.
 INSERT INTO WH_ListValue (ListType, Code, Name, OrderBy) VALUES
     (N'UNIT', N'PC', N'Cái', 1), (N'UNIT', N'BOX', N'Hộp', 2), (N'UNIT', N'L', N'Lít', 3), (N'UNIT', N'KG', N'Kg', 4),
     (N'YN', N'Y', N'Có', 1), (N'YN', N'N', N'Không', 2),
     (N'BRAND', N'SBO', N'SBO', 1),
-    (N'GROUP', N'FG', N'Thành phẩm', 1), (N'GROUP', N'RM', N'Nguyên liệu', 2), (N'GROUP', N'SV', N'Dịch vụ', 3),
+    (N'GROUP', N'100', N'Thành phẩm', 1), (N'GROUP', N'400', N'Nguyên liệu', 2), (N'GROUP', N'SV', N'Dịch vụ', 3),
     (N'SUBGROUP', N'NA', N'N/A', 1)
 GO
 INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (N'HC', N'Hoá chất'), (N'DC', N'Dụng cụ'), (N'TB', N'Thiết bị')

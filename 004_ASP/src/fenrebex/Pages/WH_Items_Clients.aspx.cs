@@ -27,6 +27,8 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
+            // validRequired, which the toolbar's Save calls (valid_Close: a client picked)
+            fenrebex.Base.BasePage.RegisterValidRequired(this);
             ((Label)this.Master.FindControl("lblTitle")).Text = "Bảng giá";
             Session["IPCLIENT"] = Request.ServerVariables["REMOTE_ADDR"].ToString();
             if (!IsPostBack)
