@@ -91,6 +91,9 @@ namespace fenrebex.Tests
             Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get(page);
             Assert.Contains("IH2" + u, html);
+            G1SamplesTests.AssertFullPostBack(html, "btDailyExp"); // toolbar Báo cáo
+            G1SamplesTests.AssertFullPostBack(html, "btExport");
+            Assert.Matches(@"function pageLoad\(\) \{[^\n]*\n\s*\$\(""#hbtSave""\)", html); // the toolbar is bound again after Lưu's partial postback
             // Rows (by receiving, then test name): R1 Cadimi (no leader check), R1 Chì, R2 Chì; all three ticked.
             html = await browser.Post(page, Content + "gvInput$ctl02$ckLabVerify", "on", Content + "gvInput$ctl03$ckLabVerify", "on", Content + "gvInput$ctl04$ckLabVerify", "on", Content + "btSave", "Lưu");
             Assert.Contains("Saving data successful!", html);

@@ -75,10 +75,14 @@ namespace fenrebex.Tests
             string name = "Công ty Gạo " + Unique();
             const string page = "/Pages/Buyer.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(page);
-            Assert.Contains("Đã lưu khách hàng", await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "12 Lê Lợi, Sóc Trăng",
-                Content + "txtTaxCode", "2200112233", Content + "ddlCountry", "VN", Content + "ddlCurrency", "VND", Content + "ddlStatus", "Active", Content + "btSave", "Lưu"));
+            G1SamplesTests.AssertFullPostBack(await browser.Get(page), "btSave"); // Lưu and Tạo mã KH take the logo
+            G1SamplesTests.AssertFullPostBack(browser.Html, "btNewCode");
+            Assert.Contains("Đã lưu khách hàng", await browser.PostFile(page, Content + "fu_Image", "logo.png", new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, Content + "txtCustName", name,
+                Content + "txtAddress", "12 Lê Lợi, Sóc Trăng", Content + "txtTaxCode", "2200112233", Content + "ddlCountry", "VN", Content + "ddlCurrency", "VND", Content + "ddlStatus", "Active", Content + "btSave", "Lưu"));
             string id = Convert.ToString(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustName = @p0", name));
+            string logo = System.IO.Path.Combine(Site.Root, "004_ASP", "src", "Upload", "Customer", id + ".png");
+            Assert.Equal(4, System.IO.File.ReadAllBytes(logo).Length);
+            System.IO.File.Delete(logo);
             await browser.Get(page);
             Assert.Contains("getCode('" + id + "');", await browser.Post(page, Content + "txtCustName", name, Content + "btSearch", "Tìm kiếm"));
             string html = await browser.Post(page, Content + "hdnCustID", id, Content + "btSearch", "Tìm kiếm");
@@ -92,7 +96,7 @@ namespace fenrebex.Tests
             string name = "Thủy sản " + Unique();
             const string page = "/Pages/Buyer.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(page);
+            Assert.Contains("<button id=\"hbtNewCode\" type=\"button\"", await browser.Get(page)); // its click posts once, through btNewCode, not the form as well
             Assert.Contains("Vui lòng nhập Mã số thuế.", await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "Cà Mau", Content + "btNewCode", "Tạo mã KH"));
             await browser.Get(page);
             await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "Cà Mau", Content + "txtTaxCode", "2000393273", Content + "txtTelNo", "0290",

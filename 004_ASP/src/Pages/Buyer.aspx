@@ -201,7 +201,7 @@
                                         <div class="col-5 input-group position-relative">
                                             <asp:TextBox ID="txtClientCode" runat="server" CssClass="form-control form-control-sm required-field"></asp:TextBox>
                                             <div class="input-group-append">
-                                                <button id="hbtNewCode" class="btn btn-sm btn-warning"  onclick="others('CLIENTCODE');"><i class="fas fa-sm fa-file-signature"></i></button>
+                                                <button id="hbtNewCode" type="button" class="btn btn-sm btn-warning"  onclick="others('CLIENTCODE');"><i class="fas fa-sm fa-file-signature"></i></button>
                                             </div>
                                         </div>
                                         <div class="col-2 col-label">

@@ -9,7 +9,7 @@
                 if (!boxes[i].disabled)
                     boxes[i].checked = objRef.checked;
         }
-        $(function () {
+        function pageLoad() { // after each partial postback too: the toolbar stands in the UpdatePanel
             $("#hbtSave").on("click", function () {
 
                 $('#<%= btSave.ClientID %>').click();
@@ -21,7 +21,7 @@
                 $('#<%= btDailyExp.ClientID %>').click();
 
             });
-        });
+        }
 
     </script>
     <asp:UpdatePanel ID="udpMain" runat="server">

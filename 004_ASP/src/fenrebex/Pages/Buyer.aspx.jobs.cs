@@ -37,6 +37,8 @@ namespace fenrebex.Pages
             fenrebex.Base.BasePage.RegisterRefresh(this);
             fenrebex.Base.BasePage.RegisterRequiredCheck(this, "validate_crud", txtCustName, "Tên KH", txtAddress, "Địa chỉ"); // Save: what btSave_Click asks
             System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport); // Excel sends a file: a full postback, not the UpdatePanel's
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btSave); // Save and New code read the logo (fu_Image), which only a full postback sends
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btNewCode);
             if (!IsPostBack)
             {
                 SysBLL.AdminBLL.BindOffices(ddlProvince, SessionUserID, Convert.ToString(Session["OfficeID"]));

@@ -14,6 +14,8 @@ namespace fenrebex.Pages
     {
         protected void Page_Load(object sender, EventArgs e)
         {
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btDailyExp); // both send a file: a full postback, not the UpdatePanel's
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
             if (!IsPostBack)
             {
                 if (Request.QueryString["id"] != null)

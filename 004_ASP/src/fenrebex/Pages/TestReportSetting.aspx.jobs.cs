@@ -18,6 +18,8 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btSave); // both read their file boxes, which only a full postback sends
+            System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btSave_Template);
             if (!IsPostBack)
             {
                 AdminBLL.BindOffices(ddlOfficeID, Page.User.Identity.Name, Convert.ToString(Session["OfficeID"]));
