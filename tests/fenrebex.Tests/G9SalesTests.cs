@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -770,12 +771,17 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task OldQuotationAddsAnItemLineAndSavesItsQuantity()
+        public async Task OldQuotationAddsAnItemPickedOnThePickersPageAndSavesItsQuantity()
         {
             string code = "BL" + Unique();
-            int item = await G11StockTests.NewItem(await Site.LoggedIn(), "Item " + code, "HC", "12");
+            await G11StockTests.NewItem(await Site.LoggedIn(), "Item " + code, "HC", "12");
             Site.Browser browser = await SavedQuotation(code, "Buyer");
-            Assert.Contains("<td>Item " + code + "</td>", await browser.Post(OldQuotation, Content + "hdDic", "lbSP", Content + "hdResult", item + ";x", Content + "btnGetCodeSL", ""));
+            // Hàng hóa calls OpenDialog(dic): the pickers' page (hdURL) in a window, whose pick the script puts in hdDic/hdResult and posts by btnGetCodeSL.
+            string dic = Regex.Match(browser.Html, "onclick=\"OpenDialog\\(&#39;(\\w+)&#39;\\);[^>]*>Hàng hóa</a>").Groups[1].Value;
+            G1SamplesTests.AssertScript(browser.Html, "OpenDialog", "hdDic", "hdResult", "btnGetCodeSL", "hdURL");
+            string picker = await (await Site.LoggedIn()).Get(Regex.Match(browser.Html, "id=\"ctl00_ContentPlaceHolderHome_hdURL\"[^>]*value=\"([^\"]*)\"").Groups[1].Value);
+            string pick = Regex.Match(picker, "opener\\.DialogResult\\(\"([^\"]*)\"\\);[^>]*>Item " + code + "</a></td><td>12\\.0000</td>").Groups[1].Value;
+            Assert.Contains("<td>Item " + code + "</td>", await browser.Post(OldQuotation, Content + "hdDic", dic, Content + "hdResult", pick, Content + "btnGetCodeSL", ""));
             string qty = System.Text.RegularExpressions.Regex.Match(browser.Html, "name=\"([^\"]*txtQty)\"").Groups[1].Value;
             await browser.Post(OldQuotation, qty, "3", Content + "save", "Lưu");
             Assert.Equal(36m, Convert.ToDecimal(Site.Sql("SELECT Total FROM WH_SaleQuotation WHERE Code = @p0", code)));

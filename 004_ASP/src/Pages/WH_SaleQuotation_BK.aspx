@@ -61,7 +61,7 @@
                 <asp:TextBox ID="txtCurrSign_Excel" runat="server" /><asp:TextBox ID="txtOhtFrNet_Excel" runat="server" /><asp:TextBox ID="txtOhtTxAmt_Excel" runat="server" />
                 <asp:TextBox ID="txtTotal_Excel" runat="server" /><asp:TextBox ID="txtOhtFrSpecialDisc_Excel" runat="server" /><asp:TextBox ID="txtTotalSpecialDisc_Excel" runat="server" />
             </div>
-            <asp:Label ID="lbSP" runat="server" Text="Hàng hóa" />
+            <a id="lbSP" runat="server" href="#" onclick="OpenDialog('lbSP'); return false;">Hàng hóa</a>
             <asp:GridView ID="RadGrid_SubGrid_0" runat="server" AutoGenerateColumns="False" DataKeyNames="LineID" OnRowDataBound="rGrid_SubGrid_0_ItemDataBound" CssClass="table table-sm table-bordered small w-100">
                 <Columns>
                     <asp:BoundField DataField="ItemCode" HeaderText="Mã hàng" />

@@ -21,6 +21,9 @@ namespace fenrebex.Pages
         {
             if (hdTKNO != null) hdTKNO.Value = string.Empty;
             if (hdTKCO != null) hdTKCO.Value = string.Empty;
+            // OpenDialog(dic), which the lines' lbSP calls: the pickers' page (hdURL) in a window; its pick, DialogResult("code;name"), goes in hdDic/hdResult and btnGetCodeSL posts it.
+            RegisterPageScript("OpenDialog", "function OpenDialog(dic) {\r\n    window.DialogResult = function (result) {\r\n        document.getElementById(\"" + hdDic.ClientID + "\").value = dic;\r\n        document.getElementById(\""
+                + hdResult.ClientID + "\").value = result;\r\n        document.getElementById(\"" + btnGetCodeSL.ClientID + "\").click();\r\n    };\r\n    window.open(document.getElementById(\"" + hdURL.ClientID + "\").value, \"DialogList\", \"width=640,height=480\");\r\n}\r\n");
             if (!IsPostBack)
             {
                 hdURL.Value = ResolveUrl("~/") + "DialogList.aspx";

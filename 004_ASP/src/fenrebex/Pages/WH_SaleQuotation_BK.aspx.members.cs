@@ -19,9 +19,11 @@ namespace fenrebex.Pages
         protected global::System.Web.UI.WebControls.TextBox txtDate, txtTSPO, txtTSSO;
         protected global::System.Web.UI.WebControls.TextBox txtCode_Excel, txtCurrShort_Excel, txtCurrLong_Excel, txtCurrSign_Excel, txtOhtFrNet_Excel,
             txtOhtTxAmt_Excel, txtTotal_Excel, txtOhtFrSpecialDisc_Excel, txtTotalSpecialDisc_Excel;
-        protected global::System.Web.UI.WebControls.Label lbSupCode, lbSP;
+        protected global::System.Web.UI.WebControls.Label lbSupCode;
+        protected global::System.Web.UI.HtmlControls.HtmlAnchor lbSP;
         protected global::System.Web.UI.WebControls.DropDownList Master01, Master02, Master03, Master04, Master05;
         protected global::System.Web.UI.WebControls.GridView RadGrid_SubGrid_0;
+        protected global::System.Web.UI.WebControls.Button btnGetCodeSL;
 
         /// <summary>The lines' grid, as the row-binding handler names it.</summary>
         protected GridView rGrid_SubGrid_0 { get { return RadGrid_SubGrid_0; } }
