@@ -249,6 +249,7 @@ namespace fenrebex.Tests
             Site.Browser browser = await Site.LoggedIn();
             G1SamplesTests.AssertFullPostBack(await browser.Get(page), "btSave"); // both take their file boxes
             G1SamplesTests.AssertFullPostBack(browser.Html, "btSave_Template");
+            Assert.Contains("<button id=\"hbtSave_Template\" type=\"button\"", browser.Html); // the popup's save posts once, through btSave_Template, not the form as well
             Assert.Contains("Nhập mã (số) và tên báo cáo.", await browser.Post(page, Content + "txtCode", "", Content + "txtReportName", "Phiếu", Content + "btSave", ""));
             string html = await browser.PostFile(page, Content + "fu_File", "phieu.docx", new byte[] { 0x50, 0x4B }, Content + "txtCode", code.ToString(), Content + "txtReportName", "Phiếu " + code,
                 Content + "ddlOfficeID", "1", Content + "gvData$ctl02$txtField_Report", "«CustName»", Content + "gvData$ctl02$txtField_Value", "CustName", Content + "btSave", "");

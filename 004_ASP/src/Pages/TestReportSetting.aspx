@@ -309,7 +309,7 @@
                             <asp:Button ID="btnLoadTemplate" runat="server" CssClass="btn btn-primary btn-sm w-100 d-none" Text="Load" OnClick="btnLoadTemplate_Click" />
                             <asp:Button ID="btSave_Template" runat="server" CssClass="btn btn-primary btn-sm w-100 d-none" Text="Save" OnClick="btSave_Template_Click" />
                              <asp:Button ID="btEdit_Template" runat="server" CssClass="btn btn-primary btn-sm w-100 d-none" Text="Save" OnClick="btEdit_Template_Click" />
-                            <button id="hbtSave_Template" role="button" class="btn btn-warning btn-sm"><i class="fas fa-save"></i></button>
+                            <button id="hbtSave_Template" type="button" role="button" class="btn btn-warning btn-sm"><i class="fas fa-save"></i></button>
                             <button id="hbtClosePopup_Temp" type="button" class="btn btn-danger btn-sm"><i class="fas fa-times"></i></button>
                             <asp:HiddenField ID="hdnlang_code" runat="server" />
                         </div>
