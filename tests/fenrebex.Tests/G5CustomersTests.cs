@@ -243,7 +243,9 @@ namespace fenrebex.Tests
             int id = NewCustomer(name);
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get(Invoice);
-            Assert.Contains(">" + name + "<", await browser.Post(Invoice, Content + "txtClients", name, Content + "btGet", "..."));
+            string list = await browser.Post(Invoice, Content + "txtClients", name, Content + "btGet", "...");
+            Assert.Contains(">" + name + "<", list);
+            Assert.Matches("onclick=\"event\\.stopPropagation\\(\\);\"[^>]*lkbCustName", list); // the name's link posts alone, not also through its row
             string html = await browser.Post(Invoice, "__EVENTTARGET", Content + "gvListofCust", "__EVENTARGUMENT", "Select$0");
             Assert.Contains("value=\"" + id + "\"", html);
         }
@@ -693,7 +695,7 @@ namespace fenrebex.Tests
             string debit = Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString()));
             await browser.Get(Invoice);
             await browser.Post(Invoice, Content + "txtClients", name, Content + "btGet", "...");
-            // a click on the customer's name posts its link (the row's own postback is cut short by it)
+            // a click on the customer's name posts its link alone
             await browser.Post(Invoice, "__EVENTTARGET", Content + "gvListofCust$ctl02$lkbCustName", "__EVENTARGUMENT", "");
             Assert.Contains("getCode('" + debit + "');", await browser.Post(Invoice, Content + "btSearch", "Tìm kiếm"));
             Assert.Contains("value=\"1,650,000\"", await browser.Post(Invoice, "__EVENTTARGET", Content + "gvDataList$ctl02$cbSelect", Content + "gvDataList$ctl02$cbSelect", "on"));

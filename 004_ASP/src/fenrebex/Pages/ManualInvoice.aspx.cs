@@ -148,11 +148,15 @@ namespace fenrebex.Pages
             if (e.Row.RowType != DataControlRowType.DataRow)
                 return;
             e.Row.Attributes["onclick"] = ClientScript.GetPostBackClientHyperlink((Control)sender, "Select$" + e.Row.RowIndex);
-            // the row's Select link too: Mono's grid selects the row its argument names, not the link's row
+            // the row's Select link too: Mono's grid selects the row its argument names, not the link's row; its click
+            // posts once, not also through the row (the second post would abort the first)
             foreach (TableCell cell in e.Row.Cells)
                 foreach (Control link in cell.Controls)
                     if (link is LinkButton)
+                    {
                         ((LinkButton)link).CommandArgument = e.Row.RowIndex.ToString();
+                        ((LinkButton)link).OnClientClick = "event.stopPropagation();";
+                    }
         }
         #endregion
 
