@@ -151,6 +151,15 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
         }
 
         [Fact]
+        public async Task AFileBoxsShowPreviewIsDefinedWithThePreviewImagesOfItsIndex()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            G1SamplesTests.AssertScript(await browser.Get("/Pages/WH_ItemMaster.aspx"), "ShowPreview", "Image", "Image1", "Image2", "Image3"); // fu_Image ... fu_Image3: ShowPreview(this, 0) ... 3
+            foreach (string page in new[] { "Buyer", "TestReportSetting" }) // the logo box, the template boxes: no preview image
+                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "ShowPreview");
+        }
+
+        [Fact]
         public async Task TickingAllTheQueryReportsOfARoleBySelectAllGivesThemAll()
         {
             const string F = "ctl00$ContentPlaceHolderHome$";

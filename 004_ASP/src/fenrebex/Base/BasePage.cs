@@ -252,6 +252,17 @@ namespace fenrebex.Base
                 ScriptManager.GetCurrent(page).RegisterAsyncPostBackControl(clear);
         }
 
+        /// <summary>
+        /// ShowPreview(input, index), which a file box's onchange calls (WH_ItemMaster's fu_Image ... fu_Image3 with 0 ... 3,
+        /// Buyer's logo, TestReportSetting's templates): the chosen picture shown in the preview image of that index, nothing
+        /// where the page has none. Static: the pages are not on BasePage.
+        /// </summary>
+        public static void RegisterShowPreview(Page page, params Control[] images)
+        {
+            ScriptManager.RegisterClientScriptBlock(page, typeof(BasePage), "ShowPreview", "function ShowPreview(input, index) {\r\n    var img = document.getElementById([\""
+                + string.Join("\", \"", Array.ConvertAll(images, i => i.ClientID)) + "\"][index || 0]);\r\n    if (img && input.files.length)\r\n        img.src = URL.createObjectURL(input.files[0]);\r\n}\r\n", true);
+        }
+
         /// <summary>The script that hides the popup (a ModalPopupExtender).</summary>
         protected static string HidePopup(Control popup)
         {

@@ -35,6 +35,7 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
+            fenrebex.Base.BasePage.RegisterShowPreview(this); // the logo box: ShowPreview(this), no preview image
             fenrebex.Base.BasePage.RegisterRequiredCheck(this, "validate_crud", txtCustName, "Tên KH", txtAddress, "Địa chỉ"); // Save: what btSave_Click asks
             System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport); // Excel sends a file: a full postback, not the UpdatePanel's
             System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btSave); // Save and New code read the logo (fu_Image), which only a full postback sends

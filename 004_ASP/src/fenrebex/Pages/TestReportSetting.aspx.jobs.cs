@@ -18,6 +18,7 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
+            fenrebex.Base.BasePage.RegisterShowPreview(this); // the template boxes: ShowPreview(this, 0), no preview image
             System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btSave); // both read their file boxes, which only a full postback sends
             System.Web.UI.ScriptManager.GetCurrent(this).RegisterPostBackControl(btSave_Template);
             if (!IsPostBack)

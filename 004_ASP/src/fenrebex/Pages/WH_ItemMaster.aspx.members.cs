@@ -79,6 +79,7 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
+            fenrebex.Base.BasePage.RegisterShowPreview(this, Image, Image1, Image2, Image3); // fu_Image ... fu_Image3: ShowPreview(this, 0) ... (this, 3)
             // btSave calls save_validate; the toolbar's buttons pass on to the hidden server buttons, as on the other warehouse pages
             ScriptManager.RegisterClientScriptBlock(this, GetType(), "save_validate", "function save_validate() {\r\n"
                 + "    if (document.getElementById(\"" + txtCode.ClientID + "\").value.trim() == '' || document.getElementById(\"" + txtCatName.ClientID + "\").value.trim() == '') {\r\n"
