@@ -315,6 +315,13 @@ namespace fenrebex.Tests
             Assert.Contains("getCode(&#39;" + items[2] + "&#39;)", await browser.Post(Bom, "__EVENTTARGET", Content + "gvMaterialOrGoods", "__EVENTARGUMENT", "Page$2"));
             Assert.StartsWith("PK", await browser.Post(Bom, Content + "btExport", "Xuất File"));
         }
+
+        [Fact]
+        public async Task BomRefreshOpensThePageAnewAtItsPath()
+        {
+            // a list's link (href="#") leaves the address ending in #, where opening the same address loads nothing
+            Assert.Contains("function refresh() {\n            window.location.href = window.location.pathname;", (await FromMenu(Bom)).Html);
+        }
     
 
         const string Daily = "/Pages/GL_DailyActivities.aspx";

@@ -41,7 +41,7 @@
             for (var i = 0; i < boxes.length; i++) boxes[i].checked = ckAll.checked;
         }
         function refresh() {
-            window.location = window.location.href;
+            window.location.href = window.location.pathname;
         }
         function getCode(id) {
             var bt;
