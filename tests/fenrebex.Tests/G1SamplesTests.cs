@@ -717,6 +717,14 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task AReceivingAfterARequestTakesTheIhnoAfterTheRequestsLines()
+        {
+            string last = EnvLines((await SavedEnvRequest(NewName("Kenh "))).number, "IHNO").Split(',')[1];
+            string receiving = (await ReceivingOfANewWorksheet()).receiving;
+            Assert.Equal((int.Parse(last) + 1).ToString(), Site.Sql("SELECT IHNO FROM tbl_SampleDetail WHERE ReceivingNo = @p0", receiving));
+        }
+
+        [Fact]
         public async Task SampleRequestEnvExportsTheTrfAndItsUploadAddsTheLines()
         {
             var (browser, number, html) = await SavedEnvRequest(NewName("Suoi "));

@@ -115,21 +115,6 @@ BEGIN
         @SampleStatus, @Quantity, @ExpectedReportDate, @User, GETDATE());
 END
 GO
--- The next IHNOs of an office's year over both receivings' and requests' lines.
-CREATE PROCEDURE dbo.SampleRequest_Env_IHNO @TYear nvarchar(4), @NumOfSample int, @OfficeID nvarchar(50)
-AS
-BEGIN
-    SET NOCOUNT ON;
-    DECLARE @Last int, @LastReq int;
-    SELECT @Last = ISNULL(MAX(CAST(SUBSTRING(IHNO, 3, 6) AS int)), 0) FROM tbl_SampleDetail
-    WHERE OfficeID = @OfficeID AND LEFT(IHNO, 2) = RIGHT(@TYear, 2) AND LEN(IHNO) = 8 AND ISNUMERIC(IHNO) = 1;
-    SELECT @LastReq = ISNULL(MAX(CAST(SUBSTRING(IHNO, 3, 6) AS int)), 0) FROM tbl_SampleRequestDetail
-    WHERE OfficeID = @OfficeID AND LEFT(IHNO, 2) = RIGHT(@TYear, 2) AND LEN(IHNO) = 8 AND ISNUMERIC(IHNO) = 1;
-    IF @LastReq > @Last SET @Last = @LastReq;
-    WITH n AS (SELECT 1 AS i UNION ALL SELECT i + 1 FROM n WHERE i < @NumOfSample)
-    SELECT RIGHT(@TYear, 2) + RIGHT('000000' + CAST(@Last + i AS nvarchar(10)), 6) AS IHNO FROM n ORDER BY i;
-END
-GO
 -- A request of the office.
 CREATE PROCEDURE dbo.SampleRequest_Env_Get @OfficeID nvarchar(50), @Code nvarchar(20)
 AS

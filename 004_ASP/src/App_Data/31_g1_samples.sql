@@ -551,13 +551,14 @@ BEGIN
         @Weight, @SampleType, @SampleStatus, @UrgentChecking, @TYear, @User, GETDATE());
 END
 GO
--- The next IHNOs of an office's year: <yy><000001>, ...
+-- The next IHNOs of an office's year over both receivings' and requests' lines: <yy><000001>, ...
 CREATE PROCEDURE dbo.GenerateIHNO @TYear nvarchar(4), @NumOfSample int, @OfficeID nvarchar(50)
 AS
 BEGIN
     SET NOCOUNT ON;
     DECLARE @Last int;
-    SELECT @Last = ISNULL(MAX(CAST(SUBSTRING(IHNO, 3, 6) AS int)), 0) FROM tbl_SampleDetail
+    SELECT @Last = ISNULL(MAX(CAST(SUBSTRING(IHNO, 3, 6) AS int)), 0)
+    FROM (SELECT OfficeID, IHNO FROM tbl_SampleDetail UNION ALL SELECT OfficeID, IHNO FROM tbl_SampleRequestDetail) d
     WHERE OfficeID = @OfficeID AND LEFT(IHNO, 2) = RIGHT(@TYear, 2) AND LEN(IHNO) = 8 AND ISNUMERIC(IHNO) = 1;
     WITH n AS (SELECT 1 AS i UNION ALL SELECT i + 1 FROM n WHERE i < @NumOfSample)
     SELECT RIGHT(@TYear, 2) + RIGHT('000000' + CAST(@Last + i AS nvarchar(10)), 6) AS IHNO FROM n ORDER BY i;

@@ -309,7 +309,7 @@ namespace fenrebex.Pages
             List<DataRow> unnumbered = lines.Rows.Cast<DataRow>().Where(r => renumber || r["IHNO"].ToString() == "").ToList();
             if (unnumbered.Count > 0)
             {
-                DataTable ihno = AdminBLL.GetTable("SampleRequest_Env_IHNO", "@TYear", year, "@NumOfSample", unnumbered.Count, "@OfficeID", CurrentOfficeID);
+                DataTable ihno = AdminBLL.GetTable("GenerateIHNO", "@TYear", year, "@NumOfSample", unnumbered.Count, "@OfficeID", CurrentOfficeID);
                 for (int i = 0; i < unnumbered.Count; i++)
                     unnumbered[i]["IHNO"] = ihno.Rows[i]["IHNO"];
             }
