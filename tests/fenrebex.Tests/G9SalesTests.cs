@@ -783,6 +783,7 @@ namespace fenrebex.Tests
             string pick = Regex.Match(picker, "opener\\.DialogResult\\(\"([^\"]*)\"\\);[^>]*>Item " + code + "</a></td><td>12\\.0000</td>").Groups[1].Value;
             Assert.Contains("<td>Item " + code + "</td>", await browser.Post(OldQuotation, Content + "hdDic", dic, Content + "hdResult", pick, Content + "btnGetCodeSL", ""));
             string qty = System.Text.RegularExpressions.Regex.Match(browser.Html, "name=\"([^\"]*txtQty)\"").Groups[1].Value;
+            Assert.Matches("txtQty_0\" onclick=\"event\\.stopPropagation\\(\\);\"[^<]*</td><td><input[^>]*txtPrice_0\" onclick=\"event\\.stopPropagation\\(\\);\"", browser.Html); // a click in a line's boxes edits them, not the row's postback
             await browser.Post(OldQuotation, qty, "3", Content + "save", "Lưu");
             Assert.Equal(36m, Convert.ToDecimal(Site.Sql("SELECT Total FROM WH_SaleQuotation WHERE Code = @p0", code)));
         }

@@ -66,8 +66,8 @@
                 <Columns>
                     <asp:BoundField DataField="ItemCode" HeaderText="Mã hàng" />
                     <asp:BoundField DataField="ItemName" HeaderText="Tên hàng" />
-                    <asp:TemplateField HeaderText="Số lượng"><ItemTemplate><asp:TextBox ID="txtQty" runat="server" Text='<%# Eval("Qty") %>' /></ItemTemplate></asp:TemplateField>
-                    <asp:TemplateField HeaderText="Đơn giá"><ItemTemplate><asp:TextBox ID="txtPrice" runat="server" Text='<%# Eval("Price") %>' /></ItemTemplate></asp:TemplateField>
+                    <asp:TemplateField HeaderText="Số lượng"><ItemTemplate><asp:TextBox ID="txtQty" runat="server" onclick="event.stopPropagation();" Text='<%# Eval("Qty") %>' /></ItemTemplate></asp:TemplateField>
+                    <asp:TemplateField HeaderText="Đơn giá"><ItemTemplate><asp:TextBox ID="txtPrice" runat="server" onclick="event.stopPropagation();" Text='<%# Eval("Price") %>' /></ItemTemplate></asp:TemplateField>
                     <asp:BoundField DataField="Amt" HeaderText="Thành tiền" />
                 </Columns>
             </asp:GridView>
