@@ -204,6 +204,28 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task AnItemsPicturesAreStoredShownAgainWhenPickedAndKeptWhenSavedWithoutOne()
+        {
+            const string Folder = "/Resources/Master/ItemMaster/";
+            Site.Browser browser = await Site.LoggedIn();
+            string html = await browser.Get(ItemMaster);
+            Assert.Contains("src=\".." + Folder + "no-image.jpg\"", html);
+            G1SamplesTests.AssertFullPostBack(html, "btSave"); // the picture boxes are sent
+            G1SamplesTests.AssertScript(html, "getCode", "hdnOptions", "hdnCode", "Popup", "btCommon"); // the list's rows
+            string code = Regex.Match(html, "value=\"(IT\\d{5})\"[^>]*name=\"" + Regex.Escape(Content) + "txtCode\"").Groups[1].Value;
+            Assert.Contains("JFIF", await browser.Get(Folder + "no-image.jpg"));
+            await browser.Get(ItemMaster);
+            Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await browser.PostFile(ItemMaster, Content + "fu_Image2", "photo.png", System.Text.Encoding.ASCII.GetBytes("PNG of " + code),
+                Content + "txtCode", code, Content + "txtCatName", "Ảnh " + code, Content + "ddlUnit", "PC", Content + "btSave", "Lưu"));
+            Assert.Equal("~" + Folder + code + "_2.png", Site.Sql("SELECT Image2 FROM WH_ItemMaster WHERE Code = @p0", code));
+            Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await browser.Post(ItemMaster, Content + "txtCode", code, Content + "txtCatName", "Ảnh " + code,
+                Content + "ddlUnit", "PC", Content + "btSave", "Lưu"));
+            html = await browser.Post(ItemMaster, Content + "hdnOptions", "ITM", Content + "hdnCode", code, Content + "btCommon", "Gets");
+            Assert.Contains("src=\".." + Folder + code + "_2.png\"", html);
+            Assert.Contains("PNG of " + code, await browser.Get(Folder + code + "_2.png"));
+        }
+
+        [Fact]
         public async Task AnItemIsListedPickedAndShownWithItsStockByWarehouse()
         {
             string key = Unique();

@@ -314,7 +314,8 @@ CREATE PROCEDURE dbo.WH_ItemMaster_Save @Code nvarchar(50), @Name nvarchar(500),
     @Discount_FrDate nvarchar(20), @Discount_FrTime nvarchar(20), @Discount_ToDate nvarchar(20), @Discount_ToTime nvarchar(20),
     @Barcode nvarchar(100), @SPQ nvarchar(20), @SerialNo nvarchar(100), @AccCode nvarchar(50), @Guarantee nvarchar(50), @MinInv nvarchar(20),
     @Technical nvarchar(500), @BrandName nvarchar(200), @BrandCode nvarchar(50), @Employee nvarchar(100), @FixAssetCode nvarchar(50),
-    @Group nvarchar(50), @LeadTime nvarchar(20), @PIC nvarchar(100), @Sub_Group nvarchar(50), @UserID nvarchar(50)
+    @Group nvarchar(50), @LeadTime nvarchar(20), @PIC nvarchar(100), @Sub_Group nvarchar(50), @UserID nvarchar(50),
+    @Image nvarchar(500), @Image1 nvarchar(500), @Image2 nvarchar(500), @Image3 nvarchar(500)
 AS
 BEGIN
     IF EXISTS (SELECT 1 FROM WH_ItemMaster WHERE Code = @Code)
@@ -328,19 +329,23 @@ BEGIN
             Discount_ToDate = CAST(NULLIF(@Discount_ToDate, '') AS datetime), Discount_ToTime = @Discount_ToTime,
             Barcode = @Barcode, SPQ = @SPQ, SerialNo = @SerialNo, AccCode = @AccCode, Guarantee = @Guarantee, MinInv = @MinInv,
             Technical = @Technical, BrandName = @BrandName, BrandCode = @BrandCode, Employee = @Employee, FixAssetCode = @FixAssetCode,
-            [Group] = @Group, LeadTime = @LeadTime, PIC = @PIC, Sub_Group = @Sub_Group, LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE()
+            [Group] = @Group, LeadTime = @LeadTime, PIC = @PIC, Sub_Group = @Sub_Group, LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE(),
+            -- a picture box left empty keeps the item's picture
+            Image = ISNULL(NULLIF(@Image, ''), Image), Image1 = ISNULL(NULLIF(@Image1, ''), Image1),
+            Image2 = ISNULL(NULLIF(@Image2, ''), Image2), Image3 = ISNULL(NULLIF(@Image3, ''), Image3)
         WHERE Code = @Code;
     ELSE
         INSERT INTO WH_ItemMaster (Code, Name, NameAlias, PRNT_Code, OfficeID, DeptID, SampleYN, Depreciation_year, [Order], Prefix, Price, PurPrice,
             Unit, PurUnit, VAT_RT, PurVAT_RT, SalAccCode, PurAccCode, Discount_RT, InventoryYN, Discount_FrDate, Discount_FrTime, Discount_ToDate,
             Discount_ToTime, Barcode, SPQ, SerialNo, AccCode, Guarantee, MinInv, Technical, BrandName, BrandCode, Employee, FixAssetCode, [Group],
-            LeadTime, PIC, Sub_Group, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn)
+            LeadTime, PIC, Sub_Group, CreatedBy, CreatedOn, LatestUpdatedBy, LatestUpdatedOn, Image, Image1, Image2, Image3)
         VALUES (@Code, @Name, @NameAlias, @PRNT_Code, @OfficeID, @DeptID, @SampleYN, @Depreciation_year, @Order, @Prefix,
             CAST(NULLIF(@Price, '') AS decimal(18, 4)), CAST(NULLIF(@PurPrice, '') AS decimal(18, 4)), @Unit, @PurUnit,
             CAST(NULLIF(@VAT_RT, '') AS decimal(18, 4)), CAST(NULLIF(@PurVAT_RT, '') AS decimal(18, 4)), @SalAccCode, @PurAccCode,
             CAST(NULLIF(@Discount_RT, '') AS decimal(18, 4)), @InventoryYN, CAST(NULLIF(@Discount_FrDate, '') AS datetime), @Discount_FrTime,
             CAST(NULLIF(@Discount_ToDate, '') AS datetime), @Discount_ToTime, @Barcode, @SPQ, @SerialNo, @AccCode, @Guarantee, @MinInv,
-            @Technical, @BrandName, @BrandCode, @Employee, @FixAssetCode, @Group, @LeadTime, @PIC, @Sub_Group, @UserID, GETDATE(), @UserID, GETDATE());
+            @Technical, @BrandName, @BrandCode, @Employee, @FixAssetCode, @Group, @LeadTime, @PIC, @Sub_Group, @UserID, GETDATE(), @UserID, GETDATE(),
+            NULLIF(@Image, ''), NULLIF(@Image1, ''), NULLIF(@Image2, ''), NULLIF(@Image3, ''));
 END
 GO
 -- The code a new item gets: IT and the next number.

@@ -84,11 +84,16 @@ namespace fenrebex.Pages
             ScriptManager.RegisterClientScriptBlock(this, GetType(), "save_validate", "function save_validate() {\r\n"
                 + "    if (document.getElementById(\"" + txtCode.ClientID + "\").value.trim() == '' || document.getElementById(\"" + txtCatName.ClientID + "\").value.trim() == '') {\r\n"
                 + "        alert('NHẬP ĐẦY ĐỦ THÔNG TIN!');\r\n        return false;\r\n    }\r\n    return true;\r\n}\r\n", true);
+            // the list's rows call getCode(code, 'ITM'): the pick goes to hdnCode and hdnOptions, which btCommon reads, and the list closes
+            ScriptManager.RegisterClientScriptBlock(this, GetType(), "getCode", "function getCode(value, options) {\r\n"
+                + "    document.getElementById(\"" + hdnOptions.ClientID + "\").value = options;\r\n    document.getElementById(\"" + hdnCode.ClientID + "\").value = value;\r\n"
+                + "    $find(\"" + Popup.ClientID + "\").hide();\r\n    document.getElementById(\"" + btCommon.ClientID + "\").click();\r\n}\r\n", true);
             fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtSearch", btSearch);
             fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtSave", btSave);
             fenrebex.Base.BasePage.RegisterToolbarButton(this, "hbtExport", btExport);
             // the workbook is the whole answer, which a partial postback can't take
             ScriptManager.GetCurrent(this).RegisterPostBackControl(btExport);
+            ScriptManager.GetCurrent(this).RegisterPostBackControl(btSave); // the save reads the picture boxes, which only a full postback sends
             if (!IsPostBack)
             {
                 BindLists();
@@ -199,7 +204,8 @@ namespace fenrebex.Pages
                     "@SPQ", txtSPQ.Text, "@SerialNo", txtSerialNo.Text, "@AccCode", txtAccCode.Text, "@Guarantee", txtGuarantee.Text,
                     "@MinInv", txtMinInv.Text, "@Technical", txtTechnical.Text, "@BrandName", txtBrandName.Text, "@BrandCode", ddlBrandCode.SelectedValue,
                     "@Employee", txtEmployee.Text, "@FixAssetCode", txtFixAssetCode.Text, "@Group", ddlGroup.SelectedValue, "@LeadTime", txtLeadTime.Text,
-                    "@PIC", txtPIC.Text, "@Sub_Group", ddlSub_Group.SelectedValue, "@UserID", UserName);
+                    "@PIC", txtPIC.Text, "@Sub_Group", ddlSub_Group.SelectedValue, "@UserID", UserName,
+                    "@Image", SaveImage(fu_Image, 0), "@Image1", SaveImage(fu_Image1, 1), "@Image2", SaveImage(fu_Image2, 2), "@Image3", SaveImage(fu_Image3, 3));
                 pLoadData();
                 Notify("LƯU THÀNH CÔNG!");
             }
@@ -207,6 +213,17 @@ namespace fenrebex.Pages
             {
                 Notify("LƯU KHÔNG THÀNH CÔNG: " + ex.Message);
             }
+        }
+
+        /// <summary>Keeps the picture chosen in the box under _path as the item's picture of that index and returns its path; none chosen, empty.</summary>
+        string SaveImage(FileUpload box, int index)
+        {
+            if (!box.HasFile)
+                return string.Empty;
+            Directory.CreateDirectory(Server.MapPath(_path));
+            string name = txtCode.Text.Trim() + "_" + index + Path.GetExtension(box.FileName);
+            box.SaveAs(Path.Combine(Server.MapPath(_path), name));
+            return _path + "/" + name;
         }
 
         /// <summary>Deletes the item of the form, unless stock of it is counted.</summary>
