@@ -217,12 +217,14 @@ namespace fenrebex.Tests
             await browser.Get(ItemMaster);
             Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await browser.PostFile(ItemMaster, Content + "fu_Image2", "photo.png", System.Text.Encoding.ASCII.GetBytes("PNG of " + code),
                 Content + "txtCode", code, Content + "txtCatName", "Ảnh " + code, Content + "ddlUnit", "PC", Content + "btSave", "Lưu"));
-            Assert.Equal("~" + Folder + code + "_2.png", Site.Sql("SELECT Image2 FROM WH_ItemMaster WHERE Code = @p0", code));
+            string stored = Convert.ToString(Site.Sql("SELECT Image2 FROM WH_ItemMaster WHERE Code = @p0", code));
+            Assert.Matches("^~" + Folder + code + "_2_\\d+\\.png$", stored); // a name of its own: a browser shows no picture it replaced
+            Assert.Equal("~" + Folder + "no-image.jpg", Site.Sql("SELECT Image1 FROM WH_ItemMaster WHERE Code = @p0", code));
             Assert.Contains("alert(\"LƯU THÀNH CÔNG!\")", await browser.Post(ItemMaster, Content + "txtCode", code, Content + "txtCatName", "Ảnh " + code,
                 Content + "ddlUnit", "PC", Content + "btSave", "Lưu"));
             html = await browser.Post(ItemMaster, Content + "hdnOptions", "ITM", Content + "hdnCode", code, Content + "btCommon", "Gets");
-            Assert.Contains("src=\".." + Folder + code + "_2.png\"", html);
-            Assert.Contains("PNG of " + code, await browser.Get(Folder + code + "_2.png"));
+            Assert.Contains("src=\".." + stored.Substring(1) + "\"", html);
+            Assert.Contains("PNG of " + code, await browser.Get(stored.Substring(1)));
         }
 
         [Fact]

@@ -315,7 +315,7 @@ CREATE PROCEDURE dbo.WH_ItemMaster_Save @Code nvarchar(50), @Name nvarchar(500),
     @Barcode nvarchar(100), @SPQ nvarchar(20), @SerialNo nvarchar(100), @AccCode nvarchar(50), @Guarantee nvarchar(50), @MinInv nvarchar(20),
     @Technical nvarchar(500), @BrandName nvarchar(200), @BrandCode nvarchar(50), @Employee nvarchar(100), @FixAssetCode nvarchar(50),
     @Group nvarchar(50), @LeadTime nvarchar(20), @PIC nvarchar(100), @Sub_Group nvarchar(50), @UserID nvarchar(50),
-    @Image nvarchar(500), @Image1 nvarchar(500), @Image2 nvarchar(500), @Image3 nvarchar(500)
+    @Image nvarchar(500), @Image1 nvarchar(500), @Image2 nvarchar(500), @Image3 nvarchar(500), @NoImage nvarchar(500)
 AS
 BEGIN
     IF EXISTS (SELECT 1 FROM WH_ItemMaster WHERE Code = @Code)
@@ -330,9 +330,9 @@ BEGIN
             Barcode = @Barcode, SPQ = @SPQ, SerialNo = @SerialNo, AccCode = @AccCode, Guarantee = @Guarantee, MinInv = @MinInv,
             Technical = @Technical, BrandName = @BrandName, BrandCode = @BrandCode, Employee = @Employee, FixAssetCode = @FixAssetCode,
             [Group] = @Group, LeadTime = @LeadTime, PIC = @PIC, Sub_Group = @Sub_Group, LatestUpdatedBy = @UserID, LatestUpdatedOn = GETDATE(),
-            -- a picture box left empty keeps the item's picture
-            Image = ISNULL(NULLIF(@Image, ''), Image), Image1 = ISNULL(NULLIF(@Image1, ''), Image1),
-            Image2 = ISNULL(NULLIF(@Image2, ''), Image2), Image3 = ISNULL(NULLIF(@Image3, ''), Image3)
+            -- a picture box left empty keeps the item's picture, or the placeholder where it has none
+            Image = COALESCE(NULLIF(@Image, ''), Image, @NoImage), Image1 = COALESCE(NULLIF(@Image1, ''), Image1, @NoImage),
+            Image2 = COALESCE(NULLIF(@Image2, ''), Image2, @NoImage), Image3 = COALESCE(NULLIF(@Image3, ''), Image3, @NoImage)
         WHERE Code = @Code;
     ELSE
         INSERT INTO WH_ItemMaster (Code, Name, NameAlias, PRNT_Code, OfficeID, DeptID, SampleYN, Depreciation_year, [Order], Prefix, Price, PurPrice,
@@ -345,7 +345,7 @@ BEGIN
             CAST(NULLIF(@Discount_RT, '') AS decimal(18, 4)), @InventoryYN, CAST(NULLIF(@Discount_FrDate, '') AS datetime), @Discount_FrTime,
             CAST(NULLIF(@Discount_ToDate, '') AS datetime), @Discount_ToTime, @Barcode, @SPQ, @SerialNo, @AccCode, @Guarantee, @MinInv,
             @Technical, @BrandName, @BrandCode, @Employee, @FixAssetCode, @Group, @LeadTime, @PIC, @Sub_Group, @UserID, GETDATE(), @UserID, GETDATE(),
-            NULLIF(@Image, ''), NULLIF(@Image1, ''), NULLIF(@Image2, ''), NULLIF(@Image3, ''));
+            ISNULL(NULLIF(@Image, ''), @NoImage), ISNULL(NULLIF(@Image1, ''), @NoImage), ISNULL(NULLIF(@Image2, ''), @NoImage), ISNULL(NULLIF(@Image3, ''), @NoImage));
 END
 GO
 -- The code a new item gets: IT and the next number.

@@ -205,7 +205,8 @@ namespace fenrebex.Pages
                     "@MinInv", txtMinInv.Text, "@Technical", txtTechnical.Text, "@BrandName", txtBrandName.Text, "@BrandCode", ddlBrandCode.SelectedValue,
                     "@Employee", txtEmployee.Text, "@FixAssetCode", txtFixAssetCode.Text, "@Group", ddlGroup.SelectedValue, "@LeadTime", txtLeadTime.Text,
                     "@PIC", txtPIC.Text, "@Sub_Group", ddlSub_Group.SelectedValue, "@UserID", UserName,
-                    "@Image", SaveImage(fu_Image, 0), "@Image1", SaveImage(fu_Image1, 1), "@Image2", SaveImage(fu_Image2, 2), "@Image3", SaveImage(fu_Image3, 3));
+                    "@Image", SaveImage(fu_Image, 0), "@Image1", SaveImage(fu_Image1, 1), "@Image2", SaveImage(fu_Image2, 2), "@Image3", SaveImage(fu_Image3, 3),
+                    "@NoImage", _resource + "Master/ItemMaster/no-image.jpg");
                 pLoadData();
                 Notify("LƯU THÀNH CÔNG!");
             }
@@ -221,7 +222,8 @@ namespace fenrebex.Pages
             if (!box.HasFile)
                 return string.Empty;
             Directory.CreateDirectory(Server.MapPath(_path));
-            string name = txtCode.Text.Trim() + "_" + index + Path.GetExtension(box.FileName);
+            // a name of its own for each upload: a browser that has the picture it replaces does not show that one again
+            string name = txtCode.Text.Trim() + "_" + index + "_" + DateTime.Now.Ticks + Path.GetExtension(box.FileName);
             box.SaveAs(Path.Combine(Server.MapPath(_path), name));
             return _path + "/" + name;
         }
