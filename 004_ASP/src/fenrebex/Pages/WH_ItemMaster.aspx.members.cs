@@ -221,10 +221,11 @@ namespace fenrebex.Pages
         {
             if (!box.HasFile)
                 return string.Empty;
-            Directory.CreateDirectory(Server.MapPath(_path));
+            string folder = Server.MapPath(_path);
+            Directory.CreateDirectory(folder);
             // a name of its own for each upload: a browser that has the picture it replaces does not show that one again
             string name = txtCode.Text.Trim() + "_" + index + "_" + DateTime.Now.Ticks + Path.GetExtension(box.FileName);
-            box.SaveAs(Path.Combine(Server.MapPath(_path), name));
+            box.SaveAs(Path.Combine(folder, name));
             return _path + "/" + name;
         }
 
