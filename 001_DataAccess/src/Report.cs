@@ -130,9 +130,12 @@ namespace DataAccess
                 Cm.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    // GetSchemaTable returns one row per result column, describing its name, type
-                    // and size, rather than the rows the procedure selects.
-                    Dt = Cm.ExecuteReader().GetSchemaTable();
+                    // Load fills the table with the rows the procedure selects, and the reader is
+                    // disposed as soon as the table is filled.
+                    using (IDataReader dr = Cm.ExecuteReader())
+                    {
+                        Dt.Load(dr);
+                    }
                 }
                 catch (SqlException ex)
                 {
