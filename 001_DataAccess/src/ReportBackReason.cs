@@ -87,9 +87,9 @@ namespace DataAccess
             return dtRet;
         }
         /// <summary>
-        /// The value is unboxed straight to int. A NULL result, such as MAX over no rows, throws
-        /// InvalidCastException, and a missing row returns null and throws NullReferenceException.
-        /// Neither is caught here.
+        /// The value is unboxed straight to int. A NULL result, such as MAX over no rows, is read
+        /// as 0, and a missing row returns null and throws NullReferenceException.
+        /// That is not caught here.
         /// </summary>
         public int GetMaxTimesReason(string WorksheetNo, ref string ErrMsg)
         {
@@ -110,7 +110,8 @@ namespace DataAccess
                 {
                     // This unbox needs the procedure to return a SQL int. A bigint or decimal
                     // result fails the cast even if the number would fit.
-                    retVal = (int)objCmd.ExecuteScalar();
+                    object result = objCmd.ExecuteScalar();
+                    retVal = result is DBNull ? 0 : (int)result;
                 }
                 catch (SqlException sqlex)
                 {
