@@ -46,7 +46,7 @@ namespace DataAccess
         }
         /// <summary>
         /// Unlike the other methods, this one rethrows the SqlException and never writes stErrMsg.
-        /// The close call below is then skipped.
+        /// The connection is closed before the rethrow.
         /// </summary>
         public int DeleteReportPictures(string Location, string WorksheetNo, string ReceiptNo, string ImgName, ref string stErrMsg)
         {
@@ -75,6 +75,7 @@ namespace DataAccess
                     retVal = 0;
                     // "throw sqlex" restarts the stack trace at this line, and the retVal
                     // assignment before it has no effect.
+                    objconDB.CloseConnectDB();
                     throw sqlex;
                 }
             }
