@@ -62,8 +62,9 @@ namespace DataAccess
                 catch (SqlException ex)
                 {
                     intResult = 0;
-                    // The exception leaves through here, so CloseConnectDB below is skipped on
-                    // this path.
+                    // The exception leaves through here, so the connection is closed before it
+                    // is rethrown.
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
 
@@ -113,6 +114,7 @@ namespace DataAccess
                 catch (SqlException ex)
                 {
                     intResult = 0;
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
 
@@ -194,6 +196,7 @@ namespace DataAccess
                 catch (SqlException ex)
                 {
                     intResult = 0;
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
 
@@ -232,6 +235,7 @@ namespace DataAccess
 
                 catch (SqlException ex)
                 {
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
             }
@@ -307,6 +311,7 @@ namespace DataAccess
                 }
                 catch (SqlException ex)
                 {
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
             }
@@ -352,6 +357,7 @@ namespace DataAccess
                 catch (SqlException ex)
                 {
                     dt = null;
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
             }
@@ -425,6 +431,7 @@ namespace DataAccess
                 }
                 catch (SqlException ex)
                 {
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
             }
@@ -457,13 +464,14 @@ namespace DataAccess
                 }
                 try
                 {
-                    // No row makes ExecuteScalar return null, and ToString then throws instead of
-                    // returning false.
-                    result = (objcmd.ExecuteScalar().ToString() == "Y" ? true : false);
+                    // No row makes ExecuteScalar return null, which Convert.ToString turns into an
+                    // empty string, so the result is false.
+                    result = (System.Convert.ToString(objcmd.ExecuteScalar()) == "Y" ? true : false);
                 }
                 catch
                 {
                     result = false;
+                    objConDB.CloseConnectDB();
                     throw;
                 }
             }
@@ -497,11 +505,12 @@ namespace DataAccess
                 }
                 try
                 {
-                    result = (objcmd.ExecuteScalar().ToString() == "Y" ? true : false);
+                    result = (System.Convert.ToString(objcmd.ExecuteScalar()) == "Y" ? true : false);
                 }
                 catch
                 {
                     result = false;
+                    objConDB.CloseConnectDB();
                     throw;
                 }
             }
@@ -608,6 +617,7 @@ namespace DataAccess
                 catch (SqlException ex)
                 {
                     strResult = string.Empty;
+                    objConDB.CloseConnectDB();
                     throw ex;
                 }
             }
