@@ -344,7 +344,7 @@ namespace DataAccess
             }
             catch
             {
-                return DateTime.Now;
+                throw;
             }
         }
         public string Encrypt(string toEncrypt, bool useHashing)
