@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -10,8 +11,7 @@ namespace Entities.Business
 		#region Local Variables
 		/// <summary>
 		/// Value-type fields default to 0 and string fields to null until they are set. An unset
-		/// string is therefore null, which ToString renders as empty but ToValue and ToUpdate
-		/// cannot handle.
+		/// string is therefore null, which ToString, ToValue and ToUpdate render as empty.
 		/// </summary>
 		int _Code;
 		int _Line;
@@ -884,8 +884,8 @@ namespace Entities.Business
 		private static string Sql(string value)
 		{
 		// Doubles each single quote so a value stays inside its N'...' literal, for example O'Neil
-		// becomes O''Neil. Only single quotes change; a null argument throws here.
-		return value.Replace("'", "''");
+		// becomes O''Neil. Only single quotes change; a null argument gives an empty string.
+		return (value ?? "").Replace("'", "''");
 		}
 
 		/// <summary>
@@ -1041,7 +1041,7 @@ namespace Entities.Business
 		return "'" + 
 		Code.ToString() + "'," + 
 		"N'" + Line.ToString() + "'," + 
-		"N'" + Sql(OfficeID.ToString()) + "'," + 
+		"N'" + Sql(OfficeID) + "'," + 
 		"N'" + BaseCode.ToString() + "'," + 
 		"N'" + BaseLine.ToString() + "'," + 
 		"N'" + TgrtCode.ToString() + "'," + 
@@ -1049,55 +1049,55 @@ namespace Entities.Business
 		"N'" + BaseType.ToString() + "'," + 
 		"N'" + LineStatus.ToString() + "'," + 
 		"N'" + Cat_Code.ToString() + "'," + 
-		"N'" + Sql(Cat_Name.ToString()) + "'," + 
+		"N'" + Sql(Cat_Name) + "'," + 
 		"N'" + Cat1_Code.ToString() + "'," + 
-		"N'" + Sql(Cat1_Name.ToString()) + "'," + 
-		"N'" + Sql(EqName.ToString()) + "'," + 
-		"N'" + Sql(EqType_ID.ToString()) + "'," + 
-		"N'" + Sql(EqType_Name.ToString()) + "'," + 
-		"N'" + BOM_Num.ToString() + "'," + 
-		"N'" + BOM_Quantity.ToString() + "'," + 
-		"N'" + Qnty.ToString() + "'," + 
-		"N'" + OpenQty.ToString() + "'," + 
-		"N'" + IssuedQty.ToString() + "'," + 
-		"N'" + NGQty.ToString() + "'," + 
-		"N'" + Sql(Unit.ToString()) + "'," + 
-		"N'" + Price.ToString() + "'," + 
-		"N'" + Sql(ExpTime.ToString()) + "'," + 
-		"N'" + Sql(Remark.ToString()) + "'," + 
-		"N'" + Sql(Status.ToString()) + "'," + 
-		"N'" + RcptQty.ToString() + "'," + 
-		"N'" + DlrQty.ToString() + "'," + 
-		"N'" + StockQty.ToString() + "'," + 
-		"N'" + Sql(Image_File.ToString()) + "'," + 
-		"N'" + Amt.ToString() + "'," + 
-		"N'" + Sql(CCY.ToString()) + "'," + 
-		"N'" + Sql(ExCCY.ToString()) + "'," + 
-		"N'" + ExRate.ToString() + "'," + 
-		"N'" + VAT_RT.ToString() + "'," + 
-		"N'" + VAT.ToString() + "'," + 
-		"N'" + Discount_RT.ToString() + "'," + 
-		"N'" + Discount.ToString() + "'," + 
-		"N'" + Amt_Total.ToString() + "'," + 
-		"N'" + Ex_VAT.ToString() + "'," + 
-		"N'" + Ex_Amt_Total.ToString() + "'," + 
-		"N'" + Sql(SerialNum.ToString()) + "'," + 
-		"N'" + Sql(Barcode.ToString()) + "'," + 
+		"N'" + Sql(Cat1_Name) + "'," + 
+		"N'" + Sql(EqName) + "'," + 
+		"N'" + Sql(EqType_ID) + "'," + 
+		"N'" + Sql(EqType_Name) + "'," + 
+		"N'" + BOM_Num.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + BOM_Quantity.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Qnty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + OpenQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + IssuedQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + NGQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Sql(Unit) + "'," + 
+		"N'" + Price.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Sql(ExpTime) + "'," + 
+		"N'" + Sql(Remark) + "'," + 
+		"N'" + Sql(Status) + "'," + 
+		"N'" + RcptQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + DlrQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + StockQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Sql(Image_File) + "'," + 
+		"N'" + Amt.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Sql(CCY) + "'," + 
+		"N'" + Sql(ExCCY) + "'," + 
+		"N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + VAT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Discount.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"N'" + Sql(SerialNum) + "'," + 
+		"N'" + Sql(Barcode) + "'," + 
 		"N'" + HR_ID.ToString() + "'," + 
-		"N'" + Sql(AccCode.ToString()) + "'," + 
-		"N'" + Sql(CreatedOn.ToString()) + "'," + 
-		"N'" + Sql(CreatedBy.ToString()) + "'," + 
-		"N'" + Sql(LatestUpdatedOn.ToString()) + "'," + 
-		"N'" + Sql(LatestUpdatedBy.ToString()) + "'," + 
-		"N'" + Sql(SerialNo.ToString()) + "'," + 
-		"N'" + Sql(LotNo.ToString()) + "'," + 
+		"N'" + Sql(AccCode) + "'," + 
+		"N'" + Sql(CreatedOn) + "'," + 
+		"N'" + Sql(CreatedBy) + "'," + 
+		"N'" + Sql(LatestUpdatedOn) + "'," + 
+		"N'" + Sql(LatestUpdatedBy) + "'," + 
+		"N'" + Sql(SerialNo) + "'," + 
+		"N'" + Sql(LotNo) + "'," + 
 		"N'" + WhsCode.ToString() + "'," + 
 		"N'" + FromWhsCode.ToString() + "'," + 
-		"N'" + Sql(Packing.ToString()) + "'," + 
-		"N'" + Sql(BuyDate.ToString()) + "'," + 
-		"N'" + Sql(ProDate.ToString()) + "'," + 
-		"N'" + Sql(ExpDate.ToString()) + "'," + 
-		"N'" + Sql(Origin.ToString()) + "'";
+		"N'" + Sql(Packing) + "'," + 
+		"N'" + Sql(BuyDate) + "'," + 
+		"N'" + Sql(ProDate) + "'," + 
+		"N'" + Sql(ExpDate) + "'," + 
+		"N'" + Sql(Origin) + "'";
 		}
 
 		/// <summary>
@@ -1111,7 +1111,7 @@ namespace Entities.Business
 		// current values overwrite the stored ones.
 		return "[Code]=N'" + Code.ToString() + "'," + 
 		"[Line]=N'" + Line.ToString() + "'," + 
-		"[OfficeID]=N'" + Sql(OfficeID.ToString()) + "'," + 
+		"[OfficeID]=N'" + Sql(OfficeID) + "'," + 
 		"[BaseCode]=N'" + BaseCode.ToString() + "'," + 
 		"[BaseLine]=N'" + BaseLine.ToString() + "'," + 
 		"[TgrtCode]=N'" + TgrtCode.ToString() + "'," + 
@@ -1119,55 +1119,55 @@ namespace Entities.Business
 		"[BaseType]=N'" + BaseType.ToString() + "'," + 
 		"[LineStatus]=N'" + LineStatus.ToString() + "'," + 
 		"[Cat_Code]=N'" + Cat_Code.ToString() + "'," + 
-		"[Cat_Name]=N'" + Sql(Cat_Name.ToString()) + "'," + 
+		"[Cat_Name]=N'" + Sql(Cat_Name) + "'," + 
 		"[Cat1_Code]=N'" + Cat1_Code.ToString() + "'," + 
-		"[Cat1_Name]=N'" + Sql(Cat1_Name.ToString()) + "'," + 
-		"[EqName]=N'" + Sql(EqName.ToString()) + "'," + 
-		"[EqType_ID]=N'" + Sql(EqType_ID.ToString()) + "'," + 
-		"[EqType_Name]=N'" + Sql(EqType_Name.ToString()) + "'," + 
-		"[BOM_Num]=N'" + BOM_Num.ToString() + "'," + 
-		"[BOM_Quantity]=N'" + BOM_Quantity.ToString() + "'," + 
-		"[Qnty]=N'" + Qnty.ToString() + "'," + 
-		"[OpenQty]=N'" + OpenQty.ToString() + "'," + 
-		"[IssuedQty]=N'" + IssuedQty.ToString() + "'," + 
-		"[NGQty]=N'" + NGQty.ToString() + "'," + 
-		"[Unit]=N'" + Sql(Unit.ToString()) + "'," + 
-		"[Price]=N'" + Price.ToString() + "'," + 
-		"[ExpTime]=N'" + Sql(ExpTime.ToString()) + "'," + 
-		"[Remark]=N'" + Sql(Remark.ToString()) + "'," + 
-		"[Status]=N'" + Sql(Status.ToString()) + "'," + 
-		"[RcptQty]=N'" + RcptQty.ToString() + "'," + 
-		"[DlrQty]=N'" + DlrQty.ToString() + "'," + 
-		"[StockQty]=N'" + StockQty.ToString() + "'," + 
-		"[Image_File]=N'" + Sql(Image_File.ToString()) + "'," + 
-		"[Amt]=N'" + Amt.ToString() + "'," + 
-		"[CCY]=N'" + Sql(CCY.ToString()) + "'," + 
-		"[ExCCY]=N'" + Sql(ExCCY.ToString()) + "'," + 
-		"[ExRate]=N'" + ExRate.ToString() + "'," + 
-		"[VAT_RT]=N'" + VAT_RT.ToString() + "'," + 
-		"[VAT]=N'" + VAT.ToString() + "'," + 
-		"[Discount_RT]=N'" + Discount_RT.ToString() + "'," + 
-		"[Discount]=N'" + Discount.ToString() + "'," + 
-		"[Amt_Total]=N'" + Amt_Total.ToString() + "'," + 
-		"[Ex_VAT]=N'" + Ex_VAT.ToString() + "'," + 
-		"[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "'," + 
-		"[SerialNum]=N'" + Sql(SerialNum.ToString()) + "'," + 
-		"[Barcode]=N'" + Sql(Barcode.ToString()) + "'," + 
+		"[Cat1_Name]=N'" + Sql(Cat1_Name) + "'," + 
+		"[EqName]=N'" + Sql(EqName) + "'," + 
+		"[EqType_ID]=N'" + Sql(EqType_ID) + "'," + 
+		"[EqType_Name]=N'" + Sql(EqType_Name) + "'," + 
+		"[BOM_Num]=N'" + BOM_Num.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[BOM_Quantity]=N'" + BOM_Quantity.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Qnty]=N'" + Qnty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[OpenQty]=N'" + OpenQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[IssuedQty]=N'" + IssuedQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[NGQty]=N'" + NGQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Unit]=N'" + Sql(Unit) + "'," + 
+		"[Price]=N'" + Price.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[ExpTime]=N'" + Sql(ExpTime) + "'," + 
+		"[Remark]=N'" + Sql(Remark) + "'," + 
+		"[Status]=N'" + Sql(Status) + "'," + 
+		"[RcptQty]=N'" + RcptQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[DlrQty]=N'" + DlrQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[StockQty]=N'" + StockQty.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Image_File]=N'" + Sql(Image_File) + "'," + 
+		"[Amt]=N'" + Amt.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[CCY]=N'" + Sql(CCY) + "'," + 
+		"[ExCCY]=N'" + Sql(ExCCY) + "'," + 
+		"[ExRate]=N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[VAT_RT]=N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[VAT]=N'" + VAT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Discount_RT]=N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Discount]=N'" + Discount.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Amt_Total]=N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Ex_VAT]=N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," + 
+		"[SerialNum]=N'" + Sql(SerialNum) + "'," + 
+		"[Barcode]=N'" + Sql(Barcode) + "'," + 
 		"[HR_ID]=N'" + HR_ID.ToString() + "'," + 
-		"[AccCode]=N'" + Sql(AccCode.ToString()) + "'," + 
-		"[CreatedOn]=N'" + Sql(CreatedOn.ToString()) + "'," + 
-		"[CreatedBy]=N'" + Sql(CreatedBy.ToString()) + "'," + 
-		"[LatestUpdatedOn]=N'" + Sql(LatestUpdatedOn.ToString()) + "'," + 
-		"[LatestUpdatedBy]=N'" + Sql(LatestUpdatedBy.ToString()) + "'," + 
-		"[SerialNo]=N'" + Sql(SerialNo.ToString()) + "'," + 
-		"[LotNo]=N'" + Sql(LotNo.ToString()) + "'," + 
+		"[AccCode]=N'" + Sql(AccCode) + "'," + 
+		"[CreatedOn]=N'" + Sql(CreatedOn) + "'," + 
+		"[CreatedBy]=N'" + Sql(CreatedBy) + "'," + 
+		"[LatestUpdatedOn]=N'" + Sql(LatestUpdatedOn) + "'," + 
+		"[LatestUpdatedBy]=N'" + Sql(LatestUpdatedBy) + "'," + 
+		"[SerialNo]=N'" + Sql(SerialNo) + "'," + 
+		"[LotNo]=N'" + Sql(LotNo) + "'," + 
 		"[WhsCode]=N'" + WhsCode.ToString() + "'," + 
 		"[FromWhsCode]=N'" + FromWhsCode.ToString() + "'," + 
-		"[Packing]=N'" + Sql(Packing.ToString()) + "'," + 
-		"[BuyDate]=N'" + Sql(BuyDate.ToString()) + "'," + 
-		"[ProDate]=N'" + Sql(ProDate.ToString()) + "'," + 
-		"[ExpDate]=N'" + Sql(ExpDate.ToString()) + "'," + 
-		"[Origin]=N'" + Sql(Origin.ToString()) + "'";
+		"[Packing]=N'" + Sql(Packing) + "'," + 
+		"[BuyDate]=N'" + Sql(BuyDate) + "'," + 
+		"[ProDate]=N'" + Sql(ProDate) + "'," + 
+		"[ExpDate]=N'" + Sql(ExpDate) + "'," + 
+		"[Origin]=N'" + Sql(Origin) + "'";
 		}
 	}
 }
