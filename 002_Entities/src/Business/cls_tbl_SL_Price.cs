@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Globalization;
 
 using System.Security.Cryptography;
 namespace Entities.Business
@@ -58,11 +59,15 @@ namespace Entities.Business
         }
         public string ToValue()
         {
-            return "'" + Code.ToString() + "',N'" + Name.ToString() + "',N'" + OfficeID.ToString() + "',N'" + TrDate.ToString() + "',N'" + FrDate.ToString() + "',N'" + ToDate.ToString() + "',N'" + Remark.ToString() + "'";
+            return "'" + Code.ToString() + "',N'" + Esc(Name) + "',N'" + Esc(OfficeID) + "',N'" + Esc(TrDate) + "',N'" + Esc(FrDate) + "',N'" + Esc(ToDate) + "',N'" + Esc(Remark) + "'";
         }
         public string ToUpdate()
         {
-            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + Name.ToString() + "',[OfficeID]=N'" + OfficeID.ToString() + "',[TrDate]=N'" + TrDate.ToString() + "',[FrDate]=N'" + FrDate.ToString() + "',[ToDate]=N'" + ToDate.ToString() + "',[Remark]=N'" + Remark.ToString() + "'";
+            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + Esc(Name) + "',[OfficeID]=N'" + Esc(OfficeID) + "',[TrDate]=N'" + Esc(TrDate) + "',[FrDate]=N'" + Esc(FrDate) + "',[ToDate]=N'" + Esc(ToDate) + "',[Remark]=N'" + Esc(Remark) + "'";
+        }
+        private static string Esc(string s)
+        {
+            return (s ?? "").Replace("'", "''");
         }
     }
     public class cls_tbl_SL_Price1
@@ -138,11 +143,15 @@ namespace Entities.Business
         }
         public string ToValue()
         {
-            return "'" + Code.ToString() + "',N'" + Line.ToString() + "',N'" + OfficeID.ToString() + "',N'" + Cat1_Code.ToString() + "',N'" + Cat1_Name.ToString() + "',N'" + CIName.ToString() + "',N'" + WhsQty.ToString() + "',N'" + Price.ToString() + "',N'" + PurQty.ToString() + "',N'" + NewPrice.ToString() + "'";
+            return "'" + Code.ToString() + "',N'" + Line.ToString() + "',N'" + Esc(OfficeID) + "',N'" + Cat1_Code.ToString() + "',N'" + Esc(Cat1_Name) + "',N'" + Esc(CIName) + "',N'" + WhsQty.ToString(CultureInfo.InvariantCulture) + "',N'" + Price.ToString(CultureInfo.InvariantCulture) + "',N'" + PurQty.ToString(CultureInfo.InvariantCulture) + "',N'" + NewPrice.ToString(CultureInfo.InvariantCulture) + "'";
         }
         public string ToUpdate()
         {
-            return "[Code]=N'" + Code.ToString() + "',[Line]=N'" + Line.ToString() + "',[OfficeID]=N'" + OfficeID.ToString() + "',[Cat1_Code]=N'" + Cat1_Code.ToString() + "',[Cat1_Name]=N'" + Cat1_Name.ToString() + "',[CIName]=N'" + CIName.ToString() + "',[WhsQty]=N'" + WhsQty.ToString() + "',[Price]=N'" + Price.ToString() + "',[PurQty]=N'" + PurQty.ToString() + "',[NewPrice]=N'" + NewPrice.ToString() + "'";
+            return "[Code]=N'" + Code.ToString() + "',[Line]=N'" + Line.ToString() + "',[OfficeID]=N'" + Esc(OfficeID) + "',[Cat1_Code]=N'" + Cat1_Code.ToString() + "',[Cat1_Name]=N'" + Esc(Cat1_Name) + "',[CIName]=N'" + Esc(CIName) + "',[WhsQty]=N'" + WhsQty.ToString(CultureInfo.InvariantCulture) + "',[Price]=N'" + Price.ToString(CultureInfo.InvariantCulture) + "',[PurQty]=N'" + PurQty.ToString(CultureInfo.InvariantCulture) + "',[NewPrice]=N'" + NewPrice.ToString(CultureInfo.InvariantCulture) + "'";
+        }
+        private static string Esc(string s)
+        {
+            return (s ?? "").Replace("'", "''");
         }
     }
 }
