@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Globalization;
 
 using System.Security.Cryptography;
 namespace Entities.Business
@@ -111,11 +112,11 @@ namespace Entities.Business
         }
         public string ToValue()
         {
-            return "'" + OfficeID.ToString() + "',N'" + TrYear.ToString() + "',N'" + Owner.ToString() + "',N'" + Jan.ToString() + "',N'" + Feb.ToString() + "',N'" + Mar.ToString() + "',N'" + Apr.ToString() + "',N'" + May.ToString() + "',N'" + Jun.ToString() + "',N'" + Jul.ToString() + "',N'" + Aug.ToString() + "',N'" + Sep.ToString() + "',N'" + Oct.ToString() + "',N'" + Nov.ToString() + "',N'" + Dec.ToString() + "',N'" + YTD.ToString() + "'";
+            return "'" + (OfficeID ?? "").Replace("'", "''") + "',N'" + (TrYear ?? "").Replace("'", "''") + "',N'" + (Owner ?? "").Replace("'", "''") + "',N'" + Jan.ToString(CultureInfo.InvariantCulture) + "',N'" + Feb.ToString(CultureInfo.InvariantCulture) + "',N'" + Mar.ToString(CultureInfo.InvariantCulture) + "',N'" + Apr.ToString(CultureInfo.InvariantCulture) + "',N'" + May.ToString(CultureInfo.InvariantCulture) + "',N'" + Jun.ToString(CultureInfo.InvariantCulture) + "',N'" + Jul.ToString(CultureInfo.InvariantCulture) + "',N'" + Aug.ToString(CultureInfo.InvariantCulture) + "',N'" + Sep.ToString(CultureInfo.InvariantCulture) + "',N'" + Oct.ToString(CultureInfo.InvariantCulture) + "',N'" + Nov.ToString(CultureInfo.InvariantCulture) + "',N'" + Dec.ToString(CultureInfo.InvariantCulture) + "',N'" + YTD.ToString(CultureInfo.InvariantCulture) + "'";
         }
         public string ToUpdate()
         {
-            return "[OfficeID]=N'" + OfficeID.ToString() + "',[TrYear]=N'" + TrYear.ToString() + "',[Owner]=N'" + Owner.ToString() + "',[Jan]=N'" + Jan.ToString() + "',[Feb]=N'" + Feb.ToString() + "',[Mar]=N'" + Mar.ToString() + "',[Apr]=N'" + Apr.ToString() + "',[May]=N'" + May.ToString() + "',[Jun]=N'" + Jun.ToString() + "',[Jul]=N'" + Jul.ToString() + "',[Aug]=N'" + Aug.ToString() + "',[Sep]=N'" + Sep.ToString() + "',[Oct]=N'" + Oct.ToString() + "',[Nov]=N'" + Nov.ToString() + "',[Dec]=N'" + Dec.ToString() + "',[YTD]=N'" + YTD.ToString() + "'";
+            return "[OfficeID]=N'" + (OfficeID ?? "").Replace("'", "''") + "',[TrYear]=N'" + (TrYear ?? "").Replace("'", "''") + "',[Owner]=N'" + (Owner ?? "").Replace("'", "''") + "',[Jan]=N'" + Jan.ToString(CultureInfo.InvariantCulture) + "',[Feb]=N'" + Feb.ToString(CultureInfo.InvariantCulture) + "',[Mar]=N'" + Mar.ToString(CultureInfo.InvariantCulture) + "',[Apr]=N'" + Apr.ToString(CultureInfo.InvariantCulture) + "',[May]=N'" + May.ToString(CultureInfo.InvariantCulture) + "',[Jun]=N'" + Jun.ToString(CultureInfo.InvariantCulture) + "',[Jul]=N'" + Jul.ToString(CultureInfo.InvariantCulture) + "',[Aug]=N'" + Aug.ToString(CultureInfo.InvariantCulture) + "',[Sep]=N'" + Sep.ToString(CultureInfo.InvariantCulture) + "',[Oct]=N'" + Oct.ToString(CultureInfo.InvariantCulture) + "',[Nov]=N'" + Nov.ToString(CultureInfo.InvariantCulture) + "',[Dec]=N'" + Dec.ToString(CultureInfo.InvariantCulture) + "',[YTD]=N'" + YTD.ToString(CultureInfo.InvariantCulture) + "'";
         }
     }
 }
