@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Entities.Business
 {
     /// <summary>
@@ -9,7 +11,7 @@ namespace Entities.Business
     {
         /// <summary>
         /// String fields start as null and nothing here gives them a default. ToString writes a
-        /// null as an empty field, while ToValue and ToUpdate throw on it through Sql. Numeric
+        /// null as an empty field, and ToValue and ToUpdate do the same through Sql. Numeric
         /// fields start at zero and are always written, so an unset Code comes out as 0 rather than
         /// as a missing value.
         /// </summary>
@@ -435,13 +437,12 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles each single quote so the text can sit inside a quoted SQL literal, e.g. O'Brien
-        /// becomes O''Brien. It calls Replace on the argument, so a null string throws
-        /// NullReferenceException. Every string property passed here must be set, even to an empty
-        /// string, before ToValue or ToUpdate is called.
+        /// becomes O''Brien. A null string gives empty text, so an unset string property is
+        /// written as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string Sql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -486,16 +487,16 @@ namespace Entities.Business
         {
             // Strings go through Sql, while int and decimal values are written directly because
             // their text holds no quote. The N prefix makes SQL Server read a literal as Unicode,
-            // so non-Latin names and addresses keep their characters. int and decimal ToString()
-            // follow the current thread culture, and the decimal separator written for ExRate, Amt
-            // and the other decimals, here, in ToUpdate and in ToString, depends on that culture.
+            // so non-Latin names and addresses keep their characters. ExRate, Amt and the other
+            // decimals are written with the invariant culture here and in ToUpdate, so their
+            // separator is always a point; int ToString() and ToString follow the thread culture.
             return "'" + Sql(OfficeID) + "',N'" + Code.ToString() + "',N'" + Sql(TrDate) + "',N'" + Sql(Name) + "',N'" + Sql(DeptID) + "',N'" + Sql(Status) + "',N'" + Sql(TrYear) + "',N'" + Sql(Dscription) + "',N'" + Sql(Kian_Title) + "',N'" + Sql(Owner) +
                    "',N'" + Sql(CustID) + "',N'" + Sql(CustName) + "',N'" + Sql(CustAddress) + "',N'" + Sql(ContactID) + "',N'" + Sql(ContactName) + "',N'" + Sql(ContactMobile) + "',N'" + Sql(Invoice_No) + "',N'" + Sql(Invoice_Date) +
                    "',N'" + JournID.ToString() + "',N'" + Sql(ShipDate) + "',N'" + Sql(DueDate) + "',N'" + Sql(Shipment) + "',N'" + Sql(Ship_CustID) + "',N'" + Sql(Ship_CustName) + "',N'" + Sql(Approval_Level) + "',N'" + Sql(Approval_Next) + "',N'" + Sql(CCY) +
-                   "',N'" + ExRate.ToString() + "',N'" + Sql(PaymentMethod) + "',N'" + Amt.ToString() + "',N'" + Discount_RT.ToString() + "',N'" + Discount.ToString() + "',N'" + VAT_RT.ToString() + "',N'" + VAT.ToString() + "',N'" + Amt_Deposit.ToString() + "',N'" +
-                   TransportFee.ToString() + "',N'" + OtherFee.ToString() + "',N'" + Amt_Total.ToString() + "',N'" + Amt_Remain.ToString() + "',N'" + Sql(ExCCY) + "',N'" + Ex_Amt.ToString() + "',N'" + Ex_Amt_Deposit.ToString() + "',N'" + Ex_VAT.ToString() + "',N'" + Ex_Amt_Total.ToString() + "',N'" + Ex_Amt_Remain.ToString() +
-                   "',N'" + PaidAmt.ToString() + "',N'" + RemainAmt.ToString() + "',N'" + DebtAmt.ToString() + "',N'" + DebtAmt_Remain.ToString() + "',N'" + GL_Code.ToString() + "',N'" + Sql(GL_Date) + "',N'" + Sql(CreatedOn) + "',N'" + Sql(CreatedBy) + "',N'" + Sql(LatestUpdatedOn) + "',N'" +
-                   Sql(LatestUpdatedBy) + "',N'" + PaymentTerms_Code.ToString() + "',N'" + Sql(Paymentterms_Name) + "',N'" + Sql(Debt_DueDate) + "',N'" + Sql(Loading) + "',N'" + CubicMeter.ToString() + "',N'" + Sql(Incoterm) + "',N'" + Sql(Request_CustID) + "',N'" + Sql(Request_CustName) +
+                   "',N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "',N'" + Sql(PaymentMethod) + "',N'" + Amt.ToString(CultureInfo.InvariantCulture) + "',N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "',N'" + Discount.ToString(CultureInfo.InvariantCulture) + "',N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "',N'" + VAT.ToString(CultureInfo.InvariantCulture) + "',N'" + Amt_Deposit.ToString(CultureInfo.InvariantCulture) + "',N'" +
+                   TransportFee.ToString(CultureInfo.InvariantCulture) + "',N'" + OtherFee.ToString(CultureInfo.InvariantCulture) + "',N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "',N'" + Amt_Remain.ToString(CultureInfo.InvariantCulture) + "',N'" + Sql(ExCCY) + "',N'" + Ex_Amt.ToString(CultureInfo.InvariantCulture) + "',N'" + Ex_Amt_Deposit.ToString(CultureInfo.InvariantCulture) + "',N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "',N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "',N'" + Ex_Amt_Remain.ToString(CultureInfo.InvariantCulture) +
+                   "',N'" + PaidAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + RemainAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + DebtAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + DebtAmt_Remain.ToString(CultureInfo.InvariantCulture) + "',N'" + GL_Code.ToString() + "',N'" + Sql(GL_Date) + "',N'" + Sql(CreatedOn) + "',N'" + Sql(CreatedBy) + "',N'" + Sql(LatestUpdatedOn) + "',N'" +
+                   Sql(LatestUpdatedBy) + "',N'" + PaymentTerms_Code.ToString() + "',N'" + Sql(Paymentterms_Name) + "',N'" + Sql(Debt_DueDate) + "',N'" + Sql(Loading) + "',N'" + CubicMeter.ToString(CultureInfo.InvariantCulture) + "',N'" + Sql(Incoterm) + "',N'" + Sql(Request_CustID) + "',N'" + Sql(Request_CustName) +
                    "',N'" + Sql(Buyer_CustID) + "',N'" + Sql(Buyer_Name) + "',N'" + Port_Code.ToString() + "',N'" + Sql(Port_Name) + "',N'" + WhsCode.ToString() + "'";
         }
 
@@ -511,14 +512,14 @@ namespace Entities.Business
                    "',[Dscription]=N'" + Sql(Dscription) + "',[Kian_Title]=N'" + Sql(Kian_Title) + "',[Owner]=N'" + Sql(Owner) + "',[CustID]=N'" + Sql(CustID) + "',[CustName]=N'" + Sql(CustName) + "',[CustAddress]=N'" + Sql(CustAddress) +
                    "',[ContactID]=N'" + Sql(ContactID) + "',[ContactName]=N'" + Sql(ContactName) + "',[ContactMobile]=N'" + Sql(ContactMobile) + "',[Invoice_No]=N'" + Sql(Invoice_No) + "',[Invoice_Date]=N'" + Sql(Invoice_Date) + "',[JournID]=N'" +
                    JournID.ToString() + "',[ShipDate]=N'" + Sql(ShipDate) + "',[DueDate]=N'" + Sql(DueDate) + "',[Shipment]=N'" + Sql(Shipment) + "',[Ship_CustID]=N'" + Sql(Ship_CustID) + "',[Ship_CustName]=N'" +
-                   Sql(Ship_CustName) + "',[Approval_Level]=N'" + Sql(Approval_Level) + "',[Approval_Next]=N'" + Sql(Approval_Next) + "',[CCY]=N'" + Sql(CCY) + "',[ExRate]=N'" + ExRate.ToString() + "',[PaymentMethod]=N'" +
-                   Sql(PaymentMethod) + "',[Amt]=N'" + Amt.ToString() + "',[Discount_RT]=N'" + Discount_RT.ToString() + "',[Discount]=N'" + Discount.ToString() + "',[VAT_RT]=N'" + VAT_RT.ToString() + "',[VAT]=N'" + VAT.ToString() + "',[Amt_Deposit]=N'" +
-                   Amt_Deposit.ToString() + "',[TransportFee]=N'" + TransportFee.ToString() + "',[OtherFee]=N'" + OtherFee.ToString() + "',[Amt_Total]=N'" + Amt_Total.ToString() + "',[Amt_Remain]=N'" + Amt_Remain.ToString() + "',[ExCCY]=N'" +
-                   Sql(ExCCY) + "',[Ex_Amt]=N'" + Ex_Amt.ToString() + "',[Ex_Amt_Deposit]=N'" + Ex_Amt_Deposit.ToString() + "',[Ex_VAT]=N'" + Ex_VAT.ToString() + "',[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "',[Ex_Amt_Remain]=N'" +
-                   Ex_Amt_Remain.ToString() + "',[PaidAmt]=N'" + PaidAmt.ToString() + "',[RemainAmt]=N'" + RemainAmt.ToString() + "',[DebtAmt]=N'" + DebtAmt.ToString() + "',[DebtAmt_Remain]=N'" + DebtAmt_Remain.ToString() + "',[GL_Code]=N'" +
+                   Sql(Ship_CustName) + "',[Approval_Level]=N'" + Sql(Approval_Level) + "',[Approval_Next]=N'" + Sql(Approval_Next) + "',[CCY]=N'" + Sql(CCY) + "',[ExRate]=N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "',[PaymentMethod]=N'" +
+                   Sql(PaymentMethod) + "',[Amt]=N'" + Amt.ToString(CultureInfo.InvariantCulture) + "',[Discount_RT]=N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "',[Discount]=N'" + Discount.ToString(CultureInfo.InvariantCulture) + "',[VAT_RT]=N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "',[VAT]=N'" + VAT.ToString(CultureInfo.InvariantCulture) + "',[Amt_Deposit]=N'" +
+                   Amt_Deposit.ToString(CultureInfo.InvariantCulture) + "',[TransportFee]=N'" + TransportFee.ToString(CultureInfo.InvariantCulture) + "',[OtherFee]=N'" + OtherFee.ToString(CultureInfo.InvariantCulture) + "',[Amt_Total]=N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "',[Amt_Remain]=N'" + Amt_Remain.ToString(CultureInfo.InvariantCulture) + "',[ExCCY]=N'" +
+                   Sql(ExCCY) + "',[Ex_Amt]=N'" + Ex_Amt.ToString(CultureInfo.InvariantCulture) + "',[Ex_Amt_Deposit]=N'" + Ex_Amt_Deposit.ToString(CultureInfo.InvariantCulture) + "',[Ex_VAT]=N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "',[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "',[Ex_Amt_Remain]=N'" +
+                   Ex_Amt_Remain.ToString(CultureInfo.InvariantCulture) + "',[PaidAmt]=N'" + PaidAmt.ToString(CultureInfo.InvariantCulture) + "',[RemainAmt]=N'" + RemainAmt.ToString(CultureInfo.InvariantCulture) + "',[DebtAmt]=N'" + DebtAmt.ToString(CultureInfo.InvariantCulture) + "',[DebtAmt_Remain]=N'" + DebtAmt_Remain.ToString(CultureInfo.InvariantCulture) + "',[GL_Code]=N'" +
                    GL_Code.ToString() + "',[GL_Date]=N'" + Sql(GL_Date) + "',[CreatedOn]=N'" + Sql(CreatedOn) + "',[CreatedBy]=N'" + Sql(CreatedBy) + "',[LatestUpdatedOn]=N'" + Sql(LatestUpdatedOn) + "',[LatestUpdatedBy]=N'" +
                    Sql(LatestUpdatedBy) + "',[PaymentTerms_Code]=N'" + PaymentTerms_Code.ToString() + "',[Paymentterms_Name]=N'" + Sql(Paymentterms_Name) + "',[Debt_DueDate]=N'" + Sql(Debt_DueDate) + "',[Loading]=N'" + Sql(Loading) +
-                   "',[CubicMeter]=N'" + CubicMeter.ToString() + "',[Incoterm]=N'" + Sql(Incoterm) + "',[Request_CustID]=N'" + Sql(Request_CustID) + "',[Request_CustName]=N'" + Sql(Request_CustName) + "',[Buyer_CustID]=N'" + Sql(Buyer_CustID) +
+                   "',[CubicMeter]=N'" + CubicMeter.ToString(CultureInfo.InvariantCulture) + "',[Incoterm]=N'" + Sql(Incoterm) + "',[Request_CustID]=N'" + Sql(Request_CustID) + "',[Request_CustName]=N'" + Sql(Request_CustName) + "',[Buyer_CustID]=N'" + Sql(Buyer_CustID) +
                    "',[Buyer_Name]=N'" + Sql(Buyer_Name) + "',[Port_Code]=N'" + Port_Code.ToString() + "',[Port_Name]=N'" + Sql(Port_Name) + "',[WhsCode]=N'" + WhsCode.ToString() + "'";
         }
     }
