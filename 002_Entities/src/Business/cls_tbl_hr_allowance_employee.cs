@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -223,9 +224,9 @@ namespace Entities.Business
         public string ToValue()
         {
             // Numeric fields are written as quoted literals too. For example, Amount 1500.50
-            // becomes N'1500.50' under a culture with a dot separator. Each string property must
+            // becomes N'1500.50' whatever the thread culture. Each string property must
             // be set first, since Replace on a null one throws.
-            return "'" + Code.ToString() + "',N'" + Name.ToString().Replace("'", "''") + "',N'" + OfficeID.ToString().Replace("'", "''") + "',N'" + Allow_Code.ToString() + "',N'" + Allow_Name.ToString().Replace("'", "''") + "',N'" + Emp_Code.ToString() + "',N'" + Emp_Name.ToString().Replace("'", "''") + "',N'" + CurrID.ToString() + "',N'" + CurrCode.ToString().Replace("'", "''") + "',N'" + Amount.ToString() + "',N'" + Exchange_Rate_VND.ToString() + "',N'" + Remark.ToString().Replace("'", "''") + "',N'" + Order.ToString() + "',N'" + Status.ToString().Replace("'", "''") + "',N'" + CreatedBy.ToString().Replace("'", "''") + "',N'" + CreatedOn.ToString().Replace("'", "''") + "',N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "',N'" + LatestUpdatedOn.ToString().Replace("'", "''") + "'";
+            return "'" + Code.ToString() + "',N'" + Name.ToString().Replace("'", "''") + "',N'" + OfficeID.ToString().Replace("'", "''") + "',N'" + Allow_Code.ToString() + "',N'" + Allow_Name.ToString().Replace("'", "''") + "',N'" + Emp_Code.ToString() + "',N'" + Emp_Name.ToString().Replace("'", "''") + "',N'" + CurrID.ToString() + "',N'" + CurrCode.ToString().Replace("'", "''") + "',N'" + Amount.ToString(CultureInfo.InvariantCulture) + "',N'" + Exchange_Rate_VND.ToString(CultureInfo.InvariantCulture) + "',N'" + Remark.ToString().Replace("'", "''") + "',N'" + Order.ToString() + "',N'" + Status.ToString().Replace("'", "''") + "',N'" + CreatedBy.ToString().Replace("'", "''") + "',N'" + CreatedOn.ToString().Replace("'", "''") + "',N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "',N'" + LatestUpdatedOn.ToString().Replace("'", "''") + "'";
         }
 
         #endregion
