@@ -127,7 +127,7 @@ namespace Entities.Business
 
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return value == null ? string.Empty : value.Replace("'", "''");
         }
         public string sqlParaList()
         {
