@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -526,9 +527,9 @@ namespace Entities
             _build.Append("',N'");
             _build.Append((Token ?? String.Empty).ToString().Replace("'", "''"));
             _build.Append("',N'");
-            // The expiry goes into the literal in the current culture's date format, so the server
-            // receives whatever text that culture produces.
-            _build.Append(TokenExpired.ToString());
+            // The expiry goes into the literal in the sortable ISO 8601 format, so the server
+            // receives the same text whatever the machine's regional settings are.
+            _build.Append(TokenExpired.ToString("s", CultureInfo.InvariantCulture));
             // Closes the last literal. The list has no trailing comma and no surrounding
             // parentheses; the caller adds those.
             _build.Append("'");
@@ -599,8 +600,8 @@ namespace Entities
             _build.Append("',[Token]=N'");
             _build.Append((Token ?? String.Empty).ToString().Replace("'", "''"));
             _build.Append("',[TokenExpired]=N'");
-            // Same culture-dependent date text as in ToString and ToValue.
-            _build.Append(TokenExpired.ToString());
+            // Same culture-independent date text as in ToValue.
+            _build.Append(TokenExpired.ToString("s", CultureInfo.InvariantCulture));
             _build.Append("'");
 
             return _build.ToString();
