@@ -64,9 +64,9 @@ namespace Entities
         private string _Phone1 = String.Empty;
         private string _Phone2 = String.Empty;
         /// <summary>
-        /// Decimal value formatted with the current thread culture when rendered. Under a culture
-        /// with a comma decimal separator, 12.5 is written as 12,5 in ToString, ToValue and
-        /// ToUpdate.
+        /// Decimal value formatted with the current thread culture in ToString. Under a culture
+        /// with a comma decimal separator, 12.5 is written as 12,5 there, while ToValue and
+        /// ToUpdate always write it with a period.
         /// </summary>
         private decimal _iPoint = 0;
         private string _OwnerID = String.Empty;
@@ -373,7 +373,7 @@ namespace Entities
                 + "N'" + (StopDate == null ? string.Empty : StopDate).Replace("'", "''") + "',"
                 + "N'" + (Phone1 == null ? string.Empty : Phone1).Replace("'", "''") + "',"
                 + "N'" + (Phone2 == null ? string.Empty : Phone2).Replace("'", "''") + "',"
-                + "N'" + iPoint + "',"
+                + "N'" + iPoint.ToString(System.Globalization.CultureInfo.InvariantCulture) + "',"
                 + "N'" + (OwnerID == null ? string.Empty : OwnerID).Replace("'", "''") + "',"
                 + "N'" + (OwnerName == null ? string.Empty : OwnerName).Replace("'", "''") + "'";
         }
@@ -423,7 +423,7 @@ namespace Entities
                 + "[StopDate]=N'" + (StopDate == null ? string.Empty : StopDate).Replace("'", "''") + "',"
                 + "[Phone1]=N'" + (Phone1 == null ? string.Empty : Phone1).Replace("'", "''") + "',"
                 + "[Phone2]=N'" + (Phone2 == null ? string.Empty : Phone2).Replace("'", "''") + "',"
-                + "[iPoint]=N'" + iPoint + "',"
+                + "[iPoint]=N'" + iPoint.ToString(System.Globalization.CultureInfo.InvariantCulture) + "',"
                 + "[OwnerID]=N'" + (OwnerID == null ? string.Empty : OwnerID).Replace("'", "''") + "',"
                 + "[OwnerName]=N'" + (OwnerName == null ? string.Empty : OwnerName).Replace("'", "''") + "'";
         }
