@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities
 {
@@ -483,9 +484,9 @@ namespace Entities
             dta += "N'" + Cat1_Code.ToString() + "'," ;
             dta += "N'" + EscapeSql((Cat1_Name ?? string.Empty).ToString()) + "'," ;
             dta += "N'" + EscapeSql((Result_Fomular ?? string.Empty).ToString()) + "'," ;
-            dta += "N'" + Cat1_Qnty.ToString() + "'," ;
+            dta += "N'" + Cat1_Qnty.ToString(CultureInfo.InvariantCulture) + "'," ;
             dta += "N'" + EscapeSql((MethodName ?? string.Empty).ToString()) + "'," ;
-            dta += "N'" + Other_Fee.ToString() + "'," ;
+            dta += "N'" + Other_Fee.ToString(CultureInfo.InvariantCulture) + "'," ;
             dta += "N'" + EscapeSql((NameOnReportCN ?? string.Empty).ToString()) + "'," ;
             dta += "N'" + EscapeSql((ServicesAvailble ?? string.Empty).ToString()) + "'," ;
             dta += "N'" + EscapeSql((LocalMethod ?? string.Empty).ToString()) + "'," ;
@@ -535,9 +536,9 @@ namespace Entities
             dta += "[Cat1_Code]=N'" + Cat1_Code.ToString() + "'," ;
             dta += "[Cat1_Name]=N'" + EscapeSql((Cat1_Name ?? string.Empty).ToString()) + "'," ;
             dta += "[Result_Fomular]=N'" + EscapeSql((Result_Fomular ?? string.Empty).ToString()) + "'," ;
-            dta += "[Cat1_Qnty]=N'" + Cat1_Qnty.ToString() + "'," ;
+            dta += "[Cat1_Qnty]=N'" + Cat1_Qnty.ToString(CultureInfo.InvariantCulture) + "'," ;
             dta += "[MethodName]=N'" + EscapeSql((MethodName ?? string.Empty).ToString()) + "'," ;
-            dta += "[Other_Fee]=N'" + Other_Fee.ToString() + "'," ;
+            dta += "[Other_Fee]=N'" + Other_Fee.ToString(CultureInfo.InvariantCulture) + "'," ;
             dta += "[NameOnReportCN]=N'" + EscapeSql((NameOnReportCN ?? string.Empty).ToString()) + "'," ;
             dta += "[ServicesAvailble]=N'" + EscapeSql((ServicesAvailble ?? string.Empty).ToString()) + "'," ;
             dta += "[LocalMethod]=N'" + EscapeSql((LocalMethod ?? string.Empty).ToString()) + "'," ;
