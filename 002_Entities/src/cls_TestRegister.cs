@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Dynamic;
+using System.Globalization;
 
 namespace Entities
 {
@@ -12,7 +13,7 @@ namespace Entities
         #region fields
         /// <summary>
         /// No field has an initializer. Strings start null and the decimal and int fields start at
-        /// 0, so every string property must be set before ToValue or ToUpdate is called.
+        /// 0; ToValue and ToUpdate write a null string as empty text.
         /// </summary>
         private string _OfficeID;
         private string _WorkSheetNo;
@@ -436,8 +437,8 @@ namespace Entities
         {
             // Slots are joined by !@# with no escaping. A Result, Note or Description containing
             // !@# therefore splits into an extra slot and shifts every later value. Null
-            // properties become empty slots here, unlike in ToValue and ToUpdate, where they
-            // throw.
+            // properties become empty slots here, as they become empty literals in ToValue and
+            // ToUpdate.
             string dta = OfficeID + "!@#";
             dta += WorkSheetNo + "!@#";
             dta += ReceivingNo + "!@#";
@@ -495,54 +496,54 @@ namespace Entities
         public string ToValue()
         {
             // The output is a value list in declaration order without parentheses, so the matching
-            // column list must use the same order. Every string property must be non-null, because
-            // .ToString() on a null one throws NullReferenceException before EscapeSql runs.
-            string dta = "'" + EscapeSql(OfficeID.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(WorkSheetNo.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(ReceivingNo.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(TestID.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(MethodID.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(TimeTesting.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(StartTime.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(EndTime.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Unit.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(LOD.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Result.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Requirement.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(PassYN.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Note.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Description.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(FirstInputBy.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(FirstInputTime.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(LastestUpdatedBy.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(LastestUpdatedTime.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(SubConfirmYN.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(SubConfirmTime.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(LabMngConfirmYN.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(LabMngConfirmTime.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(MethodName.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(UrgentChecking.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(CreatedBy.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(CreatedTime.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(LOQ.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(LOQYN.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(SubConYN.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(PackageID.ToString()) + "'," ;
+            // column list must use the same order. A null string property is
+            // written as N'', through EscapeSql.
+            string dta = "'" + EscapeSql(OfficeID) + "'," ;
+            dta += "N'" + EscapeSql(WorkSheetNo) + "'," ;
+            dta += "N'" + EscapeSql(ReceivingNo) + "'," ;
+            dta += "N'" + EscapeSql(TestID) + "'," ;
+            dta += "N'" + EscapeSql(MethodID) + "'," ;
+            dta += "N'" + EscapeSql(TimeTesting) + "'," ;
+            dta += "N'" + EscapeSql(StartTime) + "'," ;
+            dta += "N'" + EscapeSql(EndTime) + "'," ;
+            dta += "N'" + EscapeSql(Unit) + "'," ;
+            dta += "N'" + EscapeSql(LOD) + "'," ;
+            dta += "N'" + EscapeSql(Result) + "'," ;
+            dta += "N'" + EscapeSql(Requirement) + "'," ;
+            dta += "N'" + EscapeSql(PassYN) + "'," ;
+            dta += "N'" + EscapeSql(Note) + "'," ;
+            dta += "N'" + EscapeSql(Description) + "'," ;
+            dta += "N'" + EscapeSql(FirstInputBy) + "'," ;
+            dta += "N'" + EscapeSql(FirstInputTime) + "'," ;
+            dta += "N'" + EscapeSql(LastestUpdatedBy) + "'," ;
+            dta += "N'" + EscapeSql(LastestUpdatedTime) + "'," ;
+            dta += "N'" + EscapeSql(SubConfirmYN) + "'," ;
+            dta += "N'" + EscapeSql(SubConfirmTime) + "'," ;
+            dta += "N'" + EscapeSql(LabMngConfirmYN) + "'," ;
+            dta += "N'" + EscapeSql(LabMngConfirmTime) + "'," ;
+            dta += "N'" + EscapeSql(MethodName) + "'," ;
+            dta += "N'" + EscapeSql(UrgentChecking) + "'," ;
+            dta += "N'" + EscapeSql(CreatedBy) + "'," ;
+            dta += "N'" + EscapeSql(CreatedTime) + "'," ;
+            dta += "N'" + EscapeSql(LOQ) + "'," ;
+            dta += "N'" + EscapeSql(LOQYN) + "'," ;
+            dta += "N'" + EscapeSql(SubConYN) + "'," ;
+            dta += "N'" + EscapeSql(PackageID) + "'," ;
             // The ten ID values, Cat1_Qty and Regulation_Code are quoted as text and left for the
             // column type to convert. They skip EscapeSql because their text holds no quote, and
             // unset ones give N'0'.
-            dta += "N'" + ID1.ToString() + "'," ;
-            dta += "N'" + ID2.ToString() + "'," ;
-            dta += "N'" + ID3.ToString() + "'," ;
-            dta += "N'" + ID4.ToString() + "'," ;
-            dta += "N'" + ID5.ToString() + "'," ;
-            dta += "N'" + ID6.ToString() + "'," ;
-            dta += "N'" + ID7.ToString() + "'," ;
-            dta += "N'" + ID8.ToString() + "'," ;
-            dta += "N'" + ID9.ToString() + "'," ;
-            dta += "N'" + ID10.ToString() + "'," ;
-            dta += "N'" + EscapeSql(Result_Fomular.ToString()) + "'," ;
-            dta += "N'" + Cat1_Qty.ToString() + "'," ;
+            dta += "N'" + ID1.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID2.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID3.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID4.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID5.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID6.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID7.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID8.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID9.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + ID10.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "N'" + EscapeSql(Result_Fomular) + "'," ;
+            dta += "N'" + Cat1_Qty.ToString(CultureInfo.InvariantCulture) + "'," ;
             // The last entry has no trailing comma. A field appended after it needs the comma
             // added here.
             dta += "N'" + Regulation_Code.ToString() + "'"  ;
@@ -556,53 +557,53 @@ namespace Entities
         {
             // The fragment holds assignments only, with no WHERE clause. Every column is assigned,
             // including OfficeID, WorkSheetNo, ReceivingNo and TestID, so the targeted row gets
-            // them overwritten with this object's values. The same non-null precondition as
-            // ToValue applies.
-            string dta = "[OfficeID]=N'" + EscapeSql(OfficeID.ToString()) + "'," ;
-            dta += "[WorkSheetNo]=N'" + EscapeSql(WorkSheetNo.ToString()) + "'," ;
-            dta += "[ReceivingNo]=N'" + EscapeSql(ReceivingNo.ToString()) + "'," ;
-            dta += "[TestID]=N'" + EscapeSql(TestID.ToString()) + "'," ;
-            dta += "[MethodID]=N'" + EscapeSql(MethodID.ToString()) + "'," ;
-            dta += "[TimeTesting]=N'" + EscapeSql(TimeTesting.ToString()) + "'," ;
-            dta += "[StartTime]=N'" + EscapeSql(StartTime.ToString()) + "'," ;
-            dta += "[EndTime]=N'" + EscapeSql(EndTime.ToString()) + "'," ;
-            dta += "[Unit]=N'" + EscapeSql(Unit.ToString()) + "'," ;
-            dta += "[LOD]=N'" + EscapeSql(LOD.ToString()) + "'," ;
-            dta += "[Result]=N'" + EscapeSql(Result.ToString()) + "'," ;
-            dta += "[Requirement]=N'" + EscapeSql(Requirement.ToString()) + "'," ;
-            dta += "[PassYN]=N'" + EscapeSql(PassYN.ToString()) + "'," ;
-            dta += "[Note]=N'" + EscapeSql(Note.ToString()) + "'," ;
-            dta += "[Description]=N'" + EscapeSql(Description.ToString()) + "'," ;
-            dta += "[FirstInputBy]=N'" + EscapeSql(FirstInputBy.ToString()) + "'," ;
-            dta += "[FirstInputTime]=N'" + EscapeSql(FirstInputTime.ToString()) + "'," ;
-            dta += "[LastestUpdatedBy]=N'" + EscapeSql(LastestUpdatedBy.ToString()) + "'," ;
-            dta += "[LastestUpdatedTime]=N'" + EscapeSql(LastestUpdatedTime.ToString()) + "'," ;
+            // them overwritten with this object's values. Null strings are written as in
+            // ToValue.
+            string dta = "[OfficeID]=N'" + EscapeSql(OfficeID) + "'," ;
+            dta += "[WorkSheetNo]=N'" + EscapeSql(WorkSheetNo) + "'," ;
+            dta += "[ReceivingNo]=N'" + EscapeSql(ReceivingNo) + "'," ;
+            dta += "[TestID]=N'" + EscapeSql(TestID) + "'," ;
+            dta += "[MethodID]=N'" + EscapeSql(MethodID) + "'," ;
+            dta += "[TimeTesting]=N'" + EscapeSql(TimeTesting) + "'," ;
+            dta += "[StartTime]=N'" + EscapeSql(StartTime) + "'," ;
+            dta += "[EndTime]=N'" + EscapeSql(EndTime) + "'," ;
+            dta += "[Unit]=N'" + EscapeSql(Unit) + "'," ;
+            dta += "[LOD]=N'" + EscapeSql(LOD) + "'," ;
+            dta += "[Result]=N'" + EscapeSql(Result) + "'," ;
+            dta += "[Requirement]=N'" + EscapeSql(Requirement) + "'," ;
+            dta += "[PassYN]=N'" + EscapeSql(PassYN) + "'," ;
+            dta += "[Note]=N'" + EscapeSql(Note) + "'," ;
+            dta += "[Description]=N'" + EscapeSql(Description) + "'," ;
+            dta += "[FirstInputBy]=N'" + EscapeSql(FirstInputBy) + "'," ;
+            dta += "[FirstInputTime]=N'" + EscapeSql(FirstInputTime) + "'," ;
+            dta += "[LastestUpdatedBy]=N'" + EscapeSql(LastestUpdatedBy) + "'," ;
+            dta += "[LastestUpdatedTime]=N'" + EscapeSql(LastestUpdatedTime) + "'," ;
             // Confirmation flags and times are written back exactly as this object holds them. An
             // object whose values are empty strings writes N'' over any stored confirmation.
-            dta += "[SubConfirmYN]=N'" + EscapeSql(SubConfirmYN.ToString()) + "'," ;
-            dta += "[SubConfirmTime]=N'" + EscapeSql(SubConfirmTime.ToString()) + "'," ;
-            dta += "[LabMngConfirmYN]=N'" + EscapeSql(LabMngConfirmYN.ToString()) + "'," ;
-            dta += "[LabMngConfirmTime]=N'" + EscapeSql(LabMngConfirmTime.ToString()) + "'," ;
-            dta += "[MethodName]=N'" + EscapeSql(MethodName.ToString()) + "'," ;
-            dta += "[UrgentChecking]=N'" + EscapeSql(UrgentChecking.ToString()) + "'," ;
-            dta += "[CreatedBy]=N'" + EscapeSql(CreatedBy.ToString()) + "'," ;
-            dta += "[CreatedTime]=N'" + EscapeSql(CreatedTime.ToString()) + "'," ;
-            dta += "[LOQ]=N'" + EscapeSql(LOQ.ToString()) + "'," ;
-            dta += "[LOQYN]=N'" + EscapeSql(LOQYN.ToString()) + "'," ;
-            dta += "[SubConYN]=N'" + EscapeSql(SubConYN.ToString()) + "'," ;
-            dta += "[PackageID]=N'" + EscapeSql(PackageID.ToString()) + "'," ;
-            dta += "[ID1]=N'" + ID1.ToString() + "'," ;
-            dta += "[ID2]=N'" + ID2.ToString() + "'," ;
-            dta += "[ID3]=N'" + ID3.ToString() + "'," ;
-            dta += "[ID4]=N'" + ID4.ToString() + "'," ;
-            dta += "[ID5]=N'" + ID5.ToString() + "'," ;
-            dta += "[ID6]=N'" + ID6.ToString() + "'," ;
-            dta += "[ID7]=N'" + ID7.ToString() + "'," ;
-            dta += "[ID8]=N'" + ID8.ToString() + "'," ;
-            dta += "[ID9]=N'" + ID9.ToString() + "'," ;
-            dta += "[ID10]=N'" + ID10.ToString() + "'," ;
-            dta += "[Result_Fomular]=N'" + EscapeSql(Result_Fomular.ToString()) + "'," ;
-            dta += "[Cat1_Qty]=N'" + Cat1_Qty.ToString() + "'," ;
+            dta += "[SubConfirmYN]=N'" + EscapeSql(SubConfirmYN) + "'," ;
+            dta += "[SubConfirmTime]=N'" + EscapeSql(SubConfirmTime) + "'," ;
+            dta += "[LabMngConfirmYN]=N'" + EscapeSql(LabMngConfirmYN) + "'," ;
+            dta += "[LabMngConfirmTime]=N'" + EscapeSql(LabMngConfirmTime) + "'," ;
+            dta += "[MethodName]=N'" + EscapeSql(MethodName) + "'," ;
+            dta += "[UrgentChecking]=N'" + EscapeSql(UrgentChecking) + "'," ;
+            dta += "[CreatedBy]=N'" + EscapeSql(CreatedBy) + "'," ;
+            dta += "[CreatedTime]=N'" + EscapeSql(CreatedTime) + "'," ;
+            dta += "[LOQ]=N'" + EscapeSql(LOQ) + "'," ;
+            dta += "[LOQYN]=N'" + EscapeSql(LOQYN) + "'," ;
+            dta += "[SubConYN]=N'" + EscapeSql(SubConYN) + "'," ;
+            dta += "[PackageID]=N'" + EscapeSql(PackageID) + "'," ;
+            dta += "[ID1]=N'" + ID1.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID2]=N'" + ID2.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID3]=N'" + ID3.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID4]=N'" + ID4.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID5]=N'" + ID5.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID6]=N'" + ID6.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID7]=N'" + ID7.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID8]=N'" + ID8.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID9]=N'" + ID9.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[ID10]=N'" + ID10.ToString(CultureInfo.InvariantCulture) + "'," ;
+            dta += "[Result_Fomular]=N'" + EscapeSql(Result_Fomular) + "'," ;
+            dta += "[Cat1_Qty]=N'" + Cat1_Qty.ToString(CultureInfo.InvariantCulture) + "'," ;
             dta += "[Regulation_Code]=N'" + Regulation_Code.ToString() + "'"  ;
             return dta;
         }
@@ -613,9 +614,9 @@ namespace Entities
         private static string EscapeSql(string value)
         {
             // Each single quote is doubled so it stays inside the literal; for example, a Note of
-            // 5'C becomes 5''C. A null value throws here, which is why ToValue and ToUpdate need
-            // every string property set.
-            return value.Replace("'", "''");
+            // 5'C becomes 5''C. A null value gives empty text, so ToValue and ToUpdate
+            // write an unset string property as N''.
+            return (value ?? "").Replace("'", "''");
         }
     }
 }
