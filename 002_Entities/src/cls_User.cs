@@ -197,12 +197,11 @@ namespace Entities
 
         /// <summary>
         /// Doubles single quotes so a value such as O'Brien is written as O''Brien and cannot end
-        /// its literal early. A null argument throws NullReferenceException because Replace is an
-        /// instance call.
+        /// its literal early. A null argument is treated as an empty string.
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? string.Empty).Replace("'", "''");
         }
 
         /// <summary>
@@ -272,9 +271,8 @@ namespace Entities
         }
 
         /// <summary>
-        /// Values list in column order. Every field must be non-null: unlike the holiday and
-        /// language classes, there is no ?? fallback here, so one unset property makes the whole
-        /// call throw. Properties start out null, because none of the backing fields has an initial
+        /// Values list in column order. A null field is written as an empty string, through the
+        /// ?? fallback in EscapeSql. Properties start out null, because none of the backing fields has an initial
         /// value.
         /// </summary>
         public string ToValue()
@@ -308,7 +306,7 @@ namespace Entities
         /// <summary>
         /// SET list covering every column, UserCode and UserID included, so a save rewrites all
         /// twenty-four columns from this object. Fields that were never loaded go in as N'' rather
-        /// than being left alone. The same non-null rule as ToValue applies.
+        /// than being left alone. The same null handling as ToValue applies.
         /// </summary>
         public string ToUpdate()
         {
