@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 
@@ -20,8 +21,8 @@ namespace Entities
         private string _CatName;
         private int _ChildNum;
         /// <summary>
-        /// Quantity, Price and AddQuantity are decimals, and their text form follows the current
-        /// culture in every output.
+        /// Quantity, Price and AddQuantity are decimals. ToString follows the current culture,
+        /// while ToValue and ToUpdate write them in the invariant culture.
         /// </summary>
         private decimal _Quantity;
         private string _Unit;
@@ -269,21 +270,21 @@ namespace Entities
             _build.Append("',N'");
             _build.Append((ChildNum).ToString());
             _build.Append("',N'");
-            // The decimal text reaches the server exactly as the current culture writes it,
-            // separator included. The same applies to Price and AddQuantity below.
-            _build.Append((Quantity).ToString());
+            // The decimal text reaches the server in the invariant culture, with a period as
+            // separator. The same applies to Price and AddQuantity below.
+            _build.Append((Quantity).ToString(CultureInfo.InvariantCulture));
             _build.Append("',N'");
             _build.Append((Unit).ToString().Replace("'", "''"));
             _build.Append("',N'");
             _build.Append((WhsCode).ToString());
             _build.Append("',N'");
-            _build.Append((Price).ToString());
+            _build.Append((Price).ToString(CultureInfo.InvariantCulture));
             _build.Append("',N'");
             _build.Append((CurrCode).ToString().Replace("'", "''"));
             _build.Append("',N'");
             _build.Append((Remark).ToString().Replace("'", "''"));
             _build.Append("',N'");
-            _build.Append((AddQuantity).ToString());
+            _build.Append((AddQuantity).ToString(CultureInfo.InvariantCulture));
             _build.Append("'");
             return _build.ToString();
         }
@@ -307,19 +308,19 @@ namespace Entities
             _build.Append("',[ChildNum]=N'");
             _build.Append((ChildNum).ToString());
             _build.Append("',[Quantity]=N'");
-            _build.Append((Quantity).ToString());
+            _build.Append((Quantity).ToString(CultureInfo.InvariantCulture));
             _build.Append("',[Unit]=N'");
             _build.Append((Unit).ToString().Replace("'", "''"));
             _build.Append("',[WhsCode]=N'");
             _build.Append((WhsCode).ToString());
             _build.Append("',[Price]=N'");
-            _build.Append((Price).ToString());
+            _build.Append((Price).ToString(CultureInfo.InvariantCulture));
             _build.Append("',[CurrCode]=N'");
             _build.Append((CurrCode).ToString().Replace("'", "''"));
             _build.Append("',[Remark]=N'");
             _build.Append((Remark).ToString().Replace("'", "''"));
             _build.Append("',[AddQuantity]=N'");
-            _build.Append((AddQuantity).ToString());
+            _build.Append((AddQuantity).ToString(CultureInfo.InvariantCulture));
             _build.Append("'");
             return _build.ToString();
         }
