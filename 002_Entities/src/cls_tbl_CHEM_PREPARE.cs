@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 
 
 namespace Entities
@@ -231,11 +232,11 @@ namespace Entities
             _build.Append("',N'");
             _build.Append((Cat1_Code).ToString());
             _build.Append("',N'");
-            // Quantity and OpenQty are written as culture-dependent decimal text, the same as in
+            // Quantity and OpenQty are written as invariant-culture decimal text, unlike in
             // ToString.
-            _build.Append((Quantity).ToString());
+            _build.Append((Quantity).ToString(CultureInfo.InvariantCulture));
             _build.Append("',N'");
-            _build.Append((OpenQty).ToString());
+            _build.Append((OpenQty).ToString(CultureInfo.InvariantCulture));
             _build.Append("',N'");
             _build.Append((LotNo).ToString().Replace("'", "''"));
             _build.Append("',N'");
@@ -266,9 +267,9 @@ namespace Entities
             _build.Append("',[Cat1_Code]=N'");
             _build.Append((Cat1_Code).ToString());
             _build.Append("',[Quantity]=N'");
-            _build.Append((Quantity).ToString());
+            _build.Append((Quantity).ToString(CultureInfo.InvariantCulture));
             _build.Append("',[OpenQty]=N'");
-            _build.Append((OpenQty).ToString());
+            _build.Append((OpenQty).ToString(CultureInfo.InvariantCulture));
             _build.Append("',[LotNo]=N'");
             _build.Append((LotNo).ToString().Replace("'", "''"));
             _build.Append("',[CreatedBy]=N'");
