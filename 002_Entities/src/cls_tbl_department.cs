@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities
 {
@@ -90,8 +91,8 @@ namespace Entities
             set { _LatestUpdateOn = value; }
         }
         /// <summary>
-        /// Decimal, so ToValue and ToUpdate write it with the thread's current culture rather than
-        /// a fixed format.
+        /// Decimal, so ToValue and ToUpdate write it with the invariant culture rather than
+        /// the thread's current culture.
         /// </summary>
         private decimal _AdditionTime;
         public decimal AdditionTime
@@ -133,11 +134,11 @@ namespace Entities
 
         /// <summary>
         /// Doubles every single quote so the text stays inside its '...' literal: O'Neil becomes
-        /// O''Neil. Replace is called on the value itself, so a null throws NullReferenceException.
+        /// O''Neil. A null value gives empty text.
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -192,11 +193,10 @@ namespace Entities
         }
 
         /// <summary>
-        /// Seventeen quoted literals in column order, for a values list. Every string field must be
-        /// non-null first, since EscapeSql throws on null. AdditionTime and ReportOrder skip
-        /// escaping because their text never contains a quote. The decimal follows the current
-        /// culture, so 1.5 comes out as N'1.5' under a point culture and N'1,5' under a comma
-        /// culture.
+        /// Seventeen quoted literals in column order, for a values list. A null string field is
+        /// written as N'', through EscapeSql. AdditionTime and ReportOrder skip
+        /// escaping because their text never contains a quote. The decimal uses the invariant
+        /// culture, so 1.5 comes out as N'1.5' under any thread culture.
         /// </summary>
         public string ToValue()
         {
@@ -212,7 +212,7 @@ namespace Entities
                     "N'" + EscapeSql(CreatedOn) + "'," +
                     "N'" + EscapeSql(LatestUpdatedBy) + "'," +
                     "N'" + EscapeSql(LatestUpdateOn) + "'," +
-                    "N'" + AdditionTime.ToString() + "'," +
+                    "N'" + AdditionTime.ToString(CultureInfo.InvariantCulture) + "'," +
                     "N'" + EscapeSql(Status) + "'," +
                     "N'" + ReportOrder.ToString() + "'," +
                     "N'" + EscapeSql(ColStatus) + "'," +
@@ -238,7 +238,7 @@ namespace Entities
                     "[CreatedOn]=N'" + EscapeSql(CreatedOn) + "'" + "," +
                     "[LatestUpdatedBy]=N'" + EscapeSql(LatestUpdatedBy) + "'" + "," +
                     "[LatestUpdateOn]=N'" + EscapeSql(LatestUpdateOn) + "'" + "," +
-                    "[AdditionTime]=N'" + AdditionTime.ToString() + "'" + "," +
+                    "[AdditionTime]=N'" + AdditionTime.ToString(CultureInfo.InvariantCulture) + "'" + "," +
                     "[Status]=N'" + EscapeSql(Status) + "'" + "," +
                     "[ReportOrder]=N'" + ReportOrder.ToString() + "'" + "," +
                     "[ColStatus]=N'" + EscapeSql(ColStatus) + "'" + "," +
