@@ -601,7 +601,7 @@ namespace ExportLib
                             // (missing values are DBNull, which gives an empty string), so the
                             // single-space fallback is never reached; a Field_Value naming an
                             // absent column throws.
-                            documentText = regexPI1.Replace(documentText, (dt2.Rows[0][dr1["Field_Value"].ToString()] == null) ? " " : dt2.Rows[0][dr1["Field_Value"].ToString()].ToString());
+                            documentText = regexPI1.Replace(documentText, m => System.Security.SecurityElement.Escape((dt2.Rows[0][dr1["Field_Value"].ToString()] == null) ? " " : dt2.Rows[0][dr1["Field_Value"].ToString()].ToString()));
                         }
                         // FileMode.Create truncates the part first, so replacement text shorter
                         // than the original leaves no trailing bytes behind.
@@ -623,7 +623,7 @@ namespace ExportLib
                         foreach (DataRow dr1 in dt1.Rows)
                         {
                             Regex regexPI1 = new Regex(dr1["Field_Report"].ToString());
-                            documentText = regexPI1.Replace(documentText, (dt2.Rows[0][dr1["Field_Value"].ToString()] == null) ? " " : dt2.Rows[0][dr1["Field_Value"].ToString()].ToString());
+                            documentText = regexPI1.Replace(documentText, m => System.Security.SecurityElement.Escape((dt2.Rows[0][dr1["Field_Value"].ToString()] == null) ? " " : dt2.Rows[0][dr1["Field_Value"].ToString()].ToString()));
                         }
                         using (StreamWriter sw = new StreamWriter(doc2.MainDocumentPart.GetStream(FileMode.Create)))
                         {
@@ -645,7 +645,7 @@ namespace ExportLib
                 return;
             }
             // From here on the code uses stErrMsg only to receive errors; a failure in
-            // fn_GetData_XML returns null, and reading OuterXml then throws.
+            // fn_GetData_XML returns null, and the method then returns early with stErrMsg set.
             var xslTransform = new XslCompiledTransform();
             var xsltText = File.ReadAllText(ExePath);
 
@@ -663,8 +663,13 @@ namespace ExportLib
             var Writer = XmlWriter.Create(stringWriter);
             // Writer is never flushed or disposed before stringWriter is read, so output still
             // buffered in the XmlWriter would be missing from the string.
+            XmlDocument xmlData = fn_GetData_XML(sqlPara, sqlValue, sqlProc1, ref stErrMsg);
+            if (xmlData == null)
+            {
+                return;
+            }
             xslTransform.Transform(
-                XmlReader.Create(new StringReader(fn_GetData_XML(sqlPara, sqlValue, sqlProc1, ref stErrMsg).OuterXml)),
+                XmlReader.Create(new StringReader(xmlData.OuterXml)),
                 Writer
             );
             var document = new XmlDocument();
@@ -712,7 +717,7 @@ namespace ExportLib
                         foreach (DataRow dr1 in dt1.Rows)
                         {
                             Regex regexPI1 = new Regex(dr1["Field_Report"].ToString());
-                            documentText = regexPI1.Replace(documentText, (dt2.Rows[0][dr1["Field_Value"].ToString()] == null) ? " " : dt2.Rows[0][dr1["Field_Value"].ToString()].ToString());
+                            documentText = regexPI1.Replace(documentText, m => System.Security.SecurityElement.Escape((dt2.Rows[0][dr1["Field_Value"].ToString()] == null) ? " " : dt2.Rows[0][dr1["Field_Value"].ToString()].ToString()));
                         }
                         using (StreamWriter sw = new StreamWriter(wordDoc.MainDocumentPart.GetStream(FileMode.Create)))
                         {
@@ -745,8 +750,13 @@ namespace ExportLib
             // Transform the document into a String
             var stringWriter = new StringWriter();
             var Writer = XmlWriter.Create(stringWriter);
+            XmlDocument xmlData = fn_GetData_XML(sqlPara, sqlValue, sqlProc1, ref stErrMsg);
+            if (xmlData == null)
+            {
+                return;
+            }
             xslTransform.Transform(
-                XmlReader.Create(new StringReader(fn_GetData_XML(sqlPara, sqlValue, sqlProc1, ref stErrMsg).OuterXml)),
+                XmlReader.Create(new StringReader(xmlData.OuterXml)),
                 Writer
             );
             var document = new XmlDocument();
@@ -788,8 +798,13 @@ namespace ExportLib
             // Transform the document into a String
             var stringWriter = new StringWriter();
             var Writer = XmlWriter.Create(stringWriter);
+            XmlDocument xmlData = fn_GetData_XML(sqlPara, sqlValue, sqlProc, ref stErrMsg);
+            if (xmlData == null)
+            {
+                return;
+            }
             xslTransform.Transform(
-                XmlReader.Create(new StringReader(fn_GetData_XML(sqlPara, sqlValue, sqlProc, ref stErrMsg).OuterXml)),
+                XmlReader.Create(new StringReader(xmlData.OuterXml)),
                 Writer
             );
             var document = new XmlDocument();
