@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -19,12 +20,19 @@ namespace ExportLib
 
         public void LoadMenu(DataTable dtsource, MenuStrip MnuStrip, string col_parent, string col_child, string forminstance, string dllpath)
         {
+            HashSet<string> addedParents = new HashSet<string>();
             foreach (DataRow rowitem in dtsource.Rows)
             {
+                if (!addedParents.Add(rowitem[col_parent].ToString()))
+                    continue;
                 ToolStripMenuItem mnuitm = new ToolStripMenuItem(rowitem[col_parent].ToString());
                 // Top-level items get no Click handler, so their Tag is never read by ChildClick.
                 mnuitm.Tag = rowitem[forminstance].ToString() + "!@#" + rowitem[dllpath].ToString();
-                SubMenu(dtsource, mnuitm, rowitem[col_parent].ToString(), col_child, forminstance, dllpath);
+                DataTable dtchildren = dtsource.Clone();
+                foreach (DataRow childrow in dtsource.Rows)
+                    if (childrow[col_parent].ToString() == rowitem[col_parent].ToString())
+                        dtchildren.ImportRow(childrow);
+                SubMenu(dtchildren, mnuitm, rowitem[col_parent].ToString(), col_child, forminstance, dllpath);
                 MnuStrip.Items.Add(mnuitm);
             }
         }
@@ -56,9 +64,10 @@ namespace ExportLib
             // exists.
             Type type_ = assembly.GetType(classtohit);
             MDIChild ChildPage = Activator.CreateInstance(type_) as MDIChild;
-            // The unqualified name "frmMain" only matches a type declared outside any namespace.
-            Type frmmain = assembly.GetType("frmMain");
-            Form MForm = Activator.CreateInstance(frmmain) as Form;
+            // The running main form is the one that holds the menu strip. A strip on no form
+            // takes a new main form of the entry's library: the unqualified name "frmMain" only
+            // matches a type declared outside any namespace.
+            Form MForm = parentMenu_New.OwnerItem.Owner.FindForm() ?? Activator.CreateInstance(assembly.GetType("frmMain")) as Form;
             // The connection is set before Show, so it is available when the window loads.
             ChildPage.sqlConnect_Local = sql_connection;
             ChildPage.Parent = MForm;
