@@ -436,7 +436,7 @@ namespace ASP {
 
             
             #line 2056 "CSR_Logbook_Auditor_Corrected.aspx"
- @__ctrl.Text = System.Convert.ToString(Eval("CustName"), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Text = Server.HtmlEncode(Server.HtmlDecode(System.Convert.ToString(Eval("CustName"), System.Globalization.CultureInfo.CurrentCulture)));
 
             
             #line default
@@ -545,7 +545,7 @@ System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__c
 
             
             #line 2098 "CSR_Logbook_Auditor_Corrected.aspx"
- @__ctrl.Text = System.Convert.ToString(Eval("Factory_Name"), System.Globalization.CultureInfo.CurrentCulture);
+ @__ctrl.Text = Server.HtmlEncode(Server.HtmlDecode(System.Convert.ToString(Eval("Factory_Name"), System.Globalization.CultureInfo.CurrentCulture)));
 
             
             #line default
