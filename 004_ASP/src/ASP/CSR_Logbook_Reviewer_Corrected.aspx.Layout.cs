@@ -79,8 +79,8 @@ namespace ASP
         {
             DataBoundLiteralControl link = (DataBoundLiteralControl)sender;
             // Passes the row's UserID and the current hdnOptions value to the client getCode
-            // function; a quote inside either would end the script string early.
-            link.SetDataBoundString(0, string.Format("javascript:getCode('{0}', '{1}');", Eval("UserID").ToString(), hdnOptions.Value));
+            // function; both are encoded for the script string and the attribute.
+            link.SetDataBoundString(0, System.Web.HttpUtility.HtmlAttributeEncode(string.Format("javascript:getCode('{0}', '{1}');", System.Web.HttpUtility.JavaScriptStringEncode(Eval("UserID").ToString()), System.Web.HttpUtility.JavaScriptStringEncode(hdnOptions.Value))));
             link.SetDataBoundString(1, Convert.ToString(Eval("UserID"), CultureInfo.CurrentCulture));
         }
 
