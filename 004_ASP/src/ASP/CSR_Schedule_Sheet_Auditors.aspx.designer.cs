@@ -628,7 +628,7 @@ namespace ASP {
         public void __DataBinding__control14(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
             global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            target.Text = System.Convert.ToString(Eval("Name"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = this.Server.HtmlEncode(this.Server.HtmlDecode(System.Convert.ToString(Eval("Name"), System.Globalization.CultureInfo.CurrentCulture)));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
