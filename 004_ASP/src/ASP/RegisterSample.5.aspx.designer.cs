@@ -5,7 +5,7 @@ namespace ASP {
         
         private void __RenderContent1(global::System.Web.UI.HtmlTextWriter __w, global::System.Web.UI.Control parameterContainer) {
             this.WriteUTF8ResourceString(__w, 1072957, 811, true);
-            __w.Write(this.Session["UserName"]);
+            __w.Write(global::System.Web.HttpUtility.JavaScriptStringEncode(global::System.Convert.ToString(this.Session["UserName"])));
             __w.Write("\'\r\n            var ucreate = document.getElementById(\"");
             __w.Write(lblCreatedByBy.ClientID);
             this.WriteUTF8ResourceString(__w, 1073768, 383, true);
