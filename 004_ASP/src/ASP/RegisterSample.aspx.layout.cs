@@ -192,11 +192,11 @@ namespace ASP
         public void __DataBind__control79(object sender, EventArgs e)
         {
             DataBoundLiteralControl link = (DataBoundLiteralControl)sender;
-            // The onclick calls getpopupcode with the row's Code inside single quotes, so a Code
-            // containing a quote breaks the script.
-            link.SetDataBoundString(0, Convert.ToString(string.Format("getpopupcode('{0}');", Eval("Code")), CultureInfo.CurrentCulture));
+            // The onclick calls getpopupcode with the row's Code inside single quotes, escaped
+            // for the script and for the attribute.
+            link.SetDataBoundString(0, System.Web.HttpUtility.HtmlAttributeEncode(string.Format("getpopupcode('{0}');", System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code"), CultureInfo.CurrentCulture)))));
             // The link text is the row's FullReceivingNo.
-            link.SetDataBoundString(1, Convert.ToString(Eval("FullReceivingNo"), CultureInfo.CurrentCulture));
+            link.SetDataBoundString(1, System.Web.HttpUtility.HtmlEncode(Convert.ToString(Eval("FullReceivingNo"), CultureInfo.CurrentCulture)));
         }
 
         private void __BuildControl__control78(Control container)
