@@ -211,6 +211,27 @@ namespace fenrebex.Tests
             Assert.Matches("<td>Received</td><td>Administrator</td>", html);
             Assert.Contains("\"show\":true", await browser.Post("/Pages/TrackSample.aspx", F + "txtWorkSheet", "", F + "btSearch", "Tìm"));
         }
+
+        [Fact]
+        public async Task TrackSampleListsAWorksheetRegisteredWithoutAReceiveDateThenItsReceiveDate()
+        {
+            var (browser, ws, receiving, customer, custID) = await ReceivingOfANewWorksheet();
+            string today = DateTime.UtcNow.AddHours(9).ToString("dd/MM/yyyy");
+            await browser.Get(Register);
+            await PickWorksheet(browser, ws, "");
+            await browser.Post(Register, F + "hdnReceiving", receiving, F + "txtRegistrationDate", today, F + "txtReceiveDate", "", F + "txtDueDate", "05/01/2027", F + "btSave", "Lưu");
+            Assert.Equal(DBNull.Value, Site.Sql("SELECT ReceiveDate FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws));
+            await browser.Get("/Pages/TrackSample.aspx");
+            string html = await browser.Post("/Pages/TrackSample.aspx", F + "txtWorkSheet", "", F + "btSearch", "Tìm");
+            Assert.Contains(">" + ws + "<", html);
+            Assert.Contains(">2027-01-05 </span>", html);
+            // The receive date given later shows as its date, as the due date does.
+            await browser.Get(Register);
+            await PickWorksheet(browser, ws, Convert.ToString(Site.Sql("SELECT RegistrationNo FROM tbl_SampleRegister WHERE WorksheetNo = @p0", ws)));
+            await browser.Post(Register, F + "hdnReceiving", receiving, F + "txtRegistrationDate", today, F + "txtReceiveDate", "14/12/2026", F + "txtDueDate", "05/01/2027", F + "btSave", "Lưu");
+            await browser.Get("/Pages/TrackSample.aspx");
+            Assert.Contains(">2026-12-14 </span>", await browser.Post("/Pages/TrackSample.aspx", F + "txtWorkSheet", "", F + "btSearch", "Tìm"));
+        }
         [Fact]
         public async Task SampleMonitoringPicksAClientAndListsItsSamplesOfADay()
         {

@@ -1118,14 +1118,19 @@ namespace ASP {
 
             global::System.Web.UI.IDataItemContainer BindingContainer;
             BindingContainer = ((global::System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            // Keeps only the first 11 characters of the culture-formatted date. For a value
-            // rendered as "dd/MM/yyyy HH:mm:ss", that is the 10-character date plus the following
-            // space. Any value shorter than 11 characters, including an empty string from a
-            // DBNull, throws ArgumentOutOfRangeException, so every row needs a ReceiveDate. The
-            // output is not HTML-encoded, unlike the other labels in this grid.
-            Container.Text = global::System.Convert.ToString(Eval("ReceiveDate").ToString().Substring(0, 11), global::System.Globalization.CultureInfo.CurrentCulture);
+            // Keeps only the first 11 characters of the date's text (DatePart): the list's
+            // procedure gives "yyyy-MM-dd HH:mm:ss", so that is the date and the following space.
+            // A null or DBNull ReceiveDate gives an empty label. The output is not HTML-encoded,
+            // unlike the other labels in this grid.
+            Container.Text = DatePart(Eval("ReceiveDate"));
 
 #pragma warning restore 219
+        }
+
+        /// <summary>The first 11 characters of a date's text; a shorter or empty text as it is.</summary>
+        private static string DatePart(object value) {
+            string text = global::System.Convert.ToString(value, global::System.Globalization.CultureInfo.CurrentCulture);
+            return text.Length > 11 ? text.Substring(0, 11) : text;
         }
         
         private global::System.Web.UI.LiteralControl __BuildControl__control51() {
@@ -1228,10 +1233,8 @@ namespace ASP {
 
             global::System.Web.UI.IDataItemContainer BindingContainer;
             BindingContainer = ((global::System.Web.UI.IDataItemContainer)(Container.BindingContainer));
-            // Same 11-character cut as the receive date, with the same requirement: every row must
-            // have a LabDueDate whose current-culture text is at least 11 characters long, or
-            // binding throws.
-            Container.Text = global::System.Convert.ToString(Eval("LabDueDate").ToString().Substring(0, 11), global::System.Globalization.CultureInfo.CurrentCulture);
+            // Same 11-character cut as the receive date; a missing LabDueDate gives an empty label.
+            Container.Text = DatePart(Eval("LabDueDate"));
 
 #pragma warning restore 219
         }
