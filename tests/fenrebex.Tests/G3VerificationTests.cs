@@ -204,6 +204,22 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task VerificationbyTestShowsTheLOQBoxOfARowTickedAsItWasSaved()
+        {
+            string u = Unique(), ws = Worksheet(u);
+            Site.Sql("UPDATE tbl_TestDetail SET TestName = @p0 WHERE TestID = @p1", "Chì " + u, "PB" + u);
+            Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'N' WHERE WorkSheetNo = @p0", ws);
+            const string page = "/Pages/VerificationbyTest.aspx";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
+            string html = await browser.Post(page, Content + "ddlTestName", "Chì " + u, Content + "gvInput$ctl02$chkLOQYN", "on", Content + "btSave", "Lưu");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM tbl_TestRegister WHERE WorkSheetNo = @p0 AND LOQYN = 'Y'", ws)));
+            Assert.Matches("gvInput\\$ctl02\\$chkLOQYN\"[^>]*checked=\"checked\"", html);
+            Assert.DoesNotMatch("gvInput\\$ctl03\\$chkLOQYN\"[^>]*checked=\"checked\"", html);
+        }
+
+        [Fact]
         public async Task TestFailReportWritesTheFailedTestsOfThePeriodInAWorkbook()
         {
             string u = Unique();

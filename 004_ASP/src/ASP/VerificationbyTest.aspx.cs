@@ -1522,7 +1522,7 @@ namespace ASP {
             System.Web.UI.WebControls.CheckBox @__ctrl;
             @__ctrl = ((System.Web.UI.WebControls.CheckBox)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
-            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("CheckBox", System.Convert.ToString((this.Server.HtmlDecode(this.Eval("LOQYN").ToString()) == "Y"), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.Checked = (this.Server.HtmlDecode(this.Eval("LOQYN").ToString()) == "Y");
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
