@@ -398,10 +398,11 @@ namespace ASP
             // Unlike the other amounts, the VAT value is parsed and formatted with the `us`
             // culture rather than the current culture. "#,#.##" drops trailing zeros, so 1234.5
             // shows as "1,234.5" and 1234.567 as "1,234.57". Zero shows as an empty string. A
-            // DBNull value gives an empty string, which makes decimal.Parse throw FormatException,
-            // so every bound row needs a numeric VAT. The final ToString with the current culture
+            // null or DBNull value gives an empty box. Numeric values are converted directly and
+            // string values are parsed with `us`. The final ToString with the current culture
             // only passes the string through.
-            target.Text = System.Convert.ToString(decimal.Parse(DataBinder.Eval(Container.DataItem, "VAT").ToString(), us).ToString("#,#.##", us), System.Globalization.CultureInfo.CurrentCulture);
+            object vat = DataBinder.Eval(Container.DataItem, "VAT");
+            target.Text = System.Convert.ToString((vat == null || vat == DBNull.Value) ? string.Empty : System.Convert.ToDecimal(vat, us).ToString("#,#.##", us), System.Globalization.CultureInfo.CurrentCulture);
         }
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl __BuildControl__control503() {
