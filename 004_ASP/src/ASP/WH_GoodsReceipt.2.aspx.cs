@@ -362,8 +362,9 @@ namespace ASP
             imageButtons.SetDataBoundString(0, Convert.ToString(string.IsNullOrEmpty(Eval("Image_File").ToString()) ? "input-group-append d-none" : "input-group-append", CultureInfo.CurrentCulture));
             // Image_File is JavaScript-string-encoded so a quote or backslash in a file name
             // cannot end the string literal inside the onclick attribute. The encoding uses the
-            // invariant culture so the path does not depend on the request culture.
-            imageButtons.SetDataBoundString(1, Convert.ToString(string.Format("view_media('../Upload/PO1/Image/{0}',this);", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Image_File"), CultureInfo.InvariantCulture))), CultureInfo.CurrentCulture));
+            // invariant culture so the path does not depend on the request culture. The whole
+            // script is then HTML-attribute-encoded so it cannot end the double-quoted attribute.
+            imageButtons.SetDataBoundString(1, Convert.ToString(HttpUtility.HtmlAttributeEncode(string.Format("view_media('../Upload/PO1/Image/{0}',this);", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Image_File"), CultureInfo.InvariantCulture)))), CultureInfo.CurrentCulture));
         }
 
         /// <summary>
