@@ -503,7 +503,7 @@ namespace ASP {
             #line hidden
             
             #line 188 "C:\Users\Administrator\Source\Repos\MVPWebProject\fenreBex.com\pages\WH_PurchaseOrder_Shop.aspx"
- Container.SetDataBoundString(1, System.Convert.ToString( string.Format("view_media('../Upload/PO1/Image/{0}',this);", Eval("Image_File")), System.Globalization.CultureInfo.CurrentCulture)); 
+ Container.SetDataBoundString(1, System.Convert.ToString( string.Format("view_media('../Upload/PO1/Image/{0}',this);", HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(System.Convert.ToString(Eval("Image_File"), System.Globalization.CultureInfo.CurrentCulture)))), System.Globalization.CultureInfo.CurrentCulture)); 
             
             #line default
             #line hidden
@@ -766,7 +766,7 @@ namespace ASP {
             BindingContainer = ((System.Web.UI.IDataItemContainer)(Container.BindingContainer));
 
 #line 212 "C:\Users\Administrator\Source\Repos\MVPWebProject\fenreBex.com\pages\WH_PurchaseOrder_Shop.aspx"
-            Container.Text = System.Convert.ToString( this.Server.HtmlDecode(Eval("Cat_Code").ToString()), System.Globalization.CultureInfo.CurrentCulture);
+            Container.Text = System.Convert.ToString( this.Server.HtmlEncode(this.Server.HtmlDecode(Eval("Cat_Code").ToString())), System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
