@@ -221,7 +221,7 @@ namespace ASP {
         public void __DataBinding__control109(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label __target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.IDataItemContainer __container = ((System.Web.UI.IDataItemContainer)(__target.BindingContainer));
-                         __target.Text = System.Convert.ToString(Server.HtmlDecode( DataBinder.Eval(__container.DataItem, "Cat_Code").ToString() ), System.Globalization.CultureInfo.CurrentCulture);
+                         __target.Text = System.Convert.ToString(Server.HtmlEncode(Server.HtmlDecode( DataBinder.Eval(__container.DataItem, "Cat_Code").ToString() )), System.Globalization.CultureInfo.CurrentCulture);
         }
         #pragma warning restore 1591
         #endregion // __BuildControl__control109
@@ -631,7 +631,7 @@ namespace ASP {
         public void __DataBinding__control127(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label __target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.IDataItemContainer __container = ((System.Web.UI.IDataItemContainer)(__target.BindingContainer));
-                         __target.Text = System.Convert.ToString(Server.HtmlDecode( DataBinder.Eval(__container.DataItem, "EqType_ID").ToString() ), System.Globalization.CultureInfo.CurrentCulture);
+                         __target.Text = System.Convert.ToString(Server.HtmlEncode(Server.HtmlDecode( DataBinder.Eval(__container.DataItem, "EqType_ID").ToString() )), System.Globalization.CultureInfo.CurrentCulture);
         }
         #pragma warning restore 1591
         #endregion // __BuildControl__control127
