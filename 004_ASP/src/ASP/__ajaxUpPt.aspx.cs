@@ -926,11 +926,11 @@ namespace ASP {
             // IsNullOrEmpty. The view and clear buttons are hidden when no image is stored, so a
             // row without a file offers only the upload input.
             target.SetDataBoundString(0, System.Convert.ToString(((Eval("Image_File").ToString()=="")? "input-group-append d-none":"input-group-append"), System.Globalization.CultureInfo.CurrentCulture));
-            // The filename is inserted without escaping into a single-quoted JavaScript string,
-            // which itself sits inside a double-quoted HTML attribute. A name containing a quote
-            // or apostrophe changes the generated script. For the file "a.png" the output is
+            // The filename is encoded for a single-quoted JavaScript string, which itself sits
+            // inside a double-quoted HTML attribute, so it is encoded for both contexts. For the
+            // file "a.png" the output is
             // view_media('../Upload/PO1/Image/a.png',this);.
-            target.SetDataBoundString(1, System.Convert.ToString((String.Format("view_media('../Upload/PO1/Image/{0}',this);",Eval("Image_File"))), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(1, System.Convert.ToString((String.Format("view_media('../Upload/PO1/Image/{0}',this);",System.Web.HttpUtility.HtmlAttributeEncode(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(Eval("Image_File"), System.Globalization.CultureInfo.CurrentCulture))))), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         /// <summary>
