@@ -249,13 +249,14 @@ namespace ASP
         {
             IParserAccessor parser = container;
             parser.AddParsedSubObject(CreateBoundLiteral(ContactLinkOpening, "\">", BindContactLink));
+            parser.AddParsedSubObject(CreateBoundLiteral(string.Empty, string.Empty, (sender, e) => ((DataBoundLiteralControl)sender).SetDataBoundString(0, Server.HtmlEncode(Server.HtmlDecode(Eval(displayField).ToString())))));
             container.SetRenderMethodDelegate((writer, parameterContainer) => RenderContactLink(writer, parameterContainer, displayField));
         }
 
         private void RenderContactLink(HtmlTextWriter writer, Control parameterContainer, string displayField)
         {
             parameterContainer.Controls[0].RenderControl(writer);
-            writer.Write(Server.HtmlEncode(Server.HtmlDecode(Eval(displayField).ToString())));
+            parameterContainer.Controls[1].RenderControl(writer);
             writer.Write("</a>\r\n                                        ");
         }
 
