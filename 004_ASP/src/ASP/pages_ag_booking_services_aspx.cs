@@ -566,9 +566,10 @@ namespace ASP
         public void __DataBinding__control220(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            // Only the first 11 characters of LabDueDate's text form are shown. The value's text
-            // must be at least 11 characters long for Substring(0, 11) to succeed.
-            target.Text = System.Convert.ToString(Eval("LabDueDate").ToString().Substring(0, 11), System.Globalization.CultureInfo.CurrentCulture);
+            // Only the first 11 characters of LabDueDate's text form are shown. Shorter or missing
+            // values are shown as they are.
+            string labDueDate = System.Convert.ToString(Eval("LabDueDate"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = labDueDate.Length > 11 ? labDueDate.Substring(0, 11) : labDueDate;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
