@@ -1385,7 +1385,7 @@ namespace ASP
 
             System.Web.UI.IDataItemContainer BindingContainer = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
 
-            target.Text = System.Convert.ToString(this.Eval("CustName"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Web.HttpUtility.HtmlEncode(System.Web.HttpUtility.HtmlDecode(System.Convert.ToString(this.Eval("CustName"), System.Globalization.CultureInfo.CurrentCulture)));
 
         }
         
