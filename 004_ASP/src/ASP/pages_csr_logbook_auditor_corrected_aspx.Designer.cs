@@ -506,7 +506,7 @@ namespace ASP
         {
             System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            target.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:getCode('{0}', '{1}');", global::System.Web.HttpUtility.JavaScriptStringEncode(Eval("UserID").ToString()), global::System.Web.HttpUtility.JavaScriptStringEncode(hdnOptions.Value)), global::System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, global::System.Web.HttpUtility.HtmlAttributeEncode(System.Convert.ToString(string.Format("javascript:getCode('{0}', '{1}');", global::System.Web.HttpUtility.JavaScriptStringEncode(Eval("UserID").ToString()), global::System.Web.HttpUtility.JavaScriptStringEncode(hdnOptions.Value)), global::System.Globalization.CultureInfo.CurrentCulture)));
             target.SetDataBoundString(1, global::System.Web.HttpUtility.HtmlEncode(System.Convert.ToString(Eval("UserID"), global::System.Globalization.CultureInfo.CurrentCulture)));
         }
         
