@@ -220,9 +220,9 @@ namespace ASP {
             __PageInspector_EndRenderTracing(@__w);
             __PageInspector_BeginRenderTracing(@__w, "/Pages/TestingAssignment.aspx", 8429, 197, true);
             // The card body is capped at 70% of the computed maxHeight, so with maxHeight 800 it
-            // gets max-height 560px. The surrounding characters are written to the page as literal
-            // text, so the exact output depends on how the browser reads that literal.
-            @__w.Write(" .card-body\').css(\'max-height\', \'${maxHeight * 0.7}px\');\r\n                console.log(\'Adjusted panel size:\', { width: maxWidth, height: maxHeight });\r\n            }\r\n        }\r\n    </script>\r\n    ");
+            // gets max-height 560px. The value is a script template literal, so the browser fills in
+            // the computed number.
+            @__w.Write(" .card-body\').css(\'max-height\', `${maxHeight * 0.7}px`);\r\n                console.log(\'Adjusted panel size:\', { width: maxWidth, height: maxHeight });\r\n            }\r\n        }\r\n    </script>\r\n    ");
             __PageInspector_EndRenderTracing(@__w);
             // Controls 0 to 3 are the content's child controls in markup order. Adding or moving a
             // control in the content shifts these indexes and renders the wrong control between
