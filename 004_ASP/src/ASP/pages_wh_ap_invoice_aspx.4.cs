@@ -355,7 +355,7 @@ namespace ASP {
             // Cat1_Code goes between single quotes in the onclick call, so each row's remove link
             // passes its own code to delGoods together with the clicked anchor. A DBNull code
             // formats as an empty string, so the call still runs.
-            target.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',this);", Eval("Cat1_Code")), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',this);", System.Web.HttpUtility.HtmlAttributeEncode(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(Eval("Cat1_Code"), System.Globalization.CultureInfo.CurrentCulture)))), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
