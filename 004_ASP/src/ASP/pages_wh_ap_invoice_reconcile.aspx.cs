@@ -731,11 +731,11 @@ namespace ASP {
         public void __DataBind__control688(object sender, System.EventArgs e) {
             System.Web.UI.DataBoundLiteralControl @__ctrl = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.Control BindingContainer = ((System.Web.UI.Control)(@__ctrl.BindingContainer));
-            // The row's "Cat1_Code" is written unquoted between the single quotes of the first
-            // argument. For "C01" the onclick becomes javascript:delGoods('C01',this);. A null or
-            // DBNull value gives delGoods('',this);. The second argument is the clicked link
-            // element itself.
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',this);", this.Eval("Cat1_Code")), System.Globalization.CultureInfo.CurrentCulture));
+            // The row's "Cat1_Code" is encoded for a script string and an HTML attribute, then written
+            // between the single quotes of the first argument. For "C01" the onclick becomes
+            // javascript:delGoods('C01',this);. A null or DBNull value gives delGoods('',this);.
+            // The second argument is the clicked link element itself.
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',this);", System.Web.HttpUtility.HtmlAttributeEncode(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.Eval("Cat1_Code"), System.Globalization.CultureInfo.CurrentCulture)))), System.Globalization.CultureInfo.CurrentCulture));
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
