@@ -205,11 +205,11 @@ namespace ASP
             System.Web.UI.IDataItemContainer Container;
             Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // Cat1_Code is put between single quotes inside a JavaScript call inside an HTML
-            // onclick attribute. A code that holds a quote or a backslash would end the string
-            // early and break the call. For example, code A1 renders delGoods('A1',this) in the
-            // delete link of that row. The second argument passes the clicked anchor so the script
-            // can find its row.
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',this);", Eval("Cat1_Code")), System.Globalization.CultureInfo.CurrentCulture));
+            // onclick attribute. The code is encoded as a JavaScript string and then for the
+            // attribute, so a quote or a backslash in it cannot end either early. For example, code
+            // A1 renders delGoods('A1',this) in the delete link of that row. The second argument
+            // passes the clicked anchor so the script can find its row.
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',this);", System.Web.HttpUtility.HtmlAttributeEncode(System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(Eval("Cat1_Code"), System.Globalization.CultureInfo.CurrentCulture)))), System.Globalization.CultureInfo.CurrentCulture));
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
