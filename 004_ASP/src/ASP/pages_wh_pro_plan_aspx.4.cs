@@ -814,8 +814,8 @@ false}});
             
             #line 297 "Pages/WH_PRO_PLAN.aspx"
             // The category code goes into a Label, which does not encode its Text when rendering,
-            // so decoding a stored entity here puts the raw character straight into the page.
-            @__ctrl.Text = System.Convert.ToString(this.Server.HtmlDecode(this.Eval("Cat_Code").ToString()), System.Globalization.CultureInfo.CurrentCulture);
+            // so the decoded text is HTML-encoded again here before it goes into the page.
+            @__ctrl.Text = System.Convert.ToString(this.Server.HtmlEncode(this.Server.HtmlDecode(this.Eval("Cat_Code").ToString())), System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             
@@ -1148,9 +1148,9 @@ false}});
             
             #line 394 "Pages/WH_PRO_PLAN.aspx"
             // EqType_ID is shown in a Label in a hidden column, so it is sent with each row
-            // without being visible; like the category code, the decoded text is written into the
-            // page unencoded.
-            @__ctrl.Text = System.Convert.ToString(this.Server.HtmlDecode(this.Eval("EqType_ID").ToString()), System.Globalization.CultureInfo.CurrentCulture);
+            // without being visible; like the category code, the decoded text is HTML-encoded
+            // again before it is written into the page.
+            @__ctrl.Text = System.Convert.ToString(this.Server.HtmlEncode(this.Server.HtmlDecode(this.Eval("EqType_ID").ToString())), System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             
