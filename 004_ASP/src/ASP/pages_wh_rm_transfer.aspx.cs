@@ -524,7 +524,7 @@ namespace ASP
             System.Web.UI.WebControls.Label lblOwner;
             lblOwner = new System.Web.UI.WebControls.Label();
             lblOwner.ApplyStyleSheetSkin(this.Page);
-            lblOwner.ID = "lblDscription";
+            lblOwner.ID = "lblOwner";
             lblOwner.DataBinding += new System.EventHandler(PoOwnerDataBinding);
             container.Controls.Add(lblOwner);
 
