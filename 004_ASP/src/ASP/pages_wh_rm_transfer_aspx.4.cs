@@ -81,8 +81,8 @@ namespace ASP
         public void GoodsTypeIdLabel_DataBinding(object sender, EventArgs e)
         {
             Label label = (Label)sender;
-            // The Label encodes nothing, so the decoded text is written into the page as it is.
-            label.Text = Server.HtmlDecode(Eval("EqType_ID").ToString());
+            // The Label encodes nothing, so the decoded text is encoded again before it is written into the page.
+            label.Text = Server.HtmlEncode(Server.HtmlDecode(Eval("EqType_ID").ToString()));
         }
 
         private void BuildCategoryCodeTemplate(Control container)
