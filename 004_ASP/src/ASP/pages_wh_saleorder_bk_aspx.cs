@@ -178,7 +178,7 @@ namespace ASP {
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(@__ctrl.BindingContainer));
             // Each row's lookup button calls get_lotno with that row's Cat1_Code and the button
             // element. The script can then fill the lot box of that same row.
-            @__ctrl.SetDataBoundString(0, System.Convert.ToString(string.Format("get_lotno('{0}',this);", this.Eval("Cat1_Code").ToString()), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(0, System.Convert.ToString(string.Format("get_lotno('{0}',this);", System.Web.HttpUtility.HtmlAttributeEncode(System.Web.HttpUtility.JavaScriptStringEncode(this.Eval("Cat1_Code").ToString()))), System.Globalization.CultureInfo.CurrentCulture));
 
         }
         
