@@ -99,8 +99,8 @@ namespace ASP {
             #line 188 "D:\DESKTOP\FENREBEX.COM\fenrebex.com\Pages\wh_saleQuotation.aspx"
             // A null EqType_ID value makes ToString throw during row binding. A database null
             // arrives as DBNull, whose ToString is an empty string. The value is HTML-decoded
-            // before display because it is stored encoded.
-            target.Text = System.Convert.ToString(((object)(this.Server.HtmlDecode(this.Eval("EqType_ID").ToString()))), global::System.Globalization.CultureInfo.CurrentCulture);
+            // because it is stored encoded, then encoded again since a Label renders its text as-is.
+            target.Text = System.Convert.ToString(((object)(this.Server.HtmlEncode(this.Server.HtmlDecode(this.Eval("EqType_ID").ToString())))), global::System.Globalization.CultureInfo.CurrentCulture);
             
             #line default
             #line hidden
