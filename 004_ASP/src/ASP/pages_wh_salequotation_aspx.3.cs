@@ -2170,7 +2170,7 @@ __ctrl.HeaderText = "Diến giải";
 }
         
         private static string JsString(object value) {
-            return HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlDecode(System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture)));
+            return HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(HttpUtility.HtmlDecode(System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture))));
         }
     }
 }
