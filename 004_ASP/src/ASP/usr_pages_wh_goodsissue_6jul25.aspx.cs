@@ -64,8 +64,8 @@ namespace ASP {
             System.Web.UI.IDataItemContainer field_container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads EqType_ID from the row bound to the enclosing grid row. A DBNull value
             // prints as empty text, and ToString needs a non-null result. A Label writes its Text
-            // into the page as it stands, so the decoded value reaches the browser unencoded.
-            target.Text = System.Convert.ToString(Server.HtmlDecode(Eval("EqType_ID").ToString()), System.Globalization.CultureInfo.CurrentCulture);
+            // into the page as it stands, so the decoded value is HTML-encoded before it is set.
+            target.Text = System.Convert.ToString(Server.HtmlEncode(Server.HtmlDecode(Eval("EqType_ID").ToString())), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [System.Diagnostics.DebuggerNonUserCode]
