@@ -546,7 +546,7 @@ namespace ASP
             // Builds the onclick call from the row's Cat1_Code and Line. For Cat1_Code "A1" and
             // Line 3 it gives javascript:delGoods('A1','3');. A null value formats as an empty
             // string, giving '' for that argument.
-            target.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',\'{1}\');", this.Eval("Cat1_Code"), this.Eval("Line")), System.Globalization.CultureInfo.CurrentCulture));
+            target.SetDataBoundString(0, HttpUtility.HtmlAttributeEncode(System.Convert.ToString(string.Format("javascript:delGoods(\'{0}\',\'{1}\');", HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.Eval("Cat1_Code"), System.Globalization.CultureInfo.CurrentCulture)), HttpUtility.JavaScriptStringEncode(System.Convert.ToString(this.Eval("Line"), System.Globalization.CultureInfo.CurrentCulture))), System.Globalization.CultureInfo.CurrentCulture)));
         }
 
         /// <summary>
