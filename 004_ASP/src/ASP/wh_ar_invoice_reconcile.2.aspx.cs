@@ -173,13 +173,13 @@ namespace ASP {
         
         /// <summary>
         /// Writes the onclick script get_lotno('&lt;Cat1_Code&gt;', this). Cat1_Code goes into a
-        /// single-quoted script argument as-is. Passing this lets the script locate the lot box in
+        /// single-quoted script argument, escaped for script and attribute. Passing this lets the script locate the lot box in
         /// the same row. With Cat1_Code "A01" the attribute becomes get_lotno('A01',this);.
         /// </summary>
         public void __DataBind__control105(object sender, System.EventArgs e) {
             System.Web.UI.DataBoundLiteralControl Target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.IDataItemContainer Container = ((System.Web.UI.IDataItemContainer)(Target.BindingContainer));
-            Target.SetDataBoundString(0, System.Convert.ToString(string.Format("get_lotno(\'{0}\',this);", Eval("Cat1_Code").ToString()), global::System.Globalization.CultureInfo.CurrentCulture));
+            Target.SetDataBoundString(0, System.Convert.ToString(System.Web.HttpUtility.HtmlAttributeEncode(string.Format("get_lotno(\'{0}\',this);", System.Web.HttpUtility.JavaScriptStringEncode(Eval("Cat1_Code").ToString()))), global::System.Globalization.CultureInfo.CurrentCulture));
         }
         
         /// <summary>
