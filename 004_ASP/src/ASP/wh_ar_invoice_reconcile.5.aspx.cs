@@ -741,11 +741,11 @@ namespace ASP
             // or hide together with it. Slot 0 is the class of the wrapping div. Adding "d-none"
             // hides both buttons while no image is stored.
             @__ctrl.SetDataBoundString(0, System.Convert.ToString(string.IsNullOrEmpty(Eval("Image_File").ToString())?"input-group-append d-none":"input-group-append", System.Globalization.CultureInfo.CurrentCulture));
-            // Slot 1 becomes the onclick of the view button. The stored file name is placed
-            // unescaped inside a single-quoted script string under the fixed folder. For example,
+            // Slot 1 becomes the onclick of the view button. The stored file name is encoded
+            // as a script string and the result as an attribute value, under the fixed folder. For example,
             // "a.png" gives view_media('../Upload/PO1/Image/a.png',this);. The path is relative,
             // so it depends on the page staying one folder below the site root.
-            @__ctrl.SetDataBoundString(1, System.Convert.ToString(string.Format("view_media(\'../Upload/PO1/Image/{0}\',this);",Eval("Image_File")), System.Globalization.CultureInfo.CurrentCulture));
+            @__ctrl.SetDataBoundString(1, System.Convert.ToString(HttpUtility.HtmlAttributeEncode(string.Format("view_media(\'../Upload/PO1/Image/{0}\',this);",HttpUtility.JavaScriptStringEncode(System.Convert.ToString(Eval("Image_File"), System.Globalization.CultureInfo.CurrentCulture)))), System.Globalization.CultureInfo.CurrentCulture));
         }
 
         [System.Diagnostics.DebuggerNonUserCode()]
