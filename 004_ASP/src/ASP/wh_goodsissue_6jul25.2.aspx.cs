@@ -648,8 +648,9 @@ namespace ASP {
         public void __DataBinding__control173(object sender, global::System.EventArgs e) {
             global::System.Web.UI.WebControls.Label target = ((global::System.Web.UI.WebControls.Label)(sender));
             global::System.Web.UI.IDataItemContainer Container = ((global::System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            // Cat_Code is HTML-decoded before it is assigned to the Label.
-            target.Text = global::System.Convert.ToString(Server.HtmlDecode(Eval("Cat_Code").ToString()), global::System.Globalization.CultureInfo.CurrentCulture);
+            // Cat_Code is HTML-decoded and then encoded again before it is assigned to the Label,
+            // because a Label renders its text as it is.
+            target.Text = global::System.Convert.ToString(Server.HtmlEncode(Server.HtmlDecode(Eval("Cat_Code").ToString())), global::System.Globalization.CultureInfo.CurrentCulture);
         }
         
         #line hidden
