@@ -131,9 +131,9 @@ namespace ASP
         private void BindSupplierLink(object sender, EventArgs e)
         {
             DataBoundLiteralControl link = (DataBoundLiteralControl)sender;
-            // Reads CustID and Address, which are not among the columns selected for the supplier
+            // Reads CustCode and CustAdd, which are among the columns selected for the supplier
             // grid (CustCode, CustName, CustAdd).
-            link.SetDataBoundString(0, string.Format(" javascript:getCode('{0}','SUP');", HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("CustID"), CultureInfo.InvariantCulture)))));
+            link.SetDataBoundString(0, string.Format(" javascript:getCode('{0}','SUP');", HttpUtility.HtmlAttributeEncode(HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("CustCode"), CultureInfo.InvariantCulture)))));
             // Decoding and then encoding keeps text that is already encoded from being
             // double-escaped. For example, "A&amp;B" is decoded to "A&B" and shown as "A&amp;B"
             // again.
@@ -149,7 +149,7 @@ namespace ASP
         {
             Label label = (Label)sender;
             // CurrentCulture is used here, unlike the invariant culture used for the link IDs.
-            label.Text = Server.HtmlEncode(Convert.ToString(Eval("Address"), CultureInfo.CurrentCulture));
+            label.Text = Server.HtmlEncode(Convert.ToString(Eval("CustAdd"), CultureInfo.CurrentCulture));
         }
         #endregion
 
