@@ -330,7 +330,7 @@ namespace ASP {
         {
             System.Web.UI.DataBoundLiteralControl target = ((System.Web.UI.DataBoundLiteralControl)(sender));
             System.Web.UI.Control container = target.BindingContainer as System.Web.UI.Control;
-            target.SetDataBoundString(0, Convert.ToString(string.Format("javascript:delGoods(\x27{0}\x27,\x27{1}\x27);", System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Cat1_Code"))), System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Line"))))));
+            target.SetDataBoundString(0, System.Web.HttpUtility.HtmlAttributeEncode(Convert.ToString(string.Format("javascript:delGoods(\x27{0}\x27,\x27{1}\x27);", System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Cat1_Code"))), System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Line")))))));
         }
 
         private void __BuildControl__control253(System.Web.UI.Control __ctrl)
