@@ -304,7 +304,7 @@ namespace ASP
             // renders zero as an empty string, so a zero VAT shows a blank box. For example,
             // 1234.5 becomes "1,234.5" when the provider groups with commas. A DBNull VAT gives ""
             // and makes Parse throw.
-            vat.Text = decimal.Parse(Eval("VAT").ToString(), us).ToString("#,#.##", us);
+            vat.Text = decimal.Parse(Convert.ToString(Eval("VAT"), us), us).ToString("#,#.##", us);
         }
 
         private LiteralControl __BuildControl__control122()
