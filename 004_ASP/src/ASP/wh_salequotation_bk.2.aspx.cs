@@ -84,7 +84,7 @@ namespace ASP {
             // The code is escaped with JavaScriptStringEncode so that a quote or backslash in it
             // cannot end the single-quoted literal passed to getCode. The 'PRCAT' tag tells the
             // page script which list the code came from.
-            __ctrl.SetDataBoundString(0, System.Convert.ToString(string.Format("javascript:getCode(\'{0}\', \'PRCAT\');", System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(base.Eval("Code"), System.Globalization.CultureInfo.CurrentCulture))), System.Globalization.CultureInfo.CurrentCulture));
+            __ctrl.SetDataBoundString(0, System.Convert.ToString(System.Web.HttpUtility.HtmlAttributeEncode(string.Format("javascript:getCode(\'{0}\', \'PRCAT\');", System.Web.HttpUtility.JavaScriptStringEncode(System.Convert.ToString(base.Eval("Code"), System.Globalization.CultureInfo.CurrentCulture)))), System.Globalization.CultureInfo.CurrentCulture));
             
             #line default
             #line hidden
