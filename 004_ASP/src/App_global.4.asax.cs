@@ -10,8 +10,8 @@ using System.Web.UI;
 
 using System.Web.Security;
 /// <summary>
-/// Application class; every request's HttpApplication instance runs Init below, so the script
-/// timeout is applied per instance.
+/// Application class; Init below runs once for each pooled HttpApplication instance and hooks
+/// BeginRequest, so the script timeout is applied to every request that instance serves.
 /// </summary>
 public class Global: System.Web.HttpApplication
 {
@@ -33,7 +33,7 @@ public class Global: System.Web.HttpApplication
         base.Init();
         // Raises the script timeout to 900 seconds, which ASP.NET enforces only when debug
         // compilation is off.
-        System.Web.HttpContext.Current.Server.ScriptTimeout = 900;
+        BeginRequest += delegate { Context.Server.ScriptTimeout = 900; };
     }
     protected void Application_Start(object sender, EventArgs e)
     {
