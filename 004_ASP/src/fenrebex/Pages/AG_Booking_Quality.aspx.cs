@@ -266,7 +266,7 @@ namespace fenrebex.Pages
         #region  gvSelectedIndexChanged
         protected void gvSelectedIndexChanged(object sender, EventArgs e)
         {
-            if (((GridView)sender).ID.ToString().Substring(2, 7) == "Booking")
+            if (((GridView)sender).ID.ToString() == "gvBookQuality")
             {
                 this.btUpdate_View_Click(sender, e);
             }
