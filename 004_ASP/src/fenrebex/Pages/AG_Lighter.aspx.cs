@@ -257,8 +257,8 @@ namespace fenrebex.Pages
                 PageSize = 10
             };
 
-            // The Code and Name columns both use BuildLinkCell, so each renders the same link.
-            TemplateField codeField = new TemplateField { HeaderText = "Code", ItemTemplate = new CompiledTemplateBuilder(BuildLinkCell) };
+            // The Code column shows the row's code and the Name column its name; both link to getCode.
+            TemplateField codeField = new TemplateField { HeaderText = "Code", ItemTemplate = new CompiledTemplateBuilder(BuildCodeLinkCell) };
             codeField.ItemStyle.HorizontalAlign = HorizontalAlign.Center;
             codeField.ItemStyle.Width = Unit.Percentage(10);
             gvLighter.Columns.Add(codeField);
@@ -311,6 +311,24 @@ namespace fenrebex.Pages
                 + HttpUtility.HtmlAttributeEncode(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))))
                 + "\">"
                 + Server.HtmlEncode(Server.HtmlDecode(Eval("Name").ToString()))
+                + "</a>";
+        }
+
+        private void BuildCodeLinkCell(Control container)
+        {
+            LiteralControl link = new LiteralControl();
+            link.DataBinding += BindCodeLinkCell;
+            container.Controls.Add(link);
+        }
+
+        private void BindCodeLinkCell(object sender, EventArgs e)
+        {
+            LiteralControl link = (LiteralControl)sender;
+            string code = Convert.ToString(Eval("Code"));
+            link.Text = "<a href=\"#\" class = \"btn btn-link btn-sm\" onclick=\""
+                + HttpUtility.HtmlAttributeEncode(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(code)))
+                + "\">"
+                + Server.HtmlEncode(code)
                 + "</a>";
         }
 
