@@ -502,7 +502,7 @@ namespace fenrebex.Tests
             Assert.Contains("Test không hợp lệ.", await browser.Get("/Pages/AssciateCustomer.aspx"));
             string html = await browser.Get(page);
             Assert.Contains("<td>" + customers[0] + "</td>", html);
-            Assert.Contains("Lỗi khi cập nhật test.", Results(await browser.Post(page, F + "btSave", "Lưu")));
+            Assert.Contains("Chưa chọn khách hàng trước khi cập nhật.", Results(await browser.Post(page, F + "btSave", "Lưu")));
 
             html = await browser.Post(page, F + "btSearch", "...");
             Assert.Contains("getCode(&#39;" + customers[1] + "&#39;)", html);

@@ -151,6 +151,12 @@ namespace fenrebex.Pages
                     return;
                 }
 
+                if (string.IsNullOrWhiteSpace(hdnCustID.Value) || hdnCustID.Value == "0")
+                {
+                    AddResult("Chưa chọn khách hàng trước khi cập nhật.<br>");
+                    return;
+                }
+
                 // Each optional column is added only when its box is non-empty, so an empty box on
                 // update leaves the stored value as it was rather than clearing it.
                 var temp = new KeyValue("testid", hdnTestID.Value)
