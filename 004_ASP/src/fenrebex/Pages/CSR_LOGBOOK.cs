@@ -115,6 +115,7 @@ namespace fenrebex.Pages
                 string pick_um_gl_qcode = Request.QueryString["gl_qcodel"];
                 if (pick_um_gl_qcode == "aire")
                 {
+                    Response.Redirect("login.aspx");
                 }
                 else
                 {
@@ -134,15 +135,15 @@ namespace fenrebex.Pages
             {
                 FillFactory(DataAccess.Connection.ExecuteDataset(CommandType.Text, "select Plant_Automationid,Sold_To,Ship_To,Ship_to_Name,Default_Invoice,Duns_No,PlantCode from m_partner ORDER BY 1 DESC"), e.NewPageIndex);
             }
-            if (gv.ID.Equals("gvListofUser"))
+            if (gv.ID.Equals("gvListofCust"))
             {
-                FillCustomer(DataAccess.Connection.ExecuteDataset(CommandType.Text, "select * from ( select ROW_NUMBER() OVER ( ORDER BY sold_to_no DESC ) AS RowNumber,sold_to_no,ship_to_no,customer_code,customer_name,userid,copies,DefaultViewSetting from M_Customer) as USER WHERE DefaultViewSetting is not null ORDER BY 1 DESC"), e.NewPageIndex);
+                FillCustomer(DataAccess.Connection.ExecuteDataset(CommandType.Text, "select * from ( select ROW_NUMBER() OVER ( ORDER BY sold_to_no DESC ) AS RowNumber,sold_to_no,ship_to_no,customer_code,customer_name,userid,copies,DefaultViewSetting from M_Customer) as [USER] WHERE DefaultViewSetting is not null ORDER BY 1 DESC"), e.NewPageIndex);
             }
 
             if (gv.ID.Equals("gvCSRLogbook"))
                 FillData(
                     DataAccess.Connection.ExecuteDataset(CommandType.Text,
-                        "select top 15 ScheduleDate,CAST(CustomerUserIDNo As nvarchar(30)) + '|' + approvedby + '|' + ltrim(rtrim(trim(rtrim(CAST(ram_code As nvarchar(100)))))) + '|' + CAST(id As varchar(50)) as CustomerUserIDNo from h_csr_logbook where ltrim(rtrim(trim(rtrim(mail_status))))='Approved'"),
+                        "select ScheduleDate,CAST(CustomerUserIDNo As nvarchar(30)) + '|' + approvedby + '|' + ltrim(rtrim(trim(rtrim(CAST(ram_code As nvarchar(100)))))) + '|' + CAST(id As varchar(50)) as CustomerUserIDNo from h_csr_logbook where ltrim(rtrim(trim(rtrim(mail_status))))='Open' ORDER BY id DESC"),
                     e.NewPageIndex);
 
         }
@@ -154,7 +155,7 @@ namespace fenrebex.Pages
         private void Initialization()
         {
             FillFactory(DataAccess.Connection.ExecuteDataset(CommandType.Text, "select Plant_Automationid,Sold_To,Ship_To,Ship_to_Name,Default_Invoice,Duns_No,PlantCode from m_partner ORDER BY 1"));
-            FillCustomer(DataAccess.Connection.ExecuteDataset(CommandType.Text, "select * from ( select ROW_NUMBER() OVER ( ORDER BY sold_to_no DESC ) AS RowNumber,sold_to_no,ship_to_no,customer_code,customer_name,userid,copies,DefaultViewSetting from M_Customer) as USER WHERE DefaultViewSetting is not null ORDER BY 1"));
+            FillCustomer(DataAccess.Connection.ExecuteDataset(CommandType.Text, "select * from ( select ROW_NUMBER() OVER ( ORDER BY sold_to_no DESC ) AS RowNumber,sold_to_no,ship_to_no,customer_code,customer_name,userid,copies,DefaultViewSetting from M_Customer) as [USER] WHERE DefaultViewSetting is not null ORDER BY 1"));
             FillData(DataAccess.Connection.ExecuteDataset(CommandType.Text,
                     "select ScheduleDate,CAST(CustomerUserIDNo As nvarchar(30)) + '|' + approvedby + '|' + ltrim(rtrim(trim(rtrim(CAST(ram_code As nvarchar(100)))))) + '|' + CAST(id As varchar(50)) as CustomerUserIDNo from h_csr_logbook where ltrim(rtrim(trim(rtrim(mail_status))))='Open' ORDER BY id DESC"));
         }
@@ -215,17 +216,20 @@ namespace fenrebex.Pages
 
         protected void FillData(DataSet ds, int fromPage = 0)
         {
+            gvCSRLogbook.PageIndex = fromPage;
             gvCSRLogbook.DataSource = ds;
             gvCSRLogbook.DataBind();
         }
         protected void FillCustomer(DataSet ds, int fromPage = 0)
         {
+            gvListofCust.PageIndex = fromPage;
             gvListofCust.DataSource = ds;
             gvListofCust.DataBind();
         }
 
         protected void FillFactory(DataSet ds, int fromPage = 0)
         {
+            gvFactory.PageIndex = fromPage;
             gvFactory.DataSource = ds;
             gvFactory.DataBind();
         }
