@@ -553,6 +553,8 @@ namespace fenrebex.Tests
             Assert.DoesNotContain("btSave", html);
             Assert.Matches("checked=\"checked\"[^>]*/></td><td>\\s*<span[^>]*>" + reviewer + "<", html);
             Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
+            html = await browser.Post(page + "?param=" + code, Content + "btn_Search", "Search");
+            Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
             Assert.Equal("fixed " + sbu, System.Text.Encoding.UTF8.GetString(await browser.PostForFile(page + "?param=" + code, Content + "btDownload", "Download")));
         }
         /// <summary>A logbook saved through the CSR logbook page for a new auditor, a day long; returns its OID.</summary>

@@ -62,12 +62,22 @@ namespace fenrebex.Pages
                 Directory.CreateDirectory(path);
             }
             string auditorreport_path = path + "/" + hdnCode.Value + "/Auditors";
+            if (!Is_Within(path, auditorreport_path))
+            {
+                Utilities.Alerts.Open("Invalid report code.", "Warning");
+                return;
+            }
             if (!Directory.Exists(auditorreport_path))
             {
                 Directory.CreateDirectory(auditorreport_path);
             }
             if (upl_Report_Attachment.HasFile)
             {
+                if (!Is_Within(auditorreport_path, auditorreport_path + "/" + upl_Report_Attachment.FileName))
+                {
+                    Utilities.Alerts.Open("Invalid file name.", "Warning");
+                    return;
+                }
                 upl_Report_Attachment.SaveAs(auditorreport_path + "/" + upl_Report_Attachment.FileName);
                 txtReport_Attachment_Name.Text = upl_Report_Attachment.FileName;
                 txtReport_Attachment_ContentType.Text = upl_Report_Attachment.PostedFile.ContentType;
@@ -179,6 +189,11 @@ namespace fenrebex.Pages
         protected void btDownload_Click(object sender, EventArgs e)
         {
             string strpath = ApplicationSettings.CSR_Logbook_Report_Attachments + "/" + hdnCode.Value + "/" + txtReport_Attachment_Path.Text;
+            if (!Is_Within(ApplicationSettings.CSR_Logbook_Report_Attachments, strpath))
+            {
+                Utilities.Alerts.Open("No file Downloaded.", "Warning");
+                return;
+            }
             if (!File.Exists(strpath))
             {
                 Utilities.Alerts.Open("No file Downloaded.", "Warning");
@@ -192,7 +207,7 @@ namespace fenrebex.Pages
                     if (hdnCode.Value.AsString().IsEmpty())
                         hdnCode.Value = fenrebex.Utilities.Encyrption.Session_Encryptiion(DateTime.Now.ToDataValue());
                     strpath = ApplicationSettings.CSR_Logbook_Report_Attachments + "/" + hdnCode.Value;
-                    if (Directory.Exists(strpath))
+                    if (Directory.Exists(strpath) && Is_Within(ApplicationSettings.CSR_Logbook_Report_Attachments, strpath))
                     {
                         Response.Clear();
                         Response.BufferOutput = false;
@@ -241,6 +256,7 @@ namespace fenrebex.Pages
             var department = Doc.SelectSingleNode("/Logbook/strdepartment").InnerText;
             var conn = DBCon.Telvatro_Con;
             var qry = conn.Table("SELECT * FROM [dbo].[tblCSR_Logbook] WHERE [strdepartment] ={0} And [strfiscalyear]={1}", department, DateTime.Now.Year+1);
+            cblist_LogBook_Selection.Items.Clear();
             foreach (XmlNode nodes in qry.SelectNodes("root/*"))
             {
                 cblist_LogBook_Selection.Items.Add(new ListItem(nodes.SelectSingleNode("strcode").InnerText) { Selected = true });
@@ -306,6 +322,12 @@ namespace fenrebex.Pages
                         c.Checked = true;
                 }
             }
+        }
+
+        private static bool Is_Within(string root, string candidate)
+        {
+            string full_root = Path.GetFullPath(root).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
+            return Path.GetFullPath(candidate).StartsWith(full_root, StringComparison.OrdinalIgnoreCase);
         }
     }
 }
