@@ -62,6 +62,16 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task ChartsOfTheLostClientsOpenWhenNoClientIsLost()
+        {
+            // The samples the tests receive are of this year: no client stopped sending them a year ago, so the report has no rows.
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/Charts.aspx");
+            string html = await browser.Post("/Pages/Charts.aspx", Content + "ddlReportOption", "04", Content + "btChart", "Tạo biểu đồ");
+            Assert.Contains("name=\"" + Content + "btChart\"", html);
+        }
+
+        [Fact]
         public async Task EntryResultReportTeamAsksForResultsAndSavesNegativeResults()
         {
             string cal = "K" + Unique();

@@ -33,9 +33,9 @@ namespace fenrebex.Pages
 
         private void CreateCharts(DataSet ds, string TitleBoard1, string TitleBoard2, string TitleBoard3, string TitleBoard4, string ReportName, string ReportTitle, Color chartColor, Chart cht)
         {
-            // An empty first table makes this divisor zero and throws, so every caller must pass a
-            // DataSet whose first table has rows.
-            w /= ds.Tables[0].Rows.Count * 2;
+            // The width is only divided when the first table has rows, so the divisor is never zero.
+            if (ds.Tables[0].Rows.Count > 0)
+                w /= ds.Tables[0].Rows.Count * 2;
             h = 200;
 
             Series Volume;
@@ -64,8 +64,9 @@ namespace fenrebex.Pages
             Volume.Points.DataBindXY(ds.Tables[0].DefaultView, "Name", ds.Tables[0].DefaultView, TitleBoard1 + "," + TitleBoard2);
             Volume.IsValueShownAsLabel = true;
             Volume.Color = chartColor;
-            // The first point gets its own colour. This throws if the binding produced no points.
-            Volume.Points[0].Color = Color.FromArgb(254, 194, 20);
+            // The first point, if any, gets its own colour.
+            if (Volume.Points.Count > 0)
+                Volume.Points[0].Color = Color.FromArgb(254, 194, 20);
             for (int i = 0; i < Volume.Points.Count; i++)
             {
                 Volume.Points[i].LabelForeColor = Color.Indigo;
