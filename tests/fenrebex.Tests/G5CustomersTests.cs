@@ -179,6 +179,15 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task ClientContactInforSendsAVisitorWithoutItsUserToTheClientLogOn()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            browser.SetCookie("id", "AuthClient=" + NewCustomer("KH " + Unique()));
+            await browser.Get("/Pages/ClientContactInfor.aspx");
+            Assert.Equal("/login.aspx", browser.Url);
+        }
+
+        [Fact]
         public async Task CSTeamListsTheClientsWithoutTheSettingsShownToTheTeam()
         {
             string alias = Unique();

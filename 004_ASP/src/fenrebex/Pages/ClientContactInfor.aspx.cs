@@ -28,6 +28,10 @@ namespace fenrebex.Pages
                     getData();
                 }
             }
+            catch (System.Threading.ThreadAbortException)
+            {
+                throw;
+            }
             catch (Exception exc)
             {
                 fenrebex.Shared.SystemLog.log_in(exc);
