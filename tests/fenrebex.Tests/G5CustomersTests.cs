@@ -674,8 +674,8 @@ namespace fenrebex.Tests
                 await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order + "X", Content + "btSearch", "Tìm kiếm"));
         }
 
-        [Fact]
-        public async Task DebitNoteGeneratesTheDebitNoteOfTheChargesWithVATAndTheAmountInWords()
+        /// <summary>The charges of a new customer's sales order (1,200,000 and 300,000) saved and generated into a debit note.</summary>
+        static async Task<(Site.Browser browser, int id, string order, string debit)> GeneratedDebit()
         {
             int id = NewCustomer("KH " + Unique());
             string order = "SO" + Unique();
@@ -683,6 +683,13 @@ namespace fenrebex.Tests
             await browser.Get(Debit);
             await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ");
             string debit = Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString()));
+            return (browser, id, order, debit);
+        }
+
+        [Fact]
+        public async Task DebitNoteGeneratesTheDebitNoteOfTheChargesWithVATAndTheAmountInWords()
+        {
+            var (browser, id, order, debit) = await GeneratedDebit();
             Assert.StartsWith("DN", debit);
             Assert.Equal(1650000m, Convert.ToDecimal(Site.Sql("SELECT AmountAfterTax FROM Debit WHERE DebitNo = @p0", debit)));
             Assert.Equal("Một triệu sáu trăm năm mươi nghìn đồng", Site.Sql("SELECT AmountInWords FROM Debit WHERE DebitNo = @p0", debit));
@@ -690,6 +697,17 @@ namespace fenrebex.Tests
             await browser.Get(Debit);
             Assert.Contains("Không tạo công nợ có Customer ID", await browser.Post(Debit, Content + "hdnCustSelect", other.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Debit WHERE CustID = @p0", other.ToString())));
+        }
+
+        [Fact]
+        public async Task DebitNoteFoundIsGeneratedAgainUnderItsNumber()
+        {
+            var (browser, id, order, debit) = await GeneratedDebit();
+            await browser.Get(Debit);
+            Assert.Contains("value=\"" + debit + "\"", await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btSearch", "Tìm kiếm"));
+            Assert.DoesNotContain("Không thể tạo công nợ", await browser.Post(Debit, Content + "btGenerate", "Tạo công nợ"));
+            Assert.Equal(debit, Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString())));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Debit WHERE CustID = @p0", id.ToString())));
         }
 
         [Fact]

@@ -89,7 +89,7 @@ namespace fenrebex.Pages
             {
                 SqlCommand cmd = new SqlCommand("SELECT TOP 1 [Currency],[Amount],[AmountBeforeTax],[AmountAfterTax],[AmountInWords] FROM [Debit] WHERE [DebitNo]=@DebitNo", Ultils.OpenDBAccount());
                 cmd.Parameters.AddWithValue("@DebitNo", hdnDebitNo.Value);
-                SqlDataReader Dr = cmd.ExecuteReader();
+                SqlDataReader Dr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                 if (Dr.Read())
                 {
                     txtAmount.Text = Ultils.DbValueToStringFormat(Dr["Amount"], ddlCurrency.SelectedValue, true);
@@ -98,8 +98,8 @@ namespace fenrebex.Pages
                     txtTotal.Text = Ultils.DbValueToStringFormat(Dr["AmountAfterTax"], ddlCurrency.SelectedValue, true);
                     txtDocAmt.Text = Ultils.DbValueToStringFormat(Dr["AmountAfterTax"], ddlCurrency.SelectedValue, true);
                     txtAmountWords.Text = Dr["AmountInWords"].ToString();
-                    Dr.Close();
                 }
+                Dr.Close();
             }
             else
             {
@@ -127,6 +127,10 @@ namespace fenrebex.Pages
                 {
                     debitMaster.DebitNo = hdnDebitNo.Value;
                 }
+            }
+            else
+            {
+                debitMaster.DebitNo = hdnDebitNo.Value;
             }
             hdnDebitNo.Value = debitMaster.DebitNo;
             if (debitMaster.Preview())
