@@ -325,6 +325,20 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task EmailGroupOfAUserLockedToTheOfficeIsCreatedForTheOffice()
+        {
+            string user = "eg" + Unique().ToLower(), role = "R" + Unique(), name = "Phòng Kho " + Unique();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, N'pw', 1, @p1, N'Y')", user, role);
+            Site.Sql("INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT @p0, MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuPage = '~/Pages/EmailGroup.aspx'", role);
+            Site.Browser browser = await Site.LoggedIn(user, "pw");
+            // the office list (locked) posts the office it shows
+            string office = System.Text.RegularExpressions.Regex.Match(await browser.Get(Groups), "ddlOfficeID\"[^>]*>(?:\\s*<option value=\"[^\"]*\">[^<]*</option>)*\\s*<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+            Assert.Contains("Đã tạo nhóm thư mới nhận thành công!", await browser.Post(Groups, Content + "ddlOfficeID", office, Content + "ddlStatus", "A",
+                Content + "txtEmailGroupName", name, Content + "txtEmailAddressList", "kho@example.com", Content + "btSave", "Lưu"));
+            Assert.Equal("1", Site.Sql("SELECT OfficeID FROM tbl_EmailSetting WHERE EmailGroupName = @p0", name));
+        }
+
+        [Fact]
         public async Task EmailGroupFindsGroupsWhateverTheAccentsAndPagesThemThroughItsPageMethod()
         {
             string tag = Unique();

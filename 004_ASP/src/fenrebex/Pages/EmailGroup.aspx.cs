@@ -91,19 +91,23 @@ namespace fenrebex.Pages
             }
             else btSave.Visible = false;
 
-            // This check overwrites the bModify result, so visibility follows bCreate only.
-            if ((bool)Profile.Infors.bCreate)
+            // This check overwrites the bModify result, so visibility follows either right.
+            if ((bool)Profile.Infors.bCreate || (bool)Profile.Infors.bModify)
             {
                 btSave.Visible = true;
             }
             else btSave.Visible = false;
 
             // Only with no group loaded are the filters reset to the "-1" all/choose items
-            // inserted in DropDataBound; this must run after databinding so those items exist.
+            // inserted in DropDataBound (a user locked to an office gets that office); this must
+            // run after databinding so those items exist.
             if (txtEmailGroupID.Text == "")
             {
                 ddlStatus.SelectedValue = "-1";
-                ddlOfficeID.SelectedValue = "-1";
+                if (Profile.Officers.bDefault)
+                    ddlOfficeID.SelectedValue = "-1";
+                else if (ddlOfficeID.Items.FindByValue(Profile.Officers.OfficeID) != null)
+                    ddlOfficeID.SelectedValue = Profile.Officers.OfficeID;
                 ddlStatus.Fill(bSelect: 1);
             }
         }
@@ -168,9 +172,8 @@ namespace fenrebex.Pages
         /// </summary>
         protected void btSave_Click(object sender, EventArgs e)
         {
-            // Both create and update are gated on bModify alone, so a user with only bCreate sees
-            // the button but nothing is saved.
-            if ((bool)Profile.Infors.bModify)
+            // Create is gated on bCreate and update on bModify.
+            if (txtEmailGroupID.Text == "" ? (bool)Profile.Infors.bCreate : (bool)Profile.Infors.bModify)
             {
                 if (txtEmailGroupID.Text == "")
                 {
