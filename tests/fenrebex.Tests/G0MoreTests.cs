@@ -71,29 +71,46 @@ namespace fenrebex.Tests
             Assert.Contains("name=\"" + Content + "btChart\"", html);
         }
 
-        [Fact]
-        public async Task EntryResultReportTeamAsksForResultsAndSavesNegativeResults()
+        const string ReportTeam = "/Pages/EntryResultReportTeam.aspx";
+
+        /// <summary>A sample of a new category with one test whose result (and LOD 0.01) is stored, picked on the page; the grid it shows.</summary>
+        static async Task<(Site.Browser browser, string cal, string grid)> ReportTeamSample(string result)
         {
             string cal = "K" + Unique();
             Site.Sql("INSERT INTO AnalysisCategory (CALID, CALName, DepartmentID, DisplayIndex) VALUES (@p0, @p0, 'LAB', 0)", cal);
             // The page reads the results of the customer sample its hidden lblCustID names, which nothing sets: those of ''.
             Site.Sql("DELETE FROM TestResult WHERE CustomerSampleID = ''");
-            Site.Sql("INSERT INTO TestResult (CustomerSampleID, WorksheetNo, CALID, TestID, MethodID, TestName, MethodName, LOD, PassYN, Note, JobTitle, FinalConfirmYN) VALUES ('', @p0, @p0, 'T-PB', 'M-AAS', N'Chì (Pb)', N'AAS - TCVN 7929', '0.01', 'N', 'N', N'Pháp tắc', 'N')", cal);
+            Site.Sql("INSERT INTO TestResult (CustomerSampleID, WorksheetNo, CALID, TestID, MethodID, TestName, MethodName, Result, LOD, PassYN, Note, JobTitle, FinalConfirmYN) VALUES ('', @p0, @p0, 'T-PB', 'M-AAS', N'Chì (Pb)', N'AAS - TCVN 7929', @p1, '0.01', 'N', 'N', N'Pháp tắc', 'N')", cal, (object)result ?? DBNull.Value);
             Site.Sql("INSERT INTO Worksheet (WorksheetNo, CustomerSampleID, CALID) VALUES (@p0, '', @p0)", cal);
             Site.Sql("DELETE FROM L1_PriceItem WHERE CustomerSampleID = ''");
             Site.Sql("INSERT INTO L1_PriceItem (CustomerSampleID, ReceivingNo, SampleDes) VALUES ('', 'R1', N'Gạo trắng')");
             Site.Sql("INSERT INTO AnalysisTyperelationship (CALID, TestID, MethodID, confirmYN) VALUES (@p0, 'T-PB', 'M-AAS', 'N')", cal);
 
-            const string page = "/Pages/EntryResultReportTeam.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            await browser.Get(page);
-            await browser.Post(page, "__EVENTTARGET", Content + "ddlDepartment", Content + "ddlDepartment", "LAB");
-            await browser.Post(page, "__EVENTTARGET", Content + "ddlClassification", Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal);
-            string grid = await browser.Post(page, "__EVENTTARGET", Content + "ddlSample", Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal, Content + "ddlSample", cal);
+            await browser.Get(ReportTeam);
+            await browser.Post(ReportTeam, "__EVENTTARGET", Content + "ddlDepartment", Content + "ddlDepartment", "LAB");
+            await browser.Post(ReportTeam, "__EVENTTARGET", Content + "ddlClassification", Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal);
+            string grid = await browser.Post(ReportTeam, "__EVENTTARGET", Content + "ddlSample", Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal, Content + "ddlSample", cal);
+            return (browser, cal, grid);
+        }
+
+        [Fact]
+        public async Task EntryResultReportTeamAsksForResultsAndSavesNegativeResults()
+        {
+            const string page = ReportTeam;
+            var (browser, cal, grid) = await ReportTeamSample(null);
             Assert.Contains("AAS - TCVN 7929", grid);
             string[] lists = { Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal, Content + "ddlSample", cal };
             Assert.Contains("Please enter result(s) at:", await browser.Post(page, Concat(lists, Content + "btSave", "Lưu")));
             Assert.Contains("Saving data successful!", await browser.Post(page, Concat(lists, Content + "gvInput$ctl02$ddlPassYN", "F", Content + "btSave", "Lưu")));
+        }
+
+        [Fact]
+        public async Task EntryResultReportTeamSavesAPositiveResultWithTheResultStoredForTheSample()
+        {
+            var (browser, cal, grid) = await ReportTeamSample("0.257");
+            string[] lists = { Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal, Content + "ddlSample", cal };
+            Assert.Contains("Saving data successful!", await browser.Post(ReportTeam, Concat(lists, Content + "gvInput$ctl02$ddlPassYN", "P", Content + "btSave", "Lưu")));
         }
     }
 }

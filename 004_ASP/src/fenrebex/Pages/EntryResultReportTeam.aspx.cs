@@ -628,8 +628,8 @@ namespace fenrebex.Pages
                         {
 
                             ddlNote.SelectedValue = ds.Tables[0].Rows[0]["Note"].ToString().Trim();
-                            txtResult.Text = "";
-                            txtLOD.Text = "";
+                            txtResult.Text = ds.Tables[0].Rows[0]["Result"].ToString().Trim() != "" ? Math.Round(double.Parse(ds.Tables[0].Rows[0]["Result"].ToString()), 2).ToString() : ds.Tables[0].Rows[0]["Result"].ToString();
+                            txtLOD.Text = ds.Tables[0].Rows[0]["LOD"].ToString().Trim() != "" ? Math.Round(double.Parse(ds.Tables[0].Rows[0]["LOD"].ToString()), 2).ToString() : ds.Tables[0].Rows[0]["LOD"].ToString();
                         }
                         else
                         {
