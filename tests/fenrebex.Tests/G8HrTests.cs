@@ -352,7 +352,7 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task DailyActivitiesSavesTheLinesAndAnAmountThatIsNoNumberAsZero()
+        public async Task DailyActivitiesSavesTheLinesAndLeavesAnAmountThatIsNoNumber()
         {
             var first = await DailyLine();
             var second = await DailyLine();
@@ -365,7 +365,18 @@ namespace fenrebex.Tests
             Assert.Equal("Công ty O'Hara", Site.Sql("SELECT CompanyName FROM SM_DailyActivities WHERE ID = @p0 AND DHType = 'C' AND PaymentContent = @p1", first.Item2, "Thu tiền hàng & phí"));
             Assert.Equal(1500000m, Convert.ToDecimal(Site.Sql("SELECT TrAmt FROM SM_DailyActivities WHERE ID = @p0", first.Item2)));
             Assert.Equal(account, Site.Sql("SELECT AccCode FROM SM_DailyActivities WHERE ID = @p0 AND VATYN = 'Y' AND VATRate = '10'", second.Item2));
+            // the amount as it was when the line was added
             Assert.Equal(0m, Convert.ToDecimal(Site.Sql("SELECT TrAmt FROM SM_DailyActivities WHERE ID = @p0", second.Item2)));
+        }
+
+        [Fact]
+        public async Task DailyActivitiesKeepsTheSavedAmountWhenTheAmountTypedIsNoNumber()
+        {
+            var line = await DailyLine();
+            await line.Item1.Post(Daily, line.Item3 + "txtTrAmt", "1500000", Content + "BtnSave", "Lưu");
+            await line.Item1.Post(Daily, line.Item3 + "txtTrAmt", "1.500.000 đ", line.Item3 + "txtCompanyName", "Công ty B", Content + "BtnSave", "Lưu");
+            Assert.Equal("Công ty B", Site.Sql("SELECT CompanyName FROM SM_DailyActivities WHERE ID = @p0", line.Item2));
+            Assert.Equal(1500000m, Convert.ToDecimal(Site.Sql("SELECT TrAmt FROM SM_DailyActivities WHERE ID = @p0", line.Item2)));
         }
 
         [Fact]

@@ -75,7 +75,7 @@ namespace fenrebex.Pages
 
                 string tmpSQL;
                 decimal trAmt;
-                decimal.TryParse(txtTrAmt.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out trAmt);
+                bool amountParsed = decimal.TryParse(txtTrAmt.Text, NumberStyles.Currency, CultureInfo.CurrentCulture, out trAmt);
 
                 tmpSQL = "UPDATE dbo.SM_DailyActivities ";
                 tmpSQL += "SET DHType=N'" + ddlDHType.SelectedValue.Replace("'", "''");
@@ -86,7 +86,10 @@ namespace fenrebex.Pages
                 tmpSQL += "', PaymentContent=N" + cms.fn_convertHTMLdecode(Server.HtmlEncode(txtPaymentContent.Text) );
                 tmpSQL += ", AccCode=N'" + ddlAccCode.SelectedValue.Replace("'", "''");
                 tmpSQL += "', CustomerID=N'" + ddlCustomerID.SelectedValue.Replace("'", "''");
-                tmpSQL += "', [dbo].[SM_DailyActivities].TrAmt=" + trAmt.ToString(CultureInfo.InvariantCulture);
+                tmpSQL += "'";
+                // An amount that does not parse leaves the stored amount as it was.
+                if (amountParsed)
+                    tmpSQL += ", [dbo].[SM_DailyActivities].TrAmt=" + trAmt.ToString(CultureInfo.InvariantCulture);
                 tmpSQL += ", BankID=N'" + ddlBankID.SelectedValue.Replace("'", "''");
                 tmpSQL += "', FundID=N'" + ddlFundID.SelectedValue.Replace("'", "''");
                 tmpSQL += "', DeptCode=N'" + ddlDeptCode.SelectedValue.Replace("'", "''");
@@ -140,7 +143,8 @@ namespace fenrebex.Pages
                 tmpSQL += "WHERE AccCode=N'" + ddlAccCode.SelectedValue.Replace("'", "''") + "'";
 
                 dataSet = (DataSet)cms.reTurnDataSet(tmpSQL);
-                txtCurrCode.Text = dataSet.Tables[0].Rows[0]["CurrCode"].ToString();
+                if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+                    txtCurrCode.Text = dataSet.Tables[0].Rows[0]["CurrCode"].ToString();
 
                 //Amount
                 txtTrAmt.Text = String.Format("{0:C}", Convert.ToDouble(txtTrAmt.Text));
