@@ -140,20 +140,26 @@ namespace fenrebex.Pages
             // Only day-off rows are listed; the same filter is repeated wherever the grid is
             // rebound, so keep them in step.
             gvAuditType.DataBind("*", "wv_DayOff", "DayType = '" + GC.DayOff_DayType + "'", "Order by Name");
-            // Columns hidden here still hold the values read back by cell index when a row is
-            // edited.
-            gvAuditType.Columns[1].Visible = false;
-            gvAuditType.Columns[3].Visible = false;
-            gvAuditType.Columns[4].Visible = false;
-            gvAuditType.Columns[5].Visible = false;
-            gvAuditType.Columns[6].Visible = false;
-            gvAuditType.Columns[7].Visible = false;
-            gvAuditType.Columns[8].Visible = false;
-            gvAuditType.Columns[9].Visible = false;
-            gvAuditType.Columns[10].Visible = false;
-            gvAuditType.Columns[11].Visible = false; 
-            gvAuditType.Columns[12].Visible = false;
+            // Columns 1 and 3-12 are hidden per cell in Page_PreRender, so they still hold the
+            // values read back by cell index when a row is edited.
 
+        }
+
+        protected void Page_PreRender(object sender, EventArgs e)
+        {
+            HideCells(gvAuditType.HeaderRow);
+            HideCells(gvAuditType.FooterRow);
+            foreach (GridViewRow row in gvAuditType.Rows)
+                HideCells(row);
+        }
+
+        private void HideCells(GridViewRow row)
+        {
+            if (row == null)
+                return;
+            foreach (int i in new[] { 1, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12 })
+                if (i < row.Cells.Count)
+                    row.Cells[i].Visible = false;
         }
         #endregion
 
