@@ -17,7 +17,12 @@ namespace fenrebex.Pages
     {
         protected new void PreInit(object sender, EventArgs e)
         {
-            MasterPageFile = "/M_fenrebex.com/Mst_Logbook.Master";
+            MasterPageFile = "~/iContent_v3_1_1.Master";
+        }
+        protected override void OnPreInit(EventArgs e)
+        {
+            PreInit(this, e);
+            base.OnPreInit(e);
         }
         protected void Page_Load(object sender, EventArgs e)
         {
