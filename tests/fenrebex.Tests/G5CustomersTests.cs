@@ -623,6 +623,18 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task ManualInvoiceN1ImportantBillButtonTakesTheDebitNoteOfItsRow()
+        {
+            int id = NewCustomer("KH " + Unique());
+            NewInvoicedDebit(id, "IMPORTANT");
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string button = System.Text.RegularExpressions.Regex.Match(await browser.Get(InvoiceN1), "name=\"(gvDebitNo\\$ctl0\\d\\$btImportantInv)\"").Groups[1].Value;
+            // no debit note picked first; the workbook's template is not here, so the update answers that it failed
+            Assert.Contains("Update IMPORTANT BILL BY EXCEL is Failed!", await browser.Post(InvoiceN1, button + ".x", "8", button + ".y", "8"));
+        }
+
+        [Fact]
         public async Task ManualInvoiceN1SortsTheCustomerListOneWayThenTheOther()
         {
             NewCustomer("A KH " + Unique());

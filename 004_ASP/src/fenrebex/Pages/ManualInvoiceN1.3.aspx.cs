@@ -29,7 +29,7 @@ namespace fenrebex.Pages
             // The same Enter-key handler is bound on the first page load and again after every
             // partial postback, because the update panel replaces txtNoTemp and drops handlers
             // bound to the old element. Returning false keeps Enter from also submitting the form.
-            string script = "Sys.Application.add_load(function HandleJavaScriptOnLoad(){"
+            string script = "<script type=\"text/javascript\">Sys.Application.add_load(function HandleJavaScriptOnLoad(){"
                             + "$(function () {"
                             + "$(\"#txtNoTemp\").keypress(function (event) {"
                             + "if (event.keyCode == 13 || event.which == 13) {"
@@ -41,6 +41,7 @@ namespace fenrebex.Pages
                             + "}"
                             + "return false;"
                             + "    }"
+                            + "});"
                             + "});"
                             + "});"
                             + "Sys.WebForms.PageRequestManager.getInstance().add_pageLoaded(function HandleJavaScriptOnLoad(){"
@@ -57,7 +58,7 @@ namespace fenrebex.Pages
                             + "    }"
                             + "});"
                             + "});"
-                            + "});";
+                            + "});</script>";
             lit_Script.Text = script;
             this.Page.Header.Controls.Add(lit_Script);
         }
@@ -124,9 +125,8 @@ namespace fenrebex.Pages
                 // The template path is the configured system folder plus a fixed relative path.
                 // The configured value must not end with a backslash, or the separator doubles.
                 string path = xml.GetPropValue("Common", "System") + "\\Upload\\Template\\AccountingImportantInvoice.xlsx";
-                // A debit note row must be selected first. With none selected, SelectedRow is null
-                // and reading its cells throws.
-                GridViewRow row = (GridViewRow)gvDebitNo.SelectedRow;
+                // The debit note row is the one that holds the clicked button.
+                GridViewRow row = (GridViewRow)((System.Web.UI.Control)sender).NamingContainer;
 
                 if (ManualInvoiceBLL.Instance.ImportantInv(path, row.Cells[6].Text,row.Cells[11].Text))
                 {
