@@ -84,7 +84,7 @@ namespace fenrebex.Pages
                 else
                 {
                     ViewState["PAGE_BACK"] = "Quotation.aspx";
-                    CRUD(null, null, ViewState[Constant.FK_NPI_POLICY_ID].ToString(), true);
+                    CRUD(null, null, Convert.ToString(ViewState[Constant.FK_NPI_POLICY_ID]), true);
                 }
                 uc_input_PremiumPeriod.ClearTextbox1();
                 uc_master_font_fund.LinkLblText("อัพเดตการลงทุน", Constant.FI_FUND_1);
