@@ -907,7 +907,7 @@ namespace fenrebex.Pages
                     hbtSaveClick();
                     hbtReCalClick();
 
-                    hdID.Value = "0";
+                    hdID.Value = "";
                 }
                 else
                 {
@@ -1100,7 +1100,8 @@ namespace fenrebex.Pages
                 bool ret = true;
                 for (int i = 0; i < listid.Length; i++)
                 {
-                    hdID.Value = "0";/*Reset ID by 0 as default adding*/
+                    hdID.Value = "";/*Reset ID to empty as default adding*/
+                    hdnTestID.Value = listid[i];
                     if (saveQuotationDetail() <= 0)
                     {
                         ret = false;
@@ -1182,7 +1183,7 @@ namespace fenrebex.Pages
                 {
                     string nsms = "update notification set NotificationStatusID=2 where NotificationID like {0}";
                     DataClassesDataContext db = new DataClassesDataContext(Configs.ConnectionString);
-                    int s = db.ExecuteCommand(nsms, hdAdd_Test.Value.Substring(1) + "%");
+                    int s = db.ExecuteCommand(nsms, txtQuotationIDFilter.Text.Trim() + "%");
 
                     addSamplePreparation(txtQuotationIDFilter.Text.Trim());
                     hdAdd_Test.Value = "c3";
@@ -1193,7 +1194,7 @@ namespace fenrebex.Pages
                 {
                     string nsms = "update notification set NotificationStatusID=3 where NotificationID like {0}";
                     DataClassesDataContext db = new DataClassesDataContext(Configs.ConnectionString);
-                    int s = db.ExecuteCommand(nsms, hdAdd_Test.Value.Substring(1) + "%");
+                    int s = db.ExecuteCommand(nsms, txtQuotationIDFilter.Text.Trim() + "%");
 
                     ScriptManager.RegisterStartupScript(this, this.GetType(), "ShowMessage", "alert('This quotation could not be added into Guest Registration and Job Management!');", true);
                 }
@@ -1630,7 +1631,7 @@ namespace fenrebex.Pages
             ((TextBox)FormView1.FindControl("txtDiscount_Amt")).Text = String.Format(@"{0:#,##0.00}", discounted);
 
             var otherActivityCms = Extension.CalculateCommissionFeesFromOtherActivities(hdnQuotationID.Value, false);
-            ((TextBox)FormView1.FindControl("txtSub_Total")).Text = String.Format(@"{0:#,##0.00}", Extension.CalculateAllTestListPrice(hdnQuotationID.Value, true) + otherActivityCms - totalDiscountedTestsBasedAmt);
+            ((TextBox)FormView1.FindControl("txtSub_Total")).Text = String.Format(@"{0:#,##0.00}", Extension.CalculateAllTestListPrice(hdnQuotationID.Value, true) + otherActivityCms - discounted);
             
             double vatrate = ((HiddenField)FormView1.FindControl("hdVATRate_Double")).Value.ConvertToFloat();
             int discountedAmtStatusCheck = Extension.CalculateAllTestListPrice(hdnQuotationID.Value, true);
@@ -1645,7 +1646,7 @@ namespace fenrebex.Pages
                        - Extension.CalculateAllTestListPrice(hdnQuotationID.Value, true, true)
 
                        + Extension.CalculateAllTestListPrice(hdnQuotationID.Value, true, true) * (100 - df) / 100)
-                       * vatrate / 100)/1.1;
+                       * vatrate / 100);
                 }
                 else
                 {
@@ -1887,7 +1888,7 @@ namespace fenrebex.Pages
             df= (Extension.TxtBoxToDouble((((TextBox)FormView1.FindControl("txtDiscount_Percent")).Text.Trim()) == "" ?
                                                 "0" : (((TextBox)FormView1.FindControl("txtDiscount_Percent")).Text.Trim())));
             double discounted = (df * (data.totalProcessed- data.untreatedTotal) / 100);
-            double sub = data.untreatedTotal + discounted;
+            double sub = data.totalProcessed - discounted;
             double vat = (sub * Configs.Instance.VatRate) / 100;
             // Discount Amount Allowed Test
             ((TextBox)FormView1.FindControl("txtDiscount_Amt")).Text = String.Format(@"{0:#,##0.00}", discounted);
