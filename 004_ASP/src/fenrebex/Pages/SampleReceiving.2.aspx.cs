@@ -127,11 +127,10 @@ namespace fenrebex.Pages
             set
             {
                 // Writing the size does not recompute the total; it only refreshes both labels
-                // from the stored TotalPage_SampReceiving, which throws if no total has been
-                // stored yet.
+                // from the stored total page count, shown as 0 if no total has been stored yet.
                 ViewState[this.GetType().FullName + ".SampReceiving.PageSize"] = value;
-                lblTotalPage_SampReceiving.Text = TotalPage_SampReceiving + "";
-                lblTotalPage_SampReceiving2.Text = TotalPage_SampReceiving + "";
+                lblTotalPage_SampReceiving.Text = Convert.ToInt32(ViewState[this.GetType().FullName + ".SuggestBankFee.TotalPageCount"]) + "";
+                lblTotalPage_SampReceiving2.Text = Convert.ToInt32(ViewState[this.GetType().FullName + ".SuggestBankFee.TotalPageCount"]) + "";
             }
         }
         /// <summary>
