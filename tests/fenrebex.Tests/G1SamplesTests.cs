@@ -548,6 +548,21 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SampleReceivingLetsARoleThatMayOnlyReadNotDeleteAReceiving()
+        {
+            var (admin, code, customer, html) = await SelectedReceiving();
+            string user = NewName("rd"), role = NewName("R");
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, N'Chỉ đọc', N'pw', 1, @p1, N'Y')", user, role);
+            Site.Sql("INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT @p0, MenuID, N'Y', N'N' FROM tbl_menu WHERE MenuPage LIKE '%/SampleReceiving.aspx'", role);
+            Site.Browser browser = await Site.LoggedIn(user, "pw");
+            await browser.Get(Receiving);
+            await browser.Post(Receiving, F + "txtFilterCustName", customer, F + "btSearch", "Tìm kiếm");
+            await browser.Post(Receiving, "__EVENTTARGET", F + "gvList", "__EVENTARGUMENT", "Select$0");
+            await browser.Post(Receiving, F + "btDelete", "Xóa");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead WHERE Code = @p0", Convert.ToInt32(code))));
+        }
+
+        [Fact]
         public async Task SampleReceivingSavesTheSelectedReceivingAsItsNextVersion()
         {
             var (browser, code, customer, html) = await SelectedReceiving();
@@ -576,6 +591,17 @@ namespace fenrebex.Tests
             string number = NewName("CP");
             html = await browser.Post(Receiving, F + "hdnCopyOption", "Delay", F + "hdnRowClick", code, F + "txtCustName", customer, F + "txtReceivingNo", number,
                 F + "txtReceivingTime", "11:00", F + "tbCopy", "x");
+            Assert.Contains("Copy Successfully", html);
+            Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingLN WHERE ReceivingNo = @p0", number)));
+        }
+
+        [Fact]
+        public async Task SampleReceivingCopiesAsItIsUnderTheNumberGiven()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            string number = NewName("CP");
+            html = await browser.Post(Receiving, F + "hdnCopyOption", "Exist", F + "hdnRowClick", code, F + "txtCustName", customer, F + "txtReceivingNo", number,
+                F + "txtNumberOfSample", "2", F + "tbCopy", "x");
             Assert.Contains("Copy Successfully", html);
             Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingLN WHERE ReceivingNo = @p0", number)));
         }
@@ -630,6 +656,13 @@ namespace fenrebex.Tests
             string customer = NewName("KH ");
             await browser.Post(Receiving, F + "ddlLine", "Hoa", F + "txtCustName", customer, F + "btMerge", "Tạo mới");
             Assert.Equal("Hoa", Site.Sql("SELECT Line FROM SampleReceivingHead WHERE CustName = @p0 AND Status = 'TR0'", customer));
+        }
+
+        [Fact]
+        public async Task SampleReceivingOffersRecallOnTheSelectedReceiving()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            Assert.Contains("name=\"" + F + "btRecall\"", html);
         }
 
         [Fact]

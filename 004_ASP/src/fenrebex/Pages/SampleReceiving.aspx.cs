@@ -101,9 +101,9 @@ namespace fenrebex.Pages
 
             }
 
-            if (Converter.convertDBNullToString(ds.Tables[0].Rows[0]["Status"]) != "v")
+            if (Converter.convertDBNullToString(ds.Tables[0].Rows[0]["Status"]) == "v")
             {
-                btRecall.Visible = false;
+                btRecall.Visible = true;
             }
         }
         private void loadHistory()
@@ -216,7 +216,7 @@ namespace fenrebex.Pages
             AuthenticationHelper.IsAuthenticate(3);
 
             sqlStr = "usp_SampleReceiving_SavingLN";
-            DataProvider.ExecuteNonQuery(sqlStr, new object[] { hdnReceivingNo.Value, ddlLine.SelectedValue,hdnDocNum.Value, hdnCustID.Value, txtCustName.Text, ((Converter.convertDateTime(txtReceivingTime.Text + ":00", "dd/MM/yyyy HH:mm:ss"))), ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))), Converter.convertDBNull(txtNumberOfSample.Text.Trim()), Converter.convertDBNull(txtAttn.Text.Trim()), "", Session["FullName"].ToString(), Converter.convertDBNull(hdn_Sale_UserName.Value.Trim()), Converter.convertDBNull(hdn_Sale_FullName.Value.Trim()) });
+            DataProvider.ExecuteNonQuery(sqlStr, new object[] { hdnReceivingNo.Value, ddlLine.SelectedValue,hdnDocNum.Value, hdnCustID.Value, txtCustName.Text, ((Converter.convertDateTime(txtReceivingTime.Text, "dd/MM/yyyy HH:mm:ss"))), ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))), Converter.convertDBNull(txtNumberOfSample.Text.Trim()), Converter.convertDBNull(txtAttn.Text.Trim()), "", Session["FullName"].ToString(), Converter.convertDBNull(hdn_Sale_UserName.Value.Trim()), Converter.convertDBNull(hdn_Sale_FullName.Value.Trim()) });
 
             sqlStr = "Select Top 1 Code from SampleReceivingHead Order by CreateTime Desc";
             hdnCode.Value = DataProvider.ExecuteScalar(sqlStr).ToString();
@@ -235,7 +235,7 @@ namespace fenrebex.Pages
             AuthenticationHelper.IsAuthenticate(3);
 
             sqlStr = "usp_SampleReceiving_SavingLN";
-            DataProvider.ExecuteNonQuery(sqlStr, new object[] { hdnReceivingNo.Value, ddlLine.SelectedValue,hdnDocNum.Value, hdnCustID.Value, txtCustName.Text, ((Converter.convertDateTime(txtReceivingTime.Text + ":00", "dd/MM/yyyy HH:mm:ss"))), ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))), Converter.convertDBNull(txtNumberOfSample.Text.Trim()), Converter.convertDBNull(txtAttn.Text.Trim()), Session["Username"].ToString(), Converter.convertDBNull(Session["FullName"].ToString()), Converter.convertDBNull(hdn_Sale_UserName.Value.Trim()), Converter.convertDBNull(hdn_Sale_FullName.Value.Trim()), 1 });
+            DataProvider.ExecuteNonQuery(sqlStr, new object[] { hdnReceivingNo.Value, ddlLine.SelectedValue,hdnDocNum.Value, hdnCustID.Value, txtCustName.Text, ((Converter.convertDateTime(txtReceivingTime.Text, "dd/MM/yyyy HH:mm:ss"))), ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))), Converter.convertDBNull(txtNumberOfSample.Text.Trim()), Converter.convertDBNull(txtAttn.Text.Trim()), Session["Username"].ToString(), Converter.convertDBNull(Session["FullName"].ToString()), Converter.convertDBNull(hdn_Sale_UserName.Value.Trim()), Converter.convertDBNull(hdn_Sale_FullName.Value.Trim()), 1 });
 
             sqlStr = "Select Top 1 Code from SampleReceivingHead Order by CreateTime Desc";
             hdnCode.Value = DataProvider.ExecuteScalar(sqlStr).ToString();
@@ -250,6 +250,8 @@ namespace fenrebex.Pages
         protected void btDelete_Click(object sender, EventArgs e)
         {
             String sqlStr = "";
+
+            AuthenticationHelper.IsAuthenticate(3);
 
             sqlStr = "Delete SampleReceivingLn Where Code=@Code";
             DataProvider.ExecuteNonQuery(sqlStr, new object[] { hdnCode.Value });
@@ -351,7 +353,7 @@ namespace fenrebex.Pages
                     Converter.convertDBNullToString(ds.Tables[0].Rows[0]["DocNum"]),
                     Converter.convertDBNullToString(ds.Tables[0].Rows[0]["CustID"]),
                     Converter.convertDBNullToString(ds.Tables[0].Rows[0]["CustName"]),
-                    ((Converter.convertDateTime(DateTime.Now.Date.ToString("dd/MM/yyyy") + " " + txtReceivingTime.Text + ":00", "dd/MM/yyyy HH:mm:ss"))),
+                    formReceivingTime(),
                     ((Converter.convertDBNull(Converter.convertDateTime(DateTime.Now.Date.ToString("dd/MM/yyyy"), "dd/MM/yyyy")))),
                     Converter.convertDBNull(txtNumberOfSample.Text.Trim()),
                     Converter.convertDBNull(txtAttn.Text.Trim()), "", Session["FullName"].ToString(),
@@ -376,6 +378,12 @@ namespace fenrebex.Pages
             ControlHelper.ShowEvent(this, 8);
         }
 
+        /// <summary>The receiving time of the form: the date and time the field holds, or today at the time it holds alone (HH:mm).</summary>
+        private DateTime formReceivingTime()
+        {
+            String text = txtReceivingTime.Text.Trim();
+            return Converter.convertDateTime(text.Contains("/") ? text : DateTime.Now.Date.ToString("dd/MM/yyyy") + " " + text + ":00", "dd/MM/yyyy HH:mm:ss");
+        }
         protected void btClear_Click(object sender, EventArgs e)
         {
             hdnCode.Value = "";
@@ -451,11 +459,13 @@ namespace fenrebex.Pages
                 else if (hdnCopyOption.Value == "ExistWithChangeAttn")
                 {
                     attn = txtAttn.Text;
+                    double.TryParse(txtNumberOfSample.Text.Trim(), out numberOfSample);
                     exist = true;
                 }
                 else if (hdnCopyOption.Value == "Exist")
                 {
                     attn = "";
+                    double.TryParse(txtNumberOfSample.Text.Trim(), out numberOfSample);
                     exist = true;
                 }
                 else if (hdnCopyOption.Value == "New")
@@ -475,7 +485,7 @@ namespace fenrebex.Pages
                 }
                 else if (exist)
                 {
-                    if (hdnCopyOption.Value == "Delay")
+                    if (numberOfSample > 0)
                     {
                         if (numberOfSample > 0)
                         {
@@ -487,7 +497,7 @@ namespace fenrebex.Pages
                                 hdnDocNum.Value,
                                 hdnCustID.Value,
                                 txtCustName.Text,
-                                ((Converter.convertDateTime(DateTime.Now.Date.ToString("dd/MM/yyyy") + " " + txtReceivingTime.Text+":00", "dd/MM/yyyy HH:mm:ss"))),
+                                formReceivingTime(),
                                 ((Converter.convertDBNull(Converter.convertDateTime(DateTime.Now.Date.ToString("dd/MM/yyyy"), "dd/MM/yyyy")))), numberOfSample,
                                 attn, Session["FullName"].ToString(), 
                                 Converter.convertDBNull(hdn_Sale_UserName.Value.Trim()),
@@ -583,7 +593,7 @@ namespace fenrebex.Pages
                         ddlLine.SelectedValue,
                         Converter.convertDBNull(hdnCustID.Value),
                         txtCustName.Text,
-                        ((Converter.convertDateTime(txtReceivingTime.Text + ":00", "dd/MM/yyyy HH:mm:ss"))),
+                        ((Converter.convertDateTime(txtReceivingTime.Text, "dd/MM/yyyy HH:mm:ss"))),
                         ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))),
                         Converter.convertDBNull(txtNumberOfSample.Text.Trim()),
                         Converter.convertDBNull(txtAttn.Text.Trim()), "",
@@ -637,6 +647,7 @@ namespace fenrebex.Pages
                             string sheet = sheets.Rows[0][2].ToString();
                             OleDbDataAdapter adapter = new OleDbDataAdapter(@"select * from [" + sheet + "]", connection);
                             adapter.Fill(ds, "excel");
+                            DataSet dsExcel = ds;
                             String errCommodity = "";
                             String errCustomer = "";
                             String errPackage = "";
@@ -726,14 +737,14 @@ namespace fenrebex.Pages
                                 }
 
                             }
-                            showEndResult(err, errLine, errCommodity, errCustomer, errPackage, errDuplicateReceivingNo, ds.Tables["excel"].Rows.Count - 1, errND, errDate, errTime, true);
+                            showEndResult(err, errLine, errCommodity, errCustomer, errPackage, errDuplicateReceivingNo, dsExcel.Tables["excel"].Rows.Count - 1, errND, errDate, errTime, true);
 
-                            gvUploadResult.DataSource = ds;
+                            gvUploadResult.DataSource = dsExcel;
                             gvUploadResult.DataBind();
 
                         }
                     }
-                    catch { }
+                    catch (Exception ex) { lbMsg.Text = "Upload error: " + ex.Message; }
                 }
             }
             else
@@ -787,8 +798,9 @@ namespace fenrebex.Pages
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                return errEncoding + "Invalid " + ex.Message;
             }
             return "";
         }
@@ -842,7 +854,7 @@ namespace fenrebex.Pages
                             ddlLine.SelectedValue,
                             Converter.convertDBNull(hdnCustID.Value),
                             txtCustName.Text,
-                            ((Converter.convertDateTime(DateTime.Now.Date.ToString("dd/MM/yyyy") + " " + txtReceivingTime.Text + ":00", "dd/MM/yyyy HH:mm:ss"))),
+                            formReceivingTime(),
                             ((Converter.convertDBNull(Converter.convertDateTime(txtDisposalTime.Text, "dd/MM/yyyy")))),
                             Converter.convertDBNull(txtNumberOfSample.Text.Trim()),
                             Converter.convertDBNull(txtAttn.Text.Trim()), "",
