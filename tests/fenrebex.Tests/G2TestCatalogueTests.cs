@@ -155,6 +155,29 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task TestWithoutAnIDIsSavedUnderTheNextNumber()
+        {
+            string name = NewName("Thuỷ ngân (Hg) ");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await SaveTest(browser, "", name);
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Test WHERE TestName = @p0 AND RecordStatus = 'ACTIVE' AND TestID <> ''", name)));
+        }
+
+        [Fact]
+        public async Task TestSavedWithAnotherMethodLinksEachOfItsMethods()
+        {
+            string testID = NewName("T");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/TestDetail.aspx");
+            await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "txtTestName", "Asen (As) " + testID, F + "ddlDepartment", "LAB",
+                F + "ddlStatus", "Active", F + "txtMethodName", "AOAC 2007.01", F + "btSave", "Lưu");
+            await browser.Post("/Pages/TestDetail.aspx", F + "txtTestID", testID, F + "txtTestName", "Asen (As) " + testID, F + "ddlDepartment", "LAB",
+                F + "ddlStatus", "Active", F + "txtMethodName", "ISO 6579-1:2017", F + "btSave", "Lưu");
+            Assert.NotEqual(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM LIMS_Log WHERE ID = @p0 AND Action LIKE 'ALIGN_UPDATE%' AND ActualData LIKE '%- ISO 6579-1:2017'", testID)));
+        }
+
+        [Fact]
         public async Task TestDetailRefusesASecondTestOfTheSameNameInADepartment()
         {
             string name = NewName("Asen (As) "), second = NewName("T");

@@ -518,9 +518,15 @@ ORDER BY 1;
                         uniqueLogIDs.Add(uniqueKey);
 
                         var currentActualData = $"RecID:{row["RecID"]} - {row["MethodID"]}";
-                        // SqlParams is never cleared inside the loop, so from the second row
-                        // onward a parameter with the same name is added again. That relies on how
-                        // MySqlParam and Data.Execute handle repeated names.
+                        // SqlParams is rebuilt for each row, so every parameter name is added
+                        // only once per statement.
+                        SqlParams.Clear();
+                        SqlParams.Add(MySqlParam("TestID", txtTestID.Text));
+                        SqlParams.Add(MySqlParam("Methods", txtMethodName.Text));
+                        SqlParams.Add(MySqlParam("LoginName", (WorkingUser.UserTitle ?? "") + ": " + WorkingUser.UserName));
+                        SqlParams.Add(MySqlParam("UserName", WorkingUser.UserName));
+                        SqlParams.Add(MySqlParam("Action", $"ALIGN_UPDATE <= {txtTestID.Text.Trim()} - {txtTestName.Text.Trim()}"));
+                        SqlParams.Add(MySqlParam("UpdatedBy", WorkingUser.UserName));
                         SqlParams.Add(MySqlParam("ActualData", currentActualData));
                         QueryStatement = @"insert into LIMS_Log(ID, Action, ActualData, secondaryData, AuditTrail, UpdatedBy) 
                                             VALUES(@TestID, @Action, @ActualData, @Methods, '', @UpdatedBy); ";
@@ -570,8 +576,15 @@ ORDER BY 1;
                                                 [TestID]:{row["TestID"]}
                                                 [TestName]:{row["TestName"]}
                                                 [Enabled]:{ddlStatus.SelectedValue.Trim()}";
-                    // Parameters build up across iterations here too, since SqlParams is cleared
-                    // only once, before the loop.
+                    // Parameters are rebuilt for each row, so no name is added twice.
+                    SqlParams.Clear();
+                    SqlParams.Add(MySqlParam("MethodID", hdnMethodID.Value.Trim()));
+                    SqlParams.Add(MySqlParam("TestID", txtTestID.Text.Trim()));
+                    SqlParams.Add(MySqlParam("TestName", txtTestName.Text.Trim()));
+                    SqlParams.Add(MySqlParam("LoginName", (WorkingUser.UserTitle ?? "") + ": " + WorkingUser.UserName));
+                    SqlParams.Add(MySqlParam("UserName", WorkingUser.UserName));
+                    SqlParams.Add(MySqlParam("Department", row["Department"]));
+                    SqlParams.Add(MySqlParam("MethodName", row["MethodName"]));
                     SqlParams.Add(MySqlParam("ActualData", currentActualData));
                     SqlParams.Add(MySqlParam("Action", $"UPDATE <= {row["TestID"]} - {row["TestName"]}"));
                     SqlParams.Add(MySqlParam("secondaryData", row["MethodID"]));
@@ -579,9 +592,8 @@ ORDER BY 1;
                     QueryStatement = @"insert into LIMS_Log(ID, Action, ActualData, secondaryData, AuditTrail, UpdatedBy) 
                                       VALUES(@TestID, @Action, @ActualData, @secondaryData, '', @UpdatedBy); ";
                     Data.Execute(QueryStatement, CommandType.Text, SqlParams);
-                    // The UPDATE below reads @TestName, @LoginName and @UserName, which are never
-                    // added in this method, and its result depends on how those missing parameters
-                    // are handled.
+                    // The UPDATE below reads @TestName, @LoginName and @UserName, which are added
+                    // at the start of each row.
                     SqlParams.Add(MySqlParam("MethodIDInCancel", row["MethodID"]));
                     SqlParams.Add(MySqlParam("MethodNameInCancel", row["MethodName"]));
                     QueryStatement = @"UPDATE LIMS_Test_Parameters_Departments SET Method_Relation=@TestID, TestName=@TestName, LoginName=@LoginName, UserName=@UserName 
@@ -635,16 +647,16 @@ ORDER BY 1;
             }
         }
         /// <summary>
-        /// An empty TestID means the form is not yet tied to a record, so Save starts a new entry
-        /// instead of writing.
+        /// An empty TestID means the form is not yet tied to a record, so Save inserts a new test
+        /// instead of updating one.
         /// </summary>
         protected void btSave_Click(object sender, EventArgs e)
         {
             if (txtTestID.Text == "")
             {
-                AddNewData();
+                SaveData();
                 CallBackFunction("tabDetail");
-                // "New Data inserted." is logged even though AddNewData only prepares the form.
+                // SaveData takes its insert branch here, since the ID is empty.
                 GenLogNoMsg("Information", "New Data inserted.");
             }
             else
@@ -959,7 +971,7 @@ UserName: {WorkingUser.UserName}.";
                                         a.NameOnReportVN,
                                         a.NameOnReportCN,
                                         a.MethodID,
-                                        w.MethodName,
+                                        a.MethodName,
                                         a.Status,
                                         a.GroupID,
                                         w3.Text AS GroupName,
@@ -1195,7 +1207,7 @@ UserName: {WorkingUser.UserName}.";
                 Data.checkConnection();
                 // Some columns appear more than once in this SELECT, and ADO.NET renames repeats
                 // with a numeric suffix, so dRow reads the first one.
-                QueryStatement = @"select a.RecID, a.Comments, b.Text as Status, c.Text as TestClassificationName, a.TestName, a.Department, a.MethodID, a.MethodName, a.Department, a.MethodID, a.MethodName, a.TestID, a.VersionID, a.OfficeID, a.Department, a.Status,
+                QueryStatement = @"select a.RecID, a.Comments, b.Text as StatusName, c.Text as TestClassificationName, a.TestName, a.Department, a.MethodID, a.MethodName, a.Department, a.MethodID, a.MethodName, a.TestID, a.VersionID, a.OfficeID, a.Department, a.Status,
                                     a.GroupID, a.TestClassification, a.Machine, a.Cat, a.Enabled, a.TestName, a.NameOnReport, a.NameOnReportEN, a.NameOnReportVN, a.NameOnReportCN, a.Accredited_ISO_17025, a.ND107,
                                     a.TextItalic, a.Unit, a.TAT, a.Result_Fomular, a.LOD, a.LOQ, a.[Description], a.TestingFee, a.[Requirement], a.ServicesAvailble, a.SampleType, a.DateCreated, a.DateUpdated, a.UpdatedBy, a.RecordStatus,
                                     a.Other_Fee, a.RefCode
