@@ -36,7 +36,7 @@ namespace fenrebex.Pages
             {
                 iTextBox TestingFee = (iTextBox)rows.FindControl("txtFee");
                 CheckBox sel = (CheckBox)rows.FindControl("ckSelect");
-                foreach (DataRow v in _data.Tables[0].Select(string.Format("MethodID={0}", (sbyte)gv.DataKeys[rows.RowIndex].Values[1])))
+                foreach (DataRow v in _data.Tables[0].Select(string.Format("MethodID={0}", gv.DataKeys[rows.RowIndex].Values[1])))
                 {
                     TestingFee.Text = string.Format(us0, decimal.Parse(v["TestingFee"].ToString(), System.Globalization.NumberStyles.Float));
                 }
@@ -173,7 +173,8 @@ namespace fenrebex.Pages
             {
                 fn_UpdateHDict(ref hdnItems, "dictCust", hdnDesCustID.Value == "-1" ? "upperid" : "del-key", hdnDesCustID.Value);
                 DataSet hDictCust = fn_getValue_Dictionary(hdnItems.Value, "dictCust");
-                SetCustPart(gvCustList, (hDictCust.Tables[0]).Select(string.Format("nAll = '0' and nType='0' and {0} !='-1'", (hDictCust.Tables[0]).Columns[2].ColumnName)).CopyToDataTable());
+                DataRow[] custRows = (hDictCust.Tables[0]).Select(string.Format("nAll = '0' and nType='0' and {0} !='-1'", (hDictCust.Tables[0]).Columns[2].ColumnName));
+                SetCustPart(gvCustList, custRows.Any() ? custRows.CopyToDataTable() : (hDictCust.Tables[0]).Clone());
             }
         }
 
