@@ -204,7 +204,7 @@ namespace fenrebex.Pages
         #endregion
         protected void btnSave_Click(object sender, EventArgs e)
         {
-            string masophieu = SqlText(lblMa.Text.ToString());
+            string masophieu = SqlText(Request.QueryString["code"]);
             // Existence is checked on the number alone, without the customer code. This decides
             // between UpdateOne and Insert.
             string sql = "select count(*) from testassignmentshort where TestAssignmentShortNo = '" + @masophieu + "'";
@@ -256,10 +256,10 @@ namespace fenrebex.Pages
                 ReportViewer1.ShowPrintButton = false;
                 ReportViewer1.AsyncRendering = false;
 
-                // The parameters are set before the path and Refresh, and Render produces the PDF
+                // The parameters are set after the path and before Refresh, and Render produces the PDF
                 // bytes directly. The viewer itself stays hidden.
-                ReportViewer1.ServerReport.SetParameters(param);
                 ReportViewer1.ServerReport.ReportPath = report_path;
+                ReportViewer1.ServerReport.SetParameters(param);
                 ReportViewer1.ServerReport.Refresh();
 
                 byte[] bytes = ReportViewer1.ServerReport.Render("PDF");
@@ -304,8 +304,8 @@ namespace fenrebex.Pages
                 ReportViewer1.ShowPrintButton = false;
                 ReportViewer1.AsyncRendering = false;
 
-                ReportViewer1.ServerReport.SetParameters(param);
                 ReportViewer1.ServerReport.ReportPath = report_path;
+                ReportViewer1.ServerReport.SetParameters(param);
                 ReportViewer1.ServerReport.Refresh();
 
                 byte[] bytes = ReportViewer1.ServerReport.Render("PDF");
@@ -345,7 +345,7 @@ namespace fenrebex.Pages
 
         protected void btnSaveOut_Click(object sender, EventArgs e)
         {
-            string masophieu = SqlText(lblMa.Text.ToString());
+            string masophieu = SqlText(Request.QueryString["code"]);
             string sql = "select count(*) from testassignmentshort where TestAssignmentShortNo = '" + @masophieu + "'";
             if (Functions.CheckIfRecordExists(sql))
             {
