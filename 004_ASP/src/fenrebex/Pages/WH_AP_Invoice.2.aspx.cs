@@ -304,7 +304,7 @@ namespace fenrebex.Pages
                     if (sBuyerInvNo == "")
                     {
                         arlSQL.Add("SELECT 'VAT' cat1_code, '2' line, 'VAT' mat_sn, '" + EscapeSql(sInvNo) + "' invoice_id, 'BA016' trans_type, 'Y' hau_kim, N'" + EscapeSql(sCompanyName)
-                                + "' material_name, '" + EscapeSql(sGoodsUnit) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sPrices) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
+                                + "' material_name, '" + EscapeSql(sPrices) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sAmtNoTax) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
                                 + EscapeSql(sTaxRate) + "' tax_rate, '" + EscapeSql(sTaxRevRate) + "' tax_rev_rate, 'VND' currenies, '" + EscapeSql(sGoodsType) + "' units ");
 
                         arlParam.Add(new SaveParams("invoice_id", sInvNo));
@@ -312,7 +312,7 @@ namespace fenrebex.Pages
                     else
                     {
                         arlSQL.Add("SELECT 'VAT' cat1_code, '2' line, 'VAT' mat_sn, '" + EscapeSql(sBuyerInvNo) + "' invoice_id, 'BA016' trans_type, 'Y' hau_kim, N'" + EscapeSql(sCompanyName)
-                                + "' material_name, '" + EscapeSql(sGoodsUnit) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sPrices) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
+                                + "' material_name, '" + EscapeSql(sPrices) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sAmtNoTax) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
                                 + EscapeSql(sTaxRate) + "' tax_rate, '" + EscapeSql(sTaxRevRate) + "' tax_rev_rate, 'VND' currenies, '" + EscapeSql(sGoodsType) + "' units ");
 
                         arlParam.Add(new SaveParams("invoice_id", sBuyerInvNo));
@@ -394,7 +394,7 @@ namespace fenrebex.Pages
                             // Invoice elements give lines 0, 1 and 2.
                             lblLine = (int.Parse(lblLine) + 1).ToString();
                             arlSQL.Add("SELECT 'VAT' cat1_code, '" + lblLine + "' line, 'VAT' mat_sn, '" + EscapeSql(sInvNo) + "' invoice_id, 'BA016' trans_type, 'Y' hau_kim, N'" + EscapeSql(sCompanyName)
-                                + "' material_name, '" + EscapeSql(sGoodsUnit) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sPrices) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
+                                + "' material_name, '" + EscapeSql(sPrices) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sAmtNoTax) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
                                 + EscapeSql(sTaxRate) + "' tax_rate, '" + EscapeSql(sTaxRevRate) + "' tax_rev_rate, 'VND' currenies, '" + EscapeSql(sGoodsType) + "' units ");
                             arlParam.Add(new SaveParams("invoice_id", sInvNo));
                         }
@@ -402,7 +402,7 @@ namespace fenrebex.Pages
                         {
                             lblLine = (int.Parse(lblLine) + 1).ToString();
                             arlSQL.Add("SELECT 'VAT' cat1_code, '" + lblLine + "' line, 'VAT' mat_sn, '" + EscapeSql(sBuyerInvNo) + "' invoice_id, 'BA016' trans_type, 'Y' hau_kim, N'" + EscapeSql(sCompanyName)
-                                + "' material_name, '" + EscapeSql(sGoodsUnit) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sPrices) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
+                                + "' material_name, '" + EscapeSql(sPrices) + "' unit_price, '" + EscapeSql(sQuantity) + "' work_qty, '" + EscapeSql(sAmtNoTax) + "' total_after, '" + EscapeSql(sTaxablePrice) + "' total_before_tax, '" + EscapeSql(sLocTaxAmt) + "' sys_tax, '" + EscapeSql(sForTaxAmt) + "' total_after_tax,'"
                                 + EscapeSql(sTaxRate) + "' tax_rate, '" + EscapeSql(sTaxRevRate) + "' tax_rev_rate, 'VND' currenies, '" + EscapeSql(sGoodsType) + "' units ");
                             arlParam.Add(new SaveParams("invoice_id", sBuyerInvNo));
                         }
@@ -428,20 +428,26 @@ namespace fenrebex.Pages
                     arlParam.Add(new SaveParams("units", sGoodsType));
                 }
             }
-            // Only the last SELECT in arlSQL is run, with arlParam. When the duplicate check found
-            // a row, arlSQL was not cleared, so its last entry is still that check query.
-            DataTable dtInfo = SqlHelper.ExecuteDataTable(SERP.GetConnection(), CommandType.Text, arlSQL[arlSQL.Count - 1].ToString(), arlParam);
-            // The insert runs only when the query returns exactly one row. Any other count saves
-            // nothing.
-            if (dtInfo.Rows.Count == 1)
+            // Every SELECT in arlSQL is run, with arlParam. When the duplicate check found a row,
+            // nothing is run, since arlSQL then still holds only that check query.
+            if (dtChk.Rows.Count == 0)
             {
-                // Saving Infomation
-                string sCommand = "";
+                for (int i = 0; i < arlSQL.Count; i++)
+                {
+                    DataTable dtInfo = SqlHelper.ExecuteDataTable(SERP.GetConnection(), CommandType.Text, arlSQL[i].ToString(), arlParam);
+                    // The insert runs only when the query returns exactly one row. Any other count saves
+                    // nothing.
+                    if (dtInfo.Rows.Count == 1)
+                    {
+                        // Saving Infomation
+                        string sCommand = "";
 
-                // The INSERT text is built from the returned DataTable, so its column names must
-                // match the aliases in the SELECT above.
-                sCommand = SQL.wh_ap_invaoice_Received.Insert(dtInfo);
-                SqlHelper.ExecuteScalar(SERP.GetConnection(), CommandType.Text, sCommand);
+                        // The INSERT text is built from the returned DataTable, so its column names must
+                        // match the aliases in the SELECT above.
+                        sCommand = SQL.wh_ap_invaoice_Received.Insert(dtInfo);
+                        SqlHelper.ExecuteScalar(SERP.GetConnection(), CommandType.Text, sCommand);
+                    }
+                }
             }
 
             arlSQL.Clear();
