@@ -294,7 +294,7 @@ namespace fenrebex.Pages
            // @Invoce_D is formatted as yyyy-MM-dd. For example, 5 March 2024 is sent as
            // "2024-03-05".
            ExecuteSQL("WH_BF_INVOICE_CHECKING_Report", "@UserName", Session["UserName"], "@CompanyID", Session["CompanyID"], "@Invtp_F", ViewState["Invtp_F"],
-              "@Invo_Cho", lblInvoCho.Text, "@Whscode", ViewState["Whscode"], "@Pocode", ViewState["Pocode"], "@Invoce_D", Convert.ToDateTime(ViewState["InvoCho"]).ToString("yyyy-MM-dd"),
+              "@Invo_Cho", lblInvoCho.Text, "@Whscode", ViewState["Whscode"], "@Pocode", ViewState["Pocode"], "@Invoce_D", Convert.ToDateTime(ViewState["InvoChd"]).ToString("yyyy-MM-dd"),
               "@Order_Mo", ViewState["OrderMo"], "@Depcode", ViewState["Depcode"], "@Partner", ViewState["idPartner"], "@Brdno", ViewState["Brdno"]);
             DataTable keepData = new DataTable();
             keepData = Data.GetTable("select [DS1] from [#TEMP_TB]");
