@@ -48,7 +48,7 @@ namespace fenrebex.Pages
         protected void setINF()
         {
             iMFIConnDataContext idc = new iMFIConnDataContext();
-            bool pm = cm.SessionCheck(us).Take(1).SingleOrDefault().Permission;
+            bool pm = cm.SessionCheck(Session["userid"].ToString()).Take(1).SingleOrDefault().Permission;
             if (pm == true)
             {
                 if (Session["right-read"].ToString() == "0")
@@ -148,7 +148,7 @@ namespace fenrebex.Pages
             int iInvoiceNo = cm.paramGet("iInvoiceNo") != "" ? int.Parse(cm.paramGet("iInvoiceNo")) : -1;
             if (iInvoiceNo == -1) { Response.Write("<script type='text/javascript'>detailedviewCallBack('NONE')</script>"); return; }
             
-            if (obj.p_LOCAL_APINV_STATUS_Update(iInvoiceNo, strSupply, us) >0)
+            if (obj.p_LOCAL_APINV_STATUS_Update(iInvoiceNo, strSupply, Session["userid"].ToString()) >0)
             {
                 obj.p_LOCAL_AP_INV_IN_sync(iInvoiceNo.ToString(), hidWHId.Value);
                 if (strSupply == "Completed")
@@ -332,25 +332,31 @@ namespace fenrebex.Pages
             mdwh.SelectedIndex = int.Parse("0");
             
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string LOCAL_AP_INVOICE_WH_ADD()
         {
+            string uid = getSessionUser();
             iMFIConnDataContext idc = new iMFIConnDataContext();
             fenrebex.SystemAdmin.Area.WH_AP_Invoice_Reconcile obj = new fenrebex.SystemAdmin.Area.WH_AP_Invoice_Reconcile();
             ExportLib.iMFIConvert cv = new iMFIConvert();
             DateTime localDate = cv.GetLocalTime();
-            int iInv = obj.p_LOCAL_APINV_WH_ADD(localDate.ToString(), us);
+            int iInv = obj.p_LOCAL_APINV_WH_ADD(localDate.ToString(), uid);
             return iInv.ToString();
         }
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         public static string LOCAL_AP_INVOICE_WH_DUPLICATE(string iInv)
         {
+            string uid = getSessionUser();
             iMFIConnDataContext idc = new iMFIConnDataContext();
             fenrebex.SystemAdmin.Area.WH_AP_Invoice_Reconcile obj = new fenrebex.SystemAdmin.Area.WH_AP_Invoice_Reconcile();
             ExportLib.iMFIConvert cv = new iMFIConvert();
             DateTime localDate = cv.GetLocalTime();
-            int iInvInv = obj.p_WH_AP_INVOICE_WH_DUP(int.Parse(iInv),localDate, us);
-            return iInv.ToString();
+            int iInvInv = obj.p_WH_AP_INVOICE_WH_DUP(int.Parse(iInv),localDate, uid);
+            return iInvInv.ToString();
+        }
+        private static string getSessionUser()
+        {
+            return HttpContext.Current.Session["userid"]?.ToString();
         }
         
     }
