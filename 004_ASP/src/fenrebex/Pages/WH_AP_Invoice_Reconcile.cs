@@ -193,9 +193,9 @@ namespace fenrebex.Pages
                 wc_main = ExecSQL("iall_WH_AP_Invoice_Reconcile_ReportViewer", "", "", "wd_ReportViewer");
 
                 // The where-clause and values from the stored procedures are spliced between
-                // single quotes in the script, so a quote or line break in any of them ends the
-                // string literal early.
-                string jsAlert = @"send_data_backgound('" + wc_summary_s + "','" + wc_summary_d + "','" + wc_main + "','" + User.Identity.Name + "','" + this.suffix + "');";
+                // single quotes in the script, so each is encoded as JavaScript string content
+                // first.
+                string jsAlert = @"send_data_backgound('" + HttpUtility.JavaScriptStringEncode(wc_summary_s) + "','" + HttpUtility.JavaScriptStringEncode(wc_summary_d) + "','" + HttpUtility.JavaScriptStringEncode(wc_main) + "','" + HttpUtility.JavaScriptStringEncode(User.Identity.Name) + "','" + HttpUtility.JavaScriptStringEncode(this.suffix) + "');";
 
                 ScriptManager.RegisterStartupScript(this,
                     this.GetType(), "Alert", jsAlert, true);
