@@ -625,6 +625,15 @@ namespace fenrebex.Tests
             Assert.Contains("<th class=\"hide\" scope=\"col\">Qty</th>", html);
         }
 
+        [Fact]
+        public async Task TheARInvoicePageTakesPostbacksAfterAnUpload()
+        {
+            const string AfterUpload = "/Pages/WH_AR_Invoice.aspx?UCT=1";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(AfterUpload);
+            Assert.Contains("<th class=\"hide\" scope=\"col\">Qty</th>", await browser.Post(AfterUpload, Content + "cmdNew", "Mới"));
+        }
+
         const string GoodsIssue = "/Pages/WH_GoodsIssue_6Jul25.aspx";
 
         /// <summary>The text of the page's label or span ID.</summary>

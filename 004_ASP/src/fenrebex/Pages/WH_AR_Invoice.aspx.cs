@@ -32,7 +32,7 @@ namespace fenrebex.Pages
                 }
                 else
                 {
-                    if (arg1 == "" && (Request.QueryString["xId"] != "" && Request.QueryString["xId"] != null))
+                    if (Request.QueryString["xId"] != "" && Request.QueryString["xId"] != null)
                     {
                         Load_Detail(Request.QueryString["xId"]);
                         SetCTRL(pnlMaster, false, " disable");
@@ -54,11 +54,11 @@ namespace fenrebex.Pages
             }
             else
             {
-                if (Request.QueryString["UCT"] == "1")
+                if (Request.QueryString["UCT"] == "1" && ViewState["UCT"] == null)
                 {
                     udUpload.Update();
                     upProcessing3.Visible = false;
-                    Request.QueryString["UCT"] = "0";
+                    ViewState["UCT"] = "0";
                 }
             }
         }
@@ -406,8 +406,8 @@ namespace fenrebex.Pages
             btnCmd03.Attributes.Add("Ctrl_Enb", "noEdit_Enb_myButton_");
             btnCmd03.Attributes.Add("onclick", "cmdHide();");
             btnCmd03.Text = "Adjust";
-            btnPrint.Attributes.Add("onclick", "exportWithArgument('" + Request.Url.Query + "','1')");
-            cmdExcel.Attributes.Add("onclick", "exportWithArgument('" + Request.Url.Query + "','1')");
+            btnPrint.Attributes.Add("onclick", "exportWithArgument('" + HttpUtility.JavaScriptStringEncode(Request.Url.Query) + "','1')");
+            cmdExcel.Attributes.Add("onclick", "exportWithArgument('" + HttpUtility.JavaScriptStringEncode(Request.Url.Query) + "','1')");
 
             btnCmdAccept.Attributes.Add("onclick", "AcceptCtrlHide()");
             btnCmdRefuse.Attributes.Add("onclick", "RefuseCtrlHide()");
