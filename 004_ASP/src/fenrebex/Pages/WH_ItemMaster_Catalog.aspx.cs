@@ -31,7 +31,7 @@ namespace fenrebex.Pages
                         var subString = new List<string>();
                         foreach (DataRow item in dataUC.Tables[0].Rows)
                         {
-                            var myString = String.Format("{{'key': '{0}', 'value': '{1}'}}", item["Code"].ToString(), item["Dscription"].ToString());
+                            var myString = String.Format("{{'key': '{0}', 'value': '{1}'}}", System.Web.HttpUtility.JavaScriptStringEncode(item["Code"].ToString()), System.Web.HttpUtility.JavaScriptStringEncode(item["Dscription"].ToString()));
                             subString.Add(myString);
                         }
                         var jsonString = "[" + String.Join(",", subString.ToArray()) + "]";
@@ -116,8 +116,8 @@ namespace fenrebex.Pages
                     return;
                 }
                 DataSet _ds = _iSys.CreateDataSet(_result.Trim());
-                JsScript("MsgBox('" + _ds.Tables[2].Rows[0]["Transactionlog3"].ToString().Trim() + "\\n"
-                          + "Vui lòng kiểm tra lại đơn hàng: " + _ds.Tables[2].Rows[0]["ExternWhseKey"].ToString().Trim() + "');");
+                JsScript("MsgBox('" + System.Web.HttpUtility.JavaScriptStringEncode(_ds.Tables[2].Rows[0]["Transactionlog3"].ToString().Trim()) + "\\n"
+                          + "Vui lòng kiểm tra lại đơn hàng: " + System.Web.HttpUtility.JavaScriptStringEncode(_ds.Tables[2].Rows[0]["ExternWhseKey"].ToString().Trim()) + "');");
             }
             else
             {
