@@ -35,7 +35,8 @@ namespace fenrebex.Pages
             }
             SQLString = string.Format(@"select Code, Name from whsmasterdata where isnull(Status,'')=0 {0}", sfilter);
             LoadDropDownList(ddlWhsCode, SQLString, true, "-- Select --");
-            ddlWhsCode.Items.FindByValue(curUser.DefA).Selected = true;
+            ListItem defItem = ddlWhsCode.Items.FindByValue(curUser.DefA);
+            if (defItem != null) defItem.Selected = true;
         }
         private void LoadData(string DocDateFrom,string DocDateTo, string WhsCode, string OfficeID)
         {
@@ -57,7 +58,7 @@ namespace fenrebex.Pages
                                         where (isnull(d.NG_Status,'')='1' and isnull(cast(d.DenDDat as nvarchar(20)),'')!='')
                                         and d.Cat1_code <>'' and (e.StatusMRP=0 or isnull(e.statusmrp,'')='') {0}
                                         and d.DocEntry in (select entry from aopnotification (nolock) where status='A' and handle='Y' and objectname like '0012%') 
-                                        {2} and d.whscode='{3}' 
+                                        {1} {2} and d.whscode='{3}' 
                                         order by d.docentry desc, d.orders desc", 
                                         string.Format(@" and d.DocDate between '{0}' and '{1}'", SqlText(DocDateFrom), SqlText(DocDateTo)),
                                         !string.IsNullOrEmpty(OfficeID) ? string.Format(@" and d.OfficeID='{0}' ", SqlText(OfficeID)) : "" ,
