@@ -574,6 +574,21 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task AUserWithoutTheLotPageGetsNoFormAndUpdatesNothing()
+        {
+            string slip = await SentSlip();
+            Site.Browser admin = await Site.LoggedIn();
+            await admin.Get(TransferLots);
+            await admin.Post(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "btnPop", "Pop data");
+            string user = "nr" + Unique();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, N'Không quyền', N'pw', 1, @p1, N'Y')", user, "R" + user);
+            Site.Browser browser = await Site.LoggedIn(user, "pw");
+            Assert.Contains("alert('No permission.')", await browser.Get(TransferLots));
+            await browser.Post(TransferLots, Content + "txtTrandate", Today(), Content + "txtTodate", Today(), Content + "btn_UpdateAll", "Update all");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM t_xrt_daily_stock WHERE Eq_Name = @p0", slip)));
+        }
+
+        [Fact]
         public async Task TheLotListAndTheTransferTemplateComeAsXlsWorkbooks()
         {
             string slip = await SentSlip();

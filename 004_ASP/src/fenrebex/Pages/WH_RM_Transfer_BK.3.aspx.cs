@@ -24,7 +24,8 @@ namespace fenrebex.Pages
         {
             if (Util.CheckWeb(Count_Page) == false)
             {
-                Page.ClientScript.RegisterStartupScript(this.GetType(), "confirm", "<script>alert('No permission.'); window.opener='x'; window.open('', '_self'); window.close();</script>");
+                Response.Write("<script>alert('No permission.'); window.opener='x'; window.open('', '_self'); window.close();</script>");
+                Response.End();
             }
         }
         #region gvDailyStock_RowDataBound
