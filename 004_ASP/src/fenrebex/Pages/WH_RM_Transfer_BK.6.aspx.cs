@@ -110,10 +110,10 @@ namespace fenrebex.Pages
         {
             WarehouseExportBLL Wh_BLL = new WarehouseExportBLL();
             // The saved values come from the text boxes as they stand on postback, including the
-            // formatted request quantity and the "Latest Updated By: " label text with its prefix.
+            // entered export quantity and the "Latest Updated By: " label text with its prefix.
             string resultCode
                 = Wh_BLL.Update_MaterialIssue_Note_RM(txtMaterialCode.Text.Trim(), txtMaterialName.Text.Trim(), txtMaterialSpect.Text.Trim(),
-          txtOrderNo.Text.Trim(), txtRequestQty.Text.Trim(), txtNote.Text.Trim(),
+          txtOrderNo.Text.Trim(), txtExportQty.Text.Trim(), txtNote.Text.Trim(),
            lblLatestUpdatedBy.Text.Trim(), CurrentUser);
             // Only "10001" counts as success; "-2" means the saved quantity exceeds what was
             // requested, and any other code falls through to the generic error.
