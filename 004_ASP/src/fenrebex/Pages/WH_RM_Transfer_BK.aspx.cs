@@ -17,7 +17,7 @@ using DataAccess;
 
 namespace fenrebex.Pages
 {
-    public partial  class WH_RM_Transfer_BK : Base
+    public partial  class WH_RM_Transfer_BK
     {
         
     }
