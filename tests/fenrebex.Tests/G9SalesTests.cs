@@ -603,6 +603,17 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SaleOrderReportCsKnowsTheUserOnAPostback()
+        {
+            const string logged = "SELECT COUNT(*) FROM IL_ErrorLog WHERE FormName LIKE '%report_cs%' AND ScreenName = 'LoadData' AND UserName = 'admin'";
+            long before = Convert.ToInt64(Site.Sql(logged));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ReportCs);
+            await browser.Post(ReportCs, Content + "hdnOptions", "SUP", Content + "txtSupplier", "Cust" + Unique(), Content + "btCommon", "");
+            Assert.Equal(before + 1, Convert.ToInt64(Site.Sql(logged)));
+        }
+
+        [Fact]
         public async Task SaleOrderReportCsExcelSendsNothingBeforeASearchFilledTheReport()
         {
             Site.Browser browser = await Site.LoggedIn();

@@ -33,9 +33,9 @@ namespace fenrebex.Pages
         protected void Page_Load(object sender, EventArgs e)
         {
             fenrebex.Base.BasePage.RegisterRefresh(this);
+            initForm();
             if (!IsPostBack)
             {
-                initForm();
                 initScreen(option);
                 showTitle(lang);
                 showHint(lang);
@@ -439,9 +439,9 @@ namespace fenrebex.Pages
             System.Threading.Thread.Sleep(500);
             #region Find by detail a list type
 
-            dataTemp.Tables.Add(iEx_Get_Excel_OVerView(statement_, "Categ", true, 1));
-            dataTemp.Tables.Add(iEx_Get_Excel_OVerView("Select * from IL_Report_Parameter Where ReportName = 'PO'", "Code", true, 1));
-            dataTemp.Tables.Add(iEx_Get_Excel_OVerView("Select * from IL_POD_Report Where User_ID = '" + fl_SqlText(username) + "' and Session_ID = '" + Session.SessionID + "'", "Code", true, 1));
+            dataTemp.Tables.Add(fl_UniqueTableName(iEx_Get_Excel_OVerView(statement_, "Code", true, 1), dataTemp));
+            dataTemp.Tables.Add(fl_UniqueTableName(iEx_Get_Excel_OVerView("Select * from IL_Report_Parameter Where ReportName = 'PO'", "Code", true, 1), dataTemp));
+            dataTemp.Tables.Add(fl_UniqueTableName(iEx_Get_Excel_OVerView("Select * from IL_POD_Report Where User_ID = '" + fl_SqlText(username) + "' and Session_ID = '" + Session.SessionID + "'", "Code", true, 1), dataTemp));
             
             #endregion
 
@@ -451,7 +451,7 @@ namespace fenrebex.Pages
             if (fl_InsertDetailDataExcel(dataTemp, FilePath, fileSave))
             {
                 System.Threading.Thread.Sleep(1000);
-                if (fl_createFiles(fileSave))
+                if (File.Exists(fileSave))
                 {
 
                     string tPath = @"/ExportedFile/Attachfile/User_" + username + "/Report" + Session.SessionID.ToString() + "_" + username + "_WH_PO.xlsx";
@@ -540,27 +540,33 @@ namespace fenrebex.Pages
             _DBLogin.OpenDB();
             Table = _DATA._getDataFromSQL(_DBLogin.iConnection(companycode), sqlCmd);
 
-            DataRow[] specialRows = Table.Select("SOrder <> '' AND CustID <> '' and Date <> ''");
+            DataRow[] specialRows = (Table.Columns.Contains("SOrder") && Table.Columns.Contains("CustID") && Table.Columns.Contains("Date")) ? Table.Select("SOrder <> '' AND CustID <> '' and Date <> ''") : Table.Select();
 
 
-            Table = specialRows.CopyToDataTable();
+            Table = specialRows.Length > 0 ? specialRows.CopyToDataTable() : Table.Clone();
 
             string[] arrCol4 = { "ShipDate", "DueDate", "Date" };
             string[] arrCol = { "CCY", "BatchNo", "DeliveryID" };
             string[] arrCol3Num = { "SubTotal", "DlrQty", "DlrUnit", "Amt", "Rate", "Packaging", "Batch_Qty", "Discount_Rate", "PackageQue" };
             //2. Encoding UTF8
+            DataTable typedTable = Table.Clone();
             for (int i = 0; i < Table.Columns.Count; i++)
             {
                 switch (_F_Convert.isArrayFind(Table.Columns[i].ColumnName.ToString(), arrCol3Num))
                 {
                     case true:
-                        Table.Columns[i].DataType = typeof(System.Double);
+                        typedTable.Columns[i].DataType = typeof(System.Double);
                         break;
                     default:
-                        Table.Columns[i].DataType = typeof(System.String);
+                        typedTable.Columns[i].DataType = typeof(System.String);
                         break;
                 }
             }
+            foreach (DataRow sourceRow in Table.Rows)
+            {
+                typedTable.ImportRow(sourceRow);
+            }
+            Table = typedTable;
             for (int j = 0; j < Table.Rows.Count; j++)
             {
                 /*Original Column*/
@@ -637,7 +643,7 @@ namespace fenrebex.Pages
         {
             try
             {
-                File.Create(fileName);
+                File.Create(fileName).Dispose();
                 return true;
             }
             catch (Exception err)
@@ -660,6 +666,15 @@ namespace fenrebex.Pages
                 Response.Write(err.Message);
                 return false;
             }
+        }
+
+        private DataTable fl_UniqueTableName(DataTable table, DataSet set)
+        {
+            if (set.Tables.Contains(table.TableName))
+            {
+                table.TableName = table.TableName + "_" + set.Tables.Count;
+            }
+            return table;
         }
 
         private string fl_SqlText(string value)
