@@ -533,6 +533,19 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SaleQuotationSavesPricesWrittenWithThousandsSeparators()
+        {
+            string[] codes = Codes();
+            string area = "A" + Unique();
+            string[] fields = QuotationFields(area, "Separators", Unique(), codes[0], codes[1], "1,500");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Quotation);
+            Assert.Contains("Sucessfully added", await browser.Post(Quotation, With(fields, Content + "tbEqPrice", "3,000", Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1")));
+            Assert.Contains("Sucessfully updated", await browser.Post(Quotation, With(fields, Content + "tbSoftwarePrice", "2,500.5", Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1")));
+            Assert.Equal(2500.5m, Convert.ToDecimal(Site.Sql("SELECT SoftwarePrice FROM WH_CUSDOOREXP WHERE AreaID = @p0 AND EqPrice = 3000", area)));
+        }
+
+        [Fact]
         public async Task SaleQuotationFoundAndPickedIsSavedAgainInPlace()
         {
             string[] codes = Codes();
