@@ -343,6 +343,8 @@ namespace fenrebex.Pages
 
         protected void gridview_RowCreated(object sender, GridViewRowEventArgs e)
         {
+            if (e.Row.RowType == DataControlRowType.Pager)
+                return;
             e.Row.Cells[16].Visible = false;
             e.Row.Cells[18].Visible = false;
             e.Row.Cells[19].Visible = false;
@@ -356,6 +358,8 @@ namespace fenrebex.Pages
         {
             if (e.Row.RowIndex < 0)
             {
+                if (e.Row.RowType == DataControlRowType.Pager)
+                    return;
                 e.Row.Cells[16].Visible = false;
                 e.Row.Cells[18].Visible = false;
                 e.Row.Cells[19].Visible = false;
@@ -624,6 +628,8 @@ namespace fenrebex.Pages
 
         protected void gvData_PR_RowCreated(object sender, GridViewRowEventArgs e)
         {
+            if (e.Row.RowType == DataControlRowType.Pager)
+                return;
             e.Row.Cells[0].Visible = false;
             e.Row.Cells[1].Visible = false;
         }
