@@ -86,10 +86,10 @@ namespace fenrebex.Pages
         }
         public override void PageRefresh()
         {
-            // UPDLCODE is only used as a signal that a refresh was requested. UPDFCODE and
-            // CONTROLREFRESH are then read without null checks.
+            // UPDLCODE is only used as a signal that a refresh was requested. UPDFCODE is then
+            // read without a null check, and a cleared CONTROLREFRESH reads as empty.
             if (Session[SessionKey.UPDLCODE] == null) return;
-            if ((Session[SessionKey.UPDFCODE].ToString().Trim() == master.ModuleCode() + "_" + master.PageCode()) || (Session[SessionKey.CONTROLREFRESH].ToString().Trim() == "INVENT"))
+            if ((Session[SessionKey.UPDFCODE].ToString().Trim() == master.ModuleCode() + "_" + master.PageCode()) || (Convert.ToString(Session[SessionKey.CONTROLREFRESH]).Trim() == "INVENT"))
                 Reload(false);
             // The refresh flag is cleared whether or not a reload happened, so the same request is
             // not handled twice.
