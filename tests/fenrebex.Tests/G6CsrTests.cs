@@ -446,6 +446,16 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task AccountingLogbookJournalLinkGivesTheRowsJournal()
+        {
+            const string page = "/Pages/AC_Logbook.aspx";
+            int mine = JournalToday("admin", "Item " + Unique(), "D", 5);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("getType(\"_JN" + mine + "_\");'>_JN" + mine + "_</a>", WebUtility.HtmlDecode(await browser.Post(page, Content + "btnRefresh", "Refresh")));
+        }
+
+        [Fact]
         public async Task AccountingLogbookPopupListsTheOfficesJournalsAndTheCustomers()
         {
             const string page = "/Pages/AC_Logbook.aspx";

@@ -113,7 +113,7 @@ namespace fenrebex.Pages
                 e.Row.Cells[4].ForeColor = System.Drawing.Color.FromArgb(255, 0, 149, 221);
                 if (btcy != "")
                 {
-                    (e.Row.FindControl("lblBtcyNo") as Label).Text = "<a href='#' onclick = 'getType(\"btcy\");'>" + LinkText(btcy) + "</a>";
+                    (e.Row.FindControl("lblBtcyNo") as Label).Text = "<a href='#' onclick = 'getType(\"" + ScriptArg(btcy) + "\");'>" + LinkText(btcy) + "</a>";
                 }
 
             }
