@@ -413,10 +413,39 @@ namespace fenrebex.Tests
             Site.Sql("UPDATE AG_Booking_Service SET Rel_buyer_id = @p0, Rel_agent_id = @p1 WHERE iOC_ID = @p2", n[0].ToString(), n[1].ToString(), n[3]);
             Site.Browser browser = await ServiceBooking(n[3]);
             string page = BookingServices + "?iocid=" + n[3] + "&Status_ID=16";
-            await browser.Post(page, Content + "btDelAgent", "x");
-            await browser.Post(page, Content + "btSave", "Save");
+            await browser.Post(page, Concat(ServiceBoxes, Content + "btDelAgent", "x"));
+            await browser.Post(page, Concat(ServiceBoxes, Content + "btSave", "Save"));
             Assert.Null(Site.Sql("SELECT Rel_agent_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]) as string);
             Assert.Equal(n[0].ToString(), Site.Sql("SELECT Rel_buyer_id FROM AG_Booking_Service WHERE iOC_ID = @p0", n[3]));
+        }
+
+        /// <summary>The four service boxes, ticked as the document-check step opens them.</summary>
+        static readonly string[] ServiceBoxes = { Content + "ck_AG_SV1", "on", Content + "ck_AG_SV2", "on", Content + "ck_AG_SV3", "on", Content + "ck_AG_SV4", "on" };
+
+        [Fact]
+        public async Task BookingServicesSavesTheServicesLeftTicked()
+        {
+            int[] n = ServiceBookings();
+            Site.Browser browser = await ServiceBooking(n[2]);
+            await browser.Post(BookingServices + "?iocid=" + n[2] + "&Status_ID=16", Content + "ck_AG_SV1", "on", Content + "ck_AG_SV3", "on", Content + "btSave", "Save");
+            Assert.Equal("1,0,1,0", Site.Sql("SELECT CAST(SV_DocCheck AS nvarchar) + ',' + CAST(SV_Instruction AS nvarchar) + ',' + CAST(SV_Request AS nvarchar) + ',' + CAST(SV_COC AS nvarchar) FROM AG_Booking_Service WHERE iOC_ID = @p0", n[2]));
+        }
+
+        [Fact]
+        public async Task BookingServicesOpensABookingAtItsOwnStep()
+        {
+            int[] n = ServiceBookings();
+            string html = await (await ServiceBooking(0)).Get(BookingServices + "?iocid=" + n[2] + "&Status_ID=20");
+            Assert.Matches("id=\"[^\"]*ck_AG_SV3\" type=\"checkbox\" name=\"[^\"]*\" checked=\"checked\"", html);
+            Assert.Matches("id=\"[^\"]*ck_AG_SV1\" type=\"checkbox\" name=\"[^\"]*\" disabled=\"disabled\"", html);
+        }
+
+        [Fact]
+        public async Task BookingServicesWithoutABookingGoesToTheBookingsEdit()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(BookingServices);
+            Assert.Equal("/Pages/AG_EDIT.aspx", browser.Url);
         }
 
         [Fact]

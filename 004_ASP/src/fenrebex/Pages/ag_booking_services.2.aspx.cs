@@ -98,7 +98,7 @@ namespace fenrebex.Pages
             load_Status();
             if (!Page.IsPostBack)
             {
-                if (iOC_ID.Value != null)
+                if (!string.IsNullOrEmpty(iOC_ID.Value) && !string.IsNullOrEmpty(hdn_Status_ID.Value))
                 {
                     Get_data();
                 }
@@ -178,7 +178,8 @@ namespace fenrebex.Pages
 
         void Get_Status_ID()
         {
-            int Status_ID = int.Parse(hdn_Status_ID.Value.ToString());
+            int Status_ID;
+            int.TryParse(hdn_Status_ID.Value, out Status_ID);
             if (Status_ID == 16)
             {
                 hdn_Status_ID.Value = "16";
@@ -187,7 +188,7 @@ namespace fenrebex.Pages
             {
                 hdn_Status_ID.Value = "24";
             }
-            else { hdn_Status_ID.Value = "25"; }
+            else if (Status_ID == 25) { hdn_Status_ID.Value = "25"; }
         }
         protected void btSave_Click(object sender, EventArgs e)
         {
@@ -195,10 +196,6 @@ namespace fenrebex.Pages
             int Status_ID = int.Parse(hdn_Status_ID.Value.ToString());
 
             bool flag = false;
-            ck_AG_SV1.Checked = true;
-            ck_AG_SV2.Checked = true;
-            ck_AG_SV3.Checked = true;
-            ck_AG_SV4.Checked = true;
             switch (Status_ID)
             {
                 case 16://Document check
@@ -532,8 +529,7 @@ namespace fenrebex.Pages
             {
                 File_bs.Generate_bs_byte(iOC_ID, Status_ID, Session["UserName"].ToString(), Notify_bs.Generate_bs_string(iOC_ID, Status_ID, Session["UserName"].ToString()));
                 DataProvider.ExecuteNonQuery(string.Format("sp_Update_AG_Booking_service {0},{1},{2},{3},{4},{5},{6}", iOC_ID, Sql_Text(hdnBuyerID.Value), Sql_Text(hdnAgentID.Value), 1, 1, 1, 1));
-                Response.Redirect("javascript:window.open('"+Model.file_path+ Model.file_name+"','_blank');");
-                Response.Redirect("AG_assignment_Sales.aspx");
+                ClientScript.RegisterStartupScript(GetType(), "openfile", "window.open('" + Model.file_path + Model.file_name + "','_blank');window.location='AG_assignment_Sales.aspx';", true);
             }
             else if (Status_ID == 27)
             {
