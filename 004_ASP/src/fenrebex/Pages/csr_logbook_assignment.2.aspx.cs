@@ -25,6 +25,7 @@ namespace fenrebex.Pages
             this.chkDateRange.Text = Language._("Áp dụng tìm kiếm bởi thời gian");
             this.btnAssign.Text = Language._("Phân công");
             this.btnSave.Text = Language._("Lưu lại");
+            base.OnInit(e);
         }
     }
 }
