@@ -103,9 +103,10 @@ namespace fenrebex.Pages
             GenerateBlankAuditScheduleHTMLTable();
             GenerateBlankReviewerTableHTMLTable();
             GenerateReport();
-            // hdnOptions is reset on every load, so a clicked row index survives only the postback
-            // that carried it.
-            hdnOptions.Value = "";
+            // hdnOptions is reset on the first load only, so a clicked row index stays available to
+            // the postback events that read it.
+            if(!IsPostBack)
+                hdnOptions.Value = "";
             sModule = "Assignment";
         }
         #endregion
@@ -200,7 +201,7 @@ namespace fenrebex.Pages
                 rmAuditDetails.LocalReport.DataSources.Add(rdsDST_detail);
                 // The viewer takes the parameter values set on lr rather than setting each one
                 // again.
-                rmAuditDetails.LocalReport.SetParameters(lr.OriginalParametersToDrillthrough);
+                rmAuditDetails.LocalReport.SetParameters(lr.GetParameters().Select(p => new ReportParameter(p.Name, p.Values.ToArray(), p.Visible)));
                 rmAuditDetails.LocalReport.Refresh();
                 pnlReport.Visible = true;
             } catch(Exception ex) {
@@ -276,7 +277,7 @@ namespace fenrebex.Pages
                 if(grdAuditSchedule_Param.Rows.Count < 1) {
                     //First time
 
-                    foreach(DataRow _dr in _dt.Rows) {
+                    foreach(DataRow _dr in _dt.Select()) {
                         drNewNode = _dt.NewRow();
 
                         switch(_dr["CSR_ID_Level"].ToString().Trim()) {
@@ -352,13 +353,13 @@ namespace fenrebex.Pages
                     switch(Convert.ToInt32(grdAuditSchedule_Param.Rows[_itemIndex].Cells[2].Text)) {
                         case 2:
                             // If is end date for auditor. 
-                            dtEndTime = (dtVal.Date + (GetClickedProperties("T2", "End").Date - GetClickedProperties("T2", "End")));
+                            dtEndTime = (dtVal.Date + (GetClickedProperties("T2", "End") - GetClickedProperties("T2", "End").Date));
                             break;
                         default:
-                            dtEndTime = (dtVal.Date + (GetClickedProperties("default", "End").Date - GetClickedProperties("default", "End")));
+                            dtEndTime = (dtVal.Date + (GetClickedProperties("default", "End") - GetClickedProperties("default", "End").Date));
                             break;
                     }
-                    foreach(DataRow _dr in _dt.Rows) {
+                    foreach(DataRow _dr in _dt.Select()) {
                         // The row whose NodePosition equals the clicked index is not copied.
                         if(hdnOptions.Value != _dr["NodePosition"].ToString()) {
                             drNewNode = _dt.NewRow();
@@ -371,7 +372,7 @@ namespace fenrebex.Pages
 
                             // The one extra minute is added before comparing with dtEndTime, so a
                             // row ending exactly one minute before the cut-off is dropped.
-                            dtEnd = (dtEnd.Date + tsContinue).AddMinutes(1);
+                            dtEnd = dtEnd.AddMinutes(1);
                             if(Convert.ToDateTime(clsFunction.DataValidation("DateTime", string.Format("{0:yyyy-MM-dd HH:mm:ss}", dtEnd))) < dtEndTime) {
                                 drNewNode["AuditPlan_Date"] = dtVal.AddDays(tsContinue.TotalDays);
                                 drNewNode["AuditStart_Date"] = (dtVal.Date + (dtStart - dtStart.Date)).AddDays(tsContinue.TotalDays);
