@@ -82,7 +82,7 @@ namespace fenrebex.Pages
                 }
             }
             CngDebitNoteView obj = new CngDebitNoteView();
-            if (CurrentUser.Type.Equals("cua") || CurrentUser.Type.Equals("cia"))
+            if (CurrentUser != null && (CurrentUser.Type.Equals("cua") || CurrentUser.Type.Equals("cia")))
             {
                 // For "cua" and "cia" users, the status and date conditions are appended after the
                 // customer restriction. Other user types get only the status and date conditions,
@@ -105,6 +105,10 @@ namespace fenrebex.Pages
             this.MultiTickCbx_Status.ResetAll();
             this.FromDate.ResetAll();
             this.ToDate.ResetAll();
+            if (CurrentUser == null)
+            {
+                return;
+            }
             CngDebitNoteView obj = new CngDebitNoteView();
             obj.DbDebitNo.ListSearch = obj.DbDebitNo.Table + ".CustomerID = " + fenrebex.DataAccess.DataUtils.ConvertStringToDbString(this.CurrentUser.CustomerID);
             obj.DbDebitNo.ListOrder = obj.DbDebitNo.Table + ".CompareDate DESC";
@@ -119,7 +123,7 @@ namespace fenrebex.Pages
             base.Response.Clear();
             // The time in the file name uses spaces instead of colons, because colons are not
             // allowed in Windows file names.
-            fenrebex.ExcelUtils.GridViewExportUtil.ExportGridView(this.gvListWorkSheet, "PHIEU_NHAN_MAU_" + String.Format("{0:dd.MM.yyyy HH mm ss}", DateTime.Now) + ".xls");
+            fenrebex.ExcelUtils.GridViewExportUtil.ExportGridView(this.gvListDebitNote, "PHIEU_NHAN_MAU_" + String.Format("{0:dd.MM.yyyy HH mm ss}", DateTime.Now) + ".xls");
             // Ending the response stops the rest of the page from being written into the file.
             base.Response.End();
         }
