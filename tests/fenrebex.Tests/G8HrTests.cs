@@ -102,6 +102,12 @@ namespace fenrebex.Tests
             Assert.Contains("<option selected=\"selected\" value=\"D\">", html);
             Assert.Equal(code, Site.Sql("SELECT AccLv2 FROM tbl_glacc WHERE OfficeID = '1' AND AccCode = @p0", code));
             Assert.Equal(code, Site.Sql("SELECT AccCode FROM tbl_glacc WHERE OfficeID = '1' AND AccName LIKE @p0", "%" + code));
+            // Picked again on the page anew, the account shows its parent and its P&L flag, so a save writes them back as they are.
+            await browser.Post(Account, Content + "ckPLSH", "on", Content + "btSave", "Save");
+            await browser.Get(Account);
+            html = await browser.Post(Account, Content + "hdnCode", code, Content + "btSearch", "Tìm kiếm");
+            Assert.Matches("value=\"111\" name=\"[^\"]*txtAccParent\"", html);
+            Assert.Matches("name=\"[^\"]*ckPLSH\"[^>]*checked", html);
         }
 
         [Fact]

@@ -131,7 +131,8 @@ BEGIN
     SELECT CodeValue, CodeDesc FROM tbl_GL_Code WHERE CodeType = N'LEVEL' ORDER BY CodeValue;
     SELECT CodeValue, CodeDesc FROM tbl_GL_Code WHERE CodeType = N'YN' ORDER BY CodeValue DESC;
     SELECT TOP 1 AccCode, AccGroup, AccKnd, AccLv, AccName AS AccNameEN, AccNameVN, AdministrativeAcc, BalOnCr, BalOnDr,
-           ForPosting AS CheckForPosting, ClrBal, DrCr, OfficeID, '' AS Remarks, BLSH AS Stk01
+           ForPosting AS CheckForPosting, ClrBal, DrCr, OfficeID, '' AS Remarks, BLSH AS Stk01, PLSH AS Stk02, CFSH AS Stk03,
+           AccParent, AccLv1, AccLv2, AccLv3, AccLv4
     FROM tbl_glacc WHERE AccCode = @Code
     ORDER BY CASE WHEN OfficeID = @SchemaCode THEN 0 ELSE 1 END;
 END

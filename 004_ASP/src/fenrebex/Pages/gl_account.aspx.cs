@@ -133,6 +133,13 @@ namespace fenrebex.Pages
                     LieError("AdministrativeAcc", row["AdministrativeAcc"].ToString());
                     LieError("AccLv", row["AccLv"].ToString());
                     LieError("Stk01", row["Stk01"].ToString());
+                    LieError("Stk02", row["Stk02"].ToString());
+                    LieError("Stk03", row["Stk03"].ToString());
+                    LieError("AccParent", row["AccParent"].ToString());
+                    LieError("AccLv1", row["AccLv1"].ToString());
+                    LieError("AccLv2", row["AccLv2"].ToString());
+                    LieError("AccLv3", row["AccLv3"].ToString());
+                    LieError("AccLv4", row["AccLv4"].ToString());
                     // A report checkbox that loads checked is disabled, so that flag cannot be
                     // cleared from this page.
                     if (ckBLSH.Checked) ckBLSH.Enabled = false;
