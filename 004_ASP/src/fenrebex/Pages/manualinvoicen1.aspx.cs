@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 
 namespace fenrebex.Pages
 {
-    public partial class ManualInvoiceN1 :System.Web.UI.Page
+    public partial class ManualInvoiceN1
     {
       
     }
