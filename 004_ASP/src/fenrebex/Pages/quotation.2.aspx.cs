@@ -618,6 +618,11 @@ namespace fenrebex.Pages
             if (!string.IsNullOrEmpty(this.Request["__EVENTARGUMENT"]))
             {
 
+                if (!HasPermissionAction(GetMenuID("ql_qlbg"), MovieAction.Edit))
+                {
+                    AlertMessage("Bạn không đủ quyền truy cập chức năng này!");
+                    return;
+                }
                 DataSet ds = DataService.GetDataSet("PK_QUOTATION_CANCEL", this["QuotationID"].ToString());
 
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0]["ErrorMessage"].ToString()))
