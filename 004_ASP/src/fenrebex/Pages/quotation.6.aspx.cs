@@ -9,10 +9,10 @@ using fenrebex.Provider.DataProvider;
 
 namespace fenrebex.Pages
 {
-    public partial class Quotation : Extend
+    public partial class Quotation
     {
         /// <summary>
-        /// Only chains to the Extend base constructor.
+        /// Only chains to the base constructor.
         /// </summary>
         public Quotation()
             : base()
