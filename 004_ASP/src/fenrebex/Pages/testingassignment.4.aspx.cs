@@ -222,9 +222,9 @@ namespace fenrebex.Pages
                                 if (string.IsNullOrEmpty(tmpTitle)) tmpCell++;
                                 grvTestingAssignments.Columns[tmpCell++].HeaderText = sTempContainer;
                             }
-                            // The column index passed here is the one after the header just
-                            // written, not the column that received it.
-                            SetAssignmentRows(tmpCell, dsTestingLocal, iTest);
+                            // The column index passed here is the column that received the
+                            // header just written.
+                            SetAssignmentRows(tmpExisted ? tmpCell - 1 : tmpCell, dsTestingLocal, iTest);
                             // The last seven columns are revealed here and hidden again by
                             // Clear_Container. Both places count the same seven trailing columns,
                             // so keep them in step.
