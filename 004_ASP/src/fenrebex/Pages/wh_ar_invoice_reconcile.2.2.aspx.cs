@@ -90,7 +90,7 @@ namespace fenrebex.Pages
                 {
                     // Rolls back the lookup and the insert together on any exception.
                     tran.Rollback();
-                    Response.Write("<script type=\"text/javascript\">alert('" + ex.Message + "')</script>");
+                    Response.Write("<script type=\"text/javascript\">alert('" + System.Web.HttpUtility.JavaScriptStringEncode(ex.Message) + "')</script>");
 
                 }
                 finally
