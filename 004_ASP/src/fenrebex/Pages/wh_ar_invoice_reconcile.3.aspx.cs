@@ -14,7 +14,7 @@ using System.Net.NetworkInformation;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_AR_Invoice_Reconcile : fenrebex.AppPage
+    public partial class WH_AR_Invoice_Reconcile
     {
         /// <summary>
         /// Logs one delivery-note row for the items listed in gvAP_INV1 and the order in sExc,
