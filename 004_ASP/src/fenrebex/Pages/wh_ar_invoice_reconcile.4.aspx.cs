@@ -25,7 +25,7 @@ namespace fenrebex.Pages
             // Most functions below follow one pattern: store the choice in hidden fields, then
             // click a hidden server button. The server handler can only tell requests apart by
             // hdnOptions and the row index, so each caller must set them before the click.
-            string _jsL = "<script language='javascript'>function load_data() {";
+            string _jsL = "<script language='javascript'>function load_data(ctr, options) {";
             _jsL += "document.getElementById(\"" + hdnOptions.ClientID + "\").value = options;";
             _jsL += "document.getElementById(\"" + hdn_catname_change.ClientID + "\").value = ctr.value;";
             // The row index is rowIndex minus one because the grid's first table row is the
@@ -169,7 +169,7 @@ namespace fenrebex.Pages
            _jsL += "gv = document.getElementById('" + gvFA_INV2.ClientID + "');";
             _jsL += "var ctr;\n";
             _jsL += "var num_row = gv.rows.length;\n";
-            _jsL += "if (ctr != null) {\n";
+            _jsL += "if (gv != null) {\n";
             _jsL += "  for (var i = 1; i <= num_row - 1; i++) {\n";
             _jsL += "    ctr = gv.rows[i].cells[1].children[1]; \n";
             _jsL += "    ctr.checked = chkAll.checked;\n";
@@ -191,7 +191,7 @@ namespace fenrebex.Pages
             // request as a sub-category lookup.
             _jsL += "document.getElementById(\"" + hdnOptions.ClientID + "\").value = 'SUBPRCAT';\n";
             _jsL += "/* alert(ctrl.parentNode.parentNode.parentNode.rowIndex);*/";
-            _jsL += "document.getElementById(\"" + hdn_r_index.ClientID + "\").value = ctrl.parentNode.parentNode.parentNode.rowIndex - 1;";
+            _jsL += "document.getElementById(\"" + hdn_r_index.ClientID + "\").value = ctr.parentNode.parentNode.parentNode.rowIndex - 1;";
             _jsL += "document.getElementById(\"" + btCommon.ClientID + "\").click();";
             _jsL += "}\n";
 
@@ -333,9 +333,9 @@ namespace fenrebex.Pages
             _jsL += "  return;";
             _jsL += "}";
 
-            _jsL += "document.getElementById(\"" + hdn_del_catid.ClientID + "\").value = value;";
+            _jsL += "document.getElementById(\"" + hdn_del_catid.ClientID + "\").value = rowid;";
             
-            _jsL += "document.getElementById(\"" + hdn_del_line.ClientID + "\").value = value_line;";
+            _jsL += "document.getElementById(\"" + hdn_del_line.ClientID + "\").value = index;";
 
             _jsL += "document.getElementById(\"" + btDel_Cat.ClientID + "\").click();";
             _jsL += "}\n";
@@ -394,8 +394,8 @@ namespace fenrebex.Pages
               "                            $('#" + txtTelNo.ClientID + "').val(ui.item.telno);\n" +
               "                            $('#" + txtAddress.ClientID + "').val(ui.item.addr);\n" +
               "                            $('#" + txtContact.ClientID + "').val(ui.item.attn);\n" +
-              "                            $('#" + ddlCCYJPN.ClientID + "').val(ui.item.ccy);\n" +
-              "                            $('#" + ddlCCYVND.ClientID + "').val(ui.item.ccy);\n" +
+              "                            $('#" + ddlCCYJPN.ClientID + "').val(ui.item.ccy_jpn);\n" +
+              "                            $('#" + ddlCCYVND.ClientID + "').val(ui.item.ccy_vnd);\n" +
               "                            $('#" + ddlPaymentTerms.ClientID + "');\n" +
               "                            return false;\n" +
               "                        }\n" +
@@ -418,7 +418,7 @@ namespace fenrebex.Pages
               "                                    dataType: 'json',\n" +
               "                                    url: '" + Page.ResolveUrl("~/Pages_Handles/SL_SaleItems.ashx") + "',\n" +
               "                                    contentType: \"application/json; charset=utf-8\",\n" +
-              "                                    data: { sCatName: encodedTerm, sWhsCode: $('#" + ddlWarehouse.ClientID + "').val() },\n" +
+              "                                    data: { sCatName: request.term, sWhsCode: $('#" + ddlWarehouse.ClientID + "').val() },\n" +
               "                                    success: function (data) {\n" +
               "                                        var encodedTerm = [];\n" +
               "                                        for (var i = 0; i < data.length; ++i) {\n" +
@@ -452,7 +452,7 @@ namespace fenrebex.Pages
               "                            } catch (e) { alert('errr'); }\n" +
               "                        },\n" +
               "                        select: function (e, ui) {\n" +
-              "                            $('#" + hdn_r_index.ClientID + "').val(row.index() - 1);\n" +
+              "                            $('#" + hdn_r_index.ClientID + "').val($(this).closest('tr').index() - 1);\n" +
                                           "get_data_details(ui.item.id, ui.item.value, '1', ui.item.pr_subcatid, ui.item.pr_subname, ui.item.it_whsid, ui.item.aiid, ui.item.ymin, ui.item.ymax, ui.item.qty0, ui.item.spec, ui.item.unit, ui.item.assets, ui.item.remark, ui.item.SalePrice);\n" +
               "                            return false;\n" +
               "                        }\n" +
