@@ -132,6 +132,11 @@ namespace fenrebex.Pages
             return value == null ? "" : value.Replace("'", "''");
         }
 
+        private static string Sql_Ident(string value)
+        {
+            return "[" + (value == null ? "" : value.Replace("]", "]]")) + "]";
+        }
+
         protected void btAddrPostcode_Click(object Sender, EventArgs E)
         {
             System.Web.UI.WebControls.Button bt_SearchPostcode = Sender as System.Web.UI.WebControls.Button;
@@ -430,7 +435,7 @@ namespace fenrebex.Pages
             if (BsUserCtrl == null) BsUserCtrl = new AppProcMgnt.BsUserCtrl(tbUserID.Text, "", "");
             if (BsMMInventory == null) BsMMInventory = new BsMMInventory(tbCompID.Text, hfDB.Value);
             
-            pCatSearch = BsUserCtrl.Get_Str_From_Cmd_Simple("Select U_X_PItm_CatL2 from " + hfDB.Value + "." + BsUserCtrl.Server_Schema("") + "U_ILB_PItem_Ctg1 " +
+            pCatSearch = BsUserCtrl.Get_Str_From_Cmd_Simple("Select U_X_PItm_CatL2 from " + Sql_Ident(hfDB.Value) + "." + BsUserCtrl.Server_Schema("") + "U_ILB_PItem_Ctg1 " +
                            " Where U_ILB_PItm_ID = '" + Sql_Str(tbProdNo.Text) + "'", "U_X_PItm_CatL2", tbDBConn.Text);
 
             DataSet = BsMMInventory.Get_Product_Category(pCatSearch);
@@ -494,7 +499,7 @@ namespace fenrebex.Pages
                 DataTab = DataSet.Tables[BsMMInventory.Table];
             }
 
-            if (DataTab != null && DataTab.Rows.Count == 0)
+            if (DataTab == null || DataTab.Rows.Count == 0)
             {
                 PnlCatCat.Visible = false;
                 PnlGenCatCat.Visible = true;
@@ -531,8 +536,8 @@ namespace fenrebex.Pages
             if (BsMMGoodsExp == null) BsMMGoodsExp = new BsMMGoodsExp(tbDBConn.Text, tbCompID.Text);
 
             string Goods_TotalCAmt = BsUserCtrl.Get_Str_From_Cmd_Simple("Select Sum(U_X_TotalCAmt) as Total_CAmt" +
-                " from " + hfDB.Value + ".." + BsUserCtrl.Server_Schema("U_") + "Buy_Req_Line as a" +
-                " Where DocEntry in (Select DocEntry from " + hfDB.Value + ".." + BsUserCtrl.Server_Schema("U_") + "Buy_Req_Hdr x" +
+                " from " + Sql_Ident(hfDB.Value) + ".." + BsUserCtrl.Server_Schema("U_") + "Buy_Req_Line as a" +
+                " Where DocEntry in (Select DocEntry from " + Sql_Ident(hfDB.Value) + ".." + BsUserCtrl.Server_Schema("U_") + "Buy_Req_Hdr x" +
                 " where" +
                 " x.U_Doc_Type in (select code from COOP_HOLD..[_SYS00008] where U_Dim_Doc_Typ in (select code from coop_hold..[_SYS00008] where Code  = 'WIP'))" +
                 " and x.U_X_GoodsReq_T = '" + Sql_Str(Goods_ReqLine_KeyID) + "')", "Total_CAmt", tbDBConn.Text);
