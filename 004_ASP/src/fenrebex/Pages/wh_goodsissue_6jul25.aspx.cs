@@ -47,7 +47,7 @@ namespace fenrebex.Pages
                 arr = tm.Select("content_type='container'").CopyToDataTable();
                 status = arr_htm[2];
                 bind = arr_htm[3];
-                htm_table = htm + bind;
+                htm_table = arr_htm[1] + bind;
                 Init_Status_List(WH_DataType.LookUpStatus);
                 Init_CattegoryNo_List();
                 Init_PRCat_List();
@@ -140,6 +140,7 @@ namespace fenrebex.Pages
                 hidRQCode.Value = p[1];
                 lbMessage.Text = p[3];
                 DataSet ds = fn.GET_DATASET_BY_ID(p_par, CommandType.Text, "Master_GetStockOutByCode", hidRQCode.Value, hidLogID.Value).ToDataSet();
+                httpWebRequestGetGoodThanRequestDetail(ds);
                 BindToList_Area2(0, dtStuff, grdGoodsIssue);
                 updateMode(true);
                 saveMode(false);
@@ -155,6 +156,7 @@ namespace fenrebex.Pages
                 throw new System.Exception("Please load requested document before save !");
             }
 
+            bool isNewLog = hidLogID.Value.Equals("0");
             if (hidLogID.Value.Equals("0"))
             {
                 string id = Guid.NewGuid().ToString();
@@ -200,10 +202,10 @@ namespace fenrebex.Pages
             {
 
                 DataSet ds;
-                ds = ((DataSet)grdGoodsIssue.DataSource);
-                if (ds != null)
+                ds = grdGoodsIssue.DataSource as DataSet;
+                if (grdGoodsIssue.Rows.Count > 0)
                 {
-                    if (hidLogID.Value.Equals("0"))
+                    if (isNewLog)
                     {
                         this.GetNextDocumentCode("hidRSBS");
                     }
