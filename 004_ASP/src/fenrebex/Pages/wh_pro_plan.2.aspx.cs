@@ -58,7 +58,7 @@ namespace fenrebex.Pages
                 }
                 else
                 {
-                    txtAmt_Total.Text = (decimal.Parse(classSql.get_Data_String("select convert(varchar,sum(amt)) from IL_WH_PRO_PLAN_D where ID=N'" + SqlText(Hid_ID.Value) + "'", "cyretix")) + decimal.Parse(Hid_Sum.Value)).ToString("#,#.##");
+                    txtAmt_Total.Text = (decimal.Parse(classSql.get_Data_String("select convert(varchar,isnull(sum(amt),0)) from IL_WH_PRO_PLAN_D where ID=N'" + SqlText(Hid_ID.Value) + "'", "cyretix")) + decimal.Parse(Hid_Sum.Value)).ToString("#,#.##");
                 }
             }
 
@@ -368,7 +368,12 @@ namespace fenrebex.Pages
                 ((TextBox)(GridViewMaster.FooterRow.FindControl("txtSubTotal"))).Text = decimal.Parse(DT.Rows[0][0].ToString()).ToString(runnumber);
                 ((TextBox)(GridViewMaster.FooterRow.FindControl("txtVAT"))).Text = decimal.Parse(DT.Rows[0][1].ToString()).ToString(runnumber);
                 ((TextBox)(GridViewMaster.FooterRow.FindControl("txtDiscount"))).Text = decimal.Parse(DT.Rows[0][2].ToString()).ToString(runnumber);
+                GridViewRow _oldFooter = GridViewMaster.FooterRow;
                 Reload_Master(false);
+                foreach (string _name in new string[] { "txtAmt_Total", "txtSubTotal", "txtVAT", "txtDiscount", "txtVAT_RT" })
+                {
+                    ((TextBox)GridViewMaster.FooterRow.FindControl(_name)).Text = ((TextBox)_oldFooter.FindControl(_name)).Text;
+                }
                 Footer.Visible = true;
             }
             else
@@ -406,7 +411,7 @@ namespace fenrebex.Pages
             if (GridViewDetail.Rows.Count > 0)
             {
                 TextBox txtPrice, txtAmt;
-                Load_Detail = classSql.get_Data_Table("select *from IL_WH_PRO_PLAN_LOAD_D where ID=N'" + SqlText(Hid_ID.Value) + "' order by Doc_No", "cyretix");
+                Load_Detail = classSql.get_Data_Table("IL_WH_PRO_PLAN_LOAD_D '" + SqlText(Hid_ID.Value) + "'", "cyretix");
 
                 for (int i = 0; i < GridViewDetail.Rows.Count; i++)
                 {
