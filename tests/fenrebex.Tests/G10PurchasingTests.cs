@@ -396,6 +396,39 @@ namespace fenrebex.Tests
             Assert.Equal(2, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0 AND Line IN (@p1, @p2)", plan, kept, others)));
         }
 
+        /// <summary>A transfer line of admin's under the plan with the line number, for a new factory.</summary>
+        static void ProPlanLine(string plan, int line)
+        {
+            Site.Sql("INSERT INTO WH_PRO_PLAN_STOCK_TRANSFER (Sr_No, Line, Account, Factory, Cat1_Desc, Save_User) VALUES (@p0, @p1, '152', @p2, 'Axit', 'admin')", plan, line, "F" + Unique());
+        }
+
+        static async Task ProPlanDelete(string plan, int line, string yes)
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/WH_PRO_PLAN.aspx");
+            await browser.Post("/Pages/WH_PRO_PLAN.aspx", Content + "hdnYes", yes, Content + "hdnItem", "\"" + plan + "\"", Content + "hdnLine", "\"" + line + "\"", Content + "hdnPostedby", "\"admin\"");
+        }
+
+        [Fact]
+        public async Task ProPlanKeepsTheLineWhenTheDeleteIsNotConfirmed()
+        {
+            string plan = "SR" + Unique();
+            ProPlanLine(plan, 1);
+            await ProPlanDelete(plan, 1, "false");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0", plan)));
+        }
+
+        [Fact]
+        public async Task ProPlanDeletesTheLineOfItsPlanOnlyNotTheSameLineOfAnother()
+        {
+            string plan = "SR" + Unique(), other = "SR" + Unique();
+            ProPlanLine(plan, 1);
+            ProPlanLine(other, 1);
+            await ProPlanDelete(plan, 1, "true");
+            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0", plan)));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM WH_PRO_PLAN_STOCK_TRANSFER WHERE Sr_No = @p0", other)));
+        }
+
         const string OldOrder = "/Pages/WH_PurchaseOrder_BK.aspx";
 
         static string Field(string html, string name)

@@ -61,7 +61,7 @@ namespace fenrebex.Pages
                  }
 
                  bool confirmValue;
-                 confirmValue = Page.Request.Form[hdnYes.UniqueID] != null;
+                 confirmValue = Page.Request.Form[hdnYes.UniqueID] == "true";
                  if (confirmValue)
                  {
                      confirmValue = Page.Request.Form[hdnYes.UniqueID] == "true";
@@ -121,8 +121,9 @@ namespace fenrebex.Pages
                          var where_Item = string.Join(" and ", f.Where(s => !string.IsNullOrEmpty(s)));
                          var where_Item_data = string.Join("' and '", v.Where(s => !string.IsNullOrEmpty(s)));
 
-                         sql1 = "DELETE WH_PRO_PLAN_STOCK_TRANSFER where " + where_Item + " ='" + where_Item_data + "'";
-                         DBExecuteNonQuery(sql1, conn, tran);
+                         sql1 = "DELETE WH_PRO_PLAN_STOCK_TRANSFER where " + where_Item + " ='" + where_Item_data + "' and Sr_No = @Sr_No and Save_User = @Save_User";
+                         using (IDbCommand cmd = DBCommand(sql1, new IDbDataParameter[] { new System.Data.SqlClient.SqlParameter("@Sr_No", gCode), new System.Data.SqlClient.SqlParameter("@Save_User", gUser) }, CommandType.Text, conn, tran))
+                             cmd.ExecuteNonQuery();
 
                          updated = true;
                      }
@@ -790,6 +791,21 @@ namespace fenrebex.Pages
 
          protected void gvFA_INV2_PageIndexChanging(object sender, GridViewPageEventArgs e)
          {
+             gvFA_INV2.PageIndex = e.NewPageIndex;
+             IDbConnection conn = OpenDBConnection();
+             try
+             {
+                 DataTable dtPage = new DataTable();
+                 dtPage.Load(DBExecuteReader("Sp_Grid_WH_PRO_PLAN", null, CommandType.StoredProcedure, conn, null));
+                 gvFA_INV2.DataSource = dtPage;
+                 gvFA_INV2.DataBind();
+             }
+             finally
+             {
+                 conn.Close();
+                 conn.Dispose();
+             }
+
              GridViewRow headerRow = gvFA_INV2.HeaderRow;
              if (headerRow == null)
                  return;
