@@ -81,11 +81,11 @@ namespace Entities
 
         /// <summary>
         /// Doubles single quotes; Field_Value text such as it's becomes it''s. A null argument
-        /// throws NullReferenceException.
+        /// gives empty text.
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace Entities
         }
 
         /// <summary>
-        /// SET list for all ten columns, Code and Line included. Same non-null rule as ToValue.
+        /// SET list for all ten columns, Code and Line included. Nulls are written as in ToValue.
         /// </summary>
         public string ToUpdate()
         {

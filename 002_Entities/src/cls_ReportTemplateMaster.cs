@@ -98,11 +98,11 @@ namespace Entities
          
         /// <summary>
         /// Doubles single quotes, so a path or name containing ' stays inside its literal. Passing
-        /// null throws NullReferenceException.
+        /// null gives empty text.
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -148,8 +148,8 @@ namespace Entities
 
         /// <summary>
         /// Values list in column order. Code needs no escaping because its text is digits and an
-        /// optional minus sign; it is still quoted, giving N'0' for an unset Code. Every string
-        /// field must be non-null, or EscapeSql throws.
+        /// optional minus sign; it is still quoted, giving N'0' for an unset Code. A null string
+        /// field is written as N''.
         /// </summary>
         public string ToValue()
         {  
@@ -169,7 +169,7 @@ namespace Entities
 
         /// <summary>
         /// SET list that includes OfficeID and Code, so the key columns are written along with the
-        /// rest. Same non-null rule as ToValue.
+        /// rest. Null strings are written as in ToValue.
         /// </summary>
         public string ToUpdate()
         {

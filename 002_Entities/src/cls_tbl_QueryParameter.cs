@@ -74,11 +74,11 @@ namespace Entities
         
         /// <summary>
         /// Doubles single quotes, so a ListValue holding 'A','B' is written as ''A'',''B''. A null
-        /// argument throws NullReferenceException.
+        /// argument gives empty text.
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace Entities
 
         /// <summary>
         /// Values list in column order. The ints are quoted but not escaped: OrderBy 2 gives N'2'.
-        /// Every string field must be non-null, since there is no ?? fallback here.
+        /// A null string field is written as N'', through EscapeSql.
         /// </summary>
         public string ToValue()
         {  
@@ -132,7 +132,7 @@ namespace Entities
         }
 
         /// <summary>
-        /// SET list for all nine columns, key columns included. Same non-null rule as ToValue.
+        /// SET list for all nine columns, key columns included. Null strings are written as in ToValue.
         /// </summary>
         public string ToUpdate()
         {

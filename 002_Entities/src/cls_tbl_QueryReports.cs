@@ -95,12 +95,12 @@ namespace Entities
         
         /// <summary>
         /// Doubles single quotes. This matters most for Query1 to Query4, whose SQL text usually
-        /// contains quotes: WHERE a='x' is stored as WHERE a=''x''. Null throws
-        /// NullReferenceException.
+        /// contains quotes: WHERE a='x' is stored as WHERE a=''x''. Null gives
+        /// empty text.
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -144,8 +144,8 @@ namespace Entities
         }
 
         /// <summary>
-        /// Values list in column order. All string fields, each of the four query parts included,
-        /// must be non-null or EscapeSql throws. Code is quoted as text, for example N'7'.
+        /// Values list in column order. A null string field, any of the four query parts included,
+        /// is written as N''. Code is quoted as text, for example N'7'.
         /// </summary>
         public string ToValue()
         {  
@@ -164,8 +164,8 @@ namespace Entities
         }
 
         /// <summary>
-        /// SET list for all twelve columns, OfficeID and Code included, with the same non-null rule
-        /// as ToValue.
+        /// SET list for all twelve columns, OfficeID and Code included, with null strings written as
+        /// in ToValue.
         /// </summary>
         public string ToUpdate()
         {

@@ -116,14 +116,13 @@ namespace Entities
             // Code is quoted without N since its text holds only digits and an optional minus
             // sign.
             string dta = "'" + Code.ToString() + "'," ;
-            // Every string property must be set before this call. A null one throws
-            // NullReferenceException at .ToString(), because there is no ?? default here.
-            dta += "N'" + EscapeSql(OfficeID.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Name.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(TrDate.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Refresh_Token.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(Token_key.ToString()) + "'," ;
-            dta += "N'" + EscapeSql(CreatedOn.ToString()) + "'"  ;
+            // A null string property is written as N'', through EscapeSql.
+            dta += "N'" + EscapeSql(OfficeID) + "'," ;
+            dta += "N'" + EscapeSql(Name) + "'," ;
+            dta += "N'" + EscapeSql(TrDate) + "'," ;
+            dta += "N'" + EscapeSql(Refresh_Token) + "'," ;
+            dta += "N'" + EscapeSql(Token_key) + "'," ;
+            dta += "N'" + EscapeSql(CreatedOn) + "'"  ;
             return dta;
         }
         /// <summary>
@@ -131,15 +130,15 @@ namespace Entities
         /// </summary>
         public string ToUpdate()
         {
-            // The same non-null precondition as ToValue applies. Code is assigned too, so the
+            // Null strings are written as in ToValue. Code is assigned too, so the
             // targeted row gets its Code overwritten as well.
             string dta = "[Code]=N'" + Code.ToString() + "'," ;
-            dta += "[OfficeID]=N'" + EscapeSql(OfficeID.ToString()) + "'," ;
-            dta += "[Name]=N'" + EscapeSql(Name.ToString()) + "'," ;
-            dta += "[TrDate]=N'" + EscapeSql(TrDate.ToString()) + "'," ;
-            dta += "[Refresh_Token]=N'" + EscapeSql(Refresh_Token.ToString()) + "'," ;
-            dta += "[Token_key]=N'" + EscapeSql(Token_key.ToString()) + "'," ;
-            dta += "[CreatedOn]=N'" + EscapeSql(CreatedOn.ToString()) + "'"  ;
+            dta += "[OfficeID]=N'" + EscapeSql(OfficeID) + "'," ;
+            dta += "[Name]=N'" + EscapeSql(Name) + "'," ;
+            dta += "[TrDate]=N'" + EscapeSql(TrDate) + "'," ;
+            dta += "[Refresh_Token]=N'" + EscapeSql(Refresh_Token) + "'," ;
+            dta += "[Token_key]=N'" + EscapeSql(Token_key) + "'," ;
+            dta += "[CreatedOn]=N'" + EscapeSql(CreatedOn) + "'"  ;
             return dta;
         }
         /// <summary>
@@ -147,7 +146,7 @@ namespace Entities
         /// </summary>
         private static string EscapeSql(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
     }
 }

@@ -875,15 +875,14 @@ namespace Entities.Business
         }
         /// <summary>
         /// Doubles every single quote so a value can sit inside a quoted SQL literal; for example,
-        /// it's becomes it''s. The argument must not be null, because calling Replace on a null
-        /// string throws NullReferenceException. String fields start as null, so every string
-        /// property must be set, at least to an empty string, before ToValue or ToUpdate is called.
+        /// it's becomes it''s. A null argument gives empty text, so a string field that was never
+        /// set is written as an empty literal by ToValue and ToUpdate.
         /// </summary>
         static string Esc(string value)
         {
             // Only the single quote is changed. All other characters, including the "!@#"
             // separator, pass through as they are.
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
         /// <summary>
         /// Builds the comma-separated value list for an INSERT, in the same column order as

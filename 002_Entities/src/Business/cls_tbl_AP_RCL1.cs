@@ -665,13 +665,12 @@ namespace Entities.Business
      
         /// <summary>
         /// Doubles each single quote so the text can sit inside an N'...' literal; for example it's
-        /// becomes it''s. The argument must not be null, because calling ToString on a null string
-        /// throws NullReferenceException. Every string property therefore has to be set, and an
-        /// empty string is enough, before ToValue or ToUpdate is called.
+        /// becomes it''s. A null argument gives empty text, so a string property that was never set
+        /// is written as an empty literal by ToValue and ToUpdate.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -687,7 +686,7 @@ namespace Entities.Business
          /// <summary>
          /// Fields are joined with !@# and nothing is escaped. A value that itself contains !@#
          /// adds extra items when the text is split and shifts every later field. A null string
-         /// property becomes an empty segment here, unlike in ToValue, so null and empty cannot be
+         /// property becomes an empty segment here, as in ToValue, so null and empty cannot be
          /// told apart after splitting. Numbers are formatted with the current culture.
          /// </summary>
          public override string ToString()

@@ -825,7 +825,7 @@ namespace Entities.Business
         
         private static string EscapeSql(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
         
         public string sqlParaList()

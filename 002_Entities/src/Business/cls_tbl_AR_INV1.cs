@@ -145,21 +145,20 @@ namespace Entities.Business
 
         /// <summary>
         /// This doubles each single quote so the value stays inside its quoted literal. For
-        /// example, it's becomes it''s. Calling Replace on a null string throws
-        /// NullReferenceException. So every string property passed through here must be set, at
-        /// least to an empty string, before ToValue or ToUpdate is called.
+        /// example, it's becomes it''s. A null string gives empty text, so a string property that
+        /// was never set is written as an empty literal.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
         /// Builds the value list for an INSERT, in the same column order as sqlParaList. Every
         /// value, numbers included, is written as a quoted literal. Only the first one, Code, has
         /// no N prefix. The server has to convert the numeric text to the column types, so decimals
-        /// formatted with a comma separator depend on that conversion accepting them. Any null
-        /// string property throws here (see SqlText).
+        /// formatted with a comma separator depend on that conversion accepting them. A null
+        /// string property is written as empty text (see SqlText).
         /// </summary>
         public string ToValue()
         {
@@ -170,8 +169,8 @@ namespace Entities.Business
         /// Builds a SET list for an UPDATE. It has no WHERE part, so the caller must add one to
         /// limit which rows change. RcptQty, DlrQty and StockQty are left out, so an update built
         /// from this never changes those three columns. Code and Line are written back as well, so
-        /// changing them on this object moves the row's key. As with ToValue, any null string
-        /// property throws.
+        /// changing them on this object moves the row's key. As with ToValue, a null string
+        /// property is written as empty text.
         /// </summary>
         public string ToUpdate()
         {

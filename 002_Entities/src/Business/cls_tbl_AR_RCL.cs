@@ -595,18 +595,18 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles every single quote so the value can sit inside a SQL string literal, e.g. O'Neil
-        /// becomes O''Neil. A null argument throws NullReferenceException, so every string property
-        /// passed here must be set, even to "", before ToValue or ToUpdate is called.
+        /// becomes O''Neil. A null argument gives empty text, so an unset string property is written
+        /// as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string SqlEscape(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
         /// Builds the comma-separated literal list for an INSERT VALUES clause, in the same
         /// 68-field order as sqlParaList and ToString. Each string field goes through SqlEscape, so
-        /// an unset (null) string property makes this method throw. Numbers are also written inside
+        /// an unset (null) string property is written as N''. Numbers are also written inside
         /// quotes, e.g. Code 7 gives N'7', so the server converts the text to the column type.
         /// Decimals use the current thread culture, so 1234.5 can come out as N'1234,5' where the
         /// decimal separator is a comma.
@@ -620,7 +620,7 @@ namespace Entities.Business
         /// Builds the SET list of an UPDATE with one [Column]=N'value' pair per field, covering all
         /// 68 columns, including Code, CreatedOn and CreatedBy. The fragment has no WHERE clause.
         /// Every column is rewritten from this object, so an int property left unset writes 0, and
-        /// an unset string property makes SqlEscape throw.
+        /// an unset string property writes an empty string.
         /// </summary>
         public string ToUpdate()
         {

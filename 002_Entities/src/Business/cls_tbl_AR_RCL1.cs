@@ -475,19 +475,17 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles every single quote so a value can sit inside a quoted literal; for example, it's
-        /// becomes it''s. Nothing else is changed, and a null value throws NullReferenceException.
+        /// becomes it''s. Nothing else is changed, and a null value gives empty text.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
         /// Builds the values part of an insert, with one quoted literal per field in declared
         /// order. The statement's column list must therefore follow sqlParaList order. Every string
-        /// property must be non-null first: each one is passed through ToString() and SqlText, and
-        /// a null reference throws NullReferenceException. A fresh instance with any text field
-        /// left unset fails here.
+        /// property is passed through SqlText, so a text field left unset is written as N''.
         /// </summary>
         public string ToValue()
         {
@@ -496,33 +494,33 @@ namespace Entities.Business
             // in ToString.
             return "'" + Code.ToString() + "'," +
                     "N'" + Line.ToString() + "'," +
-                    "N'" + SqlText(OfficeID.ToString()) + "'," +
+                    "N'" + SqlText(OfficeID) + "'," +
                     "N'" + BaseCode.ToString() + "'," +
                     "N'" + BaseLine.ToString() + "'," +
                     "N'" + TgrtCode.ToString() + "'," +
                     "N'" + TgrtLine.ToString() + "'," +
                     "N'" + BaseType.ToString() + "'," +
                     "N'" + Cat_Code.ToString() + "'," +
-                    "N'" + SqlText(Cat_Name.ToString()) + "'," +
+                    "N'" + SqlText(Cat_Name) + "'," +
                     "N'" + Cat1_Code.ToString() + "'," +
-                    "N'" + SqlText(Cat1_Name.ToString()) + "'," +
-                    "N'" + SqlText(EqName.ToString()) + "'," +
-                    "N'" + SqlText(EqType_ID.ToString()) + "'," +
-                    "N'" + SqlText(EqType_Name.ToString()) + "'," +
+                    "N'" + SqlText(Cat1_Name) + "'," +
+                    "N'" + SqlText(EqName) + "'," +
+                    "N'" + SqlText(EqType_ID) + "'," +
+                    "N'" + SqlText(EqType_Name) + "'," +
                     "N'" + Qnty.ToString() + "'," +
                     "N'" + OpenQty.ToString() + "'," +
-                    "N'" + SqlText(Unit.ToString()) + "'," +
+                    "N'" + SqlText(Unit) + "'," +
                     "N'" + Price.ToString() + "'," +
-                    "N'" + SqlText(ExpTime.ToString()) + "'," +
-                    "N'" + SqlText(Remark.ToString()) + "'," +
-                    "N'" + SqlText(Status.ToString()) + "'," +
+                    "N'" + SqlText(ExpTime) + "'," +
+                    "N'" + SqlText(Remark) + "'," +
+                    "N'" + SqlText(Status) + "'," +
                     "N'" + RcptQty.ToString() + "'," +
                     "N'" + DlrQty.ToString() + "'," +
                     "N'" + StockQty.ToString() + "'," +
-                    "N'" + SqlText(Image_File.ToString()) + "'," +
+                    "N'" + SqlText(Image_File) + "'," +
                     "N'" + Amt.ToString() + "'," +
-                    "N'" + SqlText(CCY.ToString()) + "'," +
-                    "N'" + SqlText(ExCCY.ToString()) + "'," +
+                    "N'" + SqlText(CCY) + "'," +
+                    "N'" + SqlText(ExCCY) + "'," +
                     "N'" + ExRate.ToString() + "'," +
                     "N'" + VAT_RT.ToString() + "'," +
                     "N'" + VAT.ToString() + "'," +
@@ -531,28 +529,28 @@ namespace Entities.Business
                     "N'" + Amt_Total.ToString() + "'," +
                     "N'" + Ex_VAT.ToString() + "'," +
                     "N'" + Ex_Amt_Total.ToString() + "'," +
-                    "N'" + SqlText(SerialNum.ToString()) + "'," +
-                    "N'" + SqlText(Barcode.ToString()) + "'," +
+                    "N'" + SqlText(SerialNum) + "'," +
+                    "N'" + SqlText(Barcode) + "'," +
                     "N'" + HR_ID.ToString() + "'," +
-                    "N'" + SqlText(AccCode.ToString()) + "'," +
-                    "N'" + SqlText(CreatedOn.ToString()) + "'," +
-                    "N'" + SqlText(CreatedBy.ToString()) + "'," +
-                    "N'" + SqlText(LatestUpdatedOn.ToString()) + "'," +
-                    "N'" + SqlText(LatestUpdatedBy.ToString()) + "'," +
-                    "N'" + SqlText(SerialNo.ToString()) + "'," +
-                    "N'" + SqlText(LotNo.ToString()) + "'," +
+                    "N'" + SqlText(AccCode) + "'," +
+                    "N'" + SqlText(CreatedOn) + "'," +
+                    "N'" + SqlText(CreatedBy) + "'," +
+                    "N'" + SqlText(LatestUpdatedOn) + "'," +
+                    "N'" + SqlText(LatestUpdatedBy) + "'," +
+                    "N'" + SqlText(SerialNo) + "'," +
+                    "N'" + SqlText(LotNo) + "'," +
                     "N'" + WhsCode.ToString() + "'," +
                     "N'" + FromWhsCode.ToString() + "'," +
-                    "N'" + SqlText(Packing.ToString()) + "'," +
-                    "N'" + SqlText(BuyDate.ToString()) + "'," +
-                    "N'" + SqlText(ProDate.ToString()) + "'," +
-                    "N'" + SqlText(ExpDate.ToString()) + "'," +
-                    "N'" + SqlText(Origin.ToString()) + "'";
+                    "N'" + SqlText(Packing) + "'," +
+                    "N'" + SqlText(BuyDate) + "'," +
+                    "N'" + SqlText(ProDate) + "'," +
+                    "N'" + SqlText(ExpDate) + "'," +
+                    "N'" + SqlText(Origin) + "'";
         }
         /// <summary>
         /// Builds a SET list of [Column]=N'value' pairs with 51 entries, not 54. RcptQty, DlrQty
         /// and StockQty are left out, so an update built from this never changes those three
-        /// columns. The same non-null rule for string properties applies here as in ToValue.
+        /// columns. As in ToValue, a string property left unset is written as N''.
         /// </summary>
         public string ToUpdate()
         {
@@ -560,30 +558,30 @@ namespace Entities.Business
             // one on the object changes the stored row's Code and Line when this list is used.
             return "[Code]=N'" + Code.ToString() + "'," +
                     "[Line]=N'" + Line.ToString() + "'," +
-                    "[OfficeID]=N'" + SqlText(OfficeID.ToString()) + "'," +
+                    "[OfficeID]=N'" + SqlText(OfficeID) + "'," +
                     "[BaseCode]=N'" + BaseCode.ToString() + "'," +
                     "[BaseLine]=N'" + BaseLine.ToString() + "'," +
                     "[TgrtCode]=N'" + TgrtCode.ToString() + "'," +
                     "[TgrtLine]=N'" + TgrtLine.ToString() + "'," +
                     "[BaseType]=N'" + BaseType.ToString() + "'," +
                     "[Cat_Code]=N'" + Cat_Code.ToString() + "'," +
-                    "[Cat_Name]=N'" + SqlText(Cat_Name.ToString()) + "'," +
+                    "[Cat_Name]=N'" + SqlText(Cat_Name) + "'," +
                     "[Cat1_Code]=N'" + Cat1_Code.ToString() + "'," +
-                    "[Cat1_Name]=N'" + SqlText(Cat1_Name.ToString()) + "'," +
-                    "[EqName]=N'" + SqlText(EqName.ToString()) + "'," +
-                    "[EqType_ID]=N'" + SqlText(EqType_ID.ToString()) + "'," +
-                    "[EqType_Name]=N'" + SqlText(EqType_Name.ToString()) + "'," +
+                    "[Cat1_Name]=N'" + SqlText(Cat1_Name) + "'," +
+                    "[EqName]=N'" + SqlText(EqName) + "'," +
+                    "[EqType_ID]=N'" + SqlText(EqType_ID) + "'," +
+                    "[EqType_Name]=N'" + SqlText(EqType_Name) + "'," +
                     "[Qnty]=N'" + Qnty.ToString() + "'," +
                     "[OpenQty]=N'" + OpenQty.ToString() + "'," +
-                    "[Unit]=N'" + SqlText(Unit.ToString()) + "'," +
+                    "[Unit]=N'" + SqlText(Unit) + "'," +
                     "[Price]=N'" + Price.ToString() + "'," +
-                    "[ExpTime]=N'" + SqlText(ExpTime.ToString()) + "'," +
-                    "[Remark]=N'" + SqlText(Remark.ToString()) + "'," +
-                    "[Status]=N'" + SqlText(Status.ToString()) + "'," +
-                    "[Image_File]=N'" + SqlText(Image_File.ToString()) + "'," +
+                    "[ExpTime]=N'" + SqlText(ExpTime) + "'," +
+                    "[Remark]=N'" + SqlText(Remark) + "'," +
+                    "[Status]=N'" + SqlText(Status) + "'," +
+                    "[Image_File]=N'" + SqlText(Image_File) + "'," +
                     "[Amt]=N'" + Amt.ToString() + "'," +
-                    "[CCY]=N'" + SqlText(CCY.ToString()) + "'," +
-                    "[ExCCY]=N'" + SqlText(ExCCY.ToString()) + "'," +
+                    "[CCY]=N'" + SqlText(CCY) + "'," +
+                    "[ExCCY]=N'" + SqlText(ExCCY) + "'," +
                     "[ExRate]=N'" + ExRate.ToString() + "'," +
                     "[VAT_RT]=N'" + VAT_RT.ToString() + "'," +
                     "[VAT]=N'" + VAT.ToString() + "'," +
@@ -592,23 +590,23 @@ namespace Entities.Business
                     "[Amt_Total]=N'" + Amt_Total.ToString() + "'," +
                     "[Ex_VAT]=N'" + Ex_VAT.ToString() + "'," +
                     "[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "'," +
-                    "[SerialNum]=N'" + SqlText(SerialNum.ToString()) + "'," +
-                    "[Barcode]=N'" + SqlText(Barcode.ToString()) + "'," +
+                    "[SerialNum]=N'" + SqlText(SerialNum) + "'," +
+                    "[Barcode]=N'" + SqlText(Barcode) + "'," +
                     "[HR_ID]=N'" + HR_ID.ToString() + "'," +
-                    "[AccCode]=N'" + SqlText(AccCode.ToString()) + "'," +
-                    "[CreatedOn]=N'" + SqlText(CreatedOn.ToString()) + "'," +
-                    "[CreatedBy]=N'" + SqlText(CreatedBy.ToString()) + "'," +
-                    "[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn.ToString()) + "'," +
-                    "[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy.ToString()) + "'," +
-                    "[SerialNo]=N'" + SqlText(SerialNo.ToString()) + "'," +
-                    "[LotNo]=N'" + SqlText(LotNo.ToString()) + "'," +
+                    "[AccCode]=N'" + SqlText(AccCode) + "'," +
+                    "[CreatedOn]=N'" + SqlText(CreatedOn) + "'," +
+                    "[CreatedBy]=N'" + SqlText(CreatedBy) + "'," +
+                    "[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn) + "'," +
+                    "[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy) + "'," +
+                    "[SerialNo]=N'" + SqlText(SerialNo) + "'," +
+                    "[LotNo]=N'" + SqlText(LotNo) + "'," +
                     "[WhsCode]=N'" + WhsCode.ToString() + "'," +
                     "[FromWhsCode]=N'" + FromWhsCode.ToString() + "'," +
-                    "[Packing]=N'" + SqlText(Packing.ToString()) + "'," +
-                    "[BuyDate]=N'" + SqlText(BuyDate.ToString()) + "'," +
-                    "[ProDate]=N'" + SqlText(ProDate.ToString()) + "'," +
-                    "[ExpDate]=N'" + SqlText(ExpDate.ToString()) + "'," +
-                    "[Origin]=N'" + SqlText(Origin.ToString()) + "'";
+                    "[Packing]=N'" + SqlText(Packing) + "'," +
+                    "[BuyDate]=N'" + SqlText(BuyDate) + "'," +
+                    "[ProDate]=N'" + SqlText(ProDate) + "'," +
+                    "[ExpDate]=N'" + SqlText(ExpDate) + "'," +
+                    "[Origin]=N'" + SqlText(Origin) + "'";
         }
     }
 }

@@ -4,8 +4,8 @@ using Microsoft.Win32;
 namespace Entities.Business
 {
     /// <summary>
-    /// Row for an audit status. Every string member starts as null and must be set before ToValue,
-    /// because SqlText calls ToString on its argument and a null throws NullReferenceException.
+    /// Row for an audit status. Every string member starts as null, which ToValue writes as an
+    /// empty literal through SqlText.
     /// </summary>
     public class cls_tbl_CSR_AuditStatus
     {
@@ -97,7 +97,7 @@ namespace Entities.Business
         }
         private static string SqlText(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
     }
 }

@@ -391,12 +391,12 @@ namespace Entities.Business
 
 		/// <summary>
 		/// Doubles each single quote so the text can sit inside a quoted SQL literal: "A's" becomes
-		/// "A''s". Replace is an instance call, so a null property throws NullReferenceException
-		/// here. Every string field must be non-null, even if only "", before ToValue runs.
+		/// "A''s". A null property gives empty text, so an unset string field is written as N''
+		/// by ToValue.
 		/// </summary>
 		private static string SqlText(string value)
 		{
-			return value.Replace("'", "''");
+			return (value ?? "").Replace("'", "''");
 		}
 
 		/// <summary>

@@ -106,12 +106,12 @@ namespace Entities.Business
 		}
 
 		/// <summary>
-		/// Doubles single quotes for use inside SQL literals. A null property throws here, so every
-		/// string field must be set before ToValue.
+		/// Doubles single quotes for use inside SQL literals. A null property gives empty text, so
+		/// an unset string field is written as N'' by ToValue.
 		/// </summary>
 		private static string SqlText(string value)
 		{
-			return value.Replace("'", "''");
+			return (value ?? "").Replace("'", "''");
 		}
 
 		/// <summary>

@@ -86,12 +86,12 @@ namespace Entities.Business
 		}
 
 		/// <summary>
-		/// Doubles single quotes. A null property throws here, so all nine string fields must be
-		/// non-null before ToValue.
+		/// Doubles single quotes. A null property gives empty text, so an unset string field is
+		/// written as N'' by ToValue.
 		/// </summary>
 		private static string SqlText(string value)
 		{
-			return value.Replace("'", "''");
+			return (value ?? "").Replace("'", "''");
 		}
 
 		/// <summary>

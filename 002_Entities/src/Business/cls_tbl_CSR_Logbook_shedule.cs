@@ -4,8 +4,8 @@ using Microsoft.Win32;
 namespace Entities.Business
 {
     /// <summary>
-    /// Row for one audit logbook schedule entry. Every string member must be non-null before
-    /// ToValue. ToString instead turns a null member into an empty field.
+    /// Row for one audit logbook schedule entry. ToValue and ToString both turn a null string
+    /// member into an empty field.
     /// </summary>
     public class cls_tbl_CSR_Logbook_shedule
     {
@@ -71,7 +71,7 @@ namespace Entities.Business
         }
         private static string SqlText(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
     }
 }

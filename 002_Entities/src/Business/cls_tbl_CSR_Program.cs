@@ -80,12 +80,12 @@ namespace Entities.Business
 		}
 
 		/// <summary>
-		/// Doubles single quotes. A null property throws, so every string field must be set before
-		/// ToValue.
+		/// Doubles single quotes. A null property gives empty text, so an unset string field is
+		/// written as N'' by ToValue.
 		/// </summary>
 		private static string SqlText(string value)
 		{
-			return value.Replace("'", "''");
+			return (value ?? "").Replace("'", "''");
 		}
 
 		/// <summary>

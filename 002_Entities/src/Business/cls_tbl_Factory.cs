@@ -108,12 +108,12 @@ namespace Entities.Business
 		}
 
 		/// <summary>
-		/// Doubles single quotes, e.g. "Mill's" becomes "Mill''s". A null property throws, so every
-		/// string field needs a value before ToValue.
+		/// Doubles single quotes, e.g. "Mill's" becomes "Mill''s". A null property gives empty
+		/// text, so an unset string field is written as N'' by ToValue.
 		/// </summary>
 		private static string SqlText(string value)
 		{
-			return value.Replace("'", "''");
+			return (value ?? "").Replace("'", "''");
 		}
 
 		/// <summary>

@@ -414,7 +414,7 @@ namespace Entities.Business
 		}
 		private static string SqlText(string value)
 		{
-			return value.Replace("'", "''");
+			return (value ?? "").Replace("'", "''");
 		}
 		public string sqlParaList()
 		{

@@ -14,12 +14,11 @@ namespace Entities.Business
 		/// <summary>
 		/// Doubles every single quote so the text can sit inside a T-SQL quoted literal. For
 		/// example, O'Neil becomes O''Neil, and the literal N'O''Neil' reads back as O'Neil. A null
-		/// value is never reached here, because the callers call ToString() on the property first
-		/// and that throws on a null string.
+		/// value gives empty text.
 		/// </summary>
 		private static string SqlText(string value)
 		{
-			return value.Replace("'", "''");
+			return (value ?? "").Replace("'", "''");
 		}
 
 		/// <summary>
@@ -218,14 +217,13 @@ namespace Entities.Business
 
 		/// <summary>
 		/// Builds the comma-separated value list for an INSERT, in the same field order as
-		/// sqlParaList. The statement's column list must follow that same order. Every string
-		/// property must be non-null, because each one is read through ToString() before escaping
-		/// and a null string throws there.
+		/// sqlParaList. The statement's column list must follow that same order. A string
+		/// property left null is written as an empty literal.
 		/// </summary>
 		public string ToValue()
 		{
 			string strSQL="";
-			strSQL+="'" +SqlText(OfficeID.ToString())+"'" + ",";
+			strSQL+="'" +SqlText(OfficeID)+"'" + ",";
 			// Only int and decimal fields skip SqlText. Their text holds digits, a sign and a
 			// decimal separator but no quote, so it cannot break out of the literal. Each number
 			// is still wrapped in quotes, so the server receives text and converts it to the
@@ -234,44 +232,44 @@ namespace Entities.Business
 			// Dates are stored as strings and passed through as the text they hold. No date
 			// parsing or formatting happens in this class, so the server must be able to convert
 			// whatever text was set.
-			strSQL+="N'" +SqlText(TrDate.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Name.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(DeptID.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Status.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(TrYear.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(TrDate)+"'" + ",";
+			strSQL+="N'" +SqlText(Name)+"'" + ",";
+			strSQL+="N'" +SqlText(DeptID)+"'" + ",";
+			strSQL+="N'" +SqlText(Status)+"'" + ",";
+			strSQL+="N'" +SqlText(TrYear)+"'" + ",";
 			strSQL+="N'" +Cat1_Code.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(Cat1_Name.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(Cat1_Name)+"'" + ",";
 			strSQL+="N'" +Qnty.ToString()+"'" + ",";
 			strSQL+="N'" +OpenQty.ToString()+"'" + ",";
 			strSQL+="N'" +CmpltQty.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(Unit.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(Unit)+"'" + ",";
 			strSQL+="N'" +OriginalCode.ToString()+"'" + ",";
 			strSQL+="N'" +OriginalLine.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(OrderName.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Dscription.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Kian_Title.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Barcode.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Owner.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(CustID.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(CustName.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(CustAddress.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(ContactID.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(ContactName.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(ContactMobile.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Invoice_No.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Invoice_Date.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(OrderName)+"'" + ",";
+			strSQL+="N'" +SqlText(Dscription)+"'" + ",";
+			strSQL+="N'" +SqlText(Kian_Title)+"'" + ",";
+			strSQL+="N'" +SqlText(Barcode)+"'" + ",";
+			strSQL+="N'" +SqlText(Owner)+"'" + ",";
+			strSQL+="N'" +SqlText(CustID)+"'" + ",";
+			strSQL+="N'" +SqlText(CustName)+"'" + ",";
+			strSQL+="N'" +SqlText(CustAddress)+"'" + ",";
+			strSQL+="N'" +SqlText(ContactID)+"'" + ",";
+			strSQL+="N'" +SqlText(ContactName)+"'" + ",";
+			strSQL+="N'" +SqlText(ContactMobile)+"'" + ",";
+			strSQL+="N'" +SqlText(Invoice_No)+"'" + ",";
+			strSQL+="N'" +SqlText(Invoice_Date)+"'" + ",";
 			strSQL+="N'" +JournID.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(ShipDate.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(DueDate.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Shipment.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Ship_CustID.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Ship_CustName.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Approval_Level.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Approval_Next.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(ShipDate)+"'" + ",";
+			strSQL+="N'" +SqlText(DueDate)+"'" + ",";
+			strSQL+="N'" +SqlText(Shipment)+"'" + ",";
+			strSQL+="N'" +SqlText(Ship_CustID)+"'" + ",";
+			strSQL+="N'" +SqlText(Ship_CustName)+"'" + ",";
+			strSQL+="N'" +SqlText(Approval_Level)+"'" + ",";
+			strSQL+="N'" +SqlText(Approval_Next)+"'" + ",";
 			strSQL+="N'" +Price.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(CCY.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(CCY)+"'" + ",";
 			strSQL+="N'" +ExRate.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(PaymentMethod.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(PaymentMethod)+"'" + ",";
 			strSQL+="N'" +Amt.ToString()+"'" + ",";
 			strSQL+="N'" +Discount_RT.ToString()+"'" + ",";
 			strSQL+="N'" +Discount.ToString()+"'" + ",";
@@ -282,7 +280,7 @@ namespace Entities.Business
 			strSQL+="N'" +OtherFee.ToString()+"'" + ",";
 			strSQL+="N'" +Amt_Total.ToString()+"'" + ",";
 			strSQL+="N'" +Amt_Remain.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(ExCCY.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(ExCCY)+"'" + ",";
 			strSQL+="N'" +Ex_Amt.ToString()+"'" + ",";
 			strSQL+="N'" +Ex_Amt_Deposit.ToString()+"'" + ",";
 			strSQL+="N'" +Ex_VAT.ToString()+"'" + ",";
@@ -293,24 +291,24 @@ namespace Entities.Business
 			strSQL+="N'" +DebtAmt.ToString()+"'" + ",";
 			strSQL+="N'" +DebtAmt_Remain.ToString()+"'" + ",";
 			strSQL+="N'" +GL_Code.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(GL_Date.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(AccCode.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(CreatedOn.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(CreatedBy.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(LatestUpdatedOn.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(LatestUpdatedBy.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(GL_Date)+"'" + ",";
+			strSQL+="N'" +SqlText(AccCode)+"'" + ",";
+			strSQL+="N'" +SqlText(CreatedOn)+"'" + ",";
+			strSQL+="N'" +SqlText(CreatedBy)+"'" + ",";
+			strSQL+="N'" +SqlText(LatestUpdatedOn)+"'" + ",";
+			strSQL+="N'" +SqlText(LatestUpdatedBy)+"'" + ",";
 			strSQL+="N'" +PaymentTerms_Code.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(Paymentterms_Name.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Debt_DueDate.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Loading.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(Paymentterms_Name)+"'" + ",";
+			strSQL+="N'" +SqlText(Debt_DueDate)+"'" + ",";
+			strSQL+="N'" +SqlText(Loading)+"'" + ",";
 			strSQL+="N'" +CubicMeter.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(Incoterm.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Request_CustID.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Request_CustName.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Buyer_CustID.ToString())+"'" + ",";
-			strSQL+="N'" +SqlText(Buyer_Name.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(Incoterm)+"'" + ",";
+			strSQL+="N'" +SqlText(Request_CustID)+"'" + ",";
+			strSQL+="N'" +SqlText(Request_CustName)+"'" + ",";
+			strSQL+="N'" +SqlText(Buyer_CustID)+"'" + ",";
+			strSQL+="N'" +SqlText(Buyer_Name)+"'" + ",";
 			strSQL+="N'" +Port_Code.ToString()+"'" + ",";
-			strSQL+="N'" +SqlText(Port_Name.ToString())+"'" + ",";
+			strSQL+="N'" +SqlText(Port_Name)+"'" + ",";
 			// The last value has no trailing comma, so the result can be placed directly inside
 			// VALUES( ... ).
 			strSQL+="N'" +WhsCode.ToString()+"'";
@@ -321,55 +319,55 @@ namespace Entities.Business
 		/// Builds the SET part of an UPDATE as [Column]=N'value' pairs. The key condition is not
 		/// part of the result. Every column is assigned, including Code, CreatedOn and CreatedBy. A
 		/// field left unset therefore overwrites the stored value: an unset int writes '0', and an
-		/// unset string throws before any text is returned.
+		/// unset string writes ''.
 		/// </summary>
 		public string ToUpdate()
 		{
 			string strSQL="";
 			// Column names are bracketed, so a name that is a reserved word, such as Name or
 			// Status, still parses. For example, Name = "A'B" gives [Name]=N'A''B',.
-			strSQL+="[OfficeID]=N'"+SqlText(OfficeID.ToString())+"'" + ",";
+			strSQL+="[OfficeID]=N'"+SqlText(OfficeID)+"'" + ",";
 			// Code is assigned like any other column. Running the update with a different Code
 			// value changes the stored code of the matched row.
 			strSQL+="[Code]=N'"+Code.ToString()+"'" + ",";
-			strSQL+="[TrDate]=N'"+SqlText(TrDate.ToString())+"'" + ",";
-			strSQL+="[Name]=N'"+SqlText(Name.ToString())+"'" + ",";
-			strSQL+="[DeptID]=N'"+SqlText(DeptID.ToString())+"'" + ",";
-			strSQL+="[Status]=N'"+SqlText(Status.ToString())+"'" + ",";
-			strSQL+="[TrYear]=N'"+SqlText(TrYear.ToString())+"'" + ",";
+			strSQL+="[TrDate]=N'"+SqlText(TrDate)+"'" + ",";
+			strSQL+="[Name]=N'"+SqlText(Name)+"'" + ",";
+			strSQL+="[DeptID]=N'"+SqlText(DeptID)+"'" + ",";
+			strSQL+="[Status]=N'"+SqlText(Status)+"'" + ",";
+			strSQL+="[TrYear]=N'"+SqlText(TrYear)+"'" + ",";
 			strSQL+="[Cat1_Code]=N'"+Cat1_Code.ToString()+"'" + ",";
-			strSQL+="[Cat1_Name]=N'"+SqlText(Cat1_Name.ToString())+"'" + ",";
+			strSQL+="[Cat1_Name]=N'"+SqlText(Cat1_Name)+"'" + ",";
 			strSQL+="[Qnty]=N'"+Qnty.ToString()+"'" + ",";
 			strSQL+="[OpenQty]=N'"+OpenQty.ToString()+"'" + ",";
 			strSQL+="[CmpltQty]=N'"+CmpltQty.ToString()+"'" + ",";
-			strSQL+="[Unit]=N'"+SqlText(Unit.ToString())+"'" + ",";
+			strSQL+="[Unit]=N'"+SqlText(Unit)+"'" + ",";
 			strSQL+="[OriginalCode]=N'"+OriginalCode.ToString()+"'" + ",";
 			strSQL+="[OriginalLine]=N'"+OriginalLine.ToString()+"'" + ",";
-			strSQL+="[OrderName]=N'"+SqlText(OrderName.ToString())+"'" + ",";
-			strSQL+="[Dscription]=N'"+SqlText(Dscription.ToString())+"'" + ",";
-			strSQL+="[Kian_Title]=N'"+SqlText(Kian_Title.ToString())+"'" + ",";
-			strSQL+="[Barcode]=N'"+SqlText(Barcode.ToString())+"'" + ",";
-			strSQL+="[Owner]=N'"+SqlText(Owner.ToString())+"'" + ",";
-			strSQL+="[CustID]=N'"+SqlText(CustID.ToString())+"'" + ",";
-			strSQL+="[CustName]=N'"+SqlText(CustName.ToString())+"'" + ",";
-			strSQL+="[CustAddress]=N'"+SqlText(CustAddress.ToString())+"'" + ",";
-			strSQL+="[ContactID]=N'"+SqlText(ContactID.ToString())+"'" + ",";
-			strSQL+="[ContactName]=N'"+SqlText(ContactName.ToString())+"'" + ",";
-			strSQL+="[ContactMobile]=N'"+SqlText(ContactMobile.ToString())+"'" + ",";
-			strSQL+="[Invoice_No]=N'"+SqlText(Invoice_No.ToString())+"'" + ",";
-			strSQL+="[Invoice_Date]=N'"+SqlText(Invoice_Date.ToString())+"'" + ",";
+			strSQL+="[OrderName]=N'"+SqlText(OrderName)+"'" + ",";
+			strSQL+="[Dscription]=N'"+SqlText(Dscription)+"'" + ",";
+			strSQL+="[Kian_Title]=N'"+SqlText(Kian_Title)+"'" + ",";
+			strSQL+="[Barcode]=N'"+SqlText(Barcode)+"'" + ",";
+			strSQL+="[Owner]=N'"+SqlText(Owner)+"'" + ",";
+			strSQL+="[CustID]=N'"+SqlText(CustID)+"'" + ",";
+			strSQL+="[CustName]=N'"+SqlText(CustName)+"'" + ",";
+			strSQL+="[CustAddress]=N'"+SqlText(CustAddress)+"'" + ",";
+			strSQL+="[ContactID]=N'"+SqlText(ContactID)+"'" + ",";
+			strSQL+="[ContactName]=N'"+SqlText(ContactName)+"'" + ",";
+			strSQL+="[ContactMobile]=N'"+SqlText(ContactMobile)+"'" + ",";
+			strSQL+="[Invoice_No]=N'"+SqlText(Invoice_No)+"'" + ",";
+			strSQL+="[Invoice_Date]=N'"+SqlText(Invoice_Date)+"'" + ",";
 			strSQL+="[JournID]=N'"+JournID.ToString()+"'" + ",";
-			strSQL+="[ShipDate]=N'"+SqlText(ShipDate.ToString())+"'" + ",";
-			strSQL+="[DueDate]=N'"+SqlText(DueDate.ToString())+"'" + ",";
-			strSQL+="[Shipment]=N'"+SqlText(Shipment.ToString())+"'" + ",";
-			strSQL+="[Ship_CustID]=N'"+SqlText(Ship_CustID.ToString())+"'" + ",";
-			strSQL+="[Ship_CustName]=N'"+SqlText(Ship_CustName.ToString())+"'" + ",";
-			strSQL+="[Approval_Level]=N'"+SqlText(Approval_Level.ToString())+"'" + ",";
-			strSQL+="[Approval_Next]=N'"+SqlText(Approval_Next.ToString())+"'" + ",";
+			strSQL+="[ShipDate]=N'"+SqlText(ShipDate)+"'" + ",";
+			strSQL+="[DueDate]=N'"+SqlText(DueDate)+"'" + ",";
+			strSQL+="[Shipment]=N'"+SqlText(Shipment)+"'" + ",";
+			strSQL+="[Ship_CustID]=N'"+SqlText(Ship_CustID)+"'" + ",";
+			strSQL+="[Ship_CustName]=N'"+SqlText(Ship_CustName)+"'" + ",";
+			strSQL+="[Approval_Level]=N'"+SqlText(Approval_Level)+"'" + ",";
+			strSQL+="[Approval_Next]=N'"+SqlText(Approval_Next)+"'" + ",";
 			strSQL+="[Price]=N'"+Price.ToString()+"'" + ",";
-			strSQL+="[CCY]=N'"+SqlText(CCY.ToString())+"'" + ",";
+			strSQL+="[CCY]=N'"+SqlText(CCY)+"'" + ",";
 			strSQL+="[ExRate]=N'"+ExRate.ToString()+"'" + ",";
-			strSQL+="[PaymentMethod]=N'"+SqlText(PaymentMethod.ToString())+"'" + ",";
+			strSQL+="[PaymentMethod]=N'"+SqlText(PaymentMethod)+"'" + ",";
 			strSQL+="[Amt]=N'"+Amt.ToString()+"'" + ",";
 			strSQL+="[Discount_RT]=N'"+Discount_RT.ToString()+"'" + ",";
 			strSQL+="[Discount]=N'"+Discount.ToString()+"'" + ",";
@@ -380,7 +378,7 @@ namespace Entities.Business
 			strSQL+="[OtherFee]=N'"+OtherFee.ToString()+"'" + ",";
 			strSQL+="[Amt_Total]=N'"+Amt_Total.ToString()+"'" + ",";
 			strSQL+="[Amt_Remain]=N'"+Amt_Remain.ToString()+"'" + ",";
-			strSQL+="[ExCCY]=N'"+SqlText(ExCCY.ToString())+"'" + ",";
+			strSQL+="[ExCCY]=N'"+SqlText(ExCCY)+"'" + ",";
 			strSQL+="[Ex_Amt]=N'"+Ex_Amt.ToString()+"'" + ",";
 			strSQL+="[Ex_Amt_Deposit]=N'"+Ex_Amt_Deposit.ToString()+"'" + ",";
 			strSQL+="[Ex_VAT]=N'"+Ex_VAT.ToString()+"'" + ",";
@@ -391,24 +389,24 @@ namespace Entities.Business
 			strSQL+="[DebtAmt]=N'"+DebtAmt.ToString()+"'" + ",";
 			strSQL+="[DebtAmt_Remain]=N'"+DebtAmt_Remain.ToString()+"'" + ",";
 			strSQL+="[GL_Code]=N'"+GL_Code.ToString()+"'" + ",";
-			strSQL+="[GL_Date]=N'"+SqlText(GL_Date.ToString())+"'" + ",";
-			strSQL+="[AccCode]=N'"+SqlText(AccCode.ToString())+"'" + ",";
-			strSQL+="[CreatedOn]=N'"+SqlText(CreatedOn.ToString())+"'" + ",";
-			strSQL+="[CreatedBy]=N'"+SqlText(CreatedBy.ToString())+"'" + ",";
-			strSQL+="[LatestUpdatedOn]=N'"+SqlText(LatestUpdatedOn.ToString())+"'" + ",";
-			strSQL+="[LatestUpdatedBy]=N'"+SqlText(LatestUpdatedBy.ToString())+"'" + ",";
+			strSQL+="[GL_Date]=N'"+SqlText(GL_Date)+"'" + ",";
+			strSQL+="[AccCode]=N'"+SqlText(AccCode)+"'" + ",";
+			strSQL+="[CreatedOn]=N'"+SqlText(CreatedOn)+"'" + ",";
+			strSQL+="[CreatedBy]=N'"+SqlText(CreatedBy)+"'" + ",";
+			strSQL+="[LatestUpdatedOn]=N'"+SqlText(LatestUpdatedOn)+"'" + ",";
+			strSQL+="[LatestUpdatedBy]=N'"+SqlText(LatestUpdatedBy)+"'" + ",";
 			strSQL+="[PaymentTerms_Code]=N'"+PaymentTerms_Code.ToString()+"'" + ",";
-			strSQL+="[Paymentterms_Name]=N'"+SqlText(Paymentterms_Name.ToString())+"'" + ",";
-			strSQL+="[Debt_DueDate]=N'"+SqlText(Debt_DueDate.ToString())+"'" + ",";
-			strSQL+="[Loading]=N'"+SqlText(Loading.ToString())+"'" + ",";
+			strSQL+="[Paymentterms_Name]=N'"+SqlText(Paymentterms_Name)+"'" + ",";
+			strSQL+="[Debt_DueDate]=N'"+SqlText(Debt_DueDate)+"'" + ",";
+			strSQL+="[Loading]=N'"+SqlText(Loading)+"'" + ",";
 			strSQL+="[CubicMeter]=N'"+CubicMeter.ToString()+"'" + ",";
-			strSQL+="[Incoterm]=N'"+SqlText(Incoterm.ToString())+"'" + ",";
-			strSQL+="[Request_CustID]=N'"+SqlText(Request_CustID.ToString())+"'" + ",";
-			strSQL+="[Request_CustName]=N'"+SqlText(Request_CustName.ToString())+"'" + ",";
-			strSQL+="[Buyer_CustID]=N'"+SqlText(Buyer_CustID.ToString())+"'" + ",";
-			strSQL+="[Buyer_Name]=N'"+SqlText(Buyer_Name.ToString())+"'" + ",";
+			strSQL+="[Incoterm]=N'"+SqlText(Incoterm)+"'" + ",";
+			strSQL+="[Request_CustID]=N'"+SqlText(Request_CustID)+"'" + ",";
+			strSQL+="[Request_CustName]=N'"+SqlText(Request_CustName)+"'" + ",";
+			strSQL+="[Buyer_CustID]=N'"+SqlText(Buyer_CustID)+"'" + ",";
+			strSQL+="[Buyer_Name]=N'"+SqlText(Buyer_Name)+"'" + ",";
 			strSQL+="[Port_Code]=N'"+Port_Code.ToString()+"'" + ",";
-			strSQL+="[Port_Name]=N'"+SqlText(Port_Name.ToString())+"'" + ",";
+			strSQL+="[Port_Name]=N'"+SqlText(Port_Name)+"'" + ",";
 			// The last pair has no trailing comma, so the text can follow SET directly.
 			strSQL+="[WhsCode]=N'"+WhsCode.ToString()+"'";
 			return strSQL;
@@ -417,8 +415,7 @@ namespace Entities.Business
 		#region 	//define
 		/// <summary>
 		/// Backing fields for the properties below. A new instance starts with null strings and
-		/// zero numbers. With null strings, ToValue and ToUpdate throw until every string field has
-		/// been assigned.
+		/// zero numbers. ToValue and ToUpdate write a null string as empty text.
 		/// </summary>
 		string _OfficeID;
 		int _Code;

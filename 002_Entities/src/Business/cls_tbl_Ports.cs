@@ -131,13 +131,12 @@ namespace Entities.Business
         }
      
         /// <summary>
-        /// Doubles single quotes for use inside N'...'. A null argument throws
-        /// NullReferenceException, so every string property must be non-null before ToValue or
-        /// ToUpdate is called.
+        /// Doubles single quotes for use inside N'...'. A null argument gives empty text, so an
+        /// unset string property is written as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Entities.Business
     {
         /// <summary>
         /// Backing fields hold no defaults. Numeric fields start at 0 and string fields start at
-        /// null until a setter runs, and the SQL builders below depend on that difference.
+        /// null until a setter runs. The SQL builders below write a null string as empty text.
         /// </summary>
         private string _OfficeID;
         private int _Code;
@@ -434,13 +434,12 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles each single quote so the value stays inside its surrounding quoted literal:
-        /// "it's" becomes "it''s". A null argument makes the ToString call throw
-        /// NullReferenceException. Every string property passed here must therefore be non-null
-        /// before ToValue or ToUpdate runs; an empty string is fine.
+        /// "it's" becomes "it''s". A null argument gives empty text, so an unset string property
+        /// is written as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>

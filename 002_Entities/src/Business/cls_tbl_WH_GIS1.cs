@@ -372,21 +372,20 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles each single quote so the value stays inside one SQL string literal. For example,
-        /// O'Neil becomes O''Neil. Nothing else is changed. Calling Replace on a null string throws
-        /// NullReferenceException, so every string property passed here must be non-null before
-        /// ToValue or ToUpdate runs.
+        /// O'Neil becomes O''Neil. Nothing else is changed. A null string gives empty text, so an
+        /// unset string property is written as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
         /// Writes the 54 values as a comma-separated list of quoted literals, in the order of
         /// sqlParaList. Numbers are quoted too. Decimals go through ToString() with the current
         /// culture, so under a culture with a comma decimal separator 1.5m comes out as '1,5'
-        /// rather than '1.5'. All string fields go through SqlText, so a null one throws here,
-        /// while ToString would write it as empty.
+        /// rather than '1.5'. All string fields go through SqlText, so a null one is written as
+        /// empty, as ToString does.
         /// </summary>
         public string ToValue()
         {
@@ -398,7 +397,7 @@ namespace Entities.Business
         /// too, so the key columns are rewritten with whatever this object holds. RcptQty, DlrQty
         /// and StockQty are not in this list, so an update built from it leaves those three columns
         /// as they are, and this list has 51 entries against 54 in ToValue. String fields go
-        /// through SqlText and must be non-null. Decimals use the current culture, as in ToValue.
+        /// through SqlText, a null one as empty. Decimals use the current culture, as in ToValue.
         /// </summary>
         public string ToUpdate()
         {

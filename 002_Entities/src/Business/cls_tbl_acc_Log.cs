@@ -5,8 +5,8 @@ namespace Entities.Business
 {
     /// <summary>
     /// Journal log row mixing Int32, decimal and string fields. Numeric members default to 0 and
-    /// are written without escaping. String members default to null and must be set before ToValue
-    /// or ToUpdate, which throw on a null string.
+    /// are written without escaping. String members default to null, which ToValue and ToUpdate
+    /// write as empty text.
     /// </summary>
     public class cls_tbl_acc_Log
     {
@@ -332,7 +332,7 @@ namespace Entities.Business
         public override string ToString()
         {
             // Numbers become text here without quotes, and a null string member becomes an empty
-            // field, so this tolerates unset strings where ToValue does not. Code 7 with Name
+            // field, as in ToValue. Code 7 with Name
             // unset starts the text as 7!@#!@#...
             return Code.ToString() + "!@#" + Name + "!@#" + OfficeID + "!@#" + TrYear + "!@#" + TrMonth + "!@#" + TrDate + "!@#" + JrnlID.ToString() + "!@#" + BA_Code + "!@#" + GroupCode + "!@#" + BuzCode + "!@#" + TrAmt.ToString() + "!@#" + VATYN + "!@#" + VATRate.ToString() + "!@#" + VATAmt.ToString() + "!@#" + TotalAmt.ToString() + "!@#" + Culture + "!@#" + CurrCode + "!@#" + ExchangeRate.ToString() + "!@#" + ExCurrCode + "!@#" + AdvEmpCode.ToString() + "!@#" + AdvEmpName + "!@#" + PaymentContent + "!@#" + PaymentContentEN + "!@#" + PostingYN + "!@#" + JrnlCategory + "!@#" + GLEntryType + "!@#" + GLEntryCode.ToString() + "!@#" + GLEntryName + "!@#" + GLDate + "!@#" + CancelYN + "!@#" + CancelDate + "!@#" + JrnlCode_related + "!@#" + CustCode.ToString() + "!@#" + CustName + "!@#" + CustAddr + "!@#" + Cust_Bank_Acc + "!@#" + Cust_Bank_Name + "!@#" + Attachment + "!@#" + CreatedBy + "!@#" + CreatedOn + "!@#" + LatestUpdatedBy + "!@#" + LatestUpdatedOn;
         }
@@ -354,8 +354,8 @@ namespace Entities.Business
         private static string SqlText(string value)
         {
             // Doubles every apostrophe, so a PaymentContent of it's paid is written as it''s paid.
-            // A null value throws here rather than producing an empty literal.
-            return value.ToString().Replace("'", "''");
+            // A null value gives an empty literal.
+            return (value ?? "").Replace("'", "''");
         }
     }
 }

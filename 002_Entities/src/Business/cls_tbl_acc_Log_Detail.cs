@@ -69,12 +69,12 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles each single quote so the text stays inside an SQL string literal, e.g. O'Neil
-        /// becomes O''Neil. A null value throws NullReferenceException, so every string property
-        /// passed here must be set before ToValue or ToUpdate is called.
+        /// becomes O''Neil. A null value gives empty text, so an unset string property is written
+        /// as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string Quote(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -88,7 +88,7 @@ namespace Entities.Business
 
         /// <summary>
         /// Values are not escaped, so a field that contains "!@#" would split into extra pieces and
-        /// shift every later field. Null strings render as empty text here, unlike in ToValue.
+        /// shift every later field. Null strings render as empty text here, as in ToValue.
         /// Numbers use the current culture, so TrAmt 1234.5 may render as 1234,5.
         /// </summary>
         public override string ToString()

@@ -39,12 +39,12 @@ namespace Entities.Business
         public string Remark { get => _Remark; set => _Remark = value; }
 
         /// <summary>
-        /// Doubles single quotes so text stays inside an SQL literal. A null value throws, so every
-        /// string property needs a value before ToValue or ToUpdate.
+        /// Doubles single quotes so text stays inside an SQL literal. A null value gives empty text,
+        /// so an unset string property is written as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string Quote(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         public string sqlParaList()

@@ -137,12 +137,12 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles each single quote for an SQL string literal, e.g. Lee's Bank becomes Lee''s
-        /// Bank. A null value throws NullReferenceException, so every one of the string properties
-        /// must be set before ToValue or ToUpdate is called.
+        /// Bank. A null value gives empty text, so an unset string property is written as N'' by
+        /// ToValue and ToUpdate.
         /// </summary>
         private static string Quote(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace Entities.Business
         /// <summary>
         /// Values are not escaped. A field such as CustAddr or PaymentContent that contains "!@#"
         /// would split into extra pieces and shift every later field. Null strings come out as
-        /// empty text here, whereas ToValue throws on them.
+        /// empty text here, as in ToValue.
         /// </summary>
         public override string ToString()
         {

@@ -5,7 +5,7 @@ namespace Entities.Business
 {
     /// <summary>
     /// Ledger account row whose 25 fields are all strings. ToValue and ToUpdate pass every one
-    /// through SqlText, so each member must be non-null first or they throw NullReferenceException.
+    /// through SqlText, which writes a null member as empty text.
     /// </summary>
     public class cls_tbl_glacc
     {
@@ -221,11 +221,11 @@ namespace Entities.Business
         }
         /// <summary>
         /// Doubles each apostrophe so the value stays inside its quoted literal: it's becomes
-        /// it''s. Only apostrophes change, and a null argument throws at ToString.
+        /// it''s. Only apostrophes change, and a null argument gives empty text.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
     }
 }

@@ -126,7 +126,7 @@ namespace Entities.Business
         }
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
         public string sqlParaList()
         {

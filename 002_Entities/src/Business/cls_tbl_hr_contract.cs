@@ -307,7 +307,7 @@ namespace Entities.Business
 
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
         public string sqlParaList()
         {
