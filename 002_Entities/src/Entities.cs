@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities
 {
@@ -134,12 +135,12 @@ namespace Entities
         }
         /// <summary>
         /// Code is not written here. The list starts at OfficeID and holds 14 values against the 15
-        /// names in sqlParaList. LogDate is inserted without quote doubling, in the current
-        /// culture's format.
+        /// names in sqlParaList. LogDate is inserted without quote doubling, in the sortable
+        /// ISO 8601 form.
         /// </summary>
         public string ToValue()
         {
-            return "N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',N'" + LogDate.ToString() + "',N'" + (UserID ?? string.Empty).Replace("'", "''") + "',N'" + (FullName ?? string.Empty).Replace("'", "''") + "',N'" + (Action ?? string.Empty).Replace("'", "''") + "',N'" + (EntityName ?? string.Empty).Replace("'", "''") + "',N'" + (EntityID ?? string.Empty).Replace("'", "''") + "',N'" + (Function ?? string.Empty).Replace("'", "''") + "',N'" + (MenuID ?? string.Empty).Replace("'", "''") + "',N'" + (Page ?? string.Empty).Replace("'", "''") + "',N'" + (Description ?? string.Empty).Replace("'", "''") + "',N'" + (Values ?? string.Empty).Replace("'", "''") + "',N'" + (IPAddress ?? string.Empty).Replace("'", "''") + "',N'" + (SessionID ?? string.Empty).Replace("'", "''") + "'";
+            return "N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',N'" + LogDate.ToString("s", CultureInfo.InvariantCulture) + "',N'" + (UserID ?? string.Empty).Replace("'", "''") + "',N'" + (FullName ?? string.Empty).Replace("'", "''") + "',N'" + (Action ?? string.Empty).Replace("'", "''") + "',N'" + (EntityName ?? string.Empty).Replace("'", "''") + "',N'" + (EntityID ?? string.Empty).Replace("'", "''") + "',N'" + (Function ?? string.Empty).Replace("'", "''") + "',N'" + (MenuID ?? string.Empty).Replace("'", "''") + "',N'" + (Page ?? string.Empty).Replace("'", "''") + "',N'" + (Description ?? string.Empty).Replace("'", "''") + "',N'" + (Values ?? string.Empty).Replace("'", "''") + "',N'" + (IPAddress ?? string.Empty).Replace("'", "''") + "',N'" + (SessionID ?? string.Empty).Replace("'", "''") + "'";
         }
 
         /// <summary>
@@ -148,7 +149,7 @@ namespace Entities
         /// </summary>
         public string ToUpdate()
         {
-            return "[Code]=N'" + Code.ToString() + "',[OfficeID]=N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',[LogDate]=N'" + LogDate.ToString() + "',[UserID]=N'" + (UserID ?? string.Empty).Replace("'", "''") + "',[FullName]=N'" + (FullName ?? string.Empty).Replace("'", "''") + "',[Action]=N'" + (Action ?? string.Empty).Replace("'", "''") + "',[EntityName]=N'" + (EntityName ?? string.Empty).Replace("'", "''") + "',[EntityID]=N'" + (EntityID ?? string.Empty).Replace("'", "''") + "',[Function]=N'" + (Function ?? string.Empty).Replace("'", "''") + "',[MenuID]=N'" + (MenuID ?? string.Empty).Replace("'", "''") + "',[Page]=N'" + (Page ?? string.Empty).Replace("'", "''") + "',[Description]=N'" + (Description ?? string.Empty).Replace("'", "''") + "',[Values]=N'" + (Values ?? string.Empty).Replace("'", "''") + "',[IPAddress]=N'" + (IPAddress ?? string.Empty).Replace("'", "''") + "',[SessionID]=N'" + (SessionID ?? string.Empty).Replace("'", "''") + "'";
+            return "[Code]=N'" + Code.ToString() + "',[OfficeID]=N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',[LogDate]=N'" + LogDate.ToString("s", CultureInfo.InvariantCulture) + "',[UserID]=N'" + (UserID ?? string.Empty).Replace("'", "''") + "',[FullName]=N'" + (FullName ?? string.Empty).Replace("'", "''") + "',[Action]=N'" + (Action ?? string.Empty).Replace("'", "''") + "',[EntityName]=N'" + (EntityName ?? string.Empty).Replace("'", "''") + "',[EntityID]=N'" + (EntityID ?? string.Empty).Replace("'", "''") + "',[Function]=N'" + (Function ?? string.Empty).Replace("'", "''") + "',[MenuID]=N'" + (MenuID ?? string.Empty).Replace("'", "''") + "',[Page]=N'" + (Page ?? string.Empty).Replace("'", "''") + "',[Description]=N'" + (Description ?? string.Empty).Replace("'", "''") + "',[Values]=N'" + (Values ?? string.Empty).Replace("'", "''") + "',[IPAddress]=N'" + (IPAddress ?? string.Empty).Replace("'", "''") + "',[SessionID]=N'" + (SessionID ?? string.Empty).Replace("'", "''") + "'";
         }
     }
 
@@ -187,12 +188,12 @@ namespace Entities
         }
         public string ToValue()
         {
-            return "N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',N'" + (KeyValue ?? string.Empty).Replace("'", "''") + "',N'" + LogDate.ToString() + "',N'" + (LogPage ?? string.Empty).Replace("'", "''") + "',N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',N'" + (CRUD ?? string.Empty).Replace("'", "''") + "',N'" + (LogValue ?? string.Empty).Replace("'", "''") + "',N'" + (LogMsg ?? string.Empty).Replace("'", "''") + "'";
+            return "N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',N'" + (KeyValue ?? string.Empty).Replace("'", "''") + "',N'" + LogDate.ToString("s", CultureInfo.InvariantCulture) + "',N'" + (LogPage ?? string.Empty).Replace("'", "''") + "',N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',N'" + (CRUD ?? string.Empty).Replace("'", "''") + "',N'" + (LogValue ?? string.Empty).Replace("'", "''") + "',N'" + (LogMsg ?? string.Empty).Replace("'", "''") + "'";
         }
 
         public string ToUpdate()
         {
-            return "[OfficeID]=N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',[KeyValue]=N'" + (KeyValue ?? string.Empty).Replace("'", "''") + "',[LogDate]=N'" + LogDate.ToString() + "',[LogPage]=N'" + (LogPage ?? string.Empty).Replace("'", "''") + "',[CreatedBy]=N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',[CRUD]=N'" + (CRUD ?? string.Empty).Replace("'", "''") + "',[LogValue]=N'" + (LogValue ?? string.Empty).Replace("'", "''") + "',[LogMsg]=N'" + (LogMsg ?? string.Empty).Replace("'", "''") + "'";
+            return "[OfficeID]=N'" + (OfficeID ?? string.Empty).Replace("'", "''") + "',[KeyValue]=N'" + (KeyValue ?? string.Empty).Replace("'", "''") + "',[LogDate]=N'" + LogDate.ToString("s", CultureInfo.InvariantCulture) + "',[LogPage]=N'" + (LogPage ?? string.Empty).Replace("'", "''") + "',[CreatedBy]=N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',[CRUD]=N'" + (CRUD ?? string.Empty).Replace("'", "''") + "',[LogValue]=N'" + (LogValue ?? string.Empty).Replace("'", "''") + "',[LogMsg]=N'" + (LogMsg ?? string.Empty).Replace("'", "''") + "'";
         }
 
     }
@@ -520,9 +521,9 @@ namespace Entities.Business
         {
             // Every string property must be non-null before this is called, or it throws
             // NullReferenceException. Code is quoted without the N prefix, while the rest use
-            // N'...'. The decimals are quoted in the current culture's number format and are not
+            // N'...'. The decimals are quoted in the invariant culture's number format and are not
             // escaped.
-            return "'" + Code.ToString() + "',N'" + OfficeID.Replace("'", "''") + "',N'" + LineNum.ToString() + "',N'" + WorksheetNo.Replace("'", "''") + "',N'" + FullReceivingNo.Replace("'", "''") + "',N'" + SampleInfo.Replace("'", "''") + "',N'" + Date.Replace("'", "''") + "',N'" + Time.Replace("'", "''") + "',N'" + Number.Replace("'", "''") + "',N'" + ShippingSeal.Replace("'", "''") + "',N'" + ItsSealNo.Replace("'", "''") + "',N'" + Bags.Replace("'", "''") + "',N'" + Bags_2nd.Replace("'", "''") + "',N'" + NetWeight.ToString() + "',N'" + NetWeight_2nd.ToString() + "',N'" + GrossWeight.ToString() + "',N'" + GrossWeight_2nd.ToString() + "',N'" + Total.ToString() + "',N'" + Previous_Total.ToString() + "',N'" + Grand_Total.ToString() + "',N'" + CreatedBy.Replace("'", "''") + "',N'" + CreatedOn.Replace("'", "''") + "',N'" + LatestUpdatedBy.Replace("'", "''") + "',N'" + LatestUpdatedOn.Replace("'", "''") + "'";
+            return "'" + Code.ToString() + "',N'" + OfficeID.Replace("'", "''") + "',N'" + LineNum.ToString() + "',N'" + WorksheetNo.Replace("'", "''") + "',N'" + FullReceivingNo.Replace("'", "''") + "',N'" + SampleInfo.Replace("'", "''") + "',N'" + Date.Replace("'", "''") + "',N'" + Time.Replace("'", "''") + "',N'" + Number.Replace("'", "''") + "',N'" + ShippingSeal.Replace("'", "''") + "',N'" + ItsSealNo.Replace("'", "''") + "',N'" + Bags.Replace("'", "''") + "',N'" + Bags_2nd.Replace("'", "''") + "',N'" + NetWeight.ToString(CultureInfo.InvariantCulture) + "',N'" + NetWeight_2nd.ToString(CultureInfo.InvariantCulture) + "',N'" + GrossWeight.ToString(CultureInfo.InvariantCulture) + "',N'" + GrossWeight_2nd.ToString(CultureInfo.InvariantCulture) + "',N'" + Total.ToString(CultureInfo.InvariantCulture) + "',N'" + Previous_Total.ToString(CultureInfo.InvariantCulture) + "',N'" + Grand_Total.ToString(CultureInfo.InvariantCulture) + "',N'" + CreatedBy.Replace("'", "''") + "',N'" + CreatedOn.Replace("'", "''") + "',N'" + LatestUpdatedBy.Replace("'", "''") + "',N'" + LatestUpdatedOn.Replace("'", "''") + "'";
         }
 
     }

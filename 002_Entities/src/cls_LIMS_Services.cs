@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities
 {
@@ -81,8 +82,8 @@ namespace Entities
             set { _ControlID = value; }
         }
         /// <summary>
-        /// Value.ToString() follows the current thread culture, so 1.5 comes out as "1.5" or "1,5"
-        /// depending on it. The same text is used by ToString, ToValue and ToUpdate.
+        /// In ToString, Value follows the current thread culture, so 1.5 comes out as "1.5" or "1,5"
+        /// depending on it. ToValue and ToUpdate write it with the invariant culture, as "1.5".
         /// </summary>
         public decimal Value
         {
@@ -140,7 +141,7 @@ namespace Entities
         /// </summary>
         public string ToValue()
         {
-            return "N'" + Code.ToString()+"',N'"+(Name??string.Empty).Replace("'", "''")+"',N'"+(OfficeID??string.Empty).Replace("'", "''")+"',N'"+(NameOnReport??string.Empty).Replace("'", "''")+"',N'"+(NameOnReportVN??string.Empty).Replace("'", "''")+"',N'"+(Group??string.Empty).Replace("'", "''")+"',N'"+(Remark??string.Empty).Replace("'", "''")+"',N'"+OrderNo.ToString()+"',N'"+(OtherYN??string.Empty).Replace("'", "''")+"',N'"+(ControlID??string.Empty).Replace("'", "''")+"',N'"+Value.ToString()+"',N'"+(Unit??string.Empty).Replace("'", "''")+"',N'"+(CreatedBy??string.Empty).Replace("'", "''")+"',N'"+(CreatedOn??string.Empty).Replace("'", "''")+"',N'"+(LatestUpdatedBy??string.Empty).Replace("'", "''")+"',N'"+(LatestUpdatedOn??string.Empty).Replace("'", "''")+"'";
+            return "N'" + Code.ToString()+"',N'"+(Name??string.Empty).Replace("'", "''")+"',N'"+(OfficeID??string.Empty).Replace("'", "''")+"',N'"+(NameOnReport??string.Empty).Replace("'", "''")+"',N'"+(NameOnReportVN??string.Empty).Replace("'", "''")+"',N'"+(Group??string.Empty).Replace("'", "''")+"',N'"+(Remark??string.Empty).Replace("'", "''")+"',N'"+OrderNo.ToString()+"',N'"+(OtherYN??string.Empty).Replace("'", "''")+"',N'"+(ControlID??string.Empty).Replace("'", "''")+"',N'"+Value.ToString(CultureInfo.InvariantCulture)+"',N'"+(Unit??string.Empty).Replace("'", "''")+"',N'"+(CreatedBy??string.Empty).Replace("'", "''")+"',N'"+(CreatedOn??string.Empty).Replace("'", "''")+"',N'"+(LatestUpdatedBy??string.Empty).Replace("'", "''")+"',N'"+(LatestUpdatedOn??string.Empty).Replace("'", "''")+"'";
         }
 
         /// <summary>
@@ -151,7 +152,7 @@ namespace Entities
         /// </summary>
         public string ToUpdate()
         {
-            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + (Name??string.Empty).Replace("'", "''") + "',[OfficeID]=N'" + (OfficeID??string.Empty).Replace("'", "''") + "',[NameOnReport]=N'" + (NameOnReport??string.Empty).Replace("'", "''") + "',[NameOnReportVN]=N'" + (NameOnReportVN??string.Empty).Replace("'", "''") + "',[Group]=N'" + (Group??string.Empty).Replace("'", "''") + "',[Remark]=N'" + (Remark??string.Empty).Replace("'", "''") + "',[OrderNo]=N'" + OrderNo.ToString() + "',[OtherYN]=N'" + (OtherYN??string.Empty).Replace("'", "''") + "',[ControlID]=N'" + (ControlID??string.Empty).Replace("'", "''") + "',[Value]=N'" + Value.ToString() + "',[Unit]=N'" + (Unit??string.Empty).Replace("'", "''") + "',[CreatedBy]=N'" + (CreatedBy??string.Empty).Replace("'", "''") + "',[CreatedOn]=N'" + (CreatedOn??string.Empty).Replace("'", "''") + "',[LatestUpdatedBy]=N'" + (LatestUpdatedBy??string.Empty).Replace("'", "''") + "',[LatestUpdatedOn]=N'" + (LatestUpdatedOn??string.Empty).Replace("'", "''") + "'";
+            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + (Name??string.Empty).Replace("'", "''") + "',[OfficeID]=N'" + (OfficeID??string.Empty).Replace("'", "''") + "',[NameOnReport]=N'" + (NameOnReport??string.Empty).Replace("'", "''") + "',[NameOnReportVN]=N'" + (NameOnReportVN??string.Empty).Replace("'", "''") + "',[Group]=N'" + (Group??string.Empty).Replace("'", "''") + "',[Remark]=N'" + (Remark??string.Empty).Replace("'", "''") + "',[OrderNo]=N'" + OrderNo.ToString() + "',[OtherYN]=N'" + (OtherYN??string.Empty).Replace("'", "''") + "',[ControlID]=N'" + (ControlID??string.Empty).Replace("'", "''") + "',[Value]=N'" + Value.ToString(CultureInfo.InvariantCulture) + "',[Unit]=N'" + (Unit??string.Empty).Replace("'", "''") + "',[CreatedBy]=N'" + (CreatedBy??string.Empty).Replace("'", "''") + "',[CreatedOn]=N'" + (CreatedOn??string.Empty).Replace("'", "''") + "',[LatestUpdatedBy]=N'" + (LatestUpdatedBy??string.Empty).Replace("'", "''") + "',[LatestUpdatedOn]=N'" + (LatestUpdatedOn??string.Empty).Replace("'", "''") + "'";
         }
 
         #endregion cls_LIMS_Services

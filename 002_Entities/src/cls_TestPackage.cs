@@ -1,6 +1,7 @@
 #region tbl_TestPackage
 
 using System;
+using System.Globalization;
 
 namespace Entities
 {
@@ -17,8 +18,8 @@ namespace Entities
         private string _PackageNameOnReport = string.Empty;
         private string _ClientID = string.Empty;
         /// <summary>
-        /// Price is formatted with decimal.ToString() under the current culture in ToString,
-        /// ToValue and ToUpdate. A decimal keeps its scale, so 150.00m prints as 150.00.
+        /// Price is formatted under the current culture in ToString and under the invariant
+        /// culture in ToValue and ToUpdate. A decimal keeps its scale, so 150.00m prints as 150.00.
         /// </summary>
         private decimal _Price = 0;
         private string _CreatedOn = string.Empty;
@@ -110,10 +111,10 @@ namespace Entities
 
         public string ToValue()
         {
-            // Price 150.00m is written as N'150.00' when the culture uses a point. A null string
+            // Price 150.00m is written as N'150.00' under any culture. A null string
             // field gives N''.
             return "N'" + (Location ?? string.Empty).Replace("'", "''") + "',N'" + (PackageID ?? string.Empty).Replace("'", "''") + "',N'" + (PackageName ?? string.Empty).Replace("'", "''") + "',N'" + (PackageNameOnReport ?? string.Empty).Replace("'", "''") + "',N'" +
-                   (ClientID ?? string.Empty).Replace("'", "''") + "',N'" + Price.ToString() + "',N'" + (CreatedOn ?? string.Empty).Replace("'", "''") + "',N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',N'" +
+                   (ClientID ?? string.Empty).Replace("'", "''") + "',N'" + Price.ToString(CultureInfo.InvariantCulture) + "',N'" + (CreatedOn ?? string.Empty).Replace("'", "''") + "',N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',N'" +
                    (LatestUpdatedOn ?? string.Empty).Replace("'", "''") + "',N'" + (LatestUpdatedBy ?? string.Empty).Replace("'", "''") + "',N'" + (TAT ?? string.Empty).Replace("'", "''") + "',N'" + (ClientName ?? string.Empty).Replace("'", "''") + "'";
         }
 
@@ -122,7 +123,7 @@ namespace Entities
             // Assigns every column, including Location and PackageID. The text has no WHERE
             // clause.
             return "[Location]=N'" + (Location ?? string.Empty).Replace("'", "''") + "',[PackageID]=N'" + (PackageID ?? string.Empty).Replace("'", "''") + "',[PackageName]=N'" + (PackageName ?? string.Empty).Replace("'", "''") + "',[PackageNameOnReport]=N'" +
-                (PackageNameOnReport ?? string.Empty).Replace("'", "''") + "',[ClientID]=N'" + (ClientID ?? string.Empty).Replace("'", "''") + "',[Price]=N'" + Price.ToString() + "',[CreatedOn]=N'" +
+                (PackageNameOnReport ?? string.Empty).Replace("'", "''") + "',[ClientID]=N'" + (ClientID ?? string.Empty).Replace("'", "''") + "',[Price]=N'" + Price.ToString(CultureInfo.InvariantCulture) + "',[CreatedOn]=N'" +
                 (CreatedOn ?? string.Empty).Replace("'", "''") + "',[CreatedBy]=N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',[LatestUpdatedOn]=N'" + (LatestUpdatedOn ?? string.Empty).Replace("'", "''") + "',[LatestUpdatedBy]=N'" +
                 (LatestUpdatedBy ?? string.Empty).Replace("'", "''") + "',[TAT]=N'" + (TAT ?? string.Empty).Replace("'", "''") + "',[ClientName]=N'" + (ClientName ?? string.Empty).Replace("'", "''") + "'";
         }

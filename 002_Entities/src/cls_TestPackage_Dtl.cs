@@ -1,6 +1,7 @@
 #region tbl_TestPackage_Dtl
 
 using System;
+using System.Globalization;
 
 namespace Entities
 {
@@ -25,8 +26,8 @@ namespace Entities
         private string _LatestUpdatedBy = string.Empty;
         private int _TestOrder = 0;
         /// <summary>
-        /// TestingFee is formatted with decimal.ToString() under the current culture, the same way
-        /// as cls_TestPackage.Price.
+        /// TestingFee is formatted the same way as cls_TestPackage.Price: under the current culture
+        /// in ToString, under the invariant culture in ToValue and ToUpdate.
         /// </summary>
         private decimal _TestingFee = 0;
         private string _TestName = string.Empty;
@@ -105,11 +106,11 @@ namespace Entities
 
         public string ToValue()
         {
-            // TestOrder 1 and TestingFee 25.5m give N'1' and N'25.5' when the culture uses a
-            // point. A null string field gives N''.
+            // TestOrder 1 and TestingFee 25.5m give N'1' and N'25.5' under any
+            // culture. A null string field gives N''.
             return "N'" + (Location ?? string.Empty).Replace("'", "''") + "',N'" + (PackageID ?? string.Empty).Replace("'", "''") + "',N'" + TestID.ToString() + "',N'" + (TestEnable ?? string.Empty).Replace("'", "''") + "',N'" +
                    (CreatedOn ?? string.Empty).Replace("'", "''") + "',N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',N'" + (LatestUpdatedOn ?? string.Empty).Replace("'", "''") + "',N'" + (LatestUpdatedBy ?? string.Empty).Replace("'", "''") + "',N'" +
-                   TestOrder.ToString() + "',N'" + TestingFee.ToString() + "',N'" + (TestName ?? string.Empty).Replace("'", "''") + "'";
+                   TestOrder.ToString() + "',N'" + TestingFee.ToString(CultureInfo.InvariantCulture) + "',N'" + (TestName ?? string.Empty).Replace("'", "''") + "'";
         }
 
         public string ToUpdate()
@@ -118,7 +119,7 @@ namespace Entities
             // WHERE clause.
             return "[Location]=N'" + (Location ?? string.Empty).Replace("'", "''") + "',[PackageID]=N'" + (PackageID ?? string.Empty).Replace("'", "''") + "',[TestID]=N'" + TestID.ToString() + "',[TestEnable]=N'" + (TestEnable ?? string.Empty).Replace("'", "''") + "',[CreatedOn]=N'" +
                 (CreatedOn ?? string.Empty).Replace("'", "''") + "',[CreatedBy]=N'" + (CreatedBy ?? string.Empty).Replace("'", "''") + "',[LatestUpdatedOn]=N'" + (LatestUpdatedOn ?? string.Empty).Replace("'", "''") + "',[LatestUpdatedBy]=N'" + (LatestUpdatedBy ?? string.Empty).Replace("'", "''") + "',[TestOrder]=N'" +
-                TestOrder.ToString() + "',[TestingFee]=N'" + TestingFee.ToString() + "',[TestName]=N'" + (TestName ?? string.Empty).Replace("'", "''") + "'";
+                TestOrder.ToString() + "',[TestingFee]=N'" + TestingFee.ToString(CultureInfo.InvariantCulture) + "',[TestName]=N'" + (TestName ?? string.Empty).Replace("'", "''") + "'";
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -32,8 +33,9 @@ namespace Entities.Business
         private string _LighterName;
         private string _WarehouseName;
         /// <summary>
-        /// The six quantities are decimals and render through the current culture. Under a culture
-        /// with a comma decimal mark, 12.5 comes out as "12,5" in both ToString and ToValue.
+        /// The six quantities are decimals. ToString renders them through the current culture, so
+        /// under a culture with a comma decimal mark 12.5 comes out as "12,5" there; ToValue uses
+        /// the invariant culture and always writes 12.5.
         /// </summary>
         private decimal _PlntQty;
         private decimal _Warehousepacked;
@@ -208,7 +210,7 @@ namespace Entities.Business
         /// </summary>
         public String ToValue()
         {
-            return "'" + Code.ToString() + "'" + ",N'" + OfficeID.ToString().Replace("'", "''") + "'" + ",N'" + LineNum.ToString() + "'" + ",N'" + WorksheetNo.ToString().Replace("'", "''") + "'" + ",N'" + FullReceivingNo.ToString().Replace("'", "''") + "'" + ",N'" + SampleInfo.ToString().Replace("'", "''") + "'" + ",N'" + Date.ToString().Replace("'", "''") + "'" + ",N'" + Time.ToString().Replace("'", "''") + "'" + ",N'" + Lighter_Code.ToString() + "'" + ",N'" + LighterName.ToString().Replace("'", "''") + "'" + ",N'" + WarehouseName.ToString().Replace("'", "''") + "'" + ",N'" + PlntQty.ToString() + "'" + ",N'" + Warehousepacked.ToString() + "'" + ",N'" + Quantitypacked.ToString() + "'" + ",N'" + QuantityinLighter.ToString() + "'" + ",N'" + PreviousQty.ToString() + "'" + ",N'" + RemainQty.ToString() + "'" + ",N'" + Note.ToString().Replace("'", "''") + "'" + ",N'" + CreatedBy.ToString().Replace("'", "''") + "'" + ",N'" + CreatedOn.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedOn.ToString().Replace("'", "''") + "'";
+            return "'" + Code.ToString() + "'" + ",N'" + OfficeID.ToString().Replace("'", "''") + "'" + ",N'" + LineNum.ToString() + "'" + ",N'" + WorksheetNo.ToString().Replace("'", "''") + "'" + ",N'" + FullReceivingNo.ToString().Replace("'", "''") + "'" + ",N'" + SampleInfo.ToString().Replace("'", "''") + "'" + ",N'" + Date.ToString().Replace("'", "''") + "'" + ",N'" + Time.ToString().Replace("'", "''") + "'" + ",N'" + Lighter_Code.ToString() + "'" + ",N'" + LighterName.ToString().Replace("'", "''") + "'" + ",N'" + WarehouseName.ToString().Replace("'", "''") + "'" + ",N'" + PlntQty.ToString(CultureInfo.InvariantCulture) + "'" + ",N'" + Warehousepacked.ToString(CultureInfo.InvariantCulture) + "'" + ",N'" + Quantitypacked.ToString(CultureInfo.InvariantCulture) + "'" + ",N'" + QuantityinLighter.ToString(CultureInfo.InvariantCulture) + "'" + ",N'" + PreviousQty.ToString(CultureInfo.InvariantCulture) + "'" + ",N'" + RemainQty.ToString(CultureInfo.InvariantCulture) + "'" + ",N'" + Note.ToString().Replace("'", "''") + "'" + ",N'" + CreatedBy.ToString().Replace("'", "''") + "'" + ",N'" + CreatedOn.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedOn.ToString().Replace("'", "''") + "'";
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Entities.Business
 {
     /// <summary>
@@ -163,13 +165,13 @@ namespace Entities.Business
 
         /// <summary>
         /// Every string field, including Note and Value, must be non-null, since .ToString() on
-        /// null throws. Decimals are not escaped and follow the current culture, so 12.5m goes out
-        /// as N'12.5' or N'12,5' depending on the thread culture. Quotes in text are doubled, so a
+        /// null throws. Decimals are not escaped and use the invariant culture, so 12.5m goes out
+        /// as N'12.5' whatever the thread culture. Quotes in text are doubled, so a
         /// WarehouseName of Bay'2 becomes N'Bay''2'.
         /// </summary>
         public string ToValue()
         {
-            return "'" + Code.ToString() + "',N'" + OfficeID.ToString().Replace("'", "''") + "',N'" + LineNum.ToString() + "',N'" + WorksheetNo.ToString().Replace("'", "''") + "',N'" + FullReceivingNo.ToString().Replace("'", "''") + "',N'" + SampleInfo.ToString().Replace("'", "''") + "',N'" + Date.ToString().Replace("'", "''") + "',N'" + Time.ToString().Replace("'", "''") + "',N'" + Quality_Code.ToString() + "',N'" + Quality_Name.ToString().Replace("'", "''") + "',N'" + PlntQty.ToString() + "',N'" + WarehouseName.ToString().Replace("'", "''") + "',N'" + Warehousepacked.ToString() + "',N'" + Quantitypacked.ToString() + "',N'" + QuantityinLighter.ToString() + "',N'" + PreviousQty.ToString() + "',N'" + RemainQty.ToString() + "',N'" + Note.ToString().Replace("'", "''") + "',N'" + Value.ToString().Replace("'", "''") + "',N'" + CreatedBy.ToString().Replace("'", "''") + "',N'" + CreatedOn.ToString().Replace("'", "''") + "',N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "',N'" + LatestUpdatedOn.ToString().Replace("'", "''") + "'";
+            return "'" + Code.ToString() + "',N'" + OfficeID.ToString().Replace("'", "''") + "',N'" + LineNum.ToString() + "',N'" + WorksheetNo.ToString().Replace("'", "''") + "',N'" + FullReceivingNo.ToString().Replace("'", "''") + "',N'" + SampleInfo.ToString().Replace("'", "''") + "',N'" + Date.ToString().Replace("'", "''") + "',N'" + Time.ToString().Replace("'", "''") + "',N'" + Quality_Code.ToString() + "',N'" + Quality_Name.ToString().Replace("'", "''") + "',N'" + PlntQty.ToString(CultureInfo.InvariantCulture) + "',N'" + WarehouseName.ToString().Replace("'", "''") + "',N'" + Warehousepacked.ToString(CultureInfo.InvariantCulture) + "',N'" + Quantitypacked.ToString(CultureInfo.InvariantCulture) + "',N'" + QuantityinLighter.ToString(CultureInfo.InvariantCulture) + "',N'" + PreviousQty.ToString(CultureInfo.InvariantCulture) + "',N'" + RemainQty.ToString(CultureInfo.InvariantCulture) + "',N'" + Note.ToString().Replace("'", "''") + "',N'" + Value.ToString().Replace("'", "''") + "',N'" + CreatedBy.ToString().Replace("'", "''") + "',N'" + CreatedOn.ToString().Replace("'", "''") + "',N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "',N'" + LatestUpdatedOn.ToString().Replace("'", "''") + "'";
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -24,8 +25,8 @@ namespace Entities.Business
         private string _Applicant;
         /// <summary>
         /// ReceivingTime is the only DateTime here. If it is never set it stays at
-        /// DateTime.MinValue, and both renderings format it with the current culture. Under en-US
-        /// that is "1/1/0001 12:00:00 AM".
+        /// DateTime.MinValue. ToString formats it with the current culture, under en-US as
+        /// "1/1/0001 12:00:00 AM"; ToValue writes "0001-01-01T00:00:00" under any culture.
         /// </summary>
         private DateTime _ReceivingTime;
         private string _SampleType;
@@ -225,12 +226,12 @@ namespace Entities.Business
         /// <summary>
         /// SQL literal list in parameter order. Each string property must be non-null, because its
         /// ToString() call throws NullReferenceException on null. Quotes are doubled, so a
-        /// Description of it's becomes N'it''s'. ReceivingTime is quoted without escaping and uses
-        /// the culture's date format, so the receiving database must accept that format.
+        /// Description of it's becomes N'it''s'. ReceivingTime is quoted without escaping, in the
+        /// sortable ISO 8601 form, which does not depend on the culture.
         /// </summary>
         public String ToValue()
         {
-            return "'" + Code.ToString() + "'" + ",N'" + Name.ToString().Replace("'", "''") + "'" + ",N'" + OfficeID.ToString().Replace("'", "''") + "'" + ",N'" + ReceivingNo.ToString().Replace("'", "''") + "'" + ",N'" + TYear.ToString().Replace("'", "''") + "'" + ",N'" + FullReceivingNo.ToString().Replace("'", "''") + "'" + ",N'" + Applicant.ToString().Replace("'", "''") + "'" + ",N'" + ReceivingTime.ToString() + "'" + ",N'" + SampleType.ToString().Replace("'", "''") + "'" + ",N'" + SampleInfo.ToString().Replace("'", "''") + "'" + ",N'" + SampleCode.ToString().Replace("'", "''") + "'" + ",N'" + SealNo.ToString().Replace("'", "''") + "'" + ",N'" + SourceSample.ToString().Replace("'", "''") + "'" + ",N'" + Weight.ToString().Replace("'", "''") + "'" + ",N'" + SampleStatus.ToString().Replace("'", "''") + "'" + ",N'" + Description.ToString().Replace("'", "''") + "'" + ",N'" + CreatedBy.ToString().Replace("'", "''") + "'" + ",N'" + CreatedTime.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedTime.ToString().Replace("'", "''") + "'" + ",N'" + WorkSheetNo.ToString().Replace("'", "''") + "'" + ",N'" + DisposalTime.ToString().Replace("'", "''") + "'" + ",N'" + NumberSample.ToString().Replace("'", "''") + "'" + ",N'" + CustID.ToString().Replace("'", "''") + "'" + ",N'" + Attn.ToString().Replace("'", "''") + "'";
+            return "'" + Code.ToString() + "'" + ",N'" + Name.ToString().Replace("'", "''") + "'" + ",N'" + OfficeID.ToString().Replace("'", "''") + "'" + ",N'" + ReceivingNo.ToString().Replace("'", "''") + "'" + ",N'" + TYear.ToString().Replace("'", "''") + "'" + ",N'" + FullReceivingNo.ToString().Replace("'", "''") + "'" + ",N'" + Applicant.ToString().Replace("'", "''") + "'" + ",N'" + ReceivingTime.ToString("s", CultureInfo.InvariantCulture) + "'" + ",N'" + SampleType.ToString().Replace("'", "''") + "'" + ",N'" + SampleInfo.ToString().Replace("'", "''") + "'" + ",N'" + SampleCode.ToString().Replace("'", "''") + "'" + ",N'" + SealNo.ToString().Replace("'", "''") + "'" + ",N'" + SourceSample.ToString().Replace("'", "''") + "'" + ",N'" + Weight.ToString().Replace("'", "''") + "'" + ",N'" + SampleStatus.ToString().Replace("'", "''") + "'" + ",N'" + Description.ToString().Replace("'", "''") + "'" + ",N'" + CreatedBy.ToString().Replace("'", "''") + "'" + ",N'" + CreatedTime.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedBy.ToString().Replace("'", "''") + "'" + ",N'" + LatestUpdatedTime.ToString().Replace("'", "''") + "'" + ",N'" + WorkSheetNo.ToString().Replace("'", "''") + "'" + ",N'" + DisposalTime.ToString().Replace("'", "''") + "'" + ",N'" + NumberSample.ToString().Replace("'", "''") + "'" + ",N'" + CustID.ToString().Replace("'", "''") + "'" + ",N'" + Attn.ToString().Replace("'", "''") + "'";
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -490,7 +491,7 @@ namespace Entities.Business
         public string ToValue()
         {
             // Only Code is written as a plain '...' literal. All other values, numbers included,
-            // go in as N'...' Unicode text. Decimals take the current culture's separator, just as
+            // go in as N'...' Unicode text. Decimals take the invariant culture's point, unlike
             // in ToString.
             return "'" + Code.ToString() + "'," +
                     "N'" + Line.ToString() + "'," +
@@ -507,28 +508,28 @@ namespace Entities.Business
                     "N'" + SqlText(EqName) + "'," +
                     "N'" + SqlText(EqType_ID) + "'," +
                     "N'" + SqlText(EqType_Name) + "'," +
-                    "N'" + Qnty.ToString() + "'," +
-                    "N'" + OpenQty.ToString() + "'," +
+                    "N'" + Qnty.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + OpenQty.ToString(CultureInfo.InvariantCulture) + "'," +
                     "N'" + SqlText(Unit) + "'," +
-                    "N'" + Price.ToString() + "'," +
+                    "N'" + Price.ToString(CultureInfo.InvariantCulture) + "'," +
                     "N'" + SqlText(ExpTime) + "'," +
                     "N'" + SqlText(Remark) + "'," +
                     "N'" + SqlText(Status) + "'," +
-                    "N'" + RcptQty.ToString() + "'," +
-                    "N'" + DlrQty.ToString() + "'," +
-                    "N'" + StockQty.ToString() + "'," +
+                    "N'" + RcptQty.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + DlrQty.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + StockQty.ToString(CultureInfo.InvariantCulture) + "'," +
                     "N'" + SqlText(Image_File) + "'," +
-                    "N'" + Amt.ToString() + "'," +
+                    "N'" + Amt.ToString(CultureInfo.InvariantCulture) + "'," +
                     "N'" + SqlText(CCY) + "'," +
                     "N'" + SqlText(ExCCY) + "'," +
-                    "N'" + ExRate.ToString() + "'," +
-                    "N'" + VAT_RT.ToString() + "'," +
-                    "N'" + VAT.ToString() + "'," +
-                    "N'" + Discount_RT.ToString() + "'," +
-                    "N'" + Discount.ToString() + "'," +
-                    "N'" + Amt_Total.ToString() + "'," +
-                    "N'" + Ex_VAT.ToString() + "'," +
-                    "N'" + Ex_Amt_Total.ToString() + "'," +
+                    "N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + VAT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + Discount.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," +
                     "N'" + SqlText(SerialNum) + "'," +
                     "N'" + SqlText(Barcode) + "'," +
                     "N'" + HR_ID.ToString() + "'," +
@@ -571,25 +572,25 @@ namespace Entities.Business
                     "[EqName]=N'" + SqlText(EqName) + "'," +
                     "[EqType_ID]=N'" + SqlText(EqType_ID) + "'," +
                     "[EqType_Name]=N'" + SqlText(EqType_Name) + "'," +
-                    "[Qnty]=N'" + Qnty.ToString() + "'," +
-                    "[OpenQty]=N'" + OpenQty.ToString() + "'," +
+                    "[Qnty]=N'" + Qnty.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[OpenQty]=N'" + OpenQty.ToString(CultureInfo.InvariantCulture) + "'," +
                     "[Unit]=N'" + SqlText(Unit) + "'," +
-                    "[Price]=N'" + Price.ToString() + "'," +
+                    "[Price]=N'" + Price.ToString(CultureInfo.InvariantCulture) + "'," +
                     "[ExpTime]=N'" + SqlText(ExpTime) + "'," +
                     "[Remark]=N'" + SqlText(Remark) + "'," +
                     "[Status]=N'" + SqlText(Status) + "'," +
                     "[Image_File]=N'" + SqlText(Image_File) + "'," +
-                    "[Amt]=N'" + Amt.ToString() + "'," +
+                    "[Amt]=N'" + Amt.ToString(CultureInfo.InvariantCulture) + "'," +
                     "[CCY]=N'" + SqlText(CCY) + "'," +
                     "[ExCCY]=N'" + SqlText(ExCCY) + "'," +
-                    "[ExRate]=N'" + ExRate.ToString() + "'," +
-                    "[VAT_RT]=N'" + VAT_RT.ToString() + "'," +
-                    "[VAT]=N'" + VAT.ToString() + "'," +
-                    "[Discount_RT]=N'" + Discount_RT.ToString() + "'," +
-                    "[Discount]=N'" + Discount.ToString() + "'," +
-                    "[Amt_Total]=N'" + Amt_Total.ToString() + "'," +
-                    "[Ex_VAT]=N'" + Ex_VAT.ToString() + "'," +
-                    "[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "'," +
+                    "[ExRate]=N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[VAT_RT]=N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[VAT]=N'" + VAT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[Discount_RT]=N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[Discount]=N'" + Discount.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[Amt_Total]=N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[Ex_VAT]=N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "'," +
+                    "[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "'," +
                     "[SerialNum]=N'" + SqlText(SerialNum) + "'," +
                     "[Barcode]=N'" + SqlText(Barcode) + "'," +
                     "[HR_ID]=N'" + HR_ID.ToString() + "'," +

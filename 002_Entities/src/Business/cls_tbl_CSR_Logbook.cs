@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using System.Globalization;
 
 
 namespace Entities.Business
@@ -403,13 +404,13 @@ namespace Entities.Business
 		/// Comma-separated SQL value list in sqlParaList order. Every value, numbers included, is
 		/// quoted, and all but the first carry the N Unicode prefix. Code 7 with Name "A's" starts
 		/// the list as '7',N'A''s'. Int and decimal fields skip SqlText because their ToString
-		/// output has no quote. Decimal text follows the current culture's separator.
+		/// output has no quote. Decimal text uses the invariant culture's point.
 		/// </summary>
 		public string ToValue()
 		{
-			return "'" + Code.ToString() + "',N'" + SqlText(Name) + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(CS_Staff) + "',N'" + SqlText(Audit_Prog_Code) + "',N'" + SqlText(Audit_Prog_Name) + "',N'" + SqlText(CustID) + "',N'" + SqlText(CustName) + "',N'" + SqlText(Parent_Name) + "',N'" + Factory_Code.ToString() + "',N'" + SqlText(Factory_Name) + "',N'" + SqlText(Contact_Name) + "',N'" + SqlText(Factory_Audit_ID_No) + "',N'" + SqlText(Factory_Address) + "',N'" + SqlText(Factory_tel_fax)  + "',N'" + SqlText(Request_Date) + "',N'" + SqlText(Audit_Type_ID) + "',N'" + SqlText(Local_Sales) + "',N'" + SqlText(Scheduled_Audit_Date_1st) + "',N'" + SqlText(Scheduled_Audit_Date_2nd) + "',N'" + Manday.ToString() + "',N'" + SqlText(Completion_Date_Due_Date) + "',N'" + SqlText(Special_note) + "',N'" + SqlText(Report_No) + "',N'" + SqlText(Schedule_Status_ID) + "',N'" + SqlText(Payment_Remarks) + "',N'" + Audit_Fee.ToString() + "',N'" + Air_ticket.ToString() + "',N'" + Travel_expense.ToString() + "',N'" + Accommodation.ToString() + "',N'" + Report_Uploading_Fee.ToString() + "',N'" + Total_Audit_fee_OPE.ToString() + "',N'" + VAT.ToString() + "',N'" + Total_fee.ToString() + "',N'" + SqlText(Currency) + "',N'" + Exchange_Rate_VND.ToString() + "',N'" + Total_in_VND_without_VAT_10.ToString() + "',N'" + Total_in_GBP_without_VAT_10.ToString()
+			return "'" + Code.ToString() + "',N'" + SqlText(Name) + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(CS_Staff) + "',N'" + SqlText(Audit_Prog_Code) + "',N'" + SqlText(Audit_Prog_Name) + "',N'" + SqlText(CustID) + "',N'" + SqlText(CustName) + "',N'" + SqlText(Parent_Name) + "',N'" + Factory_Code.ToString() + "',N'" + SqlText(Factory_Name) + "',N'" + SqlText(Contact_Name) + "',N'" + SqlText(Factory_Audit_ID_No) + "',N'" + SqlText(Factory_Address) + "',N'" + SqlText(Factory_tel_fax)  + "',N'" + SqlText(Request_Date) + "',N'" + SqlText(Audit_Type_ID) + "',N'" + SqlText(Local_Sales) + "',N'" + SqlText(Scheduled_Audit_Date_1st) + "',N'" + SqlText(Scheduled_Audit_Date_2nd) + "',N'" + Manday.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(Completion_Date_Due_Date) + "',N'" + SqlText(Special_note) + "',N'" + SqlText(Report_No) + "',N'" + SqlText(Schedule_Status_ID) + "',N'" + SqlText(Payment_Remarks) + "',N'" + Audit_Fee.ToString(CultureInfo.InvariantCulture) + "',N'" + Air_ticket.ToString(CultureInfo.InvariantCulture) + "',N'" + Travel_expense.ToString(CultureInfo.InvariantCulture) + "',N'" + Accommodation.ToString(CultureInfo.InvariantCulture) + "',N'" + Report_Uploading_Fee.ToString(CultureInfo.InvariantCulture) + "',N'" + Total_Audit_fee_OPE.ToString(CultureInfo.InvariantCulture) + "',N'" + VAT.ToString(CultureInfo.InvariantCulture) + "',N'" + Total_fee.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(Currency) + "',N'" + Exchange_Rate_VND.ToString(CultureInfo.InvariantCulture) + "',N'" + Total_in_VND_without_VAT_10.ToString(CultureInfo.InvariantCulture) + "',N'" + Total_in_GBP_without_VAT_10.ToString(CultureInfo.InvariantCulture)
                    + "',N'" + SqlText(Invoice_Request_date) + "',N'" + SqlText(Invoice_No) + "',N'" + SqlText(Invoice_issued_date)+ "',N'" + SqlText(Date_TAT_Report_Deadline) + "',N'" + SqlText(Late_report_Pending_report) + "',N'" + SqlText(Reason_for_late) + "',N'" + SqlText(Reason_for_Delay) + "',N'" + SqlText(Recommendation_date) + "',N'" + SqlText(Root_Cause) + "',N'" + SqlText(Corrective_action) + "',N'" + SqlText(Report_Attachment_Path)
-					+ "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "',N'" + VATRate.ToString() + "',N'" + DiscountRate.ToString() + "',N'" + Discount_Amt.ToString() + "'";
+					+ "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "',N'" + VATRate.ToString(CultureInfo.InvariantCulture) + "',N'" + DiscountRate.ToString(CultureInfo.InvariantCulture) + "',N'" + Discount_Amt.ToString(CultureInfo.InvariantCulture) + "'";
 		}
     }
 }

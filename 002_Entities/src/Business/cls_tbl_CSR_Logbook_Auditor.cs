@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using System.Globalization;
 
 
 namespace Entities.Business
@@ -116,11 +117,11 @@ namespace Entities.Business
 
 		/// <summary>
 		/// Every value is quoted, and only the first lacks the N prefix. AU_Manday is written with
-		/// current-culture decimal formatting.
+		/// invariant-culture decimal formatting.
 		/// </summary>
 		public string ToValue()
 		{
-			return "'" + Code.ToString() + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(Auditor_ID) + "',N'" + SqlText(Auditor_Name) + "',N'" + SqlText(Auditor_Role) + "',N'" + SqlText(Reviewer_ID) + "',N'" + SqlText(Reviewer_Name) + "',N'" + SqlText(Reviewer_Email) + "',N'" + SqlText(Remark) + "',N'" + AU_Manday.ToString() + "',N'" + SqlText(Audit_Date) + "',N'" + SqlText(Status) + "',N'" + SqlText(SubmittedOn) + "'";
+			return "'" + Code.ToString() + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(Auditor_ID) + "',N'" + SqlText(Auditor_Name) + "',N'" + SqlText(Auditor_Role) + "',N'" + SqlText(Reviewer_ID) + "',N'" + SqlText(Reviewer_Name) + "',N'" + SqlText(Reviewer_Email) + "',N'" + SqlText(Remark) + "',N'" + AU_Manday.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(Audit_Date) + "',N'" + SqlText(Status) + "',N'" + SqlText(SubmittedOn) + "'";
 		}
     }
 }

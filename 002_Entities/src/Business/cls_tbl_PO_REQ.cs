@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -426,7 +427,7 @@ namespace Entities.Business
 		}
 		public string ToValue()
 		{
-			return "'"+SqlText(OfficeID)+"',N'"+Code.ToString()+"',N'"+SqlText(TrDate)+"',N'"+SqlText(Name)+"',N'"+SqlText(DeptID)+"',N'"+SqlText(Status)+"',N'"+SqlText(TrYear)+"',N'"+SqlText(Dscription)+"',N'"+SqlText(Welnofen_Title)+"',N'"+SqlText(Owner)+"',N'"+SqlText(CustID)+"',N'"+SqlText(CustName)+"',N'"+SqlText(CustAddress)+"',N'"+SqlText(ContactID)+"',N'"+SqlText(ContactName)+"',N'"+SqlText(ContactMobile)+"',N'"+SqlText(Invoice_No)+"',N'"+SqlText(Invoice_Date)+"',N'"+JournID.ToString()+"',N'"+SqlText(ShipDate)+"',N'"+SqlText(DueDate)+"',N'"+SqlText(Shipment)+"',N'"+SqlText(Ship_CustID)+"',N'"+SqlText(Ship_CustName)+"',N'"+SqlText(Approval_Level)+"',N'"+SqlText(Approval_Next)+"',N'"+SqlText(CCY)+"',N'"+ExRate.ToString()+"',N'"+SqlText(PaymentMethod)+"',N'"+Amt.ToString()+"',N'"+Discount_RT.ToString()+"',N'"+Discount.ToString()+"',N'"+VAT_RT.ToString()+"',N'"+VAT.ToString()+"',N'"+Amt_Deposit.ToString()+"',N'"+TransportFee.ToString()+"',N'"+OtherFee.ToString()+"',N'"+Amt_Total.ToString()+"',N'"+Amt_Remain.ToString()+"',N'"+SqlText(ExCCY)+"',N'"+Ex_Amt.ToString()+"',N'"+Ex_Amt_Deposit.ToString()+"',N'"+Ex_VAT.ToString()+"',N'"+Ex_Amt_Total.ToString()+"',N'"+Ex_Amt_Remain.ToString()+"',N'"+PaidAmt.ToString()+"',N'"+RemainAmt.ToString()+"',N'"+DebtAmt.ToString()+"',N'"+DebtAmt_Remain.ToString()+"',N'"+GL_Code.ToString()+"',N'"+SqlText(GL_Date)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+PaymentTerms_Code.ToString()+"',N'"+SqlText(Paymentterms_Name)+"',N'"+SqlText(Debt_DueDate)+"',N'"+SqlText(Loading)+"',N'"+CubicMeter.ToString()+"',N'"+SqlText(Incoterm)+"',N'"+SqlText(Request_CustID)+"',N'"+SqlText(Request_CustName)+"',N'"+SqlText(Buyer_CustID)+"',N'"+SqlText(Buyer_Name)+"',N'"+Port_Code.ToString()+"',N'"+SqlText(Port_Name)+"',N'"+WhsCode.ToString()+"'";
+			return "'"+SqlText(OfficeID)+"',N'"+Code.ToString()+"',N'"+SqlText(TrDate)+"',N'"+SqlText(Name)+"',N'"+SqlText(DeptID)+"',N'"+SqlText(Status)+"',N'"+SqlText(TrYear)+"',N'"+SqlText(Dscription)+"',N'"+SqlText(Welnofen_Title)+"',N'"+SqlText(Owner)+"',N'"+SqlText(CustID)+"',N'"+SqlText(CustName)+"',N'"+SqlText(CustAddress)+"',N'"+SqlText(ContactID)+"',N'"+SqlText(ContactName)+"',N'"+SqlText(ContactMobile)+"',N'"+SqlText(Invoice_No)+"',N'"+SqlText(Invoice_Date)+"',N'"+JournID.ToString()+"',N'"+SqlText(ShipDate)+"',N'"+SqlText(DueDate)+"',N'"+SqlText(Shipment)+"',N'"+SqlText(Ship_CustID)+"',N'"+SqlText(Ship_CustName)+"',N'"+SqlText(Approval_Level)+"',N'"+SqlText(Approval_Next)+"',N'"+SqlText(CCY)+"',N'"+ExRate.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(PaymentMethod)+"',N'"+Amt.ToString(CultureInfo.InvariantCulture)+"',N'"+Discount_RT.ToString(CultureInfo.InvariantCulture)+"',N'"+Discount.ToString(CultureInfo.InvariantCulture)+"',N'"+VAT_RT.ToString(CultureInfo.InvariantCulture)+"',N'"+VAT.ToString(CultureInfo.InvariantCulture)+"',N'"+Amt_Deposit.ToString(CultureInfo.InvariantCulture)+"',N'"+TransportFee.ToString(CultureInfo.InvariantCulture)+"',N'"+OtherFee.ToString(CultureInfo.InvariantCulture)+"',N'"+Amt_Total.ToString(CultureInfo.InvariantCulture)+"',N'"+Amt_Remain.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(ExCCY)+"',N'"+Ex_Amt.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_Amt_Deposit.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_VAT.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_Amt_Total.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_Amt_Remain.ToString(CultureInfo.InvariantCulture)+"',N'"+PaidAmt.ToString(CultureInfo.InvariantCulture)+"',N'"+RemainAmt.ToString(CultureInfo.InvariantCulture)+"',N'"+DebtAmt.ToString(CultureInfo.InvariantCulture)+"',N'"+DebtAmt_Remain.ToString(CultureInfo.InvariantCulture)+"',N'"+GL_Code.ToString()+"',N'"+SqlText(GL_Date)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+PaymentTerms_Code.ToString()+"',N'"+SqlText(Paymentterms_Name)+"',N'"+SqlText(Debt_DueDate)+"',N'"+SqlText(Loading)+"',N'"+CubicMeter.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(Incoterm)+"',N'"+SqlText(Request_CustID)+"',N'"+SqlText(Request_CustName)+"',N'"+SqlText(Buyer_CustID)+"',N'"+SqlText(Buyer_Name)+"',N'"+Port_Code.ToString()+"',N'"+SqlText(Port_Name)+"',N'"+WhsCode.ToString()+"'";
 		}
 		public string ToUpdate()
 		{
@@ -457,28 +458,28 @@ namespace Entities.Business
 			"[Approval_Level]="+    "N'"+SqlText(Approval_Level)+"',"+
 			"[Approval_Next]="+    "N'"+SqlText(Approval_Next)+"',"+
 			"[CCY]="+    "N'"+SqlText(CCY)+"',"+
-			"[ExRate]="+    "N'"+ExRate.ToString()+"',"+
+			"[ExRate]="+    "N'"+ExRate.ToString(CultureInfo.InvariantCulture)+"',"+
 			"[PaymentMethod]="+    "N'"+SqlText(PaymentMethod)+"',"+
-			"[Amt]="+    "N'"+Amt.ToString()+"',"+
-			"[Discount_RT]="+    "N'"+Discount_RT.ToString()+"',"+
-			"[Discount]="+    "N'"+Discount.ToString()+"',"+
-			"[VAT_RT]="+    "N'"+VAT_RT.ToString()+"',"+
-			"[VAT]="+    "N'"+VAT.ToString()+"',"+
-			"[Amt_Deposit]="+    "N'"+Amt_Deposit.ToString()+"',"+
-			"[TransportFee]="+    "N'"+TransportFee.ToString()+"',"+
-			"[OtherFee]="+    "N'"+OtherFee.ToString()+"',"+
-			"[Amt_Total]="+    "N'"+Amt_Total.ToString()+"',"+
-			"[Amt_Remain]="+    "N'"+Amt_Remain.ToString()+"',"+
+			"[Amt]="+    "N'"+Amt.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Discount_RT]="+    "N'"+Discount_RT.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Discount]="+    "N'"+Discount.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[VAT_RT]="+    "N'"+VAT_RT.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[VAT]="+    "N'"+VAT.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Amt_Deposit]="+    "N'"+Amt_Deposit.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[TransportFee]="+    "N'"+TransportFee.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[OtherFee]="+    "N'"+OtherFee.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Amt_Total]="+    "N'"+Amt_Total.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Amt_Remain]="+    "N'"+Amt_Remain.ToString(CultureInfo.InvariantCulture)+"',"+
 			"[ExCCY]="+    "N'"+SqlText(ExCCY)+"',"+
-			"[Ex_Amt]="+    "N'"+Ex_Amt.ToString()+"',"+
-			"[Ex_Amt_Deposit]="+    "N'"+Ex_Amt_Deposit.ToString()+"',"+
-			"[Ex_VAT]="+    "N'"+Ex_VAT.ToString()+"',"+
-			"[Ex_Amt_Total]="+    "N'"+Ex_Amt_Total.ToString()+"',"+
-			"[Ex_Amt_Remain]="+    "N'"+Ex_Amt_Remain.ToString()+"',"+
-			"[PaidAmt]="+    "N'"+PaidAmt.ToString()+"',"+
-			"[RemainAmt]="+    "N'"+RemainAmt.ToString()+"',"+
-			"[DebtAmt]="+    "N'"+DebtAmt.ToString()+"',"+
-			"[DebtAmt_Remain]="+    "N'"+DebtAmt_Remain.ToString()+"',"+
+			"[Ex_Amt]="+    "N'"+Ex_Amt.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Ex_Amt_Deposit]="+    "N'"+Ex_Amt_Deposit.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Ex_VAT]="+    "N'"+Ex_VAT.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Ex_Amt_Total]="+    "N'"+Ex_Amt_Total.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[Ex_Amt_Remain]="+    "N'"+Ex_Amt_Remain.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[PaidAmt]="+    "N'"+PaidAmt.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[RemainAmt]="+    "N'"+RemainAmt.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[DebtAmt]="+    "N'"+DebtAmt.ToString(CultureInfo.InvariantCulture)+"',"+
+			"[DebtAmt_Remain]="+    "N'"+DebtAmt_Remain.ToString(CultureInfo.InvariantCulture)+"',"+
 			"[GL_Code]="+    "N'"+GL_Code.ToString()+"',"+
 			"[GL_Date]="+    "N'"+SqlText(GL_Date)+"',"+
 			"[CreatedOn]="+    "N'"+SqlText(CreatedOn)+"',"+
@@ -489,7 +490,7 @@ namespace Entities.Business
 			"[Paymentterms_Name]="+    "N'"+SqlText(Paymentterms_Name)+"',"+
 			"[Debt_DueDate]="+    "N'"+SqlText(Debt_DueDate)+"',"+
 			"[Loading]="+    "N'"+SqlText(Loading)+"',"+
-			"[CubicMeter]="+    "N'"+CubicMeter.ToString()+"',"+
+			"[CubicMeter]="+    "N'"+CubicMeter.ToString(CultureInfo.InvariantCulture)+"',"+
 			"[Incoterm]="+    "N'"+SqlText(Incoterm)+"',"+
 			"[Request_CustID]="+    "N'"+SqlText(Request_CustID)+"',"+
 			"[Request_CustName]="+    "N'"+SqlText(Request_CustName)+"',"+

@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Entities.Business
 {
     /// <summary>
@@ -102,7 +104,7 @@ namespace Entities.Business
         /// </summary>
         public string ToValue()
         {
-            return "'" + Code.ToString() + "',N'" + Line.ToString() + "',N'" + Quote(OfficeID) + "',N'" + Quote(LineType) + "',N'" + BaseCode.ToString() + "',N'" + BaseLine.ToString() + "',N'" + TgrtCode.ToString() + "',N'" + TgrtLine.ToString() + "',N'" + Quote(BA_Code) + "',N'" + Quote(GroupCode) + "',N'" + Quote(BuzCode) + "',N'" + Quote(TrYear) + "',N'" + Quote(TrMonth) + "',N'" + Quote(TrDate) + "',N'" + Quote(RefName) + "',N'" + Quote(AccCode) + "',N'" + Quote(AccName) + "',N'" + Quote(DRCR) + "',N'" + TrAmt.ToString() + "',N'" + Quote(Culture) + "',N'" + Quote(CurrCode) + "',N'" + ExchangeRate.ToString() + "',N'" + Quote(ExCurrCode) + "',N'" + Quote(VATYN) + "',N'" + VATRate.ToString() + "',N'" + VATAmt.ToString() + "',N'" + TotalAmt.ToString() + "',N'" + Quote(PaymentContent) + "',N'" + Quote(PaymentContent2) + "'";
+            return "'" + Code.ToString() + "',N'" + Line.ToString() + "',N'" + Quote(OfficeID) + "',N'" + Quote(LineType) + "',N'" + BaseCode.ToString() + "',N'" + BaseLine.ToString() + "',N'" + TgrtCode.ToString() + "',N'" + TgrtLine.ToString() + "',N'" + Quote(BA_Code) + "',N'" + Quote(GroupCode) + "',N'" + Quote(BuzCode) + "',N'" + Quote(TrYear) + "',N'" + Quote(TrMonth) + "',N'" + Quote(TrDate) + "',N'" + Quote(RefName) + "',N'" + Quote(AccCode) + "',N'" + Quote(AccName) + "',N'" + Quote(DRCR) + "',N'" + TrAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + Quote(Culture) + "',N'" + Quote(CurrCode) + "',N'" + ExchangeRate.ToString(CultureInfo.InvariantCulture) + "',N'" + Quote(ExCurrCode) + "',N'" + Quote(VATYN) + "',N'" + VATRate.ToString(CultureInfo.InvariantCulture) + "',N'" + VATAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + TotalAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + Quote(PaymentContent) + "',N'" + Quote(PaymentContent2) + "'";
         }
         /// <summary>
         /// Assigns [Code] and [Line] too, so only the caller's WHERE clause decides which row
@@ -110,7 +112,7 @@ namespace Entities.Business
         /// </summary>
         public string ToUpdate()
         {
-            return "[Code]=N'" + Code.ToString() + "',[Line]=N'" + Line.ToString() + "',[OfficeID]=N'" + Quote(OfficeID) + "',[LineType]=N'" + Quote(LineType) + "',[BaseCode]=N'" + BaseCode.ToString() + "',[BaseLine]=N'" + BaseLine.ToString() + "',[TgrtCode]=N'" + TgrtCode.ToString() + "',[TgrtLine]=N'" + TgrtLine.ToString() + "',[BA_Code]=N'" + Quote(BA_Code) + "',[GroupCode]=N'" + Quote(GroupCode) + "',[BuzCode]=N'" + Quote(BuzCode) + "',[TrYear]=N'" + Quote(TrYear) + "',[TrMonth]=N'" + Quote(TrMonth) + "',[TrDate]=N'" + Quote(TrDate) + "',[RefName]=N'" + Quote(RefName) + "',[AccCode]=N'" + Quote(AccCode) + "',[AccName]=N'" + Quote(AccName) + "',[DRCR]=N'" + Quote(DRCR) + "',[TrAmt]=N'" + TrAmt.ToString() + "',[Culture]=N'" + Quote(Culture) + "',[CurrCode]=N'" + Quote(CurrCode) + "',[ExchangeRate]=N'" + ExchangeRate.ToString() + "',[ExCurrCode]=N'" + Quote(ExCurrCode) + "',[VATYN]=N'" + Quote(VATYN) + "',[VATRate]=N'" + VATRate.ToString() + "',[VATAmt]=N'" + VATAmt.ToString() + "',[TotalAmt]=N'" + TotalAmt.ToString() + "',[PaymentContent]=N'" + Quote(PaymentContent) + "',[PaymentContent2]=N'" + Quote(PaymentContent2) + "'";
+            return "[Code]=N'" + Code.ToString() + "',[Line]=N'" + Line.ToString() + "',[OfficeID]=N'" + Quote(OfficeID) + "',[LineType]=N'" + Quote(LineType) + "',[BaseCode]=N'" + BaseCode.ToString() + "',[BaseLine]=N'" + BaseLine.ToString() + "',[TgrtCode]=N'" + TgrtCode.ToString() + "',[TgrtLine]=N'" + TgrtLine.ToString() + "',[BA_Code]=N'" + Quote(BA_Code) + "',[GroupCode]=N'" + Quote(GroupCode) + "',[BuzCode]=N'" + Quote(BuzCode) + "',[TrYear]=N'" + Quote(TrYear) + "',[TrMonth]=N'" + Quote(TrMonth) + "',[TrDate]=N'" + Quote(TrDate) + "',[RefName]=N'" + Quote(RefName) + "',[AccCode]=N'" + Quote(AccCode) + "',[AccName]=N'" + Quote(AccName) + "',[DRCR]=N'" + Quote(DRCR) + "',[TrAmt]=N'" + TrAmt.ToString(CultureInfo.InvariantCulture) + "',[Culture]=N'" + Quote(Culture) + "',[CurrCode]=N'" + Quote(CurrCode) + "',[ExchangeRate]=N'" + ExchangeRate.ToString(CultureInfo.InvariantCulture) + "',[ExCurrCode]=N'" + Quote(ExCurrCode) + "',[VATYN]=N'" + Quote(VATYN) + "',[VATRate]=N'" + VATRate.ToString(CultureInfo.InvariantCulture) + "',[VATAmt]=N'" + VATAmt.ToString(CultureInfo.InvariantCulture) + "',[TotalAmt]=N'" + TotalAmt.ToString(CultureInfo.InvariantCulture) + "',[PaymentContent]=N'" + Quote(PaymentContent) + "',[PaymentContent2]=N'" + Quote(PaymentContent2) + "'";
         }
 
     }

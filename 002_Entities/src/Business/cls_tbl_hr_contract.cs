@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -319,7 +320,7 @@ namespace Entities.Business
         }
         public string ToValue()
         {
-            return "'" + Code.ToString() + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(DeptID) + "',N'" + SqlText(Name) + "',N'" + Emp_Code.ToString() + "',N'" + SqlText(Emp_Name) + "',N'" + BasicSalary.ToString() + "',N'" + NETSalary.ToString() + "',N'" + AllowanceSalary.ToString() + "',N'" + GrossSalary.ToString() + "',N'" + SqlText(RegisterDate) + "',N'" + SqlText(ExpiredDate) + "',N'" + SqlText(Probation) + "',N'" + ProbationLen.ToString() + "',N'" + SqlText(Type) + "',N'" + SqlText(OtherAgreement) + "',N'" + SqlText(Remark) + "',N'" + SignedBy.ToString() + "',N'" + SqlText(SignedDate) + "',N'" + SqlText(Status) + "',N'" + SqlText(Attachment) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "'";
+            return "'" + Code.ToString() + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(DeptID) + "',N'" + SqlText(Name) + "',N'" + Emp_Code.ToString() + "',N'" + SqlText(Emp_Name) + "',N'" + BasicSalary.ToString(CultureInfo.InvariantCulture) + "',N'" + NETSalary.ToString(CultureInfo.InvariantCulture) + "',N'" + AllowanceSalary.ToString(CultureInfo.InvariantCulture) + "',N'" + GrossSalary.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(RegisterDate) + "',N'" + SqlText(ExpiredDate) + "',N'" + SqlText(Probation) + "',N'" + ProbationLen.ToString() + "',N'" + SqlText(Type) + "',N'" + SqlText(OtherAgreement) + "',N'" + SqlText(Remark) + "',N'" + SignedBy.ToString() + "',N'" + SqlText(SignedDate) + "',N'" + SqlText(Status) + "',N'" + SqlText(Attachment) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "'";
         }
     }
 }
