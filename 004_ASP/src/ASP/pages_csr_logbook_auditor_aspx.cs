@@ -772,9 +772,8 @@ public class pages_csr_logbook_auditor_aspx : fenrebex.Pages.CSR_Logbook_Auditor
     public void __DataBinding__control41(object sender, System.EventArgs e) {
         System.Web.UI.WebControls.Label target = ((System.Web.UI.WebControls.Label)(sender));
         System.Web.UI.IDataItemContainer container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
-        // The Name text is assigned without encoding. The link column next to it shows the same
-        // value encoded.
-        target.Text = System.Convert.ToString(this.Eval("Name"), global::System.Globalization.CultureInfo.CurrentCulture);
+        // The Name text is decoded and encoded, as the link column next to it shows it.
+        target.Text = this.Server.HtmlEncode(this.Server.HtmlDecode(System.Convert.ToString(this.Eval("Name"), global::System.Globalization.CultureInfo.CurrentCulture)));
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode()]
