@@ -180,7 +180,7 @@
                     <Columns>
                         <asp:TemplateField HeaderText="Số nhận mẫu">
                             <ItemTemplate>
-                                <a href="#" onclick="<%# string.Format("getpopupcode('{0}'); return false;", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString())) %>"><%# Server.HtmlEncode(Eval("FullReceivingNo").ToString()) %></a>
+                                <a href="#" onclick="<%# HttpUtility.HtmlAttributeEncode(string.Format("getpopupcode('{0}'); return false;", HttpUtility.JavaScriptStringEncode(Eval("Code").ToString()))) %>"><%# Server.HtmlEncode(Eval("FullReceivingNo").ToString()) %></a>
                             </ItemTemplate>
                         </asp:TemplateField>
                         <asp:TemplateField HeaderText="KH Gửi mẫu">
