@@ -158,7 +158,7 @@
                                 <Columns>
                                     <asp:TemplateField HeaderText="Code" ItemStyle-HorizontalAlign="Center" ItemStyle-Width="10%">
                                         <ItemTemplate>
-                                            <a href="#" class = "btn btn-link btn-sm" onclick="<%# string.Format("getCode('{0}');", Eval("Code")) %>"><%# Server.HtmlDecode(Eval("Name").ToString()) %></a>
+                                            <a href="#" class = "btn btn-link btn-sm" onclick="<%# string.Format("getCode('{0}');", Eval("Code")) %>"><%# Eval("Code") %></a>
                                         </ItemTemplate>
                                     </asp:TemplateField>
                                     <asp:TemplateField HeaderText="Name" ItemStyle-HorizontalAlign="Left" ItemStyle-Width="40%">
