@@ -179,6 +179,15 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task ClientContactInforSendsAVisitorWithoutItsUserToTheClientLogOn()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            browser.SetCookie("id", "AuthClient=" + NewCustomer("KH " + Unique()));
+            await browser.Get("/Pages/ClientContactInfor.aspx");
+            Assert.Equal("/login.aspx", browser.Url);
+        }
+
+        [Fact]
         public async Task CSTeamListsTheClientsWithoutTheSettingsShownToTheTeam()
         {
             string alias = Unique();
@@ -313,6 +322,20 @@ namespace fenrebex.Tests
             Assert.Equal("I", Site.Sql("SELECT Status FROM tbl_EmailSetting WHERE EmailGroupID = @p0", id));
             Assert.Contains("Đã có lỗi trong quá trình cập nhật!", await browser.Post(Groups, Content + "txtEmailGroupID", "EG" + Unique(), Content + "ddlOfficeID", "1",
                 Content + "ddlStatus", "A", Content + "txtEmailGroupName", name, Content + "btSave", "Lưu"));
+        }
+
+        [Fact]
+        public async Task EmailGroupOfAUserLockedToTheOfficeIsCreatedForTheOffice()
+        {
+            string user = "eg" + Unique().ToLower(), role = "R" + Unique(), name = "Phòng Kho " + Unique();
+            Site.Sql("INSERT INTO tbl_User (UserID, FullName, Password, OfficeID, Role, LoginPermission) VALUES (@p0, @p0, N'pw', 1, @p1, N'Y')", user, role);
+            Site.Sql("INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT @p0, MenuID, N'Y', N'Y' FROM tbl_menu WHERE MenuPage = '~/Pages/EmailGroup.aspx'", role);
+            Site.Browser browser = await Site.LoggedIn(user, "pw");
+            // the office list (locked) posts the office it shows
+            string office = System.Text.RegularExpressions.Regex.Match(await browser.Get(Groups), "ddlOfficeID\"[^>]*>(?:\\s*<option value=\"[^\"]*\">[^<]*</option>)*\\s*<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+            Assert.Contains("Đã tạo nhóm thư mới nhận thành công!", await browser.Post(Groups, Content + "ddlOfficeID", office, Content + "ddlStatus", "A",
+                Content + "txtEmailGroupName", name, Content + "txtEmailAddressList", "kho@example.com", Content + "btSave", "Lưu"));
+            Assert.Equal("1", Site.Sql("SELECT OfficeID FROM tbl_EmailSetting WHERE EmailGroupName = @p0", name));
         }
 
         [Fact]
@@ -600,6 +623,18 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task ManualInvoiceN1ImportantBillButtonTakesTheDebitNoteOfItsRow()
+        {
+            int id = NewCustomer("KH " + Unique());
+            NewInvoicedDebit(id, "IMPORTANT");
+            Site.Browser browser = await Site.LoggedIn();
+            await PickCustomerN1(browser, id);
+            string button = System.Text.RegularExpressions.Regex.Match(await browser.Get(InvoiceN1), "name=\"(gvDebitNo\\$ctl0\\d\\$btImportantInv)\"").Groups[1].Value;
+            // no debit note picked first; the workbook's template is not here, so the update answers that it failed
+            Assert.Contains("Update IMPORTANT BILL BY EXCEL is Failed!", await browser.Post(InvoiceN1, button + ".x", "8", button + ".y", "8"));
+        }
+
+        [Fact]
         public async Task ManualInvoiceN1SortsTheCustomerListOneWayThenTheOther()
         {
             NewCustomer("A KH " + Unique());
@@ -665,8 +700,8 @@ namespace fenrebex.Tests
                 await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order + "X", Content + "btSearch", "Tìm kiếm"));
         }
 
-        [Fact]
-        public async Task DebitNoteGeneratesTheDebitNoteOfTheChargesWithVATAndTheAmountInWords()
+        /// <summary>The charges of a new customer's sales order (1,200,000 and 300,000) saved and generated into a debit note.</summary>
+        static async Task<(Site.Browser browser, int id, string order, string debit)> GeneratedDebit()
         {
             int id = NewCustomer("KH " + Unique());
             string order = "SO" + Unique();
@@ -674,6 +709,13 @@ namespace fenrebex.Tests
             await browser.Get(Debit);
             await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ");
             string debit = Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString()));
+            return (browser, id, order, debit);
+        }
+
+        [Fact]
+        public async Task DebitNoteGeneratesTheDebitNoteOfTheChargesWithVATAndTheAmountInWords()
+        {
+            var (browser, id, order, debit) = await GeneratedDebit();
             Assert.StartsWith("DN", debit);
             Assert.Equal(1650000m, Convert.ToDecimal(Site.Sql("SELECT AmountAfterTax FROM Debit WHERE DebitNo = @p0", debit)));
             Assert.Equal("Một triệu sáu trăm năm mươi nghìn đồng", Site.Sql("SELECT AmountInWords FROM Debit WHERE DebitNo = @p0", debit));
@@ -681,6 +723,17 @@ namespace fenrebex.Tests
             await browser.Get(Debit);
             Assert.Contains("Không tạo công nợ có Customer ID", await browser.Post(Debit, Content + "hdnCustSelect", other.ToString(), Content + "hdnSONo_build", order, Content + "btGenerate", "Tạo công nợ"));
             Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Debit WHERE CustID = @p0", other.ToString())));
+        }
+
+        [Fact]
+        public async Task DebitNoteFoundIsGeneratedAgainUnderItsNumber()
+        {
+            var (browser, id, order, debit) = await GeneratedDebit();
+            await browser.Get(Debit);
+            Assert.Contains("value=\"" + debit + "\"", await browser.Post(Debit, Content + "hdnCustSelect", id.ToString(), Content + "hdnSONo_build", order, Content + "btSearch", "Tìm kiếm"));
+            Assert.DoesNotContain("Không thể tạo công nợ", await browser.Post(Debit, Content + "btGenerate", "Tạo công nợ"));
+            Assert.Equal(debit, Convert.ToString(Site.Sql("SELECT MAX(DebitNo) FROM OTHERS WHERE CustID = @p0", id.ToString())));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM Debit WHERE CustID = @p0", id.ToString())));
         }
 
         [Fact]

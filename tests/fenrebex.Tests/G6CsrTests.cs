@@ -446,6 +446,16 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task AccountingLogbookJournalLinkGivesTheRowsJournal()
+        {
+            const string page = "/Pages/AC_Logbook.aspx";
+            int mine = JournalToday("admin", "Item " + Unique(), "D", 5);
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(page);
+            Assert.Contains("getType(\"_JN" + mine + "_\");'>_JN" + mine + "_</a>", WebUtility.HtmlDecode(await browser.Post(page, Content + "btnRefresh", "Refresh")));
+        }
+
+        [Fact]
         public async Task AccountingLogbookPopupListsTheOfficesJournalsAndTheCustomers()
         {
             const string page = "/Pages/AC_Logbook.aspx";
@@ -552,6 +562,8 @@ namespace fenrebex.Tests
             Assert.Equal("Auditors/fix.txt", Value(html, "txtReport_Attachment_Path"));
             Assert.DoesNotContain("btSave", html);
             Assert.Matches("checked=\"checked\"[^>]*/></td><td>\\s*<span[^>]*>" + reviewer + "<", html);
+            Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
+            html = await browser.Post(page + "?param=" + code, Content + "btn_Search", "Search");
             Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
             Assert.Equal("fixed " + sbu, System.Text.Encoding.UTF8.GetString(await browser.PostForFile(page + "?param=" + code, Content + "btDownload", "Download")));
         }

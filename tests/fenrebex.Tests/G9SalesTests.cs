@@ -533,6 +533,19 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SaleQuotationSavesPricesWrittenWithThousandsSeparators()
+        {
+            string[] codes = Codes();
+            string area = "A" + Unique();
+            string[] fields = QuotationFields(area, "Separators", Unique(), codes[0], codes[1], "1,500");
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(Quotation);
+            Assert.Contains("Sucessfully added", await browser.Post(Quotation, With(fields, Content + "tbEqPrice", "3,000", Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1")));
+            Assert.Contains("Sucessfully updated", await browser.Post(Quotation, With(fields, Content + "tbSoftwarePrice", "2,500.5", Content + "ibtnSave.x", "1", Content + "ibtnSave.y", "1")));
+            Assert.Equal(2500.5m, Convert.ToDecimal(Site.Sql("SELECT SoftwarePrice FROM WH_CUSDOOREXP WHERE AreaID = @p0 AND EqPrice = 3000", area)));
+        }
+
+        [Fact]
         public async Task SaleQuotationFoundAndPickedIsSavedAgainInPlace()
         {
             string[] codes = Codes();
@@ -600,6 +613,17 @@ namespace fenrebex.Tests
             await browser.Get(ReportCs);
             await browser.Post(ReportCs, Content + "hdnOptions", "SUP", Content + "txtSupplier", "Cust" + Unique(), Content + "btCommon", "");
             Assert.Equal(logged + 1, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IL_ErrorLog WHERE FormName LIKE '%report_cs%' AND ScreenName = 'LoadData'")));
+        }
+
+        [Fact]
+        public async Task SaleOrderReportCsKnowsTheUserOnAPostback()
+        {
+            const string logged = "SELECT COUNT(*) FROM IL_ErrorLog WHERE FormName LIKE '%report_cs%' AND ScreenName = 'LoadData' AND UserName = 'admin'";
+            long before = Convert.ToInt64(Site.Sql(logged));
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(ReportCs);
+            await browser.Post(ReportCs, Content + "hdnOptions", "SUP", Content + "txtSupplier", "Cust" + Unique(), Content + "btCommon", "");
+            Assert.Equal(before + 1, Convert.ToInt64(Site.Sql(logged)));
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -665,13 +666,12 @@ namespace Entities.Business
      
         /// <summary>
         /// Doubles each single quote so the text can sit inside an N'...' literal; for example it's
-        /// becomes it''s. The argument must not be null, because calling ToString on a null string
-        /// throws NullReferenceException. Every string property therefore has to be set, and an
-        /// empty string is enough, before ToValue or ToUpdate is called.
+        /// becomes it''s. A null argument gives empty text, so a string property that was never set
+        /// is written as an empty literal by ToValue and ToUpdate.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.ToString().Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -687,7 +687,7 @@ namespace Entities.Business
          /// <summary>
          /// Fields are joined with !@# and nothing is escaped. A value that itself contains !@#
          /// adds extra items when the text is split and shifts every later field. A null string
-         /// property becomes an empty segment here, unlike in ToValue, so null and empty cannot be
+         /// property becomes an empty segment here, as in ToValue, so null and empty cannot be
          /// told apart after splitting. Numbers are formatted with the current culture.
          /// </summary>
          public override string ToString()
@@ -697,13 +697,13 @@ namespace Entities.Business
         /// <summary>
         /// Builds the contents of an SQL VALUES list in column order. Every value, numbers
         /// included, is written as a quoted literal, and all but the first carry the N prefix for
-        /// Unicode text. Numbers skip SqlText because int and decimal text holds no quotes. They
-        /// are still formatted with the current culture, so a culture with a comma decimal
-        /// separator writes 1,5 rather than 1.5 inside the literal.
+        /// Unicode text. Numbers skip SqlText because int and decimal text holds no quotes. Decimals
+        /// use the invariant culture, so 1.5 is written as 1.5 inside the literal under any
+        /// culture.
         /// </summary>
         public string ToValue()
         {
-            return "'"+Code.ToString()+"',N'"+Line.ToString()+"',N'"+SqlText(OfficeID)+"',N'"+BaseCode.ToString()+"',N'"+BaseLine.ToString()+"',N'"+TgrtCode.ToString()+"',N'"+TgrtLine.ToString()+"',N'"+BaseType.ToString()+"',N'"+Cat_Code.ToString()+"',N'"+SqlText(Cat_Name)+"',N'"+Cat1_Code.ToString()+"',N'"+SqlText(Cat1_Name)+"',N'"+SqlText(EqName)+"',N'"+SqlText(EqType_ID)+"',N'"+SqlText(EqType_Name)+"',N'"+Qnty.ToString()+"',N'"+OpenQty.ToString()+"',N'"+SqlText(Unit)+"',N'"+Price.ToString()+"',N'"+SqlText(ExpTime)+"',N'"+SqlText(Remark)+"',N'"+SqlText(Status)+"',N'"+RcptQty.ToString()+"',N'"+DlrQty.ToString()+"',N'"+StockQty.ToString()+"',N'"+SqlText(Image_File)+"',N'"+Amt.ToString()+"',N'"+SqlText(CCY)+"',N'"+SqlText(ExCCY)+"',N'"+ExRate.ToString()+"',N'"+VAT_RT.ToString()+"',N'"+VAT.ToString()+"',N'"+Discount_RT.ToString()+"',N'"+Discount.ToString()+"',N'"+Amt_Total.ToString()+"',N'"+Ex_VAT.ToString()+"',N'"+Ex_Amt_Total.ToString()+"',N'"+SqlText(SerialNum)+"',N'"+SqlText(Barcode)+"',N'"+HR_ID.ToString()+"',N'"+SqlText(AccCode)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+SqlText(SerialNo)+"',N'"+SqlText(LotNo)+"',N'"+WhsCode.ToString()+"',N'"+FromWhsCode.ToString()+"',N'"+SqlText(Packing)+"',N'"+SqlText(BuyDate)+"',N'"+SqlText(ProDate)+"',N'"+SqlText(ExpDate)+"',N'"+SqlText(Origin)+"'";
+            return "'"+Code.ToString()+"',N'"+Line.ToString()+"',N'"+SqlText(OfficeID)+"',N'"+BaseCode.ToString()+"',N'"+BaseLine.ToString()+"',N'"+TgrtCode.ToString()+"',N'"+TgrtLine.ToString()+"',N'"+BaseType.ToString()+"',N'"+Cat_Code.ToString()+"',N'"+SqlText(Cat_Name)+"',N'"+Cat1_Code.ToString()+"',N'"+SqlText(Cat1_Name)+"',N'"+SqlText(EqName)+"',N'"+SqlText(EqType_ID)+"',N'"+SqlText(EqType_Name)+"',N'"+Qnty.ToString(CultureInfo.InvariantCulture)+"',N'"+OpenQty.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(Unit)+"',N'"+Price.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(ExpTime)+"',N'"+SqlText(Remark)+"',N'"+SqlText(Status)+"',N'"+RcptQty.ToString(CultureInfo.InvariantCulture)+"',N'"+DlrQty.ToString(CultureInfo.InvariantCulture)+"',N'"+StockQty.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(Image_File)+"',N'"+Amt.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(CCY)+"',N'"+SqlText(ExCCY)+"',N'"+ExRate.ToString(CultureInfo.InvariantCulture)+"',N'"+VAT_RT.ToString(CultureInfo.InvariantCulture)+"',N'"+VAT.ToString(CultureInfo.InvariantCulture)+"',N'"+Discount_RT.ToString(CultureInfo.InvariantCulture)+"',N'"+Discount.ToString(CultureInfo.InvariantCulture)+"',N'"+Amt_Total.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_VAT.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_Amt_Total.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(SerialNum)+"',N'"+SqlText(Barcode)+"',N'"+HR_ID.ToString()+"',N'"+SqlText(AccCode)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+SqlText(SerialNo)+"',N'"+SqlText(LotNo)+"',N'"+WhsCode.ToString()+"',N'"+FromWhsCode.ToString()+"',N'"+SqlText(Packing)+"',N'"+SqlText(BuyDate)+"',N'"+SqlText(ProDate)+"',N'"+SqlText(ExpDate)+"',N'"+SqlText(Origin)+"'";
         }
         /// <summary>
         /// Builds only the SET part of an UPDATE as [Column]=N'value' pairs separated by commas,
@@ -712,7 +712,7 @@ namespace Entities.Business
         /// </summary>
         public string ToUpdate()
         {
-            return"[Code]=N'"+Code.ToString()+"',[Line]=N'"+Line.ToString()+"',[OfficeID]=N'"+SqlText(OfficeID)+"',[BaseCode]=N'"+BaseCode.ToString()+"',[BaseLine]=N'"+BaseLine.ToString()+"',[TgrtCode]=N'"+TgrtCode.ToString()+"',[TgrtLine]=N'"+TgrtLine.ToString()+"',[BaseType]=N'"+BaseType.ToString()+"',[Cat_Code]=N'"+Cat_Code.ToString()+"',[Cat_Name]=N'"+SqlText(Cat_Name)+"',[Cat1_Code]=N'"+Cat1_Code.ToString()+"',[Cat1_Name]=N'"+SqlText(Cat1_Name)+"',[EqName]=N'"+SqlText(EqName)+"',[EqType_ID]=N'"+SqlText(EqType_ID)+"',[EqType_Name]=N'"+SqlText(EqType_Name)+"',[Qnty]=N'"+Qnty.ToString()+"',[OpenQty]=N'"+OpenQty.ToString()+"',[Unit]=N'"+SqlText(Unit)+"',[Price]=N'"+Price.ToString()+"',[ExpTime]=N'"+SqlText(ExpTime)+"',[Remark]=N'"+SqlText(Remark)+"',[Status]=N'"+SqlText(Status)+"',[Image_File]=N'"+SqlText(Image_File)+"',[Amt]=N'"+Amt.ToString()+"',[CCY]=N'"+SqlText(CCY)+"',[ExCCY]=N'"+SqlText(ExCCY)+"',[ExRate]=N'"+ExRate.ToString()+"',[VAT_RT]=N'"+VAT_RT.ToString()+"',[VAT]=N'"+VAT.ToString()+"',[Discount_RT]=N'"+Discount_RT.ToString()+"',[Discount]=N'"+Discount.ToString()+"',[Amt_Total]=N'"+Amt_Total.ToString()+"',[Ex_VAT]=N'"+Ex_VAT.ToString()+"',[Ex_Amt_Total]=N'"+Ex_Amt_Total.ToString()+"',[SerialNum]=N'"+SqlText(SerialNum)+"',[Barcode]=N'"+SqlText(Barcode)+"',[HR_ID]=N'"+HR_ID.ToString()+"',[AccCode]=N'"+SqlText(AccCode)+"',[CreatedOn]=N'"+SqlText(CreatedOn)+"',[CreatedBy]=N'"+SqlText(CreatedBy)+"',[LatestUpdatedOn]=N'"+SqlText(LatestUpdatedOn)+"',[LatestUpdatedBy]=N'"+SqlText(LatestUpdatedBy)+"',[SerialNo]=N'"+SqlText(SerialNo)+"',[LotNo]=N'"+SqlText(LotNo)+"',[WhsCode]=N'"+WhsCode.ToString()+"',[FromWhsCode]=N'"+FromWhsCode.ToString()+"',[Packing]=N'"+SqlText(Packing)+"',[BuyDate]=N'"+SqlText(BuyDate)+"',[ProDate]=N'"+SqlText(ProDate)+"',[ExpDate]=N'"+SqlText(ExpDate)+"',[Origin]=N'"+SqlText(Origin)+"'";
+            return"[Code]=N'"+Code.ToString()+"',[Line]=N'"+Line.ToString()+"',[OfficeID]=N'"+SqlText(OfficeID)+"',[BaseCode]=N'"+BaseCode.ToString()+"',[BaseLine]=N'"+BaseLine.ToString()+"',[TgrtCode]=N'"+TgrtCode.ToString()+"',[TgrtLine]=N'"+TgrtLine.ToString()+"',[BaseType]=N'"+BaseType.ToString()+"',[Cat_Code]=N'"+Cat_Code.ToString()+"',[Cat_Name]=N'"+SqlText(Cat_Name)+"',[Cat1_Code]=N'"+Cat1_Code.ToString()+"',[Cat1_Name]=N'"+SqlText(Cat1_Name)+"',[EqName]=N'"+SqlText(EqName)+"',[EqType_ID]=N'"+SqlText(EqType_ID)+"',[EqType_Name]=N'"+SqlText(EqType_Name)+"',[Qnty]=N'"+Qnty.ToString(CultureInfo.InvariantCulture)+"',[OpenQty]=N'"+OpenQty.ToString(CultureInfo.InvariantCulture)+"',[Unit]=N'"+SqlText(Unit)+"',[Price]=N'"+Price.ToString(CultureInfo.InvariantCulture)+"',[ExpTime]=N'"+SqlText(ExpTime)+"',[Remark]=N'"+SqlText(Remark)+"',[Status]=N'"+SqlText(Status)+"',[Image_File]=N'"+SqlText(Image_File)+"',[Amt]=N'"+Amt.ToString(CultureInfo.InvariantCulture)+"',[CCY]=N'"+SqlText(CCY)+"',[ExCCY]=N'"+SqlText(ExCCY)+"',[ExRate]=N'"+ExRate.ToString(CultureInfo.InvariantCulture)+"',[VAT_RT]=N'"+VAT_RT.ToString(CultureInfo.InvariantCulture)+"',[VAT]=N'"+VAT.ToString(CultureInfo.InvariantCulture)+"',[Discount_RT]=N'"+Discount_RT.ToString(CultureInfo.InvariantCulture)+"',[Discount]=N'"+Discount.ToString(CultureInfo.InvariantCulture)+"',[Amt_Total]=N'"+Amt_Total.ToString(CultureInfo.InvariantCulture)+"',[Ex_VAT]=N'"+Ex_VAT.ToString(CultureInfo.InvariantCulture)+"',[Ex_Amt_Total]=N'"+Ex_Amt_Total.ToString(CultureInfo.InvariantCulture)+"',[SerialNum]=N'"+SqlText(SerialNum)+"',[Barcode]=N'"+SqlText(Barcode)+"',[HR_ID]=N'"+HR_ID.ToString()+"',[AccCode]=N'"+SqlText(AccCode)+"',[CreatedOn]=N'"+SqlText(CreatedOn)+"',[CreatedBy]=N'"+SqlText(CreatedBy)+"',[LatestUpdatedOn]=N'"+SqlText(LatestUpdatedOn)+"',[LatestUpdatedBy]=N'"+SqlText(LatestUpdatedBy)+"',[SerialNo]=N'"+SqlText(SerialNo)+"',[LotNo]=N'"+SqlText(LotNo)+"',[WhsCode]=N'"+WhsCode.ToString()+"',[FromWhsCode]=N'"+FromWhsCode.ToString()+"',[Packing]=N'"+SqlText(Packing)+"',[BuyDate]=N'"+SqlText(BuyDate)+"',[ProDate]=N'"+SqlText(ProDate)+"',[ExpDate]=N'"+SqlText(ExpDate)+"',[Origin]=N'"+SqlText(Origin)+"'";
         }
          
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -145,37 +146,36 @@ namespace Entities.Business
 
         /// <summary>
         /// This doubles each single quote so the value stays inside its quoted literal. For
-        /// example, it's becomes it''s. Calling Replace on a null string throws
-        /// NullReferenceException. So every string property passed through here must be set, at
-        /// least to an empty string, before ToValue or ToUpdate is called.
+        /// example, it's becomes it''s. A null string gives empty text, so a string property that
+        /// was never set is written as an empty literal.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
         /// Builds the value list for an INSERT, in the same column order as sqlParaList. Every
         /// value, numbers included, is written as a quoted literal. Only the first one, Code, has
         /// no N prefix. The server has to convert the numeric text to the column types, so decimals
-        /// formatted with a comma separator depend on that conversion accepting them. Any null
-        /// string property throws here (see SqlText).
+        /// are written with the invariant culture, with a point. A null
+        /// string property is written as empty text (see SqlText).
         /// </summary>
         public string ToValue()
         {
-            return "'"+Code.ToString()+"',N'"+Line.ToString()+"',N'"+SqlText(OfficeID)+"',N'"+BaseCode.ToString()+"',N'"+BaseLine.ToString()+"',N'"+TgrtCode.ToString()+"',N'"+TgrtLine.ToString()+"',N'"+BaseType.ToString()+"',N'"+Cat_Code.ToString()+"',N'"+SqlText(Cat_Name)+"',N'"+Cat1_Code.ToString()+"',N'"+SqlText(Cat1_Name)+"',N'"+SqlText(EqName)+"',N'"+SqlText(EqType_ID)+"',N'"+SqlText(EqType_Name)+"',N'"+Qnty.ToString()+"',N'"+OpenQty.ToString()+"',N'"+SqlText(Unit)+"',N'"+Price.ToString()+"',N'"+SqlText(ExpTime)+"',N'"+SqlText(Remark)+"',N'"+SqlText(Status)+"',N'"+RcptQty.ToString()+"',N'"+DlrQty.ToString()+"',N'"+StockQty.ToString()+"',N'"+SqlText(Image_File)+"',N'"+Amt.ToString()+"',N'"+SqlText(CCY)+"',N'"+SqlText(ExCCY)+"',N'"+ExRate.ToString()+"',N'"+VAT_RT.ToString()+"',N'"+VAT.ToString()+"',N'"+Discount_RT.ToString()+"',N'"+Discount.ToString()+"',N'"+Amt_Total.ToString()+"',N'"+Ex_VAT.ToString()+"',N'"+Ex_Amt_Total.ToString()+"',N'"+SqlText(SerialNum)+"',N'"+SqlText(Barcode)+"',N'"+HR_ID.ToString()+"',N'"+SqlText(AccCode)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+SqlText(SerialNo)+"',N'"+SqlText(LotNo)+"',N'"+WhsCode.ToString()+"',N'"+FromWhsCode.ToString()+"',N'"+SqlText(Packing)+"',N'"+SqlText(BuyDate)+"',N'"+SqlText(ProDate)+"',N'"+SqlText(ExpDate)+"',N'"+SqlText(Origin)+"'";
+            return "'"+Code.ToString()+"',N'"+Line.ToString()+"',N'"+SqlText(OfficeID)+"',N'"+BaseCode.ToString()+"',N'"+BaseLine.ToString()+"',N'"+TgrtCode.ToString()+"',N'"+TgrtLine.ToString()+"',N'"+BaseType.ToString()+"',N'"+Cat_Code.ToString()+"',N'"+SqlText(Cat_Name)+"',N'"+Cat1_Code.ToString()+"',N'"+SqlText(Cat1_Name)+"',N'"+SqlText(EqName)+"',N'"+SqlText(EqType_ID)+"',N'"+SqlText(EqType_Name)+"',N'"+Qnty.ToString(CultureInfo.InvariantCulture)+"',N'"+OpenQty.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(Unit)+"',N'"+Price.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(ExpTime)+"',N'"+SqlText(Remark)+"',N'"+SqlText(Status)+"',N'"+RcptQty.ToString(CultureInfo.InvariantCulture)+"',N'"+DlrQty.ToString(CultureInfo.InvariantCulture)+"',N'"+StockQty.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(Image_File)+"',N'"+Amt.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(CCY)+"',N'"+SqlText(ExCCY)+"',N'"+ExRate.ToString(CultureInfo.InvariantCulture)+"',N'"+VAT_RT.ToString(CultureInfo.InvariantCulture)+"',N'"+VAT.ToString(CultureInfo.InvariantCulture)+"',N'"+Discount_RT.ToString(CultureInfo.InvariantCulture)+"',N'"+Discount.ToString(CultureInfo.InvariantCulture)+"',N'"+Amt_Total.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_VAT.ToString(CultureInfo.InvariantCulture)+"',N'"+Ex_Amt_Total.ToString(CultureInfo.InvariantCulture)+"',N'"+SqlText(SerialNum)+"',N'"+SqlText(Barcode)+"',N'"+HR_ID.ToString()+"',N'"+SqlText(AccCode)+"',N'"+SqlText(CreatedOn)+"',N'"+SqlText(CreatedBy)+"',N'"+SqlText(LatestUpdatedOn)+"',N'"+SqlText(LatestUpdatedBy)+"',N'"+SqlText(SerialNo)+"',N'"+SqlText(LotNo)+"',N'"+WhsCode.ToString()+"',N'"+FromWhsCode.ToString()+"',N'"+SqlText(Packing)+"',N'"+SqlText(BuyDate)+"',N'"+SqlText(ProDate)+"',N'"+SqlText(ExpDate)+"',N'"+SqlText(Origin)+"'";
         }
 
         /// <summary>
         /// Builds a SET list for an UPDATE. It has no WHERE part, so the caller must add one to
         /// limit which rows change. RcptQty, DlrQty and StockQty are left out, so an update built
         /// from this never changes those three columns. Code and Line are written back as well, so
-        /// changing them on this object moves the row's key. As with ToValue, any null string
-        /// property throws.
+        /// changing them on this object moves the row's key. As with ToValue, a null string
+        /// property is written as empty text.
         /// </summary>
         public string ToUpdate()
         {
-            return "[Code]=N'"+Code.ToString()+"',[Line]=N'"+Line.ToString()+"',[OfficeID]=N'"+SqlText(OfficeID)+"',[BaseCode]=N'"+BaseCode.ToString()+"',[BaseLine]=N'"+BaseLine.ToString()+"',[TgrtCode]=N'"+TgrtCode.ToString()+"',[TgrtLine]=N'"+TgrtLine.ToString()+"',[BaseType]=N'"+BaseType.ToString()+"',[Cat_Code]=N'"+Cat_Code.ToString()+"',[Cat_Name]=N'"+SqlText(Cat_Name)+"',[Cat1_Code]=N'"+Cat1_Code.ToString()+"',[Cat1_Name]=N'"+SqlText(Cat1_Name)+"',[EqName]=N'"+SqlText(EqName)+"',[EqType_ID]=N'"+SqlText(EqType_ID)+"',[EqType_Name]=N'"+SqlText(EqType_Name)+"',[Qnty]=N'"+Qnty.ToString()+"',[OpenQty]=N'"+OpenQty.ToString()+"',[Unit]=N'"+SqlText(Unit)+"',[Price]=N'"+Price.ToString()+"',[ExpTime]=N'"+SqlText(ExpTime)+"',[Remark]=N'"+SqlText(Remark)+"',[Status]=N'"+SqlText(Status)+"',[Image_File]=N'"+SqlText(Image_File)+"',[Amt]=N'"+Amt.ToString()+"',[CCY]=N'"+SqlText(CCY)+"',[ExCCY]=N'"+SqlText(ExCCY)+"',[ExRate]=N'"+ExRate.ToString()+"',[VAT_RT]=N'"+VAT_RT.ToString()+"',[VAT]=N'"+VAT.ToString()+"',[Discount_RT]=N'"+Discount_RT.ToString()+"',[Discount]=N'"+Discount.ToString()+"',[Amt_Total]=N'"+Amt_Total.ToString()+"',[Ex_VAT]=N'"+Ex_VAT.ToString()+"',[Ex_Amt_Total]=N'"+Ex_Amt_Total.ToString()+"',[SerialNum]=N'"+SqlText(SerialNum)+"',[Barcode]=N'"+SqlText(Barcode)+"',[HR_ID]=N'"+HR_ID.ToString()+"',[AccCode]=N'"+SqlText(AccCode)+"',[CreatedOn]=N'"+SqlText(CreatedOn)+"',[CreatedBy]=N'"+SqlText(CreatedBy)+"',[LatestUpdatedOn]=N'"+SqlText(LatestUpdatedOn)+"',[LatestUpdatedBy]=N'"+SqlText(LatestUpdatedBy)+"',[SerialNo]=N'"+SqlText(SerialNo)+"',[LotNo]=N'"+SqlText(LotNo)+"',[WhsCode]=N'"+WhsCode.ToString()+"',[FromWhsCode]=N'"+FromWhsCode.ToString()+"',[Packing]=N'"+SqlText(Packing)+"',[BuyDate]=N'"+SqlText(BuyDate)+"',[ProDate]=N'"+SqlText(ProDate)+"',[ExpDate]=N'"+SqlText(ExpDate)+"',[Origin]=N'"+SqlText(Origin)+"'";
+            return "[Code]=N'"+Code.ToString()+"',[Line]=N'"+Line.ToString()+"',[OfficeID]=N'"+SqlText(OfficeID)+"',[BaseCode]=N'"+BaseCode.ToString()+"',[BaseLine]=N'"+BaseLine.ToString()+"',[TgrtCode]=N'"+TgrtCode.ToString()+"',[TgrtLine]=N'"+TgrtLine.ToString()+"',[BaseType]=N'"+BaseType.ToString()+"',[Cat_Code]=N'"+Cat_Code.ToString()+"',[Cat_Name]=N'"+SqlText(Cat_Name)+"',[Cat1_Code]=N'"+Cat1_Code.ToString()+"',[Cat1_Name]=N'"+SqlText(Cat1_Name)+"',[EqName]=N'"+SqlText(EqName)+"',[EqType_ID]=N'"+SqlText(EqType_ID)+"',[EqType_Name]=N'"+SqlText(EqType_Name)+"',[Qnty]=N'"+Qnty.ToString(CultureInfo.InvariantCulture)+"',[OpenQty]=N'"+OpenQty.ToString(CultureInfo.InvariantCulture)+"',[Unit]=N'"+SqlText(Unit)+"',[Price]=N'"+Price.ToString(CultureInfo.InvariantCulture)+"',[ExpTime]=N'"+SqlText(ExpTime)+"',[Remark]=N'"+SqlText(Remark)+"',[Status]=N'"+SqlText(Status)+"',[Image_File]=N'"+SqlText(Image_File)+"',[Amt]=N'"+Amt.ToString(CultureInfo.InvariantCulture)+"',[CCY]=N'"+SqlText(CCY)+"',[ExCCY]=N'"+SqlText(ExCCY)+"',[ExRate]=N'"+ExRate.ToString(CultureInfo.InvariantCulture)+"',[VAT_RT]=N'"+VAT_RT.ToString(CultureInfo.InvariantCulture)+"',[VAT]=N'"+VAT.ToString(CultureInfo.InvariantCulture)+"',[Discount_RT]=N'"+Discount_RT.ToString(CultureInfo.InvariantCulture)+"',[Discount]=N'"+Discount.ToString(CultureInfo.InvariantCulture)+"',[Amt_Total]=N'"+Amt_Total.ToString(CultureInfo.InvariantCulture)+"',[Ex_VAT]=N'"+Ex_VAT.ToString(CultureInfo.InvariantCulture)+"',[Ex_Amt_Total]=N'"+Ex_Amt_Total.ToString(CultureInfo.InvariantCulture)+"',[SerialNum]=N'"+SqlText(SerialNum)+"',[Barcode]=N'"+SqlText(Barcode)+"',[HR_ID]=N'"+HR_ID.ToString()+"',[AccCode]=N'"+SqlText(AccCode)+"',[CreatedOn]=N'"+SqlText(CreatedOn)+"',[CreatedBy]=N'"+SqlText(CreatedBy)+"',[LatestUpdatedOn]=N'"+SqlText(LatestUpdatedOn)+"',[LatestUpdatedBy]=N'"+SqlText(LatestUpdatedBy)+"',[SerialNo]=N'"+SqlText(SerialNo)+"',[LotNo]=N'"+SqlText(LotNo)+"',[WhsCode]=N'"+WhsCode.ToString()+"',[FromWhsCode]=N'"+FromWhsCode.ToString()+"',[Packing]=N'"+SqlText(Packing)+"',[BuyDate]=N'"+SqlText(BuyDate)+"',[ProDate]=N'"+SqlText(ProDate)+"',[ExpDate]=N'"+SqlText(ExpDate)+"',[Origin]=N'"+SqlText(Origin)+"'";
         }
         #endregion
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace Entities.Business
 {
@@ -372,25 +373,23 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles each single quote so the value stays inside one SQL string literal. For example,
-        /// O'Neil becomes O''Neil. Nothing else is changed. Calling Replace on a null string throws
-        /// NullReferenceException, so every string property passed here must be non-null before
-        /// ToValue or ToUpdate runs.
+        /// O'Neil becomes O''Neil. Nothing else is changed. A null string gives empty text, so an
+        /// unset string property is written as N'' by ToValue and ToUpdate.
         /// </summary>
         private static string SqlText(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
         /// Writes the 54 values as a comma-separated list of quoted literals, in the order of
-        /// sqlParaList. Numbers are quoted too. Decimals go through ToString() with the current
-        /// culture, so under a culture with a comma decimal separator 1.5m comes out as '1,5'
-        /// rather than '1.5'. All string fields go through SqlText, so a null one throws here,
-        /// while ToString would write it as empty.
+        /// sqlParaList. Numbers are quoted too. Decimals go through ToString() with the invariant
+        /// culture, so 1.5m comes out as '1.5' under any culture. All string fields go through
+        /// SqlText, so a null one is written as empty, as ToString does.
         /// </summary>
         public string ToValue()
         {
-            return "'" + Code.ToString() + "',N'" + Line.ToString() + "',N'" + SqlText(OfficeID) + "',N'" + BaseCode.ToString() + "',N'" + BaseLine.ToString() + "',N'" + TgrtCode.ToString() + "',N'" + TgrtLine.ToString() + "',N'" + BaseType.ToString() + "',N'" + Cat_Code.ToString() + "',N'" + SqlText(Cat_Name) + "',N'" + Cat1_Code.ToString() + "',N'" + SqlText(Cat1_Name) + "',N'" + SqlText(EqName) + "',N'" + SqlText(EqType_ID) + "',N'" + SqlText(EqType_Name) + "',N'" + Qnty.ToString() + "',N'" + OpenQty.ToString() + "',N'" + SqlText(Unit) + "',N'" + Price.ToString() + "',N'" + SqlText(ExpTime) + "',N'" + SqlText(Remark) + "',N'" + SqlText(Status) + "',N'" + RcptQty.ToString() + "',N'" + DlrQty.ToString() + "',N'" + StockQty.ToString() + "',N'" + SqlText(Image_File) + "',N'" + Amt.ToString() + "',N'" + SqlText(CCY) + "',N'" + SqlText(ExCCY) + "',N'" + ExRate.ToString() + "',N'" + VAT_RT.ToString() + "',N'" + VAT.ToString() + "',N'" + Discount_RT.ToString() + "',N'" + Discount.ToString() + "',N'" + Amt_Total.ToString() + "',N'" + Ex_VAT.ToString() + "',N'" + Ex_Amt_Total.ToString() + "',N'" + SqlText(SerialNum) + "',N'" + SqlText(Barcode) + "',N'" + HR_ID.ToString() + "',N'" + SqlText(AccCode) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(SerialNo) + "',N'" + SqlText(LotNo) + "',N'" + WhsCode.ToString() + "',N'" + FromWhsCode.ToString() + "',N'" + SqlText(Packing) + "',N'" + SqlText(BuyDate) + "',N'" + SqlText(ProDate) + "',N'" + SqlText(ExpDate) + "',N'" + SqlText(Origin) + "'";
+            return "'" + Code.ToString() + "',N'" + Line.ToString() + "',N'" + SqlText(OfficeID) + "',N'" + BaseCode.ToString() + "',N'" + BaseLine.ToString() + "',N'" + TgrtCode.ToString() + "',N'" + TgrtLine.ToString() + "',N'" + BaseType.ToString() + "',N'" + Cat_Code.ToString() + "',N'" + SqlText(Cat_Name) + "',N'" + Cat1_Code.ToString() + "',N'" + SqlText(Cat1_Name) + "',N'" + SqlText(EqName) + "',N'" + SqlText(EqType_ID) + "',N'" + SqlText(EqType_Name) + "',N'" + Qnty.ToString(CultureInfo.InvariantCulture) + "',N'" + OpenQty.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(Unit) + "',N'" + Price.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(ExpTime) + "',N'" + SqlText(Remark) + "',N'" + SqlText(Status) + "',N'" + RcptQty.ToString(CultureInfo.InvariantCulture) + "',N'" + DlrQty.ToString(CultureInfo.InvariantCulture) + "',N'" + StockQty.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(Image_File) + "',N'" + Amt.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(CCY) + "',N'" + SqlText(ExCCY) + "',N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "',N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "',N'" + VAT.ToString(CultureInfo.InvariantCulture) + "',N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "',N'" + Discount.ToString(CultureInfo.InvariantCulture) + "',N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "',N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "',N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(SerialNum) + "',N'" + SqlText(Barcode) + "',N'" + HR_ID.ToString() + "',N'" + SqlText(AccCode) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(SerialNo) + "',N'" + SqlText(LotNo) + "',N'" + WhsCode.ToString() + "',N'" + FromWhsCode.ToString() + "',N'" + SqlText(Packing) + "',N'" + SqlText(BuyDate) + "',N'" + SqlText(ProDate) + "',N'" + SqlText(ExpDate) + "',N'" + SqlText(Origin) + "'";
         }
         /// <summary>
         /// Writes a "[column]=N'value'" list for an UPDATE SET clause, with no WHERE part. The row
@@ -398,11 +397,11 @@ namespace Entities.Business
         /// too, so the key columns are rewritten with whatever this object holds. RcptQty, DlrQty
         /// and StockQty are not in this list, so an update built from it leaves those three columns
         /// as they are, and this list has 51 entries against 54 in ToValue. String fields go
-        /// through SqlText and must be non-null. Decimals use the current culture, as in ToValue.
+        /// through SqlText, a null one as empty. Decimals use the invariant culture, as in ToValue.
         /// </summary>
         public string ToUpdate()
         {
-            return "[Code]=N'" + Code.ToString() + "',[Line]=N'" + Line.ToString() + "',[OfficeID]=N'" + SqlText(OfficeID) + "',[BaseCode]=N'" + BaseCode.ToString() + "',[BaseLine]=N'" + BaseLine.ToString() + "',[TgrtCode]=N'" + TgrtCode.ToString() + "',[TgrtLine]=N'" + TgrtLine.ToString() + "',[BaseType]=N'" + BaseType.ToString() + "',[Cat_Code]=N'" + Cat_Code.ToString() + "',[Cat_Name]=N'" + SqlText(Cat_Name) + "',[Cat1_Code]=N'" + Cat1_Code.ToString() + "',[Cat1_Name]=N'" + SqlText(Cat1_Name) + "',[EqName]=N'" + SqlText(EqName) + "',[EqType_ID]=N'" + SqlText(EqType_ID) + "',[EqType_Name]=N'" + SqlText(EqType_Name) + "',[Qnty]=N'" + Qnty.ToString() + "',[OpenQty]=N'" + OpenQty.ToString() + "',[Unit]=N'" + SqlText(Unit) + "',[Price]=N'" + Price.ToString() + "',[ExpTime]=N'" + SqlText(ExpTime) + "',[Remark]=N'" + SqlText(Remark) + "',[Status]=N'" + SqlText(Status) + "',[Image_File]=N'" + SqlText(Image_File) + "',[Amt]=N'" + Amt.ToString() + "',[CCY]=N'" + SqlText(CCY) + "',[ExCCY]=N'" + SqlText(ExCCY) + "',[ExRate]=N'" + ExRate.ToString() + "',[VAT_RT]=N'" + VAT_RT.ToString() + "',[VAT]=N'" + VAT.ToString() + "',[Discount_RT]=N'" + Discount_RT.ToString() + "',[Discount]=N'" + Discount.ToString() + "',[Amt_Total]=N'" + Amt_Total.ToString() + "',[Ex_VAT]=N'" + Ex_VAT.ToString() + "',[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString() + "',[SerialNum]=N'" + SqlText(SerialNum) + "',[Barcode]=N'" + SqlText(Barcode) + "',[HR_ID]=N'" + HR_ID.ToString() + "',[AccCode]=N'" + SqlText(AccCode) + "',[CreatedOn]=N'" + SqlText(CreatedOn) + "',[CreatedBy]=N'" + SqlText(CreatedBy) + "',[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn) + "',[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy) + "',[SerialNo]=N'" + SqlText(SerialNo) + "',[LotNo]=N'" + SqlText(LotNo) + "',[WhsCode]=N'" + WhsCode.ToString() + "',[FromWhsCode]=N'" + FromWhsCode.ToString() + "',[Packing]=N'" + SqlText(Packing) + "',[BuyDate]=N'" + SqlText(BuyDate) + "',[ProDate]=N'" + SqlText(ProDate) + "',[ExpDate]=N'" + SqlText(ExpDate) + "',[Origin]=N'" + SqlText(Origin) + "'";
+            return "[Code]=N'" + Code.ToString() + "',[Line]=N'" + Line.ToString() + "',[OfficeID]=N'" + SqlText(OfficeID) + "',[BaseCode]=N'" + BaseCode.ToString() + "',[BaseLine]=N'" + BaseLine.ToString() + "',[TgrtCode]=N'" + TgrtCode.ToString() + "',[TgrtLine]=N'" + TgrtLine.ToString() + "',[BaseType]=N'" + BaseType.ToString() + "',[Cat_Code]=N'" + Cat_Code.ToString() + "',[Cat_Name]=N'" + SqlText(Cat_Name) + "',[Cat1_Code]=N'" + Cat1_Code.ToString() + "',[Cat1_Name]=N'" + SqlText(Cat1_Name) + "',[EqName]=N'" + SqlText(EqName) + "',[EqType_ID]=N'" + SqlText(EqType_ID) + "',[EqType_Name]=N'" + SqlText(EqType_Name) + "',[Qnty]=N'" + Qnty.ToString(CultureInfo.InvariantCulture) + "',[OpenQty]=N'" + OpenQty.ToString(CultureInfo.InvariantCulture) + "',[Unit]=N'" + SqlText(Unit) + "',[Price]=N'" + Price.ToString(CultureInfo.InvariantCulture) + "',[ExpTime]=N'" + SqlText(ExpTime) + "',[Remark]=N'" + SqlText(Remark) + "',[Status]=N'" + SqlText(Status) + "',[Image_File]=N'" + SqlText(Image_File) + "',[Amt]=N'" + Amt.ToString(CultureInfo.InvariantCulture) + "',[CCY]=N'" + SqlText(CCY) + "',[ExCCY]=N'" + SqlText(ExCCY) + "',[ExRate]=N'" + ExRate.ToString(CultureInfo.InvariantCulture) + "',[VAT_RT]=N'" + VAT_RT.ToString(CultureInfo.InvariantCulture) + "',[VAT]=N'" + VAT.ToString(CultureInfo.InvariantCulture) + "',[Discount_RT]=N'" + Discount_RT.ToString(CultureInfo.InvariantCulture) + "',[Discount]=N'" + Discount.ToString(CultureInfo.InvariantCulture) + "',[Amt_Total]=N'" + Amt_Total.ToString(CultureInfo.InvariantCulture) + "',[Ex_VAT]=N'" + Ex_VAT.ToString(CultureInfo.InvariantCulture) + "',[Ex_Amt_Total]=N'" + Ex_Amt_Total.ToString(CultureInfo.InvariantCulture) + "',[SerialNum]=N'" + SqlText(SerialNum) + "',[Barcode]=N'" + SqlText(Barcode) + "',[HR_ID]=N'" + HR_ID.ToString() + "',[AccCode]=N'" + SqlText(AccCode) + "',[CreatedOn]=N'" + SqlText(CreatedOn) + "',[CreatedBy]=N'" + SqlText(CreatedBy) + "',[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn) + "',[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy) + "',[SerialNo]=N'" + SqlText(SerialNo) + "',[LotNo]=N'" + SqlText(LotNo) + "',[WhsCode]=N'" + WhsCode.ToString() + "',[FromWhsCode]=N'" + FromWhsCode.ToString() + "',[Packing]=N'" + SqlText(Packing) + "',[BuyDate]=N'" + SqlText(BuyDate) + "',[ProDate]=N'" + SqlText(ProDate) + "',[ExpDate]=N'" + SqlText(ExpDate) + "',[Origin]=N'" + SqlText(Origin) + "'";
         }
 
     }

@@ -1,12 +1,13 @@
 using System;
+using System.Globalization;
 using Microsoft.Win32;
 
 namespace Entities.Business
 {
     /// <summary>
     /// Journal log row mixing Int32, decimal and string fields. Numeric members default to 0 and
-    /// are written without escaping. String members default to null and must be set before ToValue
-    /// or ToUpdate, which throw on a null string.
+    /// are written without escaping. String members default to null, which ToValue and ToUpdate
+    /// write as empty text.
     /// </summary>
     public class cls_tbl_acc_Log
     {
@@ -26,9 +27,9 @@ namespace Entities.Business
         private string _GroupCode;
         private string _BuzCode;
         /// <summary>
-        /// TrAmt, VATRate, VATAmt, TotalAmt and ExchangeRate are decimals. Their text in ToString,
-        /// ToValue and ToUpdate comes from decimal.ToString(), which follows the current thread
-        /// culture, so the decimal separator can be a comma under some cultures.
+        /// TrAmt, VATRate, VATAmt, TotalAmt and ExchangeRate are decimals. In ToString their text
+        /// follows the current thread culture, so the separator can be a comma; ToValue and
+        /// ToUpdate write them with the invariant culture, always with a point.
         /// </summary>
         private decimal _TrAmt;
         private string _VATYN;
@@ -332,7 +333,7 @@ namespace Entities.Business
         public override string ToString()
         {
             // Numbers become text here without quotes, and a null string member becomes an empty
-            // field, so this tolerates unset strings where ToValue does not. Code 7 with Name
+            // field, as in ToValue. Code 7 with Name
             // unset starts the text as 7!@#!@#...
             return Code.ToString() + "!@#" + Name + "!@#" + OfficeID + "!@#" + TrYear + "!@#" + TrMonth + "!@#" + TrDate + "!@#" + JrnlID.ToString() + "!@#" + BA_Code + "!@#" + GroupCode + "!@#" + BuzCode + "!@#" + TrAmt.ToString() + "!@#" + VATYN + "!@#" + VATRate.ToString() + "!@#" + VATAmt.ToString() + "!@#" + TotalAmt.ToString() + "!@#" + Culture + "!@#" + CurrCode + "!@#" + ExchangeRate.ToString() + "!@#" + ExCurrCode + "!@#" + AdvEmpCode.ToString() + "!@#" + AdvEmpName + "!@#" + PaymentContent + "!@#" + PaymentContentEN + "!@#" + PostingYN + "!@#" + JrnlCategory + "!@#" + GLEntryType + "!@#" + GLEntryCode.ToString() + "!@#" + GLEntryName + "!@#" + GLDate + "!@#" + CancelYN + "!@#" + CancelDate + "!@#" + JrnlCode_related + "!@#" + CustCode.ToString() + "!@#" + CustName + "!@#" + CustAddr + "!@#" + Cust_Bank_Acc + "!@#" + Cust_Bank_Name + "!@#" + Attachment + "!@#" + CreatedBy + "!@#" + CreatedOn + "!@#" + LatestUpdatedBy + "!@#" + LatestUpdatedOn;
         }
@@ -340,22 +341,22 @@ namespace Entities.Business
         {
             // The Int32 and decimal values skip SqlText because their text holds no apostrophe,
             // yet they are still quoted as N'...' text. For example, TrAmt 1500.50 gives
-            // N'1500.50' under a culture with a dot separator. Strings go through SqlText and keep
+            // N'1500.50' under any culture. Strings go through SqlText and keep
             // non-ASCII text through the N prefix.
-            return "'" + Code.ToString() + "',N'" + SqlText(Name) + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(TrYear) + "',N'" + SqlText(TrMonth) + "',N'" + SqlText(TrDate) + "',N'" + JrnlID.ToString() + "',N'" + SqlText(BA_Code) + "',N'" + SqlText(GroupCode) + "',N'" + SqlText(BuzCode) + "',N'" + TrAmt.ToString() + "',N'" + SqlText(VATYN) + "',N'" + VATRate.ToString() + "',N'" + VATAmt.ToString() + "',N'" + TotalAmt.ToString() + "',N'" + SqlText(Culture) + "',N'" + SqlText(CurrCode) + "',N'" + ExchangeRate.ToString() + "',N'" + SqlText(ExCurrCode) + "',N'" + AdvEmpCode.ToString() + "',N'" + SqlText(AdvEmpName) + "',N'" + SqlText(PaymentContent) + "',N'" + SqlText(PaymentContentEN) + "',N'" + SqlText(PostingYN) + "',N'" + SqlText(JrnlCategory) + "',N'" + SqlText(GLEntryType) + "',N'" + GLEntryCode.ToString() + "',N'" + SqlText(GLEntryName) + "',N'" + SqlText(GLDate) + "',N'" + SqlText(CancelYN) + "',N'" + SqlText(CancelDate) + "',N'" + SqlText(JrnlCode_related) + "',N'" + CustCode.ToString() + "',N'" + SqlText(CustName) + "',N'" + SqlText(CustAddr) + "',N'" + SqlText(Cust_Bank_Acc) + "',N'" + SqlText(Cust_Bank_Name) + "',N'" + SqlText(Attachment) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "'";
+            return "'" + Code.ToString() + "',N'" + SqlText(Name) + "',N'" + SqlText(OfficeID) + "',N'" + SqlText(TrYear) + "',N'" + SqlText(TrMonth) + "',N'" + SqlText(TrDate) + "',N'" + JrnlID.ToString() + "',N'" + SqlText(BA_Code) + "',N'" + SqlText(GroupCode) + "',N'" + SqlText(BuzCode) + "',N'" + TrAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(VATYN) + "',N'" + VATRate.ToString(CultureInfo.InvariantCulture) + "',N'" + VATAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + TotalAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(Culture) + "',N'" + SqlText(CurrCode) + "',N'" + ExchangeRate.ToString(CultureInfo.InvariantCulture) + "',N'" + SqlText(ExCurrCode) + "',N'" + AdvEmpCode.ToString() + "',N'" + SqlText(AdvEmpName) + "',N'" + SqlText(PaymentContent) + "',N'" + SqlText(PaymentContentEN) + "',N'" + SqlText(PostingYN) + "',N'" + SqlText(JrnlCategory) + "',N'" + SqlText(GLEntryType) + "',N'" + GLEntryCode.ToString() + "',N'" + SqlText(GLEntryName) + "',N'" + SqlText(GLDate) + "',N'" + SqlText(CancelYN) + "',N'" + SqlText(CancelDate) + "',N'" + SqlText(JrnlCode_related) + "',N'" + CustCode.ToString() + "',N'" + SqlText(CustName) + "',N'" + SqlText(CustAddr) + "',N'" + SqlText(Cust_Bank_Acc) + "',N'" + SqlText(Cust_Bank_Name) + "',N'" + SqlText(Attachment) + "',N'" + SqlText(CreatedBy) + "',N'" + SqlText(CreatedOn) + "',N'" + SqlText(LatestUpdatedBy) + "',N'" + SqlText(LatestUpdatedOn) + "'";
         }
         public string ToUpdate()
         {
             // SET list for all 42 columns, Code included, with no WHERE clause, so the statement
             // that uses this text decides which row changes. Values are quoted the same way as in
             // ToValue.
-            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + SqlText(Name) + "',[OfficeID]=N'" + SqlText(OfficeID) + "',[TrYear]=N'" + SqlText(TrYear) + "',[TrMonth]=N'" + SqlText(TrMonth) + "',[TrDate]=N'" + SqlText(TrDate) + "',[JrnlID]=N'" + JrnlID.ToString() + "',[BA_Code]=N'" + SqlText(BA_Code) + "',[GroupCode]=N'" + SqlText(GroupCode) + "',[BuzCode]=N'" + SqlText(BuzCode) + "',[TrAmt]=N'" + TrAmt.ToString() + "',[VATYN]=N'" + SqlText(VATYN) + "',[VATRate]=N'" + VATRate.ToString() + "',[VATAmt]=N'" + VATAmt.ToString() + "',[TotalAmt]=N'" + TotalAmt.ToString() + "',[Culture]=N'" + SqlText(Culture) + "',[CurrCode]=N'" + SqlText(CurrCode) + "',[ExchangeRate]=N'" + ExchangeRate.ToString() + "',[ExCurrCode]=N'" + SqlText(ExCurrCode) + "',[AdvEmpCode]=N'" + AdvEmpCode.ToString() + "',[AdvEmpName]=N'" + SqlText(AdvEmpName) + "',[PaymentContent]=N'" + SqlText(PaymentContent) + "',[PaymentContentEN]=N'" + SqlText(PaymentContentEN) + "',[PostingYN]=N'" + SqlText(PostingYN) + "',[JrnlCategory]=N'" + SqlText(JrnlCategory) + "',[GLEntryType]=N'" + SqlText(GLEntryType) + "',[GLEntryCode]=N'" + GLEntryCode.ToString() + "',[GLEntryName]=N'" + SqlText(GLEntryName) + "',[GLDate]=N'" + SqlText(GLDate) + "',[CancelYN]=N'" + SqlText(CancelYN) + "',[CancelDate]=N'" + SqlText(CancelDate) + "',[JrnlCode_related]=N'" + SqlText(JrnlCode_related) + "',[CustCode]=N'" + CustCode.ToString() + "',[CustName]=N'" + SqlText(CustName) + "',[CustAddr]=N'" + SqlText(CustAddr) + "',[Cust_Bank_Acc]=N'" + SqlText(Cust_Bank_Acc) + "',[Cust_Bank_Name]=N'" + SqlText(Cust_Bank_Name) + "',[Attachment]=N'" + SqlText(Attachment) + "',[CreatedBy]=N'" + SqlText(CreatedBy) + "',[CreatedOn]=N'" + SqlText(CreatedOn) + "',[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy) + "',[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn) + "'";
+            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + SqlText(Name) + "',[OfficeID]=N'" + SqlText(OfficeID) + "',[TrYear]=N'" + SqlText(TrYear) + "',[TrMonth]=N'" + SqlText(TrMonth) + "',[TrDate]=N'" + SqlText(TrDate) + "',[JrnlID]=N'" + JrnlID.ToString() + "',[BA_Code]=N'" + SqlText(BA_Code) + "',[GroupCode]=N'" + SqlText(GroupCode) + "',[BuzCode]=N'" + SqlText(BuzCode) + "',[TrAmt]=N'" + TrAmt.ToString(CultureInfo.InvariantCulture) + "',[VATYN]=N'" + SqlText(VATYN) + "',[VATRate]=N'" + VATRate.ToString(CultureInfo.InvariantCulture) + "',[VATAmt]=N'" + VATAmt.ToString(CultureInfo.InvariantCulture) + "',[TotalAmt]=N'" + TotalAmt.ToString(CultureInfo.InvariantCulture) + "',[Culture]=N'" + SqlText(Culture) + "',[CurrCode]=N'" + SqlText(CurrCode) + "',[ExchangeRate]=N'" + ExchangeRate.ToString(CultureInfo.InvariantCulture) + "',[ExCurrCode]=N'" + SqlText(ExCurrCode) + "',[AdvEmpCode]=N'" + AdvEmpCode.ToString() + "',[AdvEmpName]=N'" + SqlText(AdvEmpName) + "',[PaymentContent]=N'" + SqlText(PaymentContent) + "',[PaymentContentEN]=N'" + SqlText(PaymentContentEN) + "',[PostingYN]=N'" + SqlText(PostingYN) + "',[JrnlCategory]=N'" + SqlText(JrnlCategory) + "',[GLEntryType]=N'" + SqlText(GLEntryType) + "',[GLEntryCode]=N'" + GLEntryCode.ToString() + "',[GLEntryName]=N'" + SqlText(GLEntryName) + "',[GLDate]=N'" + SqlText(GLDate) + "',[CancelYN]=N'" + SqlText(CancelYN) + "',[CancelDate]=N'" + SqlText(CancelDate) + "',[JrnlCode_related]=N'" + SqlText(JrnlCode_related) + "',[CustCode]=N'" + CustCode.ToString() + "',[CustName]=N'" + SqlText(CustName) + "',[CustAddr]=N'" + SqlText(CustAddr) + "',[Cust_Bank_Acc]=N'" + SqlText(Cust_Bank_Acc) + "',[Cust_Bank_Name]=N'" + SqlText(Cust_Bank_Name) + "',[Attachment]=N'" + SqlText(Attachment) + "',[CreatedBy]=N'" + SqlText(CreatedBy) + "',[CreatedOn]=N'" + SqlText(CreatedOn) + "',[LatestUpdatedBy]=N'" + SqlText(LatestUpdatedBy) + "',[LatestUpdatedOn]=N'" + SqlText(LatestUpdatedOn) + "'";
         }
         private static string SqlText(string value)
         {
             // Doubles every apostrophe, so a PaymentContent of it's paid is written as it''s paid.
-            // A null value throws here rather than producing an empty literal.
-            return value.ToString().Replace("'", "''");
+            // A null value gives an empty literal.
+            return (value ?? "").Replace("'", "''");
         }
     }
 }

@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace Entities.Business
 {
     /// <summary>
@@ -24,7 +26,8 @@ namespace Entities.Business
         private string _BuzCode;
         /// <summary>
         /// Amounts and rates default to 0, so an unset one is written as N'0' rather than left
-        /// empty. In text they follow the current culture's decimal separator.
+        /// empty. ToString writes them with the current culture's decimal separator, ToValue and
+        /// ToUpdate with a point.
         /// </summary>
         private decimal _TrAmt;
         private string _VATYN;
@@ -137,12 +140,12 @@ namespace Entities.Business
 
         /// <summary>
         /// Doubles each single quote for an SQL string literal, e.g. Lee's Bank becomes Lee''s
-        /// Bank. A null value throws NullReferenceException, so every one of the string properties
-        /// must be set before ToValue or ToUpdate is called.
+        /// Bank. A null value gives empty text, so an unset string property is written as N'' by
+        /// ToValue and ToUpdate.
         /// </summary>
         private static string Quote(string value)
         {
-            return value.Replace("'", "''");
+            return (value ?? "").Replace("'", "''");
         }
 
         /// <summary>
@@ -158,7 +161,7 @@ namespace Entities.Business
         /// <summary>
         /// Values are not escaped. A field such as CustAddr or PaymentContent that contains "!@#"
         /// would split into extra pieces and shift every later field. Null strings come out as
-        /// empty text here, whereas ToValue throws on them.
+        /// empty text here, as in ToValue.
         /// </summary>
         public override string ToString()
         {
@@ -172,7 +175,7 @@ namespace Entities.Business
         /// </summary>
         public string ToValue()
         {
-            return "'" + Code.ToString() + "',N'" + Quote(Name) + "',N'" + Quote(OfficeID) + "',N'" + Quote(TrYear) + "',N'" + Quote(TrMonth) + "',N'" + Quote(TrDate) + "',N'" + JrnlID.ToString() + "',N'" + Quote(JrnlType) + "',N'" + Quote(BA_Code) + "',N'" + Quote(GroupCode) + "',N'" + Quote(BuzCode) + "',N'" + TrAmt.ToString() + "',N'" + Quote(VATYN) + "',N'" + VATRate.ToString() + "',N'" + VATAmt.ToString() + "',N'" + TotalAmt.ToString() + "',N'" + Quote(Culture) + "',N'" + Quote(CurrCode) + "',N'" + ExchangeRate.ToString() + "',N'" + Quote(ExCurrCode) + "',N'" + ReceiverCode.ToString() + "',N'" + Quote(ReceiverName) + "',N'" + AdvEmpCode.ToString() + "',N'" + Quote(AdvEmpName) + "',N'" + Quote(PaymentContent) + "',N'" + Quote(PaymentContentEN) + "',N'" + Quote(PostingYN) + "',N'" + Quote(JrnlCategory) + "',N'" + Quote(GLEntryType) + "',N'" + GLEntryCode.ToString() + "',N'" + Quote(GLEntryName) + "',N'" + Quote(GLDate) + "',N'" + Quote(CancelYN) + "',N'" + Quote(CancelDate) + "',N'" + Quote(JrnlCode_related) + "',N'" + CustCode.ToString() + "',N'" + Quote(CustName) + "',N'" + Quote(CustAddr) + "',N'" + Quote(Cust_Bank_Acc) + "',N'" + Quote(Cust_Bank_Name) + "',N'" + Quote(Cust_Person) + "',N'" + Ref_BillCode.ToString() + "',N'" + Quote(Ref_BillName) + "',N'" + Quote(Ref_BillDate) + "',N'" + Quote(Attachment) + "',N'" + Quote(Etax_Code) + "',N'" + Quote(Etax_Name) + "',N'" + Quote(Etax_Date) + "',N'" + Quote(DeptID) + "',N'" + Quote(DivID) + "',N'" + Dis_Rate.ToString() + "',N'" + Dis_Amount.ToString() + "',N'" + Quote(CreatedBy) + "',N'" + Quote(CreatedOn) + "',N'" + Quote(LatestUpdatedBy) + "',N'" + Quote(LatestUpdatedOn) + "'";
+            return "'" + Code.ToString() + "',N'" + Quote(Name) + "',N'" + Quote(OfficeID) + "',N'" + Quote(TrYear) + "',N'" + Quote(TrMonth) + "',N'" + Quote(TrDate) + "',N'" + JrnlID.ToString() + "',N'" + Quote(JrnlType) + "',N'" + Quote(BA_Code) + "',N'" + Quote(GroupCode) + "',N'" + Quote(BuzCode) + "',N'" + TrAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + Quote(VATYN) + "',N'" + VATRate.ToString(CultureInfo.InvariantCulture) + "',N'" + VATAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + TotalAmt.ToString(CultureInfo.InvariantCulture) + "',N'" + Quote(Culture) + "',N'" + Quote(CurrCode) + "',N'" + ExchangeRate.ToString(CultureInfo.InvariantCulture) + "',N'" + Quote(ExCurrCode) + "',N'" + ReceiverCode.ToString() + "',N'" + Quote(ReceiverName) + "',N'" + AdvEmpCode.ToString() + "',N'" + Quote(AdvEmpName) + "',N'" + Quote(PaymentContent) + "',N'" + Quote(PaymentContentEN) + "',N'" + Quote(PostingYN) + "',N'" + Quote(JrnlCategory) + "',N'" + Quote(GLEntryType) + "',N'" + GLEntryCode.ToString() + "',N'" + Quote(GLEntryName) + "',N'" + Quote(GLDate) + "',N'" + Quote(CancelYN) + "',N'" + Quote(CancelDate) + "',N'" + Quote(JrnlCode_related) + "',N'" + CustCode.ToString() + "',N'" + Quote(CustName) + "',N'" + Quote(CustAddr) + "',N'" + Quote(Cust_Bank_Acc) + "',N'" + Quote(Cust_Bank_Name) + "',N'" + Quote(Cust_Person) + "',N'" + Ref_BillCode.ToString() + "',N'" + Quote(Ref_BillName) + "',N'" + Quote(Ref_BillDate) + "',N'" + Quote(Attachment) + "',N'" + Quote(Etax_Code) + "',N'" + Quote(Etax_Name) + "',N'" + Quote(Etax_Date) + "',N'" + Quote(DeptID) + "',N'" + Quote(DivID) + "',N'" + Dis_Rate.ToString(CultureInfo.InvariantCulture) + "',N'" + Dis_Amount.ToString(CultureInfo.InvariantCulture) + "',N'" + Quote(CreatedBy) + "',N'" + Quote(CreatedOn) + "',N'" + Quote(LatestUpdatedBy) + "',N'" + Quote(LatestUpdatedOn) + "'";
         }
         /// <summary>
         /// Assigns [Code] along with every other column, so the caller's WHERE clause alone decides
@@ -180,7 +183,7 @@ namespace Entities.Business
         /// </summary>
         public string ToUpdate()
         {
-            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + Quote(Name) + "',[OfficeID]=N'" + Quote(OfficeID) + "',[TrYear]=N'" + Quote(TrYear) + "',[TrMonth]=N'" + Quote(TrMonth) + "',[TrDate]=N'" + Quote(TrDate) + "',[JrnlID]=N'" + JrnlID.ToString() + "',[JrnlType]=N'" + Quote(JrnlType) + "',[BA_Code]=N'" + Quote(BA_Code) + "',[GroupCode]=N'" + Quote(GroupCode) + "',[BuzCode]=N'" + Quote(BuzCode) + "',[TrAmt]=N'" + TrAmt.ToString() + "',[VATYN]=N'" + Quote(VATYN) + "',[VATRate]=N'" + VATRate.ToString() + "',[VATAmt]=N'" + VATAmt.ToString() + "',[TotalAmt]=N'" + TotalAmt.ToString() + "',[Culture]=N'" + Quote(Culture) + "',[CurrCode]=N'" + Quote(CurrCode) + "',[ExchangeRate]=N'" + ExchangeRate.ToString() + "',[ExCurrCode]=N'" + Quote(ExCurrCode) + "',[ReceiverCode]=N'" + ReceiverCode.ToString() + "',[ReceiverName]=N'" + Quote(ReceiverName) + "',[AdvEmpCode]=N'" + AdvEmpCode.ToString() + "',[AdvEmpName]=N'" + Quote(AdvEmpName) + "',[PaymentContent]=N'" + Quote(PaymentContent) + "',[PaymentContentEN]=N'" + Quote(PaymentContentEN) + "',[PostingYN]=N'" + Quote(PostingYN) + "',[JrnlCategory]=N'" + Quote(JrnlCategory) + "',[GLEntryType]=N'" + Quote(GLEntryType) + "',[GLEntryCode]=N'" + GLEntryCode.ToString() + "',[GLEntryName]=N'" + Quote(GLEntryName) + "',[GLDate]=N'" + Quote(GLDate) + "',[CancelYN]=N'" + Quote(CancelYN) + "',[CancelDate]=N'" + Quote(CancelDate) + "',[JrnlCode_related]=N'" + Quote(JrnlCode_related) + "',[CustCode]=N'" + CustCode.ToString() + "',[CustName]=N'" + Quote(CustName) + "',[CustAddr]=N'" + Quote(CustAddr) + "',[Cust_Bank_Acc]=N'" + Quote(Cust_Bank_Acc) + "',[Cust_Bank_Name]=N'" + Quote(Cust_Bank_Name) + "',[Cust_Person]=N'" + Quote(Cust_Person) + "',[Ref_BillCode]=N'" + Ref_BillCode.ToString() + "',[Ref_BillName]=N'" + Quote(Ref_BillName) + "',[Ref_BillDate]=N'" + Quote(Ref_BillDate) + "',[Attachment]=N'" + Quote(Attachment) + "',[Etax_Code]=N'" + Quote(Etax_Code) + "',[Etax_Name]=N'" + Quote(Etax_Name) + "',[Etax_Date]=N'" + Quote(Etax_Date) + "',[DeptID]=N'" + Quote(DeptID) + "',[DivID]=N'" + Quote(DivID) + "',[Dis_Rate]=N'" + Dis_Rate.ToString() + "',[Dis_Amount]=N'" + Dis_Amount.ToString() + "',[CreatedBy]=N'" + Quote(CreatedBy) + "',[CreatedOn]=N'" + Quote(CreatedOn) + "',[LatestUpdatedBy]=N'" + Quote(LatestUpdatedBy) + "',[LatestUpdatedOn]=N'" + Quote(LatestUpdatedOn) + "'";
+            return "[Code]=N'" + Code.ToString() + "',[Name]=N'" + Quote(Name) + "',[OfficeID]=N'" + Quote(OfficeID) + "',[TrYear]=N'" + Quote(TrYear) + "',[TrMonth]=N'" + Quote(TrMonth) + "',[TrDate]=N'" + Quote(TrDate) + "',[JrnlID]=N'" + JrnlID.ToString() + "',[JrnlType]=N'" + Quote(JrnlType) + "',[BA_Code]=N'" + Quote(BA_Code) + "',[GroupCode]=N'" + Quote(GroupCode) + "',[BuzCode]=N'" + Quote(BuzCode) + "',[TrAmt]=N'" + TrAmt.ToString(CultureInfo.InvariantCulture) + "',[VATYN]=N'" + Quote(VATYN) + "',[VATRate]=N'" + VATRate.ToString(CultureInfo.InvariantCulture) + "',[VATAmt]=N'" + VATAmt.ToString(CultureInfo.InvariantCulture) + "',[TotalAmt]=N'" + TotalAmt.ToString(CultureInfo.InvariantCulture) + "',[Culture]=N'" + Quote(Culture) + "',[CurrCode]=N'" + Quote(CurrCode) + "',[ExchangeRate]=N'" + ExchangeRate.ToString(CultureInfo.InvariantCulture) + "',[ExCurrCode]=N'" + Quote(ExCurrCode) + "',[ReceiverCode]=N'" + ReceiverCode.ToString() + "',[ReceiverName]=N'" + Quote(ReceiverName) + "',[AdvEmpCode]=N'" + AdvEmpCode.ToString() + "',[AdvEmpName]=N'" + Quote(AdvEmpName) + "',[PaymentContent]=N'" + Quote(PaymentContent) + "',[PaymentContentEN]=N'" + Quote(PaymentContentEN) + "',[PostingYN]=N'" + Quote(PostingYN) + "',[JrnlCategory]=N'" + Quote(JrnlCategory) + "',[GLEntryType]=N'" + Quote(GLEntryType) + "',[GLEntryCode]=N'" + GLEntryCode.ToString() + "',[GLEntryName]=N'" + Quote(GLEntryName) + "',[GLDate]=N'" + Quote(GLDate) + "',[CancelYN]=N'" + Quote(CancelYN) + "',[CancelDate]=N'" + Quote(CancelDate) + "',[JrnlCode_related]=N'" + Quote(JrnlCode_related) + "',[CustCode]=N'" + CustCode.ToString() + "',[CustName]=N'" + Quote(CustName) + "',[CustAddr]=N'" + Quote(CustAddr) + "',[Cust_Bank_Acc]=N'" + Quote(Cust_Bank_Acc) + "',[Cust_Bank_Name]=N'" + Quote(Cust_Bank_Name) + "',[Cust_Person]=N'" + Quote(Cust_Person) + "',[Ref_BillCode]=N'" + Ref_BillCode.ToString() + "',[Ref_BillName]=N'" + Quote(Ref_BillName) + "',[Ref_BillDate]=N'" + Quote(Ref_BillDate) + "',[Attachment]=N'" + Quote(Attachment) + "',[Etax_Code]=N'" + Quote(Etax_Code) + "',[Etax_Name]=N'" + Quote(Etax_Name) + "',[Etax_Date]=N'" + Quote(Etax_Date) + "',[DeptID]=N'" + Quote(DeptID) + "',[DivID]=N'" + Quote(DivID) + "',[Dis_Rate]=N'" + Dis_Rate.ToString(CultureInfo.InvariantCulture) + "',[Dis_Amount]=N'" + Dis_Amount.ToString(CultureInfo.InvariantCulture) + "',[CreatedBy]=N'" + Quote(CreatedBy) + "',[CreatedOn]=N'" + Quote(CreatedOn) + "',[LatestUpdatedBy]=N'" + Quote(LatestUpdatedBy) + "',[LatestUpdatedOn]=N'" + Quote(LatestUpdatedOn) + "'";
         }
 
     }
