@@ -307,11 +307,7 @@ namespace fenrebex.Pages
             // attribute-encoded. This keeps a quote or apostrophe in a code from breaking out of
             // the getCode call or the attribute. Convert.ToString turns a null code into an empty
             // string.
-            link.Text = "<a href=\"#\" class = \"btn btn-link btn-sm\" onclick=\""
-                + HttpUtility.HtmlAttributeEncode(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))))
-                + "\">"
-                + Server.HtmlEncode(Server.HtmlDecode(Eval("Name").ToString()))
-                + "</a>";
+            link.Text = CodeLink(Server.HtmlEncode(Server.HtmlDecode(Eval("Name").ToString())));
         }
 
         private void BuildCodeLinkCell(Control container)
@@ -324,11 +320,16 @@ namespace fenrebex.Pages
         private void BindCodeLinkCell(object sender, EventArgs e)
         {
             LiteralControl link = (LiteralControl)sender;
-            string code = Convert.ToString(Eval("Code"));
-            link.Text = "<a href=\"#\" class = \"btn btn-link btn-sm\" onclick=\""
-                + HttpUtility.HtmlAttributeEncode(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(code)))
+            link.Text = CodeLink(Server.HtmlEncode(Convert.ToString(Eval("Code"))));
+        }
+
+        /// <summary>The link of the current row that picks its code (getCode), showing the given HTML.</summary>
+        private string CodeLink(string shownHtml)
+        {
+            return "<a href=\"#\" class = \"btn btn-link btn-sm\" onclick=\""
+                + HttpUtility.HtmlAttributeEncode(string.Format("getCode('{0}');", HttpUtility.JavaScriptStringEncode(Convert.ToString(Eval("Code")))))
                 + "\">"
-                + Server.HtmlEncode(code)
+                + shownHtml
                 + "</a>";
         }
 
