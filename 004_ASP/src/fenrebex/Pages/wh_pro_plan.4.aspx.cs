@@ -64,7 +64,6 @@ namespace fenrebex.Pages
                  confirmValue = Page.Request.Form[hdnYes.UniqueID] == "true";
                  if (confirmValue)
                  {
-                     confirmValue = Page.Request.Form[hdnYes.UniqueID] == "true";
                      string gCode = mDefault.DeSerialize(hdnItem.Value, typeof(string));
                      string gLine = mDefault.DeSerialize(hdnLine.Value, typeof(string));
                      string gUser = mDefault.DeSerialize(hdnPostedby.Value, typeof(string));
