@@ -71,15 +71,15 @@ namespace fenrebex.Pages
         StringBuilder strSupp;
         /// <summary>
         /// Loads the signed-in user's department, name and rid from HR2060 on every request, then
-        /// builds filters and permissions on first load only. Any exception is swallowed by the
-        /// empty catch, so a missing session key leaves the page partly set up with no error shown.
+        /// builds filters and permissions on first load only. A missing session key sends the user
+        /// to the login page; any other exception is rethrown.
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
             try
             {
-                // Throws NullReferenceException when the session has no nGUserNo; the empty catch
-                // turns that into a silent blank page rather than a login redirect.
+                // Throws NullReferenceException when the session has no nGUserNo; the catch
+                // turns that into a login redirect.
                 PSNo = Session["nGUserNo"].ToString();
                 us = CurrentLang = Session["nGLang"].ToString();
                 Label Label_User = (Label)this.Master.FindControl("lblName");
@@ -123,8 +123,9 @@ namespace fenrebex.Pages
                     ddlPurchaseSta.Items.FindByValue("").Enabled = false;
                     strSupp = new StringBuilder();
                     // Sorting by "Orders" needs a column of that name; dt only has text and value,
-                    // so this throws and the rest of the setup is skipped by the catch.
-                    dt.DefaultView.Sort = "Orders asc";
+                    // so the sort is applied only when that column is present.
+                    if (dt.Columns.Contains("Orders"))
+                        dt.DefaultView.Sort = "Orders asc";
                     dt = dt.DefaultView.ToTable();
 
                     Session["po_datatable"] = dt;
@@ -241,7 +242,10 @@ namespace fenrebex.Pages
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                if (Session["nGUserNo"] == null) { Response.Redirect("~/pages/login.aspx"); }
+                else { throw; }
+            }
         }
     }
 }
