@@ -158,7 +158,8 @@ namespace fenrebex.Pages
             document.getElementById(""" + hdn_r_index.ClientID + @""").value = ctrl.parentNode.parentNode.parentNode.rowIndex - 1;
             document.getElementById(""" + btCommon.ClientID + @""").click();
         }
-        function checked_onchange(ctrl) {
+        function checked_onchange(ctrl, col) {
+            var ctr = ctrl;
             document.getElementById(""" + hdn_r_index.ClientID + @""").value = ctr.parentNode.parentNode.parentNode.rowIndex - 1;
             /*alert(ctr.parentNode.parentNode.rowIndex - 1);*/
             document.getElementById(""" + hdn_txt_value.ClientID + @""").value = ctr.value;
@@ -282,7 +283,7 @@ namespace fenrebex.Pages
             return true;
         }
         // Delete
-        function del_cat(value, ctrl) {
+        function del_cat(value, ctrl, value_line) {
             var ctr = document.getElementById(""" + hdnCode.ClientID + @""");
             if (ctr.value == '') {
                 alert(""Cannot delete data due not create PO"");
@@ -483,7 +484,7 @@ namespace fenrebex.Pages
                             data: { sCatName: request.term, employeeID: employeeID },
                             success: function (result) {
                                 response($.map(result.d, function (item) {
-                                    return { data: item, sunit: item.sUnitPrice, label: item.sName, value: item.sName, id: item.sCode, unitp: item.unitp, ccy: item.sCCY, telno: item.payment_term, addr: item.dep, attn: item.payment_term }
+                                    return { data: item, sunit: item.sUnitPrice, label: item.sName, value: item.sName, id: item.sCode, unitp: item.unitp, ccy: item.sCCY, telno: item.payment_term, addr: item.dep, attn: item.payment_term, payment_term: item.payment_term }
                                 }))
                             },
                             error: function (result) {
