@@ -130,8 +130,9 @@ namespace fenrebex
                         UserID, guidfeet, T1_Type, Wh_Code_O, Wh_Code_T, 
                         L_Code, upmasterData.getCurrentDatetime(), sys.getTextValue(txtDscription), t1_code);
                     string cmd_0 = string.Format(@"UPDATE BCS_01 SET T1_Code = {0} 
-                            WHERE Flag = 'PENDING' AND ISNULL(T1_Code,'')=''",
-                            Tl.Quote(t1_code));
+                            WHERE Flag = 'PENDING' AND ISNULL(T1_Code,'')=''
+                            AND WH_Origin_Cat = {1} AND WH_Target_Cat = {2}",
+                            Tl.Quote(t1_code), Tl.Quote(Wh_Code_O), Tl.Quote(Wh_Code_T));
                     upmasterData.CMD_UPDATE(cmd_0);
                 }
                 catch (Exception ex)
@@ -182,6 +183,20 @@ namespace fenrebex
                         string L02_Code = createBarcode(hdfBIRTH_Prefix.Value);
                         var BCS_ID = hdfLot.Value;
                         accQty = PO2_TDate_QTY(lbCat1_Code.Text, lbWh_Code_O.Text, lbWh_Code_T.Text, ISO2Date);
+                        #region Nếu vượt quá tồn thì dừng
+                        if (sys.IsDouble(lbQty.Text) && sys.IsDouble(txtAmount.Text))
+                        {
+                            if (Convert.ToDouble(accQty) > Convert.ToDouble(lbQty.Text))
+                            {
+
+                                sys.alert(this, "accQty update = " + accQty + lbQty.Text);
+
+                                ck.Checked = false;
+                                return "-9;Save Fail!";
+
+                            }
+                        }
+                        #endregion
                         // Insert KITTING_TO
                         String cmd_1 = @"BCS_INSERT_KITTING_TO {0},{1},{2},{3},{4},{5},{6},
                                         N{7},N{8},{9},{10},{11},{12}, {13}, {14},{15}";
@@ -198,20 +213,6 @@ namespace fenrebex
                         }
                         #endregion
                         t1_code = lbT1_Code.Text;
-                        #region Nếu vượt quá tồn thì dừng
-                        if (sys.IsDouble(lbQty.Text) && sys.IsDouble(txtAmount.Text))
-                        {
-                            if (Convert.ToDouble(accQty) > Convert.ToDouble(lbQty.Text))
-                            {
-
-                                sys.alert(this, "accQty update = " + accQty + lbQty.Text);
-
-                                ck.Checked = false;
-                                return "-9;Save Fail!";
-
-                            }
-                        }
-                        #endregion
                     }
                     else
                     {
@@ -307,6 +308,18 @@ namespace fenrebex
                                 string L02_Code = createBarcode(BIRTH_Prefix);
                                 var BCS_ID = hdfLot.Value;
                                 accQty = PO2_TDate_QTY(Cat1_Code, Wh_Code_O, Wh_Code_T, ISO2Date);
+                                #region Nếu vượt quá tồn thì dừng
+                                if (sys.IsDouble(Qty) && sys.IsDouble(Amount))
+                                {
+                                    if (Convert.ToDouble(accQty) > Convert.ToDouble(Qty))
+                                    {
+                                        sys.alert(this,"accQty update = " + accQty + Qty);
+                                        ck.Checked = false;
+                                        return "-9;Save Fail!";
+
+                                    }
+                                }
+                                #endregion
                                 // Insert KITTING_TO
                                 String cmd_1 = @"BCS_INSERT_KITTING_TO {0},{1},
                                     {2},{3},{4},{5},{6},N{7},N{8},
@@ -323,18 +336,6 @@ namespace fenrebex
                                 }
                                 #endregion
                                 t1_code = lbT1_Code;
-                                #region Nếu vượt quá tồn thì dừng
-                                if (sys.IsDouble(Qty) && sys.IsDouble(Amount))
-                                {
-                                    if (Convert.ToDouble(accQty) > Convert.ToDouble(Qty))
-                                    {
-                                        sys.alert(this,"accQty update = " + accQty + Qty);
-                                        ck.Checked = false;
-                                        return "-9;Save Fail!";
-
-                                    }
-                                }
-                                #endregion
                             }
                         }
                     }
