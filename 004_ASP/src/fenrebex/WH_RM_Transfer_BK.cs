@@ -71,12 +71,12 @@ namespace fenrebex
                         DataTable tb = sys.LinQuery<DataTable>(@"select bd.BCS Cat1_Code,bd.WH_Origin_Cat Wh_Code_O, 
                                     bd.WH_Target_Cat Wh_Code_T,bd.Qty
                                     from BCS_01 bd where bd.Flag = 'PENDING' and bd.Lot = {0}", hdfLotValue);
-                        var Qty = Convert.ToDouble(tb.Rows[0]["Qty"]);
+                        var Qty = tb.Rows.Count > 0 ? Convert.ToDouble(tb.Rows[0]["Qty"]) : 0;
                         if (txt != null)
                         {
                             if (ck.Checked)
                             {
-                                if (Convert.ToDouble(txt.Text) > Qty)
+                                if (sys.IsDouble(txt.Text) && Convert.ToDouble(txt.Text) > Qty)
                                 {
                                     sys.alert(this, "Số lượng nhập vượt quá tồn chi tiết!!!");
                                     ck.Checked = false;
@@ -182,6 +182,20 @@ namespace fenrebex
                         string L02_Code = createBarcode(hdfBIRTH_Prefix.Value);
                         var BCS_ID = hdfLot.Value;
                         accQty = PO2_TDate_QTY(lbCat1_Code.Text, lbWh_Code_O.Text, lbWh_Code_T.Text, ISO2Date);
+                        #region Nếu vượt quá tồn thì dừng
+                        if (sys.IsDouble(lbQty.Text) && sys.IsDouble(txtAmount.Text))
+                        {
+                            if (Convert.ToDouble(accQty) > Convert.ToDouble(lbQty.Text))
+                            {
+
+                                sys.alert(this, "accQty update = " + accQty + lbQty.Text);
+
+                                ck.Checked = false;
+                                return "-9;Save Fail!";
+
+                            }
+                        }
+                        #endregion
                         // Insert KITTING_TO
                         String cmd_1 = @"BCS_INSERT_KITTING_TO {0},{1},{2},{3},{4},{5},{6},
                                         N{7},N{8},{9},{10},{11},{12}, {13}, {14},{15}";
@@ -198,20 +212,6 @@ namespace fenrebex
                         }
                         #endregion
                         t1_code = lbT1_Code.Text;
-                        #region Nếu vượt quá tồn thì dừng
-                        if (sys.IsDouble(lbQty.Text) && sys.IsDouble(txtAmount.Text))
-                        {
-                            if (Convert.ToDouble(accQty) > Convert.ToDouble(lbQty.Text))
-                            {
-
-                                sys.alert(this, "accQty update = " + accQty + lbQty.Text);
-
-                                ck.Checked = false;
-                                return "-9;Save Fail!";
-
-                            }
-                        }
-                        #endregion
                     }
                     else
                     {
@@ -235,7 +235,7 @@ namespace fenrebex
                     string validate = create_pdf(t1_code, link);
                     if (validate.StartsWith("0"))
                     {
-                        string nameFilePDF = validate.Split(';')[1];
+                        string nameFilePDF = validate.Split(';')[2];
                         lbCd2_Name.ToolTip = nameFilePDF;
                         FileAttachment.SendMail_Normal(
                             NoticeMail, SendMail, GetGlobalResourceObject("Resource", "FW_BODY").ToString(),
@@ -307,6 +307,18 @@ namespace fenrebex
                                 string L02_Code = createBarcode(BIRTH_Prefix);
                                 var BCS_ID = hdfLot.Value;
                                 accQty = PO2_TDate_QTY(Cat1_Code, Wh_Code_O, Wh_Code_T, ISO2Date);
+                                #region Nếu vượt quá tồn thì dừng
+                                if (sys.IsDouble(Qty) && sys.IsDouble(Amount))
+                                {
+                                    if (Convert.ToDouble(accQty) > Convert.ToDouble(Qty))
+                                    {
+                                        sys.alert(this,"accQty update = " + accQty + Qty);
+                                        ck.Checked = false;
+                                        return "-9;Save Fail!";
+
+                                    }
+                                }
+                                #endregion
                                 // Insert KITTING_TO
                                 String cmd_1 = @"BCS_INSERT_KITTING_TO {0},{1},
                                     {2},{3},{4},{5},{6},N{7},N{8},
@@ -323,18 +335,6 @@ namespace fenrebex
                                 }
                                 #endregion
                                 t1_code = lbT1_Code;
-                                #region Nếu vượt quá tồn thì dừng
-                                if (sys.IsDouble(Qty) && sys.IsDouble(Amount))
-                                {
-                                    if (Convert.ToDouble(accQty) > Convert.ToDouble(Qty))
-                                    {
-                                        sys.alert(this,"accQty update = " + accQty + Qty);
-                                        ck.Checked = false;
-                                        return "-9;Save Fail!";
-
-                                    }
-                                }
-                                #endregion
                             }
                         }
                     }
@@ -360,7 +360,7 @@ namespace fenrebex
                     string validate = create_pdf(t1_code, link);
                     if (validate.StartsWith("0"))
                     {
-                        string nameFilePDF = validate.Split(';')[1];
+                        string nameFilePDF = validate.Split(';')[2];
                         lbCd2_Name.ToolTip = nameFilePDF;
                         FileAttachment.SendMail_Normal(
                             NoticeMail, SendMail, GetGlobalResourceObject("Resource", "FW_BODY").ToString(),
