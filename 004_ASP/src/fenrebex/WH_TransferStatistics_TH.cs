@@ -27,9 +27,9 @@ namespace fenrebex
                 DateTime End_F_Date_dt = Convert.ToDateTime(F_Date_dt.Year.ToString() + "/" + F_Date_dt.Month.ToString() + "/" + DateTime.DaysInMonth(F_Date_dt.Year, F_Date_dt.Month).ToString());
                 DateTime Start_T_Date_dt = Convert.ToDateTime(T_Date_dt.Year.ToString() + "/" + T_Date_dt.Month.ToString() + "/01");
                 DateTime End_T_Date_dt = Convert.ToDateTime(T_Date_dt.Year.ToString() + "/" + T_Date_dt.Month.ToString() + "/" + DateTime.DaysInMonth(T_Date_dt.Year, T_Date_dt.Month).ToString());
-                if (Start_F_Date_dt == previousLastDay)
+                if (End_F_Date_dt == previousLastDay)
                 {
-                    if (End_F_Date_dt == lastDay)
+                    if (End_T_Date_dt == lastDay)
                     {
                         string sqlString = string.Format(@"EXEC [Transfer_Statistics_100] @F_DATE = {0}, @T_DATE = {1},
                     @Factory_Code = {2}, @Wh_Code = {3}, @T1_Type = {4}, @Kind = {5}, @Cat1_Code = {6}",
@@ -106,9 +106,9 @@ namespace fenrebex
                 DateTime End_F_Date_dt = Convert.ToDateTime(F_Date_dt.Year.ToString() + "/" + F_Date_dt.Month.ToString() + "/" + DateTime.DaysInMonth(F_Date_dt.Year, F_Date_dt.Month).ToString());
                 DateTime Start_T_Date_dt = Convert.ToDateTime(T_Date_dt.Year.ToString() + "/" + T_Date_dt.Month.ToString() + "/01");
                 DateTime End_T_Date_dt = Convert.ToDateTime(T_Date_dt.Year.ToString() + "/" + T_Date_dt.Month.ToString() + "/" + DateTime.DaysInMonth(T_Date_dt.Year, T_Date_dt.Month).ToString());
-                if (Start_F_Date_dt == previousLastDay)
+                if (End_F_Date_dt == previousLastDay)
                 {
-                    if (End_F_Date_dt == lastDay)
+                    if (End_T_Date_dt == lastDay)
                     {
                         string sqlString = string.Format(@"EXEC [Transfer_Statistics_10] @F_DATE = {0}, @T_DATE = {1},
                     @Factory_Code = {2}, @Wh_Code = {3}, @T1_Type = {4}, @Kind = {5}, @Cat1_Code = {6}",
