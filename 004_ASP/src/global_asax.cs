@@ -29,40 +29,40 @@ public partial class global_asax: System.Web.HttpApplication
     /// </summary>
     public Boolean? Logged
     {
-        get { return (Boolean?)this.Application["Logged"]; }
-        set { this.Application["Logged"] = value; }
+        get { return (Boolean?)this.Session["Logged"]; }
+        set { this.Session["Logged"] = value; }
     }
     /// <summary>
     /// Users table DataRow.
     /// </summary>
     public DataRow User
     {
-        get { return (DataRow)this.Application["User"]; }
-        set { this.Application["User"] = value; }
+        get { return (DataRow)this.Session["User"]; }
+        set { this.Session["User"] = value; }
     }
     /// <summary>
     /// Roles and rights.
     /// </summary>
     public Roles Roles
     {
-        get { return (Roles)this.Application["Roles"]; }
-        set { this.Application["Roles"] = value; }
+        get { return (Roles)this.Session["Roles"]; }
+        set { this.Session["Roles"] = value; }
     }
     /// <summary>
     /// Balance data row.
     /// </summary>
     public DataRow CompanyRow
     {
-        get { return (DataRow)this.Application["CompanyRow"]; }
-        set { this.Application["CompanyRow"] = value; }
+        get { return (DataRow)this.Session["CompanyRow"]; }
+        set { this.Session["CompanyRow"] = value; }
     }
     /// <summary>
     /// accounting period in integer(YYYYMM) format.
     /// </summary>
     public int? Period
     {
-        get { return (int?)this.Application["Period"]; }
-        set { this.Application["Period"] = value; }
+        get { return (int?)this.Session["Period"]; }
+        set { this.Session["Period"] = value; }
     }
     /// <summary>
     /// Message to be shown in alert function when the window is exiting.
