@@ -71,12 +71,12 @@ namespace fenrebex
                         DataTable tb = sys.LinQuery<DataTable>(@"select bd.BCS Cat1_Code,bd.WH_Origin_Cat Wh_Code_O, 
                                     bd.WH_Target_Cat Wh_Code_T,bd.Qty
                                     from BCS_01 bd where bd.Flag = 'PENDING' and bd.LOT = {0}", hdfLotValue);
-                        var Qty = Convert.ToDouble(tb.Rows[0]["Qty"]);
+                        var Qty = tb.Rows.Count > 0 ? Convert.ToDouble(tb.Rows[0]["Qty"]) : 0;
                         if (txt != null)
                         {
                             if (ck.Checked)
                             {
-                                if (Convert.ToDouble(txt.Text) > Qty)
+                                if (sys.IsDouble(txt.Text) && Convert.ToDouble(txt.Text) > Qty)
                                 {
                                     sys.alert(this, "Số lượng nhập vượt quá tồn chi tiết!!!");
                                     ck.Checked = false;
@@ -236,7 +236,7 @@ namespace fenrebex
                     string validate = create_pdf(t1_code, link);
                     if (validate.StartsWith("0"))
                     {
-                        string nameFilePDF = validate.Split(';')[1];
+                        string nameFilePDF = validate.Split(';')[2];
                         lbCd2_Name.ToolTip = nameFilePDF;
                         FileAttachment.SendMail_Normal(
                             NoticeMail, SendMail, GetGlobalResourceObject("Resource", "FW_BODY").ToString(),
@@ -361,7 +361,7 @@ namespace fenrebex
                     string validate = create_pdf(t1_code, link);
                     if (validate.StartsWith("0"))
                     {
-                        string nameFilePDF = validate.Split(';')[1];
+                        string nameFilePDF = validate.Split(';')[2];
                         lbCd2_Name.ToolTip = nameFilePDF;
                         FileAttachment.SendMail_Normal(
                             NoticeMail, SendMail, GetGlobalResourceObject("Resource", "FW_BODY").ToString(),
