@@ -130,8 +130,9 @@ namespace fenrebex
                         UserID, guidfeet, T1_Type, Wh_Code_O, Wh_Code_T, 
                         L_Code, DateTime.Now, sys.getTextValue(txtDscription), t1_code);
                     string cmd_0 = string.Format(@"UPDATE BCS_01 SET T1_Code = {0} 
-                            WHERE Flag = 'PENDING' AND ISNULL(T1_Code,'')=''",
-                            Tl.Quote(t1_code));
+                            WHERE Flag = 'PENDING' AND ISNULL(T1_Code,'')=''
+                            AND WH_Origin_Cat = {1} AND WH_Target_Cat = {2}",
+                            Tl.Quote(t1_code), Tl.Quote(Wh_Code_O), Tl.Quote(Wh_Code_T));
                     upmasterData.CMD_UPDATE(cmd_0);
                 }
                 catch (Exception ex)
