@@ -15,7 +15,7 @@ namespace fenrebex.resource
 
     /// <summary>
     /// The screen framework DocumentList runs on, written from what the page calls. A screen's actions are
-    /// rows of tbl_ScreenSetting (App_Data/37_g7_agriculture.sql): for a screen (its address), an action
+    /// rows of tbl_ScreenSetting (App_Data/37_inspection.sql): for a screen (its address), an action
     /// ("HOME", "Save") and an output table, the procedure to run, the control it fills (a list or a grid),
     /// the controls whose values it takes (as @ID; a name that is no control is read from the session)
     /// and the key controls that a search locks.

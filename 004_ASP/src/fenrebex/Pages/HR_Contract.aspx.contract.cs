@@ -8,7 +8,7 @@ using System.Globalization;
 namespace fenreBex.iMServices.ifnHumanResources
 {
     /// <summary>
-    /// The labour contracts of HR_Contract (table tbl_hr_contract, App_Data/38_g8_hr.sql): their lists and
+    /// The labour contracts of HR_Contract (table tbl_hr_contract, App_Data/38_hr.sql): their lists and
     /// details, and the procedure calls that save and delete one. Update_Contract and CallSP_Contract give
     /// the call's text and keep its values in Parameters, which the page's runner sends with it.
     /// </summary>

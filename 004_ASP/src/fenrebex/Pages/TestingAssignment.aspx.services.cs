@@ -9,7 +9,7 @@ namespace fenrebex.Pages
     public static partial class Constants
     {
         // The site's Administrator role (tbl_Roles), and the three roles of the test methods' work
-        // (32_g2_testing_assignment.sql; the markup's "0003" is the process manager, who only views).
+        // (32_testing_assignment.sql; the markup's "0003" is the process manager, who only views).
         public const string ROLE_ADMIN = "1";
         public const string ROLE_MANAGER = "0002";
         public const string ROLE_PROCESS_MANAGER = "0003";

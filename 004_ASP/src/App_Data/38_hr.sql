@@ -233,7 +233,7 @@ BEGIN
     FROM tbl_QueryParameter WHERE Code = CAST(NULLIF(@Code, '') AS int) ORDER BY OrderBy, Line;
 END
 GO
--- The customers (tbl_Customer, 35_g5_customers.sql): one by its id, or those whose name or code holds the text.
+-- The customers (tbl_Customer, 35_customers.sql): one by its id, or those whose name or code holds the text.
 CREATE PROCEDURE dbo.GL_ReportDashbord_Customers @CustID nvarchar(20), @Name nvarchar(200)
 AS
 BEGIN

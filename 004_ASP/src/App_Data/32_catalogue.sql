@@ -1,7 +1,7 @@
 -- G2 tests, methods and worksheets: the catalogue lists (test classifications, test groups,
 -- services), kept by TestClassification, GroupTest and Services through DataAccess.SampleCommon.
 
--- The lookup items (tbl_SampleCommon) and their procedures are in 31_g1_samples.sql.
+-- The lookup items (tbl_SampleCommon) and their procedures are in 31_samples.sql.
 
 -- The test classification a new test starts with (TestDetail's default).
 INSERT INTO tbl_SampleCommon (ID, [Group], Name, OrderNo, CreatedBy, CreatedOn, OtherYN, NameVN, Prefix)

@@ -1,6 +1,6 @@
 -- G9 warehouse sales. First the warehouse tables that the sales, purchasing and stock pages share
 -- (their columns are the entity classes' fields: cls_tbl_WH, cls_tbl_CAT_WH, cls_tbl_SO, cls_tbl_SO1; the items, tbl_CAT1,
--- are the item master's, 41_g11_stock.sql; the customers and payment terms are 35_g5_customers.sql's) and the procedures of the handlers in ~/Pages_Handles.
+-- are the item master's, 41_stock.sql; the customers and payment terms are 35_customers.sql's) and the procedures of the handlers in ~/Pages_Handles.
 
 CREATE TABLE dbo.tbl_WH (
     [Code] int NOT NULL PRIMARY KEY,
@@ -443,7 +443,7 @@ INSERT INTO tbl_RoleAccess (RoleID, MenuID, Readable, Writeable) SELECT N'1', Me
 GO
 
 -- WH_Items_Clients (price list of the goods): the lists its drop-downs read through proc_get_LoadAnyCombo (the categories are
--- the items' parents, CA_PRCATEGORY in 41_g11_stock.sql; the offices and owners the site's own), the goods with their prices, and their price save or delete.
+-- the items' parents, CA_PRCATEGORY in 41_stock.sql; the offices and owners the site's own), the goods with their prices, and their price save or delete.
 CREATE VIEW dbo.CA_Office AS
     SELECT CAST(OfficeID AS nvarchar(20)) AS VisibilityCd, OfficeNm AS VisibilityName FROM tbl_office
 GO

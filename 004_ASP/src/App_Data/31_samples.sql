@@ -1,6 +1,6 @@
 -- G1 samples: the lookup lists of the sample pages (sample status, sample category), and those of
 -- the other pages kept through DataAccess.SampleCommon (G2's test classifications, test groups,
--- services: 32_g2_catalogue.sql), each list keyed by ID within its group.
+-- services: 32_catalogue.sql), each list keyed by ID within its group.
 
 -- One row a list item; [Group] names the list (SampleStatus, SampleCategory, ...).
 CREATE TABLE dbo.tbl_SampleCommon (

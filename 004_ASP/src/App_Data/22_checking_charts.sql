@@ -65,7 +65,7 @@ BEGIN
 END
 GO
 
--- Charts: the KPI of the samples received (tbl_ReceivingSample, 21_g0_pages.sql) per client
+-- Charts: the KPI of the samples received (tbl_ReceivingSample, 21_office_dashboard.sql) per client
 -- and month. The page names the columns of its charts by month ("3/2025", "04/2024"...), so the
 -- procedures name them so; the second result holds the label (Volume) of each row, in the same order.
 -- Top 15 clients of a month: samples received in the month (column "M/YYYY") and in the month
