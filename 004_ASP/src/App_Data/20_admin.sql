@@ -1,4 +1,4 @@
--- Users administration (G0): the procedures of DataAccess.User and DataAccess.UserLocation that the
+-- Users administration: the procedures of DataAccess.User and DataAccess.UserLocation that the
 -- pages UserManagement, UserInformation and Changelocation call, the office and department lists of
 -- UserManagement, and the tables of RoleOnOffice, MenuOnOfficeSetting and RoleAccess_Query.
 CREATE TABLE dbo.tbl_UserLocation (

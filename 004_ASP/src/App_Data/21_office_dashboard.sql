@@ -1,4 +1,4 @@
--- G0 pages: the company (office) setup (Office), the dashboard counters (DashBoard).
+-- The company (office) setup (Office), the dashboard counters (DashBoard).
 
 -- Office: the fields of the company form that tbl_office (00_users.sql) does not hold yet.
 ALTER TABLE dbo.tbl_office ADD
@@ -84,7 +84,8 @@ BEGIN
 END
 GO
 
--- Menu entries of the G0 pages that 10_menu.sql does not list, given to the first office and role.
+-- Menu entries that 10_menu.sql does not list (the pages Home, iDownload, iDownload_word, CheckingPopup and
+-- EntryResultReportTeam), given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'0102', N'Welcome', N'Home', N'01', N'~/Home.aspx', N'Home', 2),
     (N'0303', N'Downloading Report', N'Downloading Report', N'03', N'~/iDownload.aspx', N'iDownload', 3),

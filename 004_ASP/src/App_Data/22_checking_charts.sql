@@ -1,4 +1,4 @@
--- G0 pages: the sample check popup (CheckingPopup), the KPI charts (Charts) and the sub-contract
+-- The sample check popup (CheckingPopup), the KPI charts (Charts) and the sub-contract
 -- result entry (EntryResultReportTeam).
 
 -- CheckingPopup: the tests (test master), the samples of a receiving and the tests registered on a

@@ -1,4 +1,4 @@
--- G1 samples and service requests: the menu entries of the group's pages, for office 1 and role 1.
+-- The menu entries of the sample and service-request pages, for office 1 and role 1.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'11', N'Mẫu và yêu cầu dịch vụ', N'Samples and service requests', NULL, NULL, NULL, 11),
     (N'1101', N'Quản lý tình trạng mẫu', N'Sample status', N'11', N'~/Pages/SampleStatus.aspx', N'SampleStatus', 1),

@@ -1,4 +1,4 @@
--- G1 SampleReceiving: the lab's receivings (head and sample lines), the production lines they are
+-- SampleReceiving: the lab's receivings (head and sample lines), the production lines they are
 -- received for, and the procedures the page runs (arguments by position, in the page's order).
 
 -- A production line samples are received for; IsShowBarcodeWeb = 1 shows it on the page.

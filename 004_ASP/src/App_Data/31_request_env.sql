@@ -1,4 +1,4 @@
--- G1 SampleRequest_Env: environmental sample requests (the requester, the sampling place and dates)
+-- SampleRequest_Env: environmental sample requests (the requester, the sampling place and dates)
 -- with their sample lines, the lists the lines pick from, and the page's menu entry.
 CREATE TABLE dbo.tbl_SampleRequest (
     Code int IDENTITY(1,1) PRIMARY KEY,

@@ -1,5 +1,5 @@
--- G1 samples: the lookup lists of the sample pages (sample status, sample category), and those of
--- the other pages kept through DataAccess.SampleCommon (G2's test classifications, test groups,
+-- Samples: the lookup lists of the sample pages (sample status, sample category), and those of
+-- the other pages kept through DataAccess.SampleCommon (the test catalogue's test classifications, test groups,
 -- services: 32_catalogue.sql), each list keyed by ID within its group.
 
 -- One row a list item; [Group] names the list (SampleStatus, SampleCategory, ...).

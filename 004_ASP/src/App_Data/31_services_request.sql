@@ -1,4 +1,4 @@
--- G1 CUS_ServicesRequest: the TRF advance options of the lab requisition form (the TRF groups of
+-- CUS_ServicesRequest: the TRF advance options of the lab requisition form (the TRF groups of
 -- CUS_ServicesRequst_Advance_Config) and the values each offers (the group's extended fields,
 -- kept by CUS_ServicesRequest_Advance in tbl_SampleCommon), and the page's menu entry.
 CREATE PROCEDURE dbo.sp_get_CUS_Services_Request @Mode nvarchar(100), @Param nvarchar(500) = ''

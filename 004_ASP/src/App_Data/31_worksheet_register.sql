@@ -1,4 +1,4 @@
--- G1 RegisterSample: a worksheet is registered from the receivings that carry its number (the
+-- RegisterSample: a worksheet is registered from the receivings that carry its number (the
 -- receiving pages give it), with its service, dates, template language, status and its customer,
 -- agent and buyer; the messages the page shows by code, and the page's menu entry.
 ALTER TABLE dbo.tbl_SampleRegister ADD

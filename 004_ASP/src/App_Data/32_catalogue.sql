@@ -1,4 +1,4 @@
--- G2 tests, methods and worksheets: the catalogue lists (test classifications, test groups,
+-- Tests, methods and worksheets: the catalogue lists (test classifications, test groups,
 -- services), kept by TestClassification, GroupTest and Services through DataAccess.SampleCommon.
 
 -- The lookup items (tbl_SampleCommon) and their procedures are in 31_samples.sql.
@@ -8,7 +8,7 @@ INSERT INTO tbl_SampleCommon (ID, [Group], Name, OrderNo, CreatedBy, CreatedOn, 
 VALUES (N'ROUTINE ANALYSIS', N'TestingClassification', N'Routine analysis', N'1', N'admin', GETDATE(), N'N', N'Phân tích thường quy', N'RA')
 GO
 
--- Menu: the G2 pages under their own entry, given to the first office and role.
+-- Menu: the test, method and worksheet pages under their own entry, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'12', N'Chỉ tiêu và phương pháp', N'Tests and methods', NULL, NULL, NULL, 12),
     (N'1201', N'Phân loại chỉ tiêu', N'Test classifications', N'12', N'~/Pages/TestClassification.aspx', N'TestClassification', 1),

@@ -1,4 +1,4 @@
--- G2 holidays: the holiday calendar of an office, kept by Holidays (cls_tbl_holidays through fenreBex_Sys).
+-- Holidays: the holiday calendar of an office, kept by Holidays (cls_tbl_holidays through fenreBex_Sys).
 
 CREATE TABLE dbo.tbl_holidays (
     OfficeID nvarchar(50) NOT NULL,

@@ -1,4 +1,4 @@
--- G2 methods: the analysis methods MethodDetail keeps through DataAccess.MethodDetail.
+-- Methods: the analysis methods MethodDetail keeps through DataAccess.MethodDetail.
 
 CREATE TABLE dbo.tbl_Method (
     MethodID nvarchar(50) NOT NULL PRIMARY KEY,

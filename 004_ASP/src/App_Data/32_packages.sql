@@ -1,4 +1,4 @@
--- G2 test packages (TestPakage through DataAccess.TestPackage): a location's packages of tests,
+-- Test packages (TestPakage through DataAccess.TestPackage): a location's packages of tests,
 -- for one client or for all, with the tests' use, fee and order.
 CREATE TABLE dbo.tbl_TestPackage (
     Location nvarchar(50) NOT NULL,

@@ -1,4 +1,4 @@
--- G2 TestRegister: the worksheet's receivings and samples, the catalogue's tests to register for
+-- TestRegister: the worksheet's receivings and samples, the catalogue's tests to register for
 -- them (by name, department and classification) and the office's regulations for the grid's list.
 
 -- The samples of a worksheet's receivings (a receiving without lines as one), each under its own

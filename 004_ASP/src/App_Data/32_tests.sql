@@ -1,4 +1,4 @@
--- G2 tests: the LIMS test catalogue TestDetail keeps (versioned tests, their method links and the
+-- Tests: the LIMS test catalogue TestDetail keeps (versioned tests, their method links and the
 -- audit log), the options it offers and the methods of the departments.
 
 -- The options the LIMS pages offer (webdataoption, by OpName): those kept here, and the lists the

@@ -1,4 +1,4 @@
--- G2 LIMS regulations (LIMS_Regulations, its SQL through DataAccess.SQLHelper): a regulation's
+-- LIMS regulations (LIMS_Regulations, its SQL through DataAccess.SQLHelper): a regulation's
 -- header (no order) and its lines (the rows of the same code with an order).
 CREATE TABLE dbo.Lab_Regulations (
     RecID int IDENTITY(1,1) PRIMARY KEY,

@@ -1,4 +1,4 @@
--- G2 LIMS services (LIMS_Services): the services of the LIMS menu with their names on the report,
+-- LIMS services (LIMS_Services): the services of the LIMS menu with their names on the report,
 -- time, group and status; the rights of a user's role on a page; the options of a list.
 
 CREATE TABLE dbo.LIMS_Menu (

@@ -1,4 +1,4 @@
--- G2 worksheet report (WorkSheetReport through DataAccess.Report.ReportWorkSheet): the samples a
+-- Worksheet report (WorkSheetReport through DataAccess.Report.ReportWorkSheet): the samples a
 -- location received in a period, with their worksheet, customer and status.
 CREATE PROCEDURE dbo.RptWorkSheet @Location nvarchar(50), @FromDate nvarchar(30), @ToDate nvarchar(30), @Year nvarchar(4),
     @CustID nvarchar(50), @Status nvarchar(50)

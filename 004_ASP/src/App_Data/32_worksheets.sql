@@ -1,4 +1,4 @@
--- G2 worksheets: the worksheets with registered tests (TestDataEntry) and the status of their
+-- Worksheets: the worksheets with registered tests (TestDataEntry) and the status of their
 -- tests (TestingStatus, through DataAccess.TestRegister.ViewTestStatus).
 
 -- The office's worksheets that have registered tests and whose number holds the text, with the

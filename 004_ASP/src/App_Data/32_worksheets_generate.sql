@@ -1,4 +1,4 @@
--- G2 worksheet generation (WorkSheet): the office's worksheets of its receivings, their tests
+-- Worksheet generation (WorkSheet): the office's worksheets of its receivings, their tests
 -- (DataAccess.TestRegister.GetTest4WSGenerate), parameters and samples, and their submission.
 
 -- The office's receivings that have a worksheet whose number and sample hold the texts.

@@ -1,6 +1,6 @@
--- G3 verification and monitoring: the due date of a registered test, the monitoring lists of the
+-- Verification and monitoring: the due date of a registered test, the monitoring lists of the
 -- technician (ReportMonitor), the department leader (SubMonitoring) and the lab manager
--- (LMGMonitoring), and the menu of the G3 pages. A registered test's ReceivingNo is its sample's own
+-- (LMGMonitoring), and the menu of these pages. A registered test's ReceivingNo is its sample's own
 -- number (tbl_SampleDetail.FullReceivingNo, AG26-0011-1); the sample's ReceivingNo is its receiving's.
 ALTER TABLE dbo.tbl_TestRegister ADD LabDueDate datetime NULL
 GO
@@ -316,7 +316,7 @@ GO
 INSERT INTO QLSX_Location (LocationID, LocationCode, dvMass) VALUES (1, N'FST', N'FST')
 GO
 
--- Menu of the G3 pages, given to the first office and role.
+-- Menu of the verification and monitoring pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'13', N'Duyệt & Theo dõi', N'Verification and monitoring', NULL, NULL, NULL, 13),
     (N'1301', N'Theo dõi mẫu - KTV', N'Technician monitoring', N'13', N'~/Pages/ReportMonitor.aspx', N'ReportMonitor', 1),

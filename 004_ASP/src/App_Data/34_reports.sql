@@ -1,5 +1,5 @@
--- G4 reports: the remark of a revised report (RemarkRevised), the pictures of a report
--- (UploadImage), and the menu of the G4 pages.
+-- Reports: the remark of a revised report (RemarkRevised), the pictures of a report
+-- (UploadImage), and the menu of the report pages.
 CREATE TABLE dbo.RemarkRevised (
     WorkSheetNo nvarchar(50) NOT NULL PRIMARY KEY,
     Remark nvarchar(max) NULL
@@ -550,7 +550,7 @@ BEGIN
 END
 GO
 
--- Menu of the G4 pages, given to the first office and role.
+-- Menu of the report pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'14', N'Báo cáo phân tích', N'Analysis reports', NULL, NULL, NULL, 14),
     (N'1401', N'Lý do sửa BC', N'Remark for revised', N'14', N'~/Pages/RemarkRevised.aspx', N'RemarkRevised', 1),

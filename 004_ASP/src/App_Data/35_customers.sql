@@ -1,5 +1,5 @@
--- G5 customers: the customers (buyers) and their lists, the payment terms, the client "other"
--- configuration names, the countries and currencies the customer form offers; the menu rows of G5.
+-- Customers: the customers (buyers) and their lists, the payment terms, the client "other"
+-- configuration names, the countries and currencies the customer form offers; the menu rows of the customer pages.
 
 -- Payment terms (PaymentTerms page; the customer form offers them), columns of Entities.cls_tbl_PaymentTerms.
 CREATE TABLE dbo.tbl_PaymentTerms (
@@ -260,7 +260,7 @@ AS
     DELETE FROM tbl_Client_Config WHERE ConfigID = @ConfigID
 GO
 
--- Menu: G5 under top entry 15.
+-- Menu: the customer pages under top entry 15.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'15', N'Khách hàng - Báo giá - Hóa đơn', N'Customers and billing', NULL, NULL, NULL, 15),
     (N'1501', N'Khách hàng - Người mua', N'Buyers', N'15', N'~/Pages/Buyer.aspx', N'Buyer', 1),

@@ -1,4 +1,4 @@
--- G5 clients: the contact persons of a client, the values of the client "other" settings, the CS
+-- Clients: the contact persons of a client, the values of the client "other" settings, the CS
 -- team's list of clients whose settings are not filled in, the client-info update; menu rows.
 
 -- Contact persons (ClientContactInfor), columns of Entities.cls_ClientContact.

@@ -1,4 +1,4 @@
--- G6 CSR audits: the audit types, the CSR clients, the logbook and what hangs on it; the menu of the group.
+-- CSR audits: the audit types, the CSR clients, the logbook and what hangs on it; the menu of the CSR pages.
 
 -- CSR_AuditType: the audit types of an office (cls_tbl_CSR_AuditType).
 CREATE TABLE dbo.tbl_CSR_AuditType (
@@ -904,7 +904,7 @@ BEGIN
 END
 GO
 
--- The group's menu: top entry 16 and its pages, given to the first office and role.
+-- The CSR pages' menu: top entry 16 and its pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'16', N'Dịch vụ đánh giá (CSR)', N'CSR audits', NULL, NULL, NULL, 16),
     (N'1601', N'Loại đánh giá', N'Audit types', N'16', N'~/Pages/CSR_AuditType.aspx', N'CSR_AuditType', 1),

@@ -1,4 +1,4 @@
--- G5 billing: the debit notes of a customer and period (DataAccess.DebitMas), the invoices made from
+-- Billing: the debit notes of a customer and period (DataAccess.DebitMas), the invoices made from
 -- them (DataAccess.InvoiceMas, one row an invoice; DataAccess.Invoice, one row a debit note of an
 -- invoice), the invoice kinds and states; menu rows.
 

@@ -1,4 +1,4 @@
--- G7 agriculture inspection: lighters, fumigation services, client BSFs and their values, the
+-- Agriculture inspection: lighters, fumigation services, client BSFs and their values, the
 -- agricultural document list; their menu entries.
 
 -- AG_Lighter: the lighters (barges) that carry the goods (cls_tbl_AG_Lighter).
@@ -683,7 +683,7 @@ BEGIN
 END
 GO
 
--- Menu entries of the G7 pages, given to the first office and role.
+-- Menu entries of the agriculture inspection pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'17', N'Giám định nông sản', N'Agriculture inspection', NULL, NULL, NULL, 17),
     (N'1701', N'Sà lan', N'Lighters', N'17', N'~/Pages/AG_Lighter.aspx', N'AG_Lighter', 1),

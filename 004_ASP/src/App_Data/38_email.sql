@@ -1,4 +1,4 @@
--- G5 mail: the mail groups (EmailGroup) and the automatic mail settings (EmailConfig); menu rows.
+-- Mail: the mail groups (EmailGroup) and the automatic mail settings (EmailConfig); menu rows.
 
 CREATE TABLE dbo.tbl_EmailSettingStatus (
     Status nvarchar(10) NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
--- G8 HR and accounting: contract types, nationalities, the chart of accounts; their menu entries.
+-- HR and accounting: contract types, nationalities, the chart of accounts; their menu entries.
 
 -- HR_Contract_Type: the kinds of labour contract (cls_tbl_hr_contract_type).
 CREATE TABLE dbo.tbl_hr_contract_type (
@@ -595,7 +595,7 @@ BEGIN
 END
 GO
 
--- Menu entries of the G8 pages, given to the first office and role.
+-- Menu entries of the HR and accounting pages, given to the first office and role.
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'18', N'Nhân sự - Kế toán', N'HR and accounting', NULL, NULL, NULL, 18),
     (N'1801', N'Loại hợp đồng', N'Contract types', N'18', N'~/Pages/HR_Contract_Type.aspx', N'HR_Contract_Type', 1),

@@ -1,4 +1,4 @@
--- G5 SL_Calendar_Dashboard (to-do calendar of the sales staff): the events, who is in charge of a
+-- SL_Calendar_Dashboard (to-do calendar of the sales staff): the events, who is in charge of a
 -- customer, the offices list it reads, the sales administrators and their sellers, and its menu row.
 CREATE TABLE dbo.SL_CalendarEvents_Data (
     Code nvarchar(50) NOT NULL PRIMARY KEY,

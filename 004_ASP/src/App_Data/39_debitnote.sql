@@ -1,4 +1,4 @@
--- G5 DebitNote: the charges of a customer's sales orders (OTHERS: customer lines, type 0; other lines, type 1) with the
+-- DebitNote: the charges of a customer's sales orders (OTHERS: customer lines, type 0; other lines, type 1) with the
 -- header fields of the form, the debit notes made from them (Debit), the history of changes to a row (History); menu row.
 
 CREATE TABLE dbo.OTHERS (

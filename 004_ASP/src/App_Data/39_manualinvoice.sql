@@ -1,4 +1,4 @@
--- G5 ManualInvoiceN1 (several invoices for a debit note): its invoice list, the debit notes of the popup (the
+-- ManualInvoiceN1 (several invoices for a debit note): its invoice list, the debit notes of the popup (the
 -- columns in the order the page reads them), an important debit note's invoices for its workbook; menu row.
 
 -- The invoice lines of an office: by number (part), debit note and customer (blank: any).

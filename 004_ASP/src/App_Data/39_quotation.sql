@@ -1,4 +1,4 @@
--- G5 quotations (Quotation): the quotation of a customer, as its form keeps it; its list and save; menu row.
+-- Quotations (Quotation): the quotation of a customer, as its form keeps it; its list and save; menu row.
 
 CREATE TABLE dbo.tbl_Quotation (
     QuotationID nvarchar(20) NOT NULL PRIMARY KEY,

@@ -1,4 +1,4 @@
--- G9 warehouse sales. First the warehouse tables that the sales, purchasing and stock pages share
+-- Warehouse sales. First the warehouse tables that the sales, purchasing and stock pages share
 -- (their columns are the entity classes' fields: cls_tbl_WH, cls_tbl_CAT_WH, cls_tbl_SO, cls_tbl_SO1; the items, tbl_CAT1,
 -- are the item master's, 41_stock.sql; the customers and payment terms are 35_customers.sql's) and the procedures of the handlers in ~/Pages_Handles.
 
@@ -431,7 +431,7 @@ BEGIN
 END
 GO
 
--- The menu of G9 (top entry 19).
+-- The menu of the warehouse sales pages (top entry 19).
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'19', N'Bán hàng', N'Sales', NULL, NULL, NULL, 19),
     (N'1901', N'Báo cáo đơn hàng', N'Sale order report', N'19', N'~/Pages/WH_Order_PO_Factory_Report.aspx', N'WH_SaleOrder_Report', 1),

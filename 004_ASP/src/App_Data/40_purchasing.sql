@@ -1,5 +1,5 @@
--- G10 warehouse purchasing and production: the purchase orders (header and lines: the fields of cls_tbl_PO and
--- cls_tbl_PO1), the follow-up report's procedure and the menu rows of G10.
+-- Warehouse purchasing and production: the purchase orders (header and lines: the fields of cls_tbl_PO and
+-- cls_tbl_PO1), the follow-up report's procedure and the menu rows of these pages.
 
 CREATE TABLE dbo.tbl_PO (
     [OfficeID] nvarchar(400) NULL,
@@ -148,7 +148,7 @@ BEGIN
 END
 GO
 
--- The menu of G10 (top entry 20).
+-- The menu of the purchasing and production pages (top entry 20).
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'20', N'Mua hàng - Sản xuất', N'Purchasing and production', NULL, NULL, NULL, 20),
     (N'2001', N'Theo dõi đơn mua hàng', N'Purchase order follow-up', N'20', N'~/Pages/WH_PurchaseOrder_Following.aspx', N'WH_PurchaseOrder_Following', 1),

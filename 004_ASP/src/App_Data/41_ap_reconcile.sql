@@ -1,4 +1,4 @@
--- G11 WH_AP_Invoice_Reconcile: the purchase (AP) invoice reconciles of a contractor (Csm_Code) by year and
+-- WH_AP_Invoice_Reconcile: the purchase (AP) invoice reconciles of a contractor (Csm_Code) by year and
 -- period with their status, the lines behind them (PO lines, received or not, expenses, the employee of each),
 -- the procedures of its page methods (PKG_AP_INVOICE_RECONCILE for the year, PKG_WH_AP_INVOICE_RECONCILE for one
 -- contractor and month); the menu row.

@@ -1,4 +1,4 @@
--- G11 WH_AR_Invoice_Reconcile: the sales invoices of a client (office), the opening stock balances their approval
+-- WH_AR_Invoice_Reconcile: the sales invoices of a client (office), the opening stock balances their approval
 -- or cancel marks, the reconcile process (numbers new invoices, gives the page's parameters and print buttons),
 -- the delivery bill; the menu row.
 

@@ -1,4 +1,4 @@
--- G11 WH_GoodsIssue_6Jul25: the goods requests a goods issue closes, the issue that takes their goods out of their
+-- WH_GoodsIssue_6Jul25: the goods requests a goods issue closes, the issue that takes their goods out of their
 -- warehouse (a warehouse export line each, for the storer to approve), the document numbers, the item categories
 -- the page looks up, the cost lines of a request, the request codes it finds; the menu row.
 CREATE TABLE dbo.WH_GoodsReq_Hdr (

@@ -1,4 +1,4 @@
--- G11 WH_Inventory: the inventory count lines each user keeps (an item, its account, warehouse and date),
+-- WH_Inventory: the inventory count lines each user keeps (an item, its account, warehouse and date),
 -- saved from the page and then confirmed by warehouse; the menu row.
 
 CREATE TABLE dbo.WH_Inventory_M (

@@ -1,4 +1,4 @@
--- G11: the menu rows of the warehouse pages that hold no job of their own (goods issue, transfer statistics, AP and AR invoice).
+-- The menu rows of the warehouse pages that hold no job of their own (goods issue, transfer statistics, AP and AR invoice).
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES
     (N'2108', N'Điều chỉnh kho - xuất', N'Goods issue', N'21', N'~/Pages/WH_GoodsIssue.aspx', N'WH_GoodsIssue', 8)
 GO

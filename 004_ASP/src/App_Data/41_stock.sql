@@ -1,4 +1,4 @@
--- G11 warehouse stock and invoices: the warehouses (WH_Warehouse), the save-track log, the menu.
+-- Warehouse stock and invoices: the warehouses (WH_Warehouse), the save-track log, the menu.
 
 -- The warehouses of the offices.
 CREATE TABLE dbo.WH_Warehouse (

@@ -1,4 +1,4 @@
--- G11 WH_RM_Transfer: raw-material transfer slips (the office's latest one is shown), their lines, the
+-- WH_RM_Transfer: raw-material transfer slips (the office's latest one is shown), their lines, the
 -- screen right of a user, the slip numbers, the item lookup of manual input; the menu row.
 
 CREATE TABLE dbo.WH_RM_Transfer_Mst (

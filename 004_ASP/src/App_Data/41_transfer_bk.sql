@@ -1,4 +1,4 @@
--- G11 WH_RM_Transfer_BK: the store's movements (the RM transfer slips of WH_RM_Transfer, popped in by their
+-- WH_RM_Transfer_BK: the store's movements (the RM transfer slips of WH_RM_Transfer, popped in by their
 -- sender), their search and export by date, division and slip, the daily stock figures reposted from them, the
 -- purchase lines of the movement grid; the menu row.
 

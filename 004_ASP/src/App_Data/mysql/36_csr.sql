@@ -1,4 +1,4 @@
--- G6 CSR (MySQL-style database): what CSR_Logbook_Reviewer_Corrected reads through ODBC.
+-- CSR (MySQL-style database): what CSR_Logbook_Reviewer_Corrected reads through ODBC.
 
 -- The users its user filter lists (UserID, FullName): the site's accounts with their staff names.
 CREATE VIEW V_Users AS

@@ -1,4 +1,4 @@
--- G9 warehouse sales (MySQL-style database): what WH_SaleOrder_Sample reads through ODBC.
+-- Warehouse sales (MySQL-style database): what WH_SaleOrder_Sample reads through ODBC.
 
 -- The grid state kept for a warehouse.
 CREATE TABLE wh_grid_config (
