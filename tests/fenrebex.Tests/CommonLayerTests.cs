@@ -62,7 +62,7 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             {
                 string html = await browser.Get(page.StartsWith("/") ? page : "/Pages/" + page + ".aspx");
                 Assert.Matches("onclick=\"(javascript:)?refresh\\(\\);?\"", html);
-                G1SamplesTests.AssertRefresh(html);
+                SamplePagesTests.AssertRefresh(html);
             }
         }
 
@@ -72,15 +72,15 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get("/Pages/AG_SampleReceiving.aspx"); // iContent_v2.Master: no jQuery
             Assert.Contains("onclick=\"javascript:return Validate_Save();\"", html);
-            G1SamplesTests.AssertScript(html, "Validate_Save", "hdnCustID", "txtNumberOfSample", "txtAttn", "txtTime", "txtDisposalTime");
+            SamplePagesTests.AssertScript(html, "Validate_Save", "hdnCustID", "txtNumberOfSample", "txtAttn", "txtTime", "txtDisposalTime");
             Assert.Contains("if (ctr.value.trim() == \"\")", html);
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/SampleRequest_Env.aspx"), "Validate_Save", "hdnCustID", "txtNumberSample", "txtCust_Attn", "txtTrDate");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/Buyer.aspx"), "validate_crud", "txtCustName", "txtAddress"); // Lưu: return validate_crud();
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/SampleRequest_Env.aspx"), "Validate_Save", "hdnCustID", "txtNumberSample", "txtCust_Attn", "txtTrDate");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/Buyer.aspx"), "validate_crud", "txtCustName", "txtAddress"); // Lưu: return validate_crud();
             foreach (string page in new[] { "Buyer", "CSR_Clients", "PaymentTerms" }) // their markups' checks call validRequired
             {
                 html = await browser.Get("/Pages/" + page + ".aspx");
-                G1SamplesTests.AssertScript(html, "validRequired");
-                G1SamplesTests.AssertRefresh(html);
+                SamplePagesTests.AssertScript(html, "validRequired");
+                SamplePagesTests.AssertRefresh(html);
             }
             foreach (string[] check in new[] { // page, the check its buttons call, the boxes it reads
                 new[] { "Office", "form_validation" }, new[] { "CUS_ServicesRequest_Advance", "form_validation" }, new[] { "MethodDetail", "form_validation" },
@@ -89,12 +89,12 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "CSR_Schedule_Sheet_Reviewers", "save_validation", "txtFromDate", "txtToDate" }, new[] { "WH_Sale_PriceList", "valid_data", "txtTrMonth" },
                 new[] { "ReportNotes", "validate_delete", "txtNoteID" }, new[] { "AG_SampleReceiving", "fn_validate", "txtReceivingNo" },
                 new[] { "SampleRequest_Env", "fn_validate", "hdnReceivingNo" }, new[] { "GL_Account", "validRequired" } })
-                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + check[0] + ".aspx"), check[1], check.Skip(2).ToArray());
+                SamplePagesTests.AssertScript(await browser.Get("/Pages/" + check[0] + ".aspx"), check[1], check.Skip(2).ToArray());
             foreach (string page in new[] { "MethodDetail", "TestPakage", "WH_Sale_PriceList" }) // their toolbar Save clicks the Save button the check guards
-                G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSave", "btSave");
+                SamplePagesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSave", "btSave");
             foreach (string[] bar in new[] { new[] { "WorkSheet", "hbtSearch", "btSearch" }, new[] { "WorkSheet", "hbtGenerate", "btGenerate" }, // page, toolbar button, the server button it clicks
                 new[] { "SubVerification", "hbtSave", "btSave" }, new[] { "SubVerification", "hbtDailyExp", "btDailyExp" }, new[] { "SampleRequest_Env", "hbtnViewTRF", "btnViewTRF" } })
-                G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + bar[0] + ".aspx"), bar[1], bar[2]);
+                SamplePagesTests.AssertToolbar(await browser.Get("/Pages/" + bar[0] + ".aspx"), bar[1], bar[2]);
             foreach (string[] bar in new[] { // page, its toolbar button, the server button kept out of view it clicks
                 new[] { "RoleAccess", "hbtSave", "ContentPlaceHolderHome_btSave" }, new[] { "RoleAccess_Query", "hbtSave", "ContentPlaceHolderHome_btSave" },
                 new[] { "MenuOnOfficeSetting", "hbtSave", "ContentPlaceHolderHome_btSave" }, new[] { "Office", "hbtSearch", "contents_btSearch" },
@@ -145,7 +145,7 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
                 new[] { "ImportData", "showLoading", "document.getElementById('loadingOverlay').style.display = 'block';" } }) // Load Data, Import
             {
                 string html = await browser.Get("/Pages/" + page[0] + ".aspx");
-                G1SamplesTests.AssertScript(html, page[1]);
+                SamplePagesTests.AssertScript(html, page[1]);
                 Assert.Contains(page[2], html);
             }
         }
@@ -154,9 +154,9 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
         public async Task AFileBoxsShowPreviewIsDefinedWithThePreviewImagesOfItsIndex()
         {
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/WH_ItemMaster.aspx"), "ShowPreview", "Image", "Image1", "Image2", "Image3"); // fu_Image ... fu_Image3: ShowPreview(this, 0) ... 3
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/WH_ItemMaster.aspx"), "ShowPreview", "Image", "Image1", "Image2", "Image3"); // fu_Image ... fu_Image3: ShowPreview(this, 0) ... 3
             foreach (string page in new[] { "Buyer", "TestReportSetting" }) // the logo box, the template boxes: no preview image
-                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "ShowPreview");
+                SamplePagesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "ShowPreview");
         }
 
         [Fact]
@@ -166,7 +166,7 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/RoleAccess_Query.aspx");
             string html = await browser.Post("/Pages/RoleAccess_Query.aspx", F + "ddlOfficeID", "1", F + "ddRole", "3", "__EVENTTARGET", F + "ddRole");
-            G1SamplesTests.AssertScript(html, "selectAll"); // the header box: selectAll(this, 'ckOK'), which ticks each row's box of gvRoles
+            SamplePagesTests.AssertScript(html, "selectAll"); // the header box: selectAll(this, 'ckOK'), which ticks each row's box of gvRoles
             Assert.Contains("$('#ctl00_ContentPlaceHolderHome_gvRoles input[type=\"checkbox\"][id*=\"' + options + '\"]').prop('checked', ckAll.checked);", html);
             List<string> fields = new List<string> { F + "ddlOfficeID", "1", F + "ddRole", "3", F + "btSave", "Save" };
             foreach (Match box in Regex.Matches(html, "name=\"(ctl00\\$ContentPlaceHolderHome\\$gvRoles\\$ctl\\d+\\$ckOK)\""))
@@ -192,7 +192,7 @@ IF NOT EXISTS (SELECT 1 FROM tbl_RoleAccess WHERE RoleID = N'9')
         {
             const string F = "ctl00$ContentPlaceHolderHome$", Config = "/Pages/CUS_ServicesRequst_Advance_Config.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertScript(await browser.Get(Config), "form_validation"); // hbtSave: if (form_validation()) clicks btSave
+            SamplePagesTests.AssertScript(await browser.Get(Config), "form_validation"); // hbtSave: if (form_validation()) clicks btSave
             string prefix = "KA" + DateTime.Now.Ticks % 100000000, name = "TRF " + prefix;
             await browser.Post(Config, F + "txtPrefix", prefix, F + "txtName", name, F + "txtNameVN", name, F + "btSave", "Lưu");
             string id = (string)Site.Sql("SELECT ID FROM CUS_ServicesRequst_Advance_Config WHERE Prefix = @p0", prefix);

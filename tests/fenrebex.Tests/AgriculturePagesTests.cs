@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the G7 agriculture inspection pages, driven through the site as a logged-in user from the menu.</summary>
     [Collection("site")]
-    public class G7AgricultureTests
+    public class AgriculturePagesTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
@@ -72,7 +72,7 @@ namespace fenrebex.Tests
         public async Task ClientBsfsValueLinkIsAScriptOfTheServedPage()
         {
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/AG_ClientBSF.aspx"), "OpenHyperlinkOnNewWindow");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/AG_ClientBSF.aspx"), "OpenHyperlinkOnNewWindow");
         }
 
         [Fact]
@@ -200,7 +200,7 @@ namespace fenrebex.Tests
         /// receiving's code, the value of its entry in the page's goods, and its worksheet.</summary>
         static async Task<(Site.Browser browser, string code, string ws)> LoadingOfANewReceiving()
         {
-            var (_, ws, receiving, _, _) = await G1SamplesTests.ReceivingOfANewWorksheet(2);
+            var (_, ws, receiving, _, _) = await SamplePagesTests.ReceivingOfANewWorksheet(2);
             Site.Browser browser = await FromMenu(Loading);
             Match good = Regex.Match(browser.Html, "<option value=\"(\\d+)\">" + receiving + "</option>");
             Assert.True(good.Success, receiving + " is not among the goods");
@@ -275,7 +275,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TrackingSubmitsTheDailyReportOnlyOnceItIsGenerated()
         {
-            string worksheet = (await G1SamplesTests.ReceivingOfANewWorksheet(2)).ws;
+            string worksheet = (await SamplePagesTests.ReceivingOfANewWorksheet(2)).ws;
             Site.Browser browser = await FromMenu(Tracking);
             await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
             Assert.Contains("generate it first.", await browser.Post(Tracking, Content + "btSubmit", "Submit"));
@@ -291,7 +291,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task TrackingPreviewGivesTheReportLinkOfTheWorksheet()
         {
-            string worksheet = (await G1SamplesTests.ReceivingOfANewWorksheet(2)).ws;
+            string worksheet = (await SamplePagesTests.ReceivingOfANewWorksheet(2)).ws;
             Site.Browser browser = await FromMenu(Tracking);
             await browser.Post(Tracking, Content + "txtRegistrationNo", worksheet, Content + "hdnWorkSheetNo", worksheet, Content + "btGetData", "");
             string html = await browser.Post(Tracking, "__EVENTTARGET", Content + "lkPreview");
@@ -537,10 +537,10 @@ namespace fenrebex.Tests
         public async Task LoadingsRowLinkSaveAndCloseAreScriptsOfTheServedPage()
         {
             Site.Browser browser = await FromMenu(Loading);
-            G1SamplesTests.AssertScript(browser.Html, "getcode", "hdnLineNum", "btSearch");
-            G1SamplesTests.AssertScript(browser.Html, "validsave", "txtNumber", "txtDate", "txtShippingSeal", "txtItsSealNo", "txtBags", "txtNetWeight", "txtGrossWeight");
-            G1SamplesTests.AssertScript(browser.Html, "validRequired");
-            G1SamplesTests.AssertScript(browser.Html, "closewindow");
+            SamplePagesTests.AssertScript(browser.Html, "getcode", "hdnLineNum", "btSearch");
+            SamplePagesTests.AssertScript(browser.Html, "validsave", "txtNumber", "txtDate", "txtShippingSeal", "txtItsSealNo", "txtBags", "txtNetWeight", "txtGrossWeight");
+            SamplePagesTests.AssertScript(browser.Html, "validRequired");
+            SamplePagesTests.AssertScript(browser.Html, "closewindow");
             // validsave's page (master iContent_v2) loads the jQuery its master names.
             string jquery = Regex.Match(browser.Html, "src=\"\\.\\.(/Content/[^\"]*jquery[^\"]*)\"").Groups[1].Value;
             Assert.Contains("jQuery v3.3.1", await new Site.Browser().Get(jquery));
@@ -553,7 +553,7 @@ namespace fenrebex.Tests
             string name = "L" + Unique();
             Site.Browser browser = await FromMenu(page);
             Assert.Contains("value=\"Clear\" onclick=\"refresh();\"", browser.Html);
-            G1SamplesTests.AssertRefresh(browser.Html);
+            SamplePagesTests.AssertRefresh(browser.Html);
             Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name, Content + "btSave", "Save"));
             await browser.Get(page); // refresh()
             Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name + "B", Content + "btSave", "Save"));

@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The G0 pages' jobs, driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G0PagesTests
+    public class OfficeDashboardDownloadTests
     {
 
         [Fact]

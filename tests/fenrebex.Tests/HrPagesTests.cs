@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the G8 HR and accounting pages, driven through the site as a logged-in user from the menu.</summary>
     [Collection("site")]
-    public class G8HrTests
+    public class HrPagesTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
@@ -39,8 +39,8 @@ namespace fenrebex.Tests
         {
             Site.Browser browser = await Site.LoggedIn();
             foreach (string page in new[] { "HR_National", "HR_Contract_Type" })
-                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnCode", "Popup", "btSearch");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/GL_ReportDashbord.aspx"), "getQueryCode", "hdnCode", "hdnsql", "hdnRptName", "btParameters", "hdnCustID", "btGet");
+                SamplePagesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/GL_ReportDashbord.aspx"), "getQueryCode", "hdnCode", "hdnsql", "hdnRptName", "btParameters", "hdnCustID", "btGet");
         }
 
         [Fact]
@@ -240,9 +240,9 @@ namespace fenrebex.Tests
         static async Task<int[]> BomItems(string name)
         {
             Site.Browser browser = await Site.LoggedIn();
-            return new[] { await G11StockTests.NewItem(browser, name, "HC", "50000", Content + "ddlUnit", "BOX", Content + "ddlGroup", "100"),
-                await G11StockTests.NewItem(browser, name + " flour", "HC", "20000", Content + "ddlUnit", "KG", Content + "ddlGroup", "400"),
-                await G11StockTests.NewItem(browser, name + " sugar", "HC", "18000", Content + "ddlUnit", "KG", Content + "ddlGroup", "400") };
+            return new[] { await StockPagesTests.NewItem(browser, name, "HC", "50000", Content + "ddlUnit", "BOX", Content + "ddlGroup", "100"),
+                await StockPagesTests.NewItem(browser, name + " flour", "HC", "20000", Content + "ddlUnit", "KG", Content + "ddlGroup", "400"),
+                await StockPagesTests.NewItem(browser, name + " sugar", "HC", "18000", Content + "ddlUnit", "KG", Content + "ddlGroup", "400") };
         }
 
         static async Task<Site.Browser> BomOf(int good)
@@ -543,8 +543,8 @@ namespace fenrebex.Tests
         {
             string name = "CL" + Unique();
             Site.Browser browser = await FromMenu(page);
-            G1SamplesTests.AssertRefresh(browser.Html);
-            G1SamplesTests.AssertScript(browser.Html, "crud_validate", "txtName"); // Save: return crud_validate();
+            SamplePagesTests.AssertRefresh(browser.Html);
+            SamplePagesTests.AssertScript(browser.Html, "crud_validate", "txtName"); // Save: return crud_validate();
             if (page == "/Pages/HR_National.aspx") // Clear's markup stands after updMain's div: posted as from inside it
                 Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btClear'], [", browser.Html);
             Assert.Contains("alert(\"Saved.\")", await browser.Post(page, Content + "txtCode", "", Content + "txtName", name, Content + "btSave", "Save"));

@@ -7,7 +7,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of CheckingPopup, Charts and EntryResultReportTeam, driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G0MoreTests
+    public class CheckingChartsEntryResultTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
 

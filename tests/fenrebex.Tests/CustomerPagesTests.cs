@@ -6,7 +6,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the G5 pages (customers, quotations and billing), driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G5CustomersTests
+    public class CustomerPagesTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
@@ -19,7 +19,7 @@ namespace fenrebex.Tests
         public async Task EmailConfigsListPickIsAScriptOfTheServedPage()
         {
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/EmailConfig.aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/EmailConfig.aspx"), "getCode", "hdnCode", "Popup", "btSearch");
         }
 
         [Fact]
@@ -75,8 +75,8 @@ namespace fenrebex.Tests
             string name = "Công ty Gạo " + Unique();
             const string page = "/Pages/Buyer.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertFullPostBack(await browser.Get(page), "btSave"); // Lưu and Tạo mã KH take the logo
-            G1SamplesTests.AssertFullPostBack(browser.Html, "btNewCode");
+            SamplePagesTests.AssertFullPostBack(await browser.Get(page), "btSave"); // Lưu and Tạo mã KH take the logo
+            SamplePagesTests.AssertFullPostBack(browser.Html, "btNewCode");
             Assert.Contains("Đã lưu khách hàng", await browser.PostFile(page, Content + "fu_Image", "logo.png", new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, Content + "txtCustName", name,
                 Content + "txtAddress", "12 Lê Lợi, Sóc Trăng", Content + "txtTaxCode", "2200112233", Content + "ddlCountry", "VN", Content + "ddlCurrency", "VND", Content + "ddlStatus", "Active", Content + "btSave", "Lưu"));
             string id = Convert.ToString(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustName = @p0", name));
@@ -123,7 +123,7 @@ namespace fenrebex.Tests
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, Location, CustType) VALUES (@p0, @p1, N'Hà Nội', '1', 'BUYER')", id, name);
             const string page = "/Pages/Buyer.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertFullPostBack(await browser.Get(page), "btExport");
+            SamplePagesTests.AssertFullPostBack(await browser.Get(page), "btExport");
             Assert.StartsWith("PK", await browser.Post(page, Content + "txtCustName", name, Content + "btExport", "Xuất File"));
             await browser.Get(page);
             await browser.Post(page, Content + "hdnCustID", id.ToString(), Content + "btSearch", "Tìm kiếm");
@@ -288,7 +288,7 @@ namespace fenrebex.Tests
             Assert.Contains(">" + invNo + "<", await browser.Post(Invoice, Content + "txtInvoiceNo", invNo, Content + "btSearch", "Tìm kiếm"));
             string html = await browser.Post(Invoice, "__EVENTTARGET", Content + "gvInvoice", "__EVENTARGUMENT", "Select$0");
             Assert.Contains("getCode('" + debit + "');", html);
-            G1SamplesTests.AssertFullPostBack(html, "btExportDebit"); // Khác > Xuất công nợ
+            SamplePagesTests.AssertFullPostBack(html, "btExportDebit"); // Khác > Xuất công nợ
             Assert.Contains(debit, await browser.Post(Invoice, Content + "btExportDebit", "Export Debit"));
             await browser.Get(Invoice);
             Assert.DoesNotContain(debit, await browser.Post(Invoice, Content + "hdnCustID", id.ToString(), Content + "txtFromDate", "", Content + "btSearch", "Tìm kiếm"));
@@ -301,7 +301,7 @@ namespace fenrebex.Tests
             Assert.Contains("getCode('" + debit + "');", html);
             // the toolbar's New button (hbtNew) clicks New Invoice; the popup's close link calls ClosePopup
             Assert.Contains("\"#hbtNew\", function () {\r\n            $('#ctl00_ContentPlaceHolderHome_btNew').click();", html);
-            G1SamplesTests.AssertScript(html, "ClosePopup", "popup");
+            SamplePagesTests.AssertScript(html, "ClosePopup", "popup");
             Assert.DoesNotContain("getCode('" + debit + "');", await browser.Post(Invoice, Content + "btNew", "New Invoice"));
         }
 
@@ -825,7 +825,7 @@ namespace fenrebex.Tests
             string name = "Công ty Refresh " + Unique();
             const string page = "/Pages/Buyer.aspx";
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertRefresh(await browser.Get(page)); // Refresh: onclick="refresh();"
+            SamplePagesTests.AssertRefresh(await browser.Get(page)); // Refresh: onclick="refresh();"
             Assert.Contains("Đã lưu khách hàng", await browser.Post(page, Content + "txtCustName", name, Content + "txtAddress", "Sóc Trăng", Content + "btSave", "Lưu"));
             await browser.Get(page); // refresh()
             Assert.Contains("Đã lưu khách hàng", await browser.Post(page, Content + "txtCustName", name + "B", Content + "txtAddress", "Cà Mau", Content + "btSave", "Lưu"));

@@ -9,7 +9,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the G4 report pages, driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G4ReportsTests
+    public class ReportPagesTests
     {
         static string Unique()
         {
@@ -69,14 +69,14 @@ namespace fenrebex.Tests
         public async Task TheListPicksTheReportPagesRowsCallAreScriptsOfTheServedPages()
         {
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/VerifyReport.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportBack.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/ReportNotes.aspx"), "getCode", "hdnID", "btSearch");
-            G1SamplesTests.AssertToolbar(browser.Html, "hbtSearch", "btSearch");
-            G1SamplesTests.AssertToolbar(browser.Html, "hbtSave", "btSave");
-            G1SamplesTests.AssertScript(browser.Html, "form_validation");
-            G1SamplesTests.AssertToolbar(await browser.Get("/Pages/VerifyReport.aspx"), "hbtSearch", "btSearch");
-            G1SamplesTests.AssertToolbar(browser.Html, "hbtVerified", "btVerified");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/VerifyReport.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/ReportBack.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/ReportNotes.aspx"), "getCode", "hdnID", "btSearch");
+            SamplePagesTests.AssertToolbar(browser.Html, "hbtSearch", "btSearch");
+            SamplePagesTests.AssertToolbar(browser.Html, "hbtSave", "btSave");
+            SamplePagesTests.AssertScript(browser.Html, "form_validation");
+            SamplePagesTests.AssertToolbar(await browser.Get("/Pages/VerifyReport.aspx"), "hbtSearch", "btSearch");
+            SamplePagesTests.AssertToolbar(browser.Html, "hbtVerified", "btVerified");
         }
 
         const string Content = "ctl00$ContentPlaceHolderHome$";
@@ -102,7 +102,7 @@ namespace fenrebex.Tests
             Assert.Contains("getcode('" + ws + "')", await browser.Post(page, Content + "txtIHNo", "IH" + u, Content + "btSearch", ""));
             string html = await browser.Post(page, Content + "hdnWorkSheetNo", ws, Content + "btSearch", "");
             Assert.Contains("value=\"" + ws + "\"", html);
-            G1SamplesTests.AssertFullPostBack(html, "btDataSheet");
+            SamplePagesTests.AssertFullPostBack(html, "btDataSheet");
             Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(await browser.PostForFile(page, Content + "btDataSheet", "Download Daily Result"), 0, 2));
             Assert.Contains("Not all results are verified yet.", await browser.Post(page, Content + "btSave", ""));
             Site.Sql("UPDATE tbl_TestRegister SET SubConfirmYN = 'Y' WHERE WorkSheetNo = @p0", ws);
@@ -124,7 +124,7 @@ namespace fenrebex.Tests
             Match select = Regex.Match(html, "__doPostBack\\(&#39;([^&]*lkbRegistrationNo)&#39;");
             html = await browser.Post(page, "__EVENTTARGET", select.Groups[1].Value);
             Assert.Contains("0.2", html);
-            G1SamplesTests.AssertFullPostBack(html, "lkbTestDataSheet");
+            SamplePagesTests.AssertFullPostBack(html, "lkbTestDataSheet");
             Assert.Equal("PK", System.Text.Encoding.ASCII.GetString(await browser.PostForFile(page, "__EVENTTARGET", Content + "lkbTestDataSheet"), 0, 2));
             Assert.Contains("Please enter the notes.", await browser.Post(page, Content + "txtNotes", "", Content + "btSave", ""));
             Assert.Contains("Saving data successful!", await browser.Post(page, Content + "txtNotes", "Mẫu do khách hàng gửi", Content + "btSave", ""));
@@ -190,7 +190,7 @@ namespace fenrebex.Tests
             Assert.Contains("value=\"Client " + u + "\"", await browser.Post(page, Content + "hdnCustID", cust.ToString(), Content + "btGetAgent", ""));
             string html = await browser.Post(page, Content + "txtReportNo", u, Content + "btViewList", "");
             Assert.Contains("getcode_ws(&#39;WS1" + u + "&#39;)", html);
-            G1SamplesTests.AssertFullPostBack(html, "btDownload");
+            SamplePagesTests.AssertFullPostBack(html, "btDownload");
             Assert.DoesNotContain("WS2" + u, html);
             Assert.Contains("The report file is not found.", await browser.Post(page, Content + "hdnCode_WS", "WS2" + u, Content + "btDownload", ""));
             Assert.Equal("%PDF-1.4", await browser.Post(page, Content + "hdnCode_WS", "WS1" + u, Content + "btDownload", ""));
@@ -247,8 +247,8 @@ namespace fenrebex.Tests
             const string page = "/Pages/TestReportSetting.aspx";
             string folder = Path.Combine(Site.Root, "004_ASP", "src", "Reports", "Templates", code.ToString());
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertFullPostBack(await browser.Get(page), "btSave"); // both take their file boxes
-            G1SamplesTests.AssertFullPostBack(browser.Html, "btSave_Template");
+            SamplePagesTests.AssertFullPostBack(await browser.Get(page), "btSave"); // both take their file boxes
+            SamplePagesTests.AssertFullPostBack(browser.Html, "btSave_Template");
             Assert.Contains("<button id=\"hbtSave_Template\" type=\"button\"", browser.Html); // the popup's save posts once, through btSave_Template, not the form as well
             Assert.Contains("Nhập mã (số) và tên báo cáo.", await browser.Post(page, Content + "txtCode", "", Content + "txtReportName", "Phiếu", Content + "btSave", ""));
             string html = await browser.PostFile(page, Content + "fu_File", "phieu.docx", new byte[] { 0x50, 0x4B }, Content + "txtCode", code.ToString(), Content + "txtReportName", "Phiếu " + code,

@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the warehouse sales pages and of the warehouse handlers they share, driven through the site.</summary>
     [Collection("site")]
-    public class G9SalesTests
+    public class SalesPagesTests
     {
         static readonly Random random = new Random();
 
@@ -21,7 +21,7 @@ namespace fenrebex.Tests
         public async Task SalePriceListsPickIsAScriptOfTheServedPage()
         {
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/WH_Sale_PriceList.aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/WH_Sale_PriceList.aspx"), "getCode", "hdnCode", "Popup", "btSearch");
         }
 
         [Fact]
@@ -51,7 +51,7 @@ namespace fenrebex.Tests
         {
             int n = Unique(), wh = Unique();
             Site.Browser browser = await Site.LoggedIn();
-            int item = await G11StockTests.NewItem(browser, "Widget " + n, "HC", "10", Content + "txtVAT_RT", "8");
+            int item = await StockPagesTests.NewItem(browser, "Widget " + n, "HC", "10", Content + "txtVAT_RT", "8");
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (@p0, @p1, 100, 30, 5)", wh, item);
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (@p0, @p1, 7, 0, 0)", wh + 1, item);
 
@@ -67,7 +67,7 @@ namespace fenrebex.Tests
         {
             int order = Unique();
             Site.Browser browser = await Site.LoggedIn();
-            int item = await G11StockTests.NewItem(browser, "Gadget", "HC", "10", Content + "txtVAT_RT", "10");
+            int item = await StockPagesTests.NewItem(browser, "Gadget", "HC", "10", Content + "txtVAT_RT", "10");
             Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustName) VALUES ('1', @p0, 'Buyer')", order);
             string line = "/Pages_Handles/SL_PurchaseOrder.ashx?action=gv_generateData&order_line=1&cat1_code=" + item +
                 "&boxQty=3&unitPrice=10&totalAmt=30&note=first&replace=&VAT=10&whscode=1&line_replace=&order_code=";
@@ -207,7 +207,7 @@ namespace fenrebex.Tests
         {
             string name = "Pump " + Unique();
             Site.Browser browser = await Site.LoggedIn();
-            int item = await G11StockTests.NewItem(browser, name, "TB", "100");
+            int item = await StockPagesTests.NewItem(browser, name, "TB", "100");
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (1, @p0, 8, 0, 2)", item);
             Site.Sql("INSERT INTO tbl_CAT_WH (WhsCode, CAT1_Code, OnHand, SALE_ORDER, PR_ORDER) VALUES (2, @p0, 4, 0, 1)", item);
 
@@ -266,8 +266,8 @@ namespace fenrebex.Tests
             string nameA = "Valve " + cat, nameB = "Hose " + cat;
             Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, 'Fittings')", cat.ToString());
             Site.Browser browser = await Site.LoggedIn();
-            int a = await G11StockTests.NewItem(browser, nameA, cat.ToString(), "10", Content + "txtVAT_RT", "8");
-            int b = await G11StockTests.NewItem(browser, nameB, cat.ToString(), "20", Content + "txtVAT_RT", "8");
+            int a = await StockPagesTests.NewItem(browser, nameA, cat.ToString(), "10", Content + "txtVAT_RT", "8");
+            int b = await StockPagesTests.NewItem(browser, nameB, cat.ToString(), "20", Content + "txtVAT_RT", "8");
             Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code) VALUES (@p0, 1, @p1)", cat, b);
 
             Assert.Contains(ItemsClients, await browser.Get("/Default.aspx"));
@@ -330,7 +330,7 @@ namespace fenrebex.Tests
             int cat = Unique(), client = Unique();
             Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, 'Seals')", cat.ToString());
             Site.Browser browser = await Site.LoggedIn();
-            await G11StockTests.NewItem(browser, "Seal " + cat, cat.ToString(), "5");
+            await StockPagesTests.NewItem(browser, "Seal " + cat, cat.ToString(), "5");
             await browser.Get(ItemsClients);
             string html = await browser.Post(ItemsClients, Content + "ddlCategory", cat.ToString(), Content + "hdnOptions", "SUP",
                 Content + "hdnCode_Sup", client.ToString(), Content + "hdn_r_index", "0", Content + "btGet", "Gets");
@@ -431,7 +431,7 @@ namespace fenrebex.Tests
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address, CustType) VALUES (@p0, @p1, 'Street', 'C')", customer, "Shop buyer " + customer);
             Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1), (@p2, @p3)", category.ToString(), "Cat " + category, (category + 1).ToString(), "Cat " + (category + 1));
             Site.Browser browser = await Site.LoggedIn();
-            int item = await G11StockTests.NewItem(browser, "Pump", category.ToString(), "1"), otherItem = await G11StockTests.NewItem(browser, "Valve", (category + 1).ToString(), "1");
+            int item = await StockPagesTests.NewItem(browser, "Pump", category.ToString(), "1"), otherItem = await StockPagesTests.NewItem(browser, "Valve", (category + 1).ToString(), "1");
             Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustID, CustName, Dscription) VALUES ('1', @p0, @p1, 'Buyer', @p2)", order, customer.ToString(), "Counter sale " + order);
             Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustName) VALUES ('1', @p0, 'Other')", other);
             Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code, EqType_ID, EqType_Name) VALUES (@p0, 1, @p1, @p2, 'Eq')", order, item, "E" + order);
@@ -454,7 +454,7 @@ namespace fenrebex.Tests
             int category = Unique();
             Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1)", category.ToString(), "Cat " + category);
             Site.Browser browser = await Site.LoggedIn();
-            await G11StockTests.NewItem(browser, "Pump", category.ToString(), "1", Content + "ddlGroup", "400");
+            await StockPagesTests.NewItem(browser, "Pump", category.ToString(), "1", Content + "ddlGroup", "400");
             string html = await browser.Get(Shop);
             html = await browser.Post(Shop, "__EVENTTARGET", Content + "gvData_PrCat", "__EVENTARGUMENT", "View_Category$" + RowIndex(html, "gvData_PrCat", "Cat " + category));
             Assert.Contains("400: Cat " + category, html);
@@ -467,7 +467,7 @@ namespace fenrebex.Tests
             int cat = Unique();
             Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1)", cat.ToString(), "Samples " + cat);
             Site.Browser browser = await Site.LoggedIn();
-            int item = await G11StockTests.NewItem(browser, "Sample item " + cat, cat.ToString(), "1");
+            int item = await StockPagesTests.NewItem(browser, "Sample item " + cat, cat.ToString(), "1");
             string html = await browser.Get("/Pages/WH_SaleOrder_Sample.aspx");
             Assert.Contains("<option value=\"Samples " + cat + "\">Samples " + cat + "</option>", html);
             Assert.Contains("<option value=\"" + item + "\">Sample item " + cat + "</option>", html);
@@ -798,11 +798,11 @@ namespace fenrebex.Tests
         public async Task OldQuotationAddsAnItemPickedOnThePickersPageAndSavesItsQuantity()
         {
             string code = "BL" + Unique();
-            await G11StockTests.NewItem(await Site.LoggedIn(), "Item " + code, "HC", "12");
+            await StockPagesTests.NewItem(await Site.LoggedIn(), "Item " + code, "HC", "12");
             Site.Browser browser = await SavedQuotation(code, "Buyer");
             // Hàng hóa calls OpenDialog(dic): the pickers' page (hdURL) in a window, whose pick the script puts in hdDic/hdResult and posts by btnGetCodeSL.
             string dic = Regex.Match(browser.Html, "onclick=\"OpenDialog\\(&#39;(\\w+)&#39;\\);[^>]*>Hàng hóa</a>").Groups[1].Value;
-            G1SamplesTests.AssertScript(browser.Html, "OpenDialog", "hdDic", "hdResult", "btnGetCodeSL", "hdURL");
+            SamplePagesTests.AssertScript(browser.Html, "OpenDialog", "hdDic", "hdResult", "btnGetCodeSL", "hdURL");
             string picker = await (await Site.LoggedIn()).Get(Regex.Match(browser.Html, "id=\"ctl00_ContentPlaceHolderHome_hdURL\"[^>]*value=\"([^\"]*)\"").Groups[1].Value);
             string pick = Regex.Match(picker, "opener\\.DialogResult\\(\"([^\"]*)\"\\);[^>]*>Item " + code + "</a></td><td>12\\.0000</td>").Groups[1].Value;
             Assert.Contains("<td>Item " + code + "</td>", await browser.Post(OldQuotation, Content + "hdDic", dic, Content + "hdResult", pick, Content + "btnGetCodeSL", ""));

@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The G1 sample and service-request pages' jobs, through the site.</summary>
     [Collection("site")]
-    public class G1SamplesTests
+    public class SamplePagesTests
     {
         const string F = "ctl00$ContentPlaceHolderHome$";
 

@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The G2 pages' jobs (the test and method catalogue, worksheets), through the site.</summary>
     [Collection("site")]
-    public class G2TestCatalogueTests
+    public class TestCataloguePagesTests
     {
         const string F = "ctl00$ContentPlaceHolderHome$";
 
@@ -23,17 +23,17 @@ namespace fenrebex.Tests
         {
             Site.Browser browser = await Site.LoggedIn();
             foreach (string page in new[] { "TestClassification", "GroupTest", "Services" })
-                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnID", "popup", "btSearch");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/MethodDetail.aspx"), "getCode", "hdnMethodID", "btSearch");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/Holidays.aspx"), "getCode", "hdnDate", "btSearch");
+                SamplePagesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnID", "popup", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/MethodDetail.aspx"), "getCode", "hdnMethodID", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/Holidays.aspx"), "getCode", "hdnDate", "btSearch");
             foreach (string page in new[] { "TestClassification", "GroupTest", "Holidays" })
             {
-                G1SamplesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSearch", "btSearch");
-                G1SamplesTests.AssertToolbar(browser.Html, "hbtSave", "btSave");
-                G1SamplesTests.AssertScript(browser.Html, "form_validation");
+                SamplePagesTests.AssertToolbar(await browser.Get("/Pages/" + page + ".aspx"), "hbtSearch", "btSearch");
+                SamplePagesTests.AssertToolbar(browser.Html, "hbtSave", "btSave");
+                SamplePagesTests.AssertScript(browser.Html, "form_validation");
             }
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/WorkSheet.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
-            G1SamplesTests.AssertScript(browser.Html, "getOption", "hdnOption", "btGetData");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/WorkSheet.aspx"), "getcode", "hdnWorkSheetNo", "btSearch");
+            SamplePagesTests.AssertScript(browser.Html, "getOption", "hdnOption", "btGetData");
         }
 
         static string Value(string html, string box)
@@ -102,8 +102,8 @@ namespace fenrebex.Tests
             string id = Value(html, "txtMethodID");
             Assert.Equal("Định lượng", Site.Sql("SELECT Dscription FROM tbl_Method WHERE MethodID = @p0", id));
 
-            G1SamplesTests.AssertToolbar(await browser.Get("/Pages/MethodDetail.aspx"), "hbtExport", "btnExport");
-            G1SamplesTests.AssertFullPostBack(browser.Html, "btnExport");
+            SamplePagesTests.AssertToolbar(await browser.Get("/Pages/MethodDetail.aspx"), "hbtExport", "btnExport");
+            SamplePagesTests.AssertFullPostBack(browser.Html, "btnExport");
             html = await browser.Post("/Pages/MethodDetail.aspx", F + "hdnMethodID", id, F + "btSearch", "Tìm kiếm");
             Assert.Equal(name, Value(html, "txtMethodName"));
             html = await browser.Post("/Pages/MethodDetail.aspx", F + "txtMethodID", id, F + "btnExport", "Export");

@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the G11 warehouse pages, driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G11StockTests
+    public class StockPagesTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
         const string Warehouse = "/Pages/WH_Warehouse.aspx";
@@ -210,8 +210,8 @@ namespace fenrebex.Tests
             Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get(ItemMaster);
             Assert.Contains("src=\".." + Folder + "no-image.jpg\"", html);
-            G1SamplesTests.AssertFullPostBack(html, "btSave"); // the picture boxes are sent
-            G1SamplesTests.AssertScript(html, "getCode", "hdnOptions", "hdnCode", "Popup", "btCommon"); // the list's rows
+            SamplePagesTests.AssertFullPostBack(html, "btSave"); // the picture boxes are sent
+            SamplePagesTests.AssertScript(html, "getCode", "hdnOptions", "hdnCode", "Popup", "btCommon"); // the list's rows
             string code = Regex.Match(html, "value=\"(IT\\d{5})\"[^>]*name=\"" + Regex.Escape(Content) + "txtCode\"").Groups[1].Value;
             Assert.Contains("JFIF", await browser.Get(Folder + "no-image.jpg"));
             await browser.Get(ItemMaster);
@@ -937,7 +937,7 @@ namespace fenrebex.Tests
         {
             string html = await (await Site.LoggedIn()).Get(Warehouse);
             Assert.Contains("onclick=\"refresh();\"", html); // the toolbar's Refresh
-            G1SamplesTests.AssertRefresh(html);
+            SamplePagesTests.AssertRefresh(html);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the G6 pages (CSR audits and the accounting logbook), driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G6CsrTests
+    public class CsrPagesTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
@@ -36,8 +36,8 @@ namespace fenrebex.Tests
         {
             Site.Browser browser = await Site.LoggedIn();
             foreach (string page in new[] { "CSR_AuditType", "CSR_Logbook_Auditor", "CSR_Schedule_Sheet", "CSR_Schedule_Sheet_Auditors", "CSR_Schedule_Sheet_Reviewers" })
-                G1SamplesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnCode", "Popup", "btSearch");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/CSR_Schedule_Sheet.aspx"), "booking_cancel", "hdnCode", "btCancel");
+                SamplePagesTests.AssertScript(await browser.Get("/Pages/" + page + ".aspx"), "getCode", "hdnCode", "Popup", "btSearch");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/CSR_Schedule_Sheet.aspx"), "booking_cancel", "hdnCode", "btCancel");
         }
 
         [Fact]
@@ -332,7 +332,7 @@ namespace fenrebex.Tests
             string html = await browser.Post(page, Content + "ddlGroup_Code", "REV", Content + "txtCode", code, Content + "txtName", "Audit fee", Content + "txtAccCode", "511", Content + "ddlDrCr", "All", Content + "btSave", "Save");
             Assert.Contains("getCategory(\"" + code + "\",\"Audit fee\",\"511\",\"\",\"\",\"C\",\"A\",\"REV\"); return false;", html);
             Assert.Contains("document.getElementById(\"ctl00_ContentPlaceHolderHome_ddlGroup_Code\").value = group;", html);
-            G1SamplesTests.AssertScript(html, "refresh"); // Clear (btClear) opens the form anew
+            SamplePagesTests.AssertScript(html, "refresh"); // Clear (btClear) opens the form anew
             await browser.Post(page, Content + "ddlGroup_Code", "REV", Content + "txtCode", code, Content + "hdnCode", code, Content + "txtName", "Audit fee CSR", Content + "ddlStatus", "I", Content + "btSave", "Save");
             Assert.Equal("Audit fee CSR|C|REV|I|admin", Site.Sql("SELECT Name + '|' + DrCr + '|' + Group_Code + '|' + Status + '|' + LatestUpdatedBy FROM tbl_GL_Category WHERE Code = @p0", code));
             Assert.DoesNotContain("getCategory(\"" + code + "\"", await browser.Post(page, "__EVENTTARGET", Content + "ddlGroup_Code", Content + "ddlGroup_Code", "EXP"));
@@ -714,7 +714,7 @@ namespace fenrebex.Tests
             Assert.Contains("\"" + id + " - Công ty " + client + "-," + id + "\"", Regex.Unescape(await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/GetVendor_AutoComp", "{\"prefixText\":\"" + client + "\"}")));
             Assert.Contains("\"admin-Administrator-,", await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/Get_Partner_AutoComp", "{\"prefixText\":\"admin\"}"));
             // the materials are the items made on the item master
-            await G11StockTests.NewItem(browser, "Material " + client, "HC", "1");
+            await StockPagesTests.NewItem(browser, "Material " + client, "HC", "1");
             string code = (string)Site.Sql("SELECT Code FROM WH_ItemMaster WHERE Name = @p0", "Material " + client);
             Assert.Contains("\"" + code + " - Material " + client + "-," + code + "\"", await browser.PostJson("/Pages/CSR_LOGBOOK_Invoice.aspx/Get_MaterialCode_AutoComp", "{\"prefixText\":\"" + client + "\"}"));
         }
@@ -901,11 +901,11 @@ namespace fenrebex.Tests
             {
                 string html = await browser.Get("/Pages/" + page + ".aspx");
                 Assert.Contains("value=\"Clear\" onclick=\"refresh();\"", html);
-                G1SamplesTests.AssertRefresh(html);
+                SamplePagesTests.AssertRefresh(html);
                 if (page == "CSR_AuditType" || page == "CSR_Schedule_Sheet_Auditors") // Clear's markup stands after updMain's div
                     Assert.Contains("], ['ctl00$ContentPlaceHolderHome$btClear'], [", html);
             }
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/CSR_AuditType.aspx"), "crud_validate", "txtName"); // Save: return crud_validate();
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/CSR_AuditType.aspx"), "crud_validate", "txtName"); // Save: return crud_validate();
         }
 
         [Fact]

@@ -7,7 +7,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the warehouse purchasing and production pages, driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G10PurchasingTests
+    public class PurchasingPagesTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
         static readonly Random random = new Random();
@@ -302,7 +302,7 @@ namespace fenrebex.Tests
             await admin.Get("/Pages/UserManagement.aspx");
             await admin.Post("/Pages/UserManagement.aspx", Content + "txtUserID", user, Content + "txtFullName", "Kho " + user, Content + "txtPassword", "pw-" + user,
                 Content + "ddlOffice", "1", Content + "ddlDept", "G3000", Content + "ddlRole", "2", Content + "btAccept", "Lưu");
-            await G11StockTests.NewItem(admin, "Stock " + user, "HC", "1");
+            await StockPagesTests.NewItem(admin, "Stock " + user, "HC", "1");
             Site.Browser browser = await Site.LoggedIn(user, "pw-" + user);
             // the stock list shows the items made on the item master
             Assert.Contains(">Stock " + user + "<", await browser.Get(Receipt));

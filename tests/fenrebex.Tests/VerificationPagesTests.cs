@@ -8,7 +8,7 @@ namespace fenrebex.Tests
 {
     /// <summary>The jobs of the G3 monitoring and verification pages, driven through the site as a logged-in user.</summary>
     [Collection("site")]
-    public class G3VerificationTests
+    public class VerificationPagesTests
     {
         const string Content = "ctl00$ContentPlaceHolderHome$";
 
@@ -52,8 +52,8 @@ namespace fenrebex.Tests
             string u = Unique(), ws = Worksheet(u);
             string id = "?id=" + WebUtility.UrlEncode(new DataAccess.fenreBex_Sys().Encrypt(ws + "!@#C" + u, true));
             Site.Browser browser = await Site.LoggedIn();
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/SubVerification.aspx" + id), "Check_Click");
-            G1SamplesTests.AssertScript(await browser.Get("/Pages/LMGVerification.aspx" + id), "Check_Click");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/SubVerification.aspx" + id), "Check_Click");
+            SamplePagesTests.AssertScript(await browser.Get("/Pages/LMGVerification.aspx" + id), "Check_Click");
             // The block that defines the list's OpenHyperLink closes each call it opens.
             string script = System.Text.RegularExpressions.Regex.Match(await browser.Get("/Pages/LMGMonitoring.aspx"), "<script[^>]*>((?:(?!</script>)[\\s\\S])*function OpenHyperLink[\\s\\S]*?)</script>").Groups[1].Value;
             Assert.Equal(script.Split('(').Length, script.Split(')').Length);
@@ -65,7 +65,7 @@ namespace fenrebex.Tests
             string u = Unique(), ws = Worksheet(u);
             Site.Browser browser = await Site.LoggedIn();
             // Technician: tests and those still without a result, by department and sample.
-            G1SamplesTests.AssertToolbar(await browser.Get("/Pages/ReportMonitor.aspx"), "hbtSearch", "btGetData");
+            SamplePagesTests.AssertToolbar(await browser.Get("/Pages/ReportMonitor.aspx"), "hbtSearch", "btGetData");
             string html = await browser.Post("/Pages/ReportMonitor.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu");
             Assert.Matches("IH1" + u + "</span>.*?\\s*</td><td[^>]*>\\s*<span[^>]*>20 Dec 2026</span>\\s*</td><td[^>]*>\\s*<span[^>]*>2</span>\\s*</td><td[^>]*>\\s*<span[^>]*>1</span>", html.Replace("\r", "").Replace("\n", ""));
             Assert.DoesNotContain("IH2" + u, html);
@@ -91,8 +91,8 @@ namespace fenrebex.Tests
             Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get(page);
             Assert.Contains("IH2" + u, html);
-            G1SamplesTests.AssertFullPostBack(html, "btDailyExp"); // toolbar Báo cáo
-            G1SamplesTests.AssertFullPostBack(html, "btExport");
+            SamplePagesTests.AssertFullPostBack(html, "btDailyExp"); // toolbar Báo cáo
+            SamplePagesTests.AssertFullPostBack(html, "btExport");
             Assert.Matches(@"function pageLoad\(\) \{[^\n]*\n\s*\$\(""#hbtSave""\)", html); // the toolbar is bound again after Lưu's partial postback
             // Rows (by receiving, then test name): R1 Cadimi (no leader check), R1 Chì, R2 Chì; all three ticked.
             html = await browser.Post(page, Content + "gvInput$ctl02$ckLabVerify", "on", Content + "gvInput$ctl03$ckLabVerify", "on", Content + "gvInput$ctl04$ckLabVerify", "on", Content + "btSave", "Lưu");
@@ -128,7 +128,7 @@ namespace fenrebex.Tests
             await browser.Get(page);
             foreach (string[] button in new[] { new[] { "btDailyExp", "B.C K.Q hàng ngày " }, new[] { "btExport", "Xuất dữ liệu" } }) // toolbar Báo cáo clicks btDailyExp
             {
-                G1SamplesTests.AssertFullPostBack(browser.Html, button[0]);
+                SamplePagesTests.AssertFullPostBack(browser.Html, button[0]);
                 Assert.Equal((byte)'P', (await browser.PostForFile(page, Content + button[0], button[1]))[0]);
             }
         }
@@ -136,7 +136,7 @@ namespace fenrebex.Tests
         [Fact]
         public async Task EachSampleOfAReceivingKeepsItsOwnResultAndTheLeadersLinkCarriesItsCustomer()
         {
-            var (browser, ws, receiving, customer, custID) = await G1SamplesTests.ReceivingOfANewWorksheet(2);
+            var (browser, ws, receiving, customer, custID) = await SamplePagesTests.ReceivingOfANewWorksheet(2);
             // The samples TestRegister registers the worksheet's tests under (its save stops at the licence, so they are made here).
             await browser.Get("/Pages/TestRegister.aspx?WorkSheetNo=" + ws);
             string[] samples = System.Text.RegularExpressions.Regex.Match(browser.Html, "lblReceivingNo\"[^>]*>([^<]*)<").Groups[1].Value.Split(new[] { ", " }, StringSplitOptions.None);
@@ -189,7 +189,7 @@ namespace fenrebex.Tests
             await browser.Get("/Pages/UserManagement.aspx");
             await browser.Post("/Pages/UserManagement.aspx", Content + "txtUserID", leader, Content + "txtFullName", leader, Content + "txtPassword", "pw",
                 Content + "ddlOffice", "1", Content + "ddlRole", "0007", Content + "btAccept", "Lưu");
-            G1SamplesTests.AssertToolbar(await browser.Get(page), "hbtSave", "btSave");
+            SamplePagesTests.AssertToolbar(await browser.Get(page), "hbtSave", "btSave");
             string html = await browser.Post(page, "__EVENTTARGET", Content + "ddlTestName", Content + "ddlTestName", "Chì " + u);
             Assert.Contains("IH2" + u, html);
             Assert.Contains("ckSubVerify\" disabled=\"disabled\"", html);
@@ -264,8 +264,8 @@ namespace fenrebex.Tests
             string html = await browser.Post("/Pages/SupervisorMonitor_BaseDetail.aspx", Content + "ddlDepartment", "LAB", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "");
             // Lưu calls GridActions_saveAll(), the Appr. box grid_checkboxchange(this): the changed cells and ticks of the rows, by
             // their data-id and data-field, go to the handler the script names.
-            G1SamplesTests.AssertScript(html, "grid_checkboxchange");
-            G1SamplesTests.AssertScript(html, "GridActions_saveAll");
+            SamplePagesTests.AssertScript(html, "grid_checkboxchange");
+            SamplePagesTests.AssertScript(html, "GridActions_saveAll");
             Assert.Contains("field: 'Sup_ConfirmYN', value: this.checked ? '1' : '0'", html);
             string handler = System.Text.RegularExpressions.Regex.Match(html, "function GridActions_saveAll\\(\\)[^<]*?\\$\\.post\\('([^']+)'").Groups[1].Value;
             string key = System.Text.RegularExpressions.Regex.Match(html, "data-field=\"Sup_Result\" data-id=\"([^\"]*\\|CD" + u + "\\|[^\"]*)\"").Groups[1].Value;
