@@ -5,7 +5,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The G0 administration pages' jobs (users, locations, roles, menus per office), through the site.</summary>
+    /// <summary>The administration pages' jobs (users, locations, roles, menus per office), through the site.</summary>
     [Collection("site")]
     public class AdminPagesTests
     {

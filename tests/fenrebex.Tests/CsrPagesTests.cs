@@ -8,7 +8,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The jobs of the G6 pages (CSR audits and the accounting logbook), driven through the site as a logged-in user.</summary>
+    /// <summary>The jobs of the CSR pages (CSR audits and the accounting logbook), driven through the site as a logged-in user.</summary>
     [Collection("site")]
     public class CsrPagesTests
     {

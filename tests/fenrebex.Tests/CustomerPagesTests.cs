@@ -4,7 +4,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The jobs of the G5 pages (customers, quotations and billing), driven through the site as a logged-in user.</summary>
+    /// <summary>The jobs of the customer pages (customers, quotations and billing), driven through the site as a logged-in user.</summary>
     [Collection("site")]
     public class CustomerPagesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The jobs of the G8 HR and accounting pages, driven through the site as a logged-in user from the menu.</summary>
+    /// <summary>The jobs of the HR and accounting pages, driven through the site as a logged-in user from the menu.</summary>
     [Collection("site")]
     public class HrPagesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The G0 pages' jobs, driven through the site as a logged-in user.</summary>
+    /// <summary>The jobs of Office, DashBoard and iDownload, driven through the site as a logged-in user.</summary>
     [Collection("site")]
     public class OfficeDashboardDownloadTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The jobs of the G4 report pages, driven through the site as a logged-in user.</summary>
+    /// <summary>The jobs of the report pages, driven through the site as a logged-in user.</summary>
     [Collection("site")]
     public class ReportPagesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The G1 sample and service-request pages' jobs, through the site.</summary>
+    /// <summary>The sample and service-request pages' jobs, through the site.</summary>
     [Collection("site")]
     public class SamplePagesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The jobs of the G11 warehouse pages, driven through the site as a logged-in user.</summary>
+    /// <summary>The jobs of the warehouse stock and invoice pages, driven through the site as a logged-in user.</summary>
     [Collection("site")]
     public class StockPagesTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The G2 pages' jobs (the test and method catalogue, worksheets), through the site.</summary>
+    /// <summary>The test catalogue pages' jobs (the test and method catalogue, worksheets), through the site.</summary>
     [Collection("site")]
     public class TestCataloguePagesTests
     {

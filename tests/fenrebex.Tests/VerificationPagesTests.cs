@@ -6,7 +6,7 @@ using Xunit;
 
 namespace fenrebex.Tests
 {
-    /// <summary>The jobs of the G3 monitoring and verification pages, driven through the site as a logged-in user.</summary>
+    /// <summary>The jobs of the monitoring and verification pages, driven through the site as a logged-in user.</summary>
     [Collection("site")]
     public class VerificationPagesTests
     {
