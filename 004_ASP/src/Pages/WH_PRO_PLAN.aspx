@@ -1,4 +1,4 @@
-<%@ Page Title="Kế hoạch sản xuất - chuyển kho" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="wh_pro_plan.4.aspx.cs" Inherits="fenrebex.Pages.WH_PRO_PLAN" %>
+<%@ Page Title="Kế hoạch sản xuất - chuyển kho" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_PRO_PLAN.aspx.transfer.cs" Inherits="fenrebex.Pages.WH_PRO_PLAN" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:HiddenField ID="hdnYes" runat="server" />

@@ -1,4 +1,4 @@
-<%@ Page Title="Đề nghị mua hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="wh_purchaserequest.2.aspx.cs" Inherits="fenrebex.Pages.WH_PurchaseRequest" %>
+<%@ Page Title="Đề nghị mua hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_PurchaseRequest.aspx.amounts.cs" Inherits="fenrebex.Pages.WH_PurchaseRequest" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:SqlDataSource ID="sdsPaymentTerms" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>"

@@ -1,4 +1,4 @@
-<%@ Page Title="Phiếu nhập kho" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="wh_goodsreceipt.2.aspx.cs" Inherits="fenrebex.Pages.WH_GoodsReceipt" %>
+<%@ Page Title="Phiếu nhập kho" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_GoodsReceipt.aspx.handlers.cs" Inherits="fenrebex.Pages.WH_GoodsReceipt" %>
 <%@ Register TagPrefix="fx" Namespace="fenrebex" Assembly="fenrebex" %>
 <%@ Register Src="~/controls/modal_loading.ascx" TagPrefix="uc1" TagName="modal_loading" %>
 <%@ Register Src="~/controls/modal_Attach.ascx" TagPrefix="uc1" TagName="modal_Attach" %>
