@@ -1,4 +1,4 @@
-<%@ Page Title="Đối chiếu hóa đơn mua hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_AP_Invoice_Reconcile.5.aspx.cs" Inherits="fenrebex.Pages.WH_AP_Invoice_Reconcile" %>
+<%@ Page Title="Đối chiếu hóa đơn mua hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_AP_Invoice_Reconcile.aspx.pagemethods.cs" Inherits="fenrebex.Pages.WH_AP_Invoice_Reconcile" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <div class="card">

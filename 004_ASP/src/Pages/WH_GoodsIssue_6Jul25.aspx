@@ -1,4 +1,4 @@
-<%@ Page Title="Goods Issue" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="wh_goodsissue_6Jul25.2.aspx.cs" Inherits="fenrebex.Pages.WH_GoodsIssue_6Jul25" %>
+<%@ Page Title="Goods Issue" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_GoodsIssue_6Jul25.aspx.handlers.cs" Inherits="fenrebex.Pages.WH_GoodsIssue_6Jul25" %>
 <%@ Register TagPrefix="gi" Namespace="fenrebex.Pages" Assembly="fenrebex" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 

@@ -1,4 +1,4 @@
-<%@ Page Title="Lô chuyển kho nguyên vật liệu" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_RM_Transfer_BK.3.aspx.cs" Inherits="fenrebex.Pages.WH_RM_Transfer_BK" %>
+<%@ Page Title="Lô chuyển kho nguyên vật liệu" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_RM_Transfer_BK.aspx.dailystock.cs" Inherits="fenrebex.Pages.WH_RM_Transfer_BK" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <div class="card">

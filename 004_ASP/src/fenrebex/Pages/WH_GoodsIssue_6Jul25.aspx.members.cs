@@ -20,7 +20,7 @@ namespace fenrebex.Pages
     }
 
     /// <summary>
-    /// The controls and members the goods issue's code-behind (wh_goodsissue_6Jul25.2.aspx.cs) reads that the
+    /// The controls and members the goods issue's code-behind (WH_GoodsIssue_6Jul25.aspx.handlers.cs) reads that the
     /// first commit lacks, written from their callers; the controls are those of ~/Pages/WH_GoodsIssue_6Jul25.aspx.
     /// </summary>
     public partial class WH_GoodsIssue_6Jul25
@@ -226,7 +226,7 @@ namespace fenrebex.Pages
         {
         }
 
-        // Lot number column of the goods lines (the other columns are in WH_GoodsIssue_6Jul25.3.aspx.cs).
+        // Lot number column of the goods lines (the other columns are in WH_GoodsIssue_6Jul25.aspx.columns.cs).
         private LiteralControl CreateLotNumberLeadingLiteral()
         {
             return CreateLiteral("\r\n                                            ");
