@@ -1,5 +1,5 @@
 <%@ Page Title="Booking Services" Language="C#" AutoEventWireup="true" EnableEventValidation="false"
-    CodeBehind="ag_booking_services.2.aspx.cs" Inherits="fenrebex.Pages.AG_Booking_Services" MasterPageFile="~/iContent_v3_1_1.Master" %>
+    CodeBehind="AG_Booking_Services.aspx.handlers.cs" Inherits="fenrebex.Pages.AG_Booking_Services" MasterPageFile="~/iContent_v3_1_1.Master" %>
 
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="Server">
     <asp:HiddenField ID="iOC_ID" runat="server" />

@@ -1,5 +1,5 @@
 <%@ Page Title="Corrected Report Submission" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" Inherits="fenrebex.Pages.CSR_Logbook_Auditor_Corrected" EnableEventValidation="false" %>
-<%-- Written from the controls and handlers of CSR_Logbook_Auditor_Corrected.2.aspx.cs: no generated piece holds a whole control tree. --%>
+<%-- Written from the controls and handlers of CSR_Logbook_Auditor_Corrected.aspx.handlers.cs: no generated piece holds a whole control tree. --%>
 <asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolderHome" runat="server">
     <asp:SqlDataSource ID="sqlReviewers" runat="server" ConnectionString="<%$ ConnectionStrings:ConnectionDB %>"
         SelectCommand="SELECT strEmployee_ID, STRFIRST_NAME + ' ' + STRLAST_NAME AS strName, STRAPP_MAIL, strApp_SBU FROM dbo.tam_employee_information ORDER BY strEmployee_ID" />

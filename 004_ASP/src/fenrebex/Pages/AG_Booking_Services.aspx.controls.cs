@@ -1,6 +1,6 @@
 namespace fenrebex.Pages
 {
-    /// <summary>The controls of Pages/AG_Booking_Services.aspx that ag_booking_services.2.aspx.cs reads.</summary>
+    /// <summary>The controls of Pages/AG_Booking_Services.aspx that AG_Booking_Services.aspx.handlers.cs reads.</summary>
     public partial class AG_Booking_Services
     {
         protected global::System.Web.UI.WebControls.HiddenField iOC_ID;
