@@ -1,4 +1,4 @@
-<%@ Page Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_SaleOrder_Sample.5.aspx.cs" Inherits="fenrebex.Pages.WH_SaleOrder_Sample" %>
+<%@ Page Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_SaleOrder_Sample.aspx.handlers.cs" Inherits="fenrebex.Pages.WH_SaleOrder_Sample" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 <%@ Register Assembly="fenrebex" Namespace="fenreBex.weldevik" TagPrefix="uc1" %>
 

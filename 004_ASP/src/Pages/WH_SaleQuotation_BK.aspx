@@ -1,4 +1,4 @@
-<%@ Page Title="Báo giá bán hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_SaleQuotation_BK.2.aspx.cs" Inherits="fenrebex.Pages.WH_SaleQuotation_BK" %>
+<%@ Page Title="Báo giá bán hàng" Language="C#" MasterPageFile="~/iContent_v3_1_1.Master" AutoEventWireup="true" CodeBehind="WH_SaleQuotation_BK.aspx.handlers.cs" Inherits="fenrebex.Pages.WH_SaleQuotation_BK" %>
 <%@ Register Assembly="AjaxControlToolkit" Namespace="AjaxControlToolkit" TagPrefix="ajaxToolkit" %>
 <%@ Register Assembly="fenrebex" Namespace="fenrebex.MyControls" TagPrefix="my" %>
 
