@@ -66,7 +66,7 @@ namespace DataAccess
                 myCmd.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    iu = (int)myCmd.ExecuteNonQuery();
+                    iu = myCmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {

@@ -44,7 +44,7 @@ namespace DataAccess
                     // ExecuteNonQuery already returns int; the cast has no effect. Only
                     // SqlException is caught, so any other exception skips CloseConnectDB and
                     // propagates to the caller.
-                    success = (int)cmd.ExecuteNonQuery();
+                    success = cmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {
@@ -82,7 +82,7 @@ namespace DataAccess
                 cmd.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    success = (int)cmd.ExecuteNonQuery();
+                    success = cmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {
@@ -117,7 +117,7 @@ namespace DataAccess
                 cmd.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    success = (int)cmd.ExecuteNonQuery();
+                    success = cmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {
@@ -151,7 +151,7 @@ namespace DataAccess
 
                 try
                 {
-                    success = (int)cmd.ExecuteNonQuery();
+                    success = cmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {
@@ -407,7 +407,7 @@ namespace DataAccess
                 cmd.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    success = (int)cmd.ExecuteNonQuery();
+                    success = cmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {
@@ -440,7 +440,7 @@ namespace DataAccess
                 cmd.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    success = (int)cmd.ExecuteNonQuery();
+                    success = cmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {

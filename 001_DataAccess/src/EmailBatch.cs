@@ -32,7 +32,7 @@ namespace DataAccess
                 cmd.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    success = (int)cmd.ExecuteNonQuery();
+                    success = cmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {

@@ -186,7 +186,7 @@ namespace DataAccess
 
                 try
                 {
-                    iResult = (int)sqlcommand.ExecuteNonQuery();
+                    iResult = sqlcommand.ExecuteNonQuery();
                 }
                 catch
                 {
@@ -262,7 +262,7 @@ namespace DataAccess
 
                 try
                 {
-                    iResult = (int)sqlCommand.ExecuteNonQuery();
+                    iResult = sqlCommand.ExecuteNonQuery();
                 }
                 catch
                 {

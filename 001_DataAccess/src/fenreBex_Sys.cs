@@ -281,7 +281,7 @@ namespace DataAccess
                 }
             }
             objConDB.CloseConnectDB();
-            return (Int32)result;
+            return result;
         }
         public string GenerateWorkSheetNo(string ColumnName, string TableName, string Location, string TYear)
         {

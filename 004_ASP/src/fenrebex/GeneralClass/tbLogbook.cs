@@ -80,7 +80,7 @@ namespace fenrebex.GeneralClass
                     if (property == null || property.PropertyType != typeof(string))
                         throw new ArgumentException("tbLogbook has no column " + name);
                     set += (set == string.Empty ? "" : ", ") + name + " = @" + name;
-                    objCmd.Parameters.AddWithValue("@" + name, (object)property.GetValue(this, null) ?? DBNull.Value);
+                    objCmd.Parameters.AddWithValue("@" + name, property.GetValue(this, null) ?? DBNull.Value);
                 }
                 if (set == string.Empty)
                     return;

@@ -143,9 +143,9 @@ namespace fenrebex.Pages
                                     Label lblNetWeight = (Label)rid.FindControl("lblNetWeight");
                                     Label lblGrossWeight = (Label)rid.FindControl("lblGrossWeight");
 
-                                    sumBags += ExportLib.clsCommon.fn_S_ToDouble(((Label)lblBags).Text);
-                                    sumNet += ExportLib.clsCommon.fn_S_ToDouble(((Label)lblNetWeight).Text);
-                                    sumGross += ExportLib.clsCommon.fn_S_ToDouble(((Label)lblGrossWeight).Text);
+                                    sumBags += ExportLib.clsCommon.fn_S_ToDouble(lblBags.Text);
+                                    sumNet += ExportLib.clsCommon.fn_S_ToDouble(lblNetWeight.Text);
+                                    sumGross += ExportLib.clsCommon.fn_S_ToDouble(lblGrossWeight.Text);
                                     break;
                             }
                         }

@@ -521,7 +521,7 @@ namespace fenrebex.Pages
             cls_DataBinder.SetSelectOutsideCode(Jrnl_Category_NoPrj, "Jrnl_Category_NoPrj", "", "");
             foreach (ListItem list in Jrnl_Category_NoPrj.Items)
             {
-                ddlJrnlCategory.Items.Add((ListItem)list);
+                ddlJrnlCategory.Items.Add(list);
             }
         }
 

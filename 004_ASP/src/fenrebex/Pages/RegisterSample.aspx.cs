@@ -1059,7 +1059,7 @@ namespace fenrebex.Pages
             dtPaging = CreateDataTablePaging(dt, 0, PageSize);
             gvListofReceiving.DataSource = dtPaging;
             gvListofReceiving.DataBind();
-            GridViewRow bpr1 = (GridViewRow)gvListofReceiving.BottomPagerRow;
+            GridViewRow bpr1 = gvListofReceiving.BottomPagerRow;
             PageComponents.GridPagingControl(ctrlMessage, bpr1, iTotalRecords, CurrentPage, PageSize);
 
         }
@@ -1118,7 +1118,7 @@ namespace fenrebex.Pages
             pg.DataSource = dtPaging;
             pg.DataBind();
 
-            GridViewRow bpr1 = (GridViewRow)pg.BottomPagerRow;
+            GridViewRow bpr1 = pg.BottomPagerRow;
             // The pager is told a one-based page number when NewPageIndex was given.
             PageComponents.GridPagingControl(ctrlMessage, bpr1, iTotalRecords, (e.NewPageIndex >= 0) ? e.NewPageIndex + 1 : CurrentPage, PageSize);
 

@@ -212,7 +212,7 @@ namespace fenrebex.Pages
                 TEx._tWS.Rows(17).PageBreak = 2;
 
                 TEx.parseTable(dt2, 1, 17, "A2");
-                TEx._tWS._tSheet.Area(17, 1, (int)(dt2.Rows.Count + 18), 6).Formula = "=IFERROR(IF(VLOOKUP(A18,HT_PO_Expried,3,FALSE)>0,TRUE,FALSE),\"\")";
+                TEx._tWS._tSheet.Area(17, 1, dt2.Rows.Count + 18, 6).Formula = "=IFERROR(IF(VLOOKUP(A18,HT_PO_Expried,3,FALSE)>0,TRUE,FALSE),\"\")";
 
                 TEx.Save_As(System.Web.HttpContext.Current.Server.MapPath(fileName));
             }

@@ -50,11 +50,11 @@ namespace fenrebex.Pages
         }
         private string getOptions()
         {
-            return (string)(hdnOptions.Value);
+            return hdnOptions.Value;
         }
         private string getData_Supplier()
         {
-            return (string)(this.hdnCode_Sup.Value);
+            return this.hdnCode_Sup.Value;
         }
         #endregion
         #region [Ad HOC]
