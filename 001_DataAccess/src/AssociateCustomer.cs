@@ -386,7 +386,7 @@ namespace DataAccess
                 }
                 myCmd.CommandType = CommandType.StoredProcedure;
                 try{
-                    iu = Convert.ToInt32(myCmd.ExecuteNonQuery());
+                    iu = myCmd.ExecuteNonQuery();
                 }
                 catch (SqlException ex)
                 {

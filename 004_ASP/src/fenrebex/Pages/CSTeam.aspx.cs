@@ -168,8 +168,8 @@ namespace fenrebex.Pages
                 // rows the template is saved with headers only.
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
-                    sh.Cells[(i + 2), 1].Value = Convert.ToString(ds.Tables[0].Rows[i]["custcode"].ToString());
-                    sh.Cells[(i + 2), 2].Value = Convert.ToString(ds.Tables[0].Rows[i]["compAddr"].ToString());
+                    sh.Cells[(i + 2), 1].Value = ds.Tables[0].Rows[i]["custcode"].ToString();
+                    sh.Cells[(i + 2), 2].Value = ds.Tables[0].Rows[i]["compAddr"].ToString();
                 }
             }
 

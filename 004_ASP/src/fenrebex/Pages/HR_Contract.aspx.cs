@@ -237,7 +237,7 @@ namespace fenrebex.Pages
 
                 HandlerChanged(ddlOfficeID, EventArgs.Empty);
                 txtRegisterDate.Text = dt.Rows[0]["RegisterDate"].ToString();
-                ddlType.SelectedValue = dt.Rows[0]["Type_id"].ToString().ToString();
+                ddlType.SelectedValue = dt.Rows[0]["Type_id"].ToString();
                 txtBasicSalary.Text = dt.Rows[0]["BasicSalary"].ToString();
                 txtAllowanceSalary.Text = dt.Rows[0]["AllowanceSalary"].ToString();
                 ddlProbation.SelectedValue = dt.Rows[0]["ProbationPeriod"].ToString();

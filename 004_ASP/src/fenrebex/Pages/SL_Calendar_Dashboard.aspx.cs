@@ -93,7 +93,7 @@ namespace fenrebex.Pages
                             for (int m = 0; m < BL_SL_Cal.TotalDays; m++)
                             {
                                 temp = Convert.ToDateTime(ds.Tables[0].Rows[m]["Date"].ToString());
-                                tempname = Convert.ToString(ds.Tables[0].Rows[m]["MonthName"].ToString());
+                                tempname = ds.Tables[0].Rows[m]["MonthName"].ToString();
                                 if (tempname == month_name(date1.Month, ""))
                                 {
                                     tempday2 = temp;                                    
