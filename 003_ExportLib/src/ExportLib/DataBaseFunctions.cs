@@ -349,13 +349,12 @@ namespace ExportLib
             {
                 SqlCommand command = new SqlCommand(sqlProc, this.sqlConnection);
                 {
-                    var withBlock = command;
                     SqlParameter param = new SqlParameter(Parameter, System.Data.SqlDbType.Structured);
                     param.Value = dtSource;
-                    withBlock.Parameters.Add(param);
+                    command.Parameters.Add(param);
 
-                    withBlock.CommandType = System.Data.CommandType.StoredProcedure;
-                    withBlock.CommandTimeout = 500;
+                    command.CommandType = System.Data.CommandType.StoredProcedure;
+                    command.CommandTimeout = 500;
                     try
                     {
                         intQuery = command.ExecuteNonQuery();
@@ -390,12 +389,11 @@ namespace ExportLib
             {
                 using (SqlBulkCopy obj = new SqlBulkCopy(sqlConnection))
                 {
-                    var withBlock1 = obj;
-                    withBlock1.DestinationTableName = "dbo." + stTableName;
+                    obj.DestinationTableName = "dbo." + stTableName;
 
                     try
                     {
-                        withBlock1.WriteToServer(dtSource);
+                        obj.WriteToServer(dtSource);
                         intQuery = 1;
                     }
                     catch (Exception ex)
@@ -567,10 +565,7 @@ namespace ExportLib
         /// </summary>
         public void OpenXML_WordGen(string stXlstPath, string stWordPath, string stOutput, string rptFormat, string sqlPara, string sqlValue, string sqlProc, string sqlProc1, string Bookmark, int HeaderPart, ref string oputfile, ref string stErrMsg)
         {
-            string ExePath = stXlstPath;
-            string stPath = stWordPath;
-            string stOutputFileName = stOutput;
-            CreateFile(stPath, stOutputFileName);
+            CreateFile(stWordPath, stOutput);
             DataTable dt1 = new DataTable();
             // Fetches the placeholder map for rptFormat; each row pairs a regex pattern in
             // Field_Report with a column name in Field_Value.
@@ -581,7 +576,7 @@ namespace ExportLib
                 dt2 = fn_GetData(sqlPara, sqlValue, sqlProc, ref stErrMsg);
                 if (dt2 != null && dt2.Rows.Count > 0)
                 {
-                    using (WordprocessingDocument wordDoc = WordprocessingDocument.Open(stOutputFileName, true))
+                    using (WordprocessingDocument wordDoc = WordprocessingDocument.Open(stOutput, true))
                     {
                         string documentText = null;
                         // HeaderPart is a zero-based index into the header parts; an index past
@@ -613,7 +608,7 @@ namespace ExportLib
                         wordDoc.Close();
                     }
                     // Reopens the file so the body is read after the header edits have been saved.
-                    using (WordprocessingDocument doc2 = WordprocessingDocument.Open(stOutputFileName, true))
+                    using (WordprocessingDocument doc2 = WordprocessingDocument.Open(stOutput, true))
                     {
                         string documentText = null;
                         using (System.IO.StreamReader reader = new StreamReader(doc2.MainDocumentPart.GetStream()))
@@ -647,7 +642,7 @@ namespace ExportLib
             // From here on the code uses stErrMsg only to receive errors; a failure in
             // fn_GetData_XML returns null, and the method then returns early with stErrMsg set.
             var xslTransform = new XslCompiledTransform();
-            var xsltText = File.ReadAllText(ExePath);
+            var xsltText = File.ReadAllText(stXlstPath);
 
             // Load the xslt from a string.
             xslTransform.Load(new XmlTextReader(new StringReader(xsltText)));
@@ -674,7 +669,7 @@ namespace ExportLib
             );
             var document = new XmlDocument();
             document.LoadXml(stringWriter.ToString());
-            using (WordprocessingDocument wd = WordprocessingDocument.Open(stOutputFileName, true))
+            using (WordprocessingDocument wd = WordprocessingDocument.Open(stOutput, true))
             {
                 // The bookmark must occur exactly once: SingleOrDefault throws on duplicates and
                 // gives null when it is absent, which then fails on Parent. The transform output
@@ -687,7 +682,7 @@ namespace ExportLib
                 wd.MainDocumentPart.Document.Save();
                 wd.Close();
             }
-            oputfile = stOutputFileName;
+            oputfile = stOutput;
         }
         /// <summary>
         /// Same as OpenXML_WordGen but fills placeholders only in the main body, so no header index
@@ -695,10 +690,7 @@ namespace ExportLib
         /// </summary>
         public void OpenXML_WordGen_NoHeader(string stXlstPath, string stWordPath, string stOutput, string rptFormat, string sqlPara, string sqlValue, string sqlProc, string sqlProc1,  string Bookmark, ref string oputfile, ref string stErrMsg)
         {
-            string ExePath = stXlstPath;
-            string stPath = stWordPath;
-            string stOutputFileName = stOutput;
-            CreateFile(stPath, stOutputFileName);
+            CreateFile(stWordPath, stOutput);
             DataTable dt1 = new DataTable();
             dt1 = fn_GetData("@ReportName!@#@Field_Type", rptFormat + "!@#Common", "proc_GetFormatCommon", ref stErrMsg);
             if (dt1 != null && dt1.Rows.Count > 0)
@@ -707,7 +699,7 @@ namespace ExportLib
                 dt2 = fn_GetData(sqlPara, sqlValue, sqlProc, ref stErrMsg);
                 if (dt2 != null && dt2.Rows.Count > 0)
                 {
-                    using (WordprocessingDocument wordDoc = WordprocessingDocument.Open(stOutputFileName, true))
+                    using (WordprocessingDocument wordDoc = WordprocessingDocument.Open(stOutput, true))
                     {
                         string documentText= null;
                         using (System.IO.StreamReader reader = new StreamReader(wordDoc.MainDocumentPart.GetStream()))
@@ -740,7 +732,7 @@ namespace ExportLib
                 return;
             }
             var xslTransform = new XslCompiledTransform();
-            var xsltText = File.ReadAllText(ExePath);
+            var xsltText = File.ReadAllText(stXlstPath);
 
             // Load the xslt from a string.
             xslTransform.Load(new XmlTextReader(new StringReader(xsltText)));
@@ -762,7 +754,7 @@ namespace ExportLib
             var document = new XmlDocument();
             document.LoadXml(stringWriter.ToString());
 
-            using (WordprocessingDocument wd = WordprocessingDocument.Open(stOutputFileName, true))
+            using (WordprocessingDocument wd = WordprocessingDocument.Open(stOutput, true))
             {
                 wd.MainDocumentPart.Document.Body.Descendants<BookmarkStart>().Where(bm => (string)bm.Name == Bookmark).SingleOrDefault().Parent.Append(
                                                                                 new Body(document.DocumentElement.InnerXml).Elements()
@@ -771,7 +763,7 @@ namespace ExportLib
                 wd.MainDocumentPart.Document.Save();
                 wd.Close();
             }
-            oputfile = stOutputFileName;
+            oputfile = stOutput;
         }
 
         /// <summary>
@@ -781,12 +773,9 @@ namespace ExportLib
         /// </summary>
         public void OpenXML_WordGen_XLST(string stXlstPath, string stWordPath, string stOutput, string sqlPara, string sqlValue, string sqlProc, string Bookmark, ref string oputfile, ref string stErrMsg)
         {
-            string ExePath = stXlstPath;
-            string stPath = stWordPath;
-            string stOutputFileName = stOutput;
-            CreateFile(stPath, stOutputFileName);
+            CreateFile(stWordPath, stOutput);
             var xslTransform = new XslCompiledTransform();
-            var xsltText = File.ReadAllText(ExePath);
+            var xsltText = File.ReadAllText(stXlstPath);
 
             // Load the xslt from a string.
             xslTransform.Load(new XmlTextReader(new StringReader(xsltText)));
@@ -809,7 +798,7 @@ namespace ExportLib
             );
             var document = new XmlDocument();
             document.LoadXml(stringWriter.ToString());
-            using (WordprocessingDocument wd = WordprocessingDocument.Open(stOutputFileName, true))
+            using (WordprocessingDocument wd = WordprocessingDocument.Open(stOutput, true))
             {
                 wd.MainDocumentPart.Document.Body.Descendants<BookmarkStart>().Where(bm => (string)bm.Name == Bookmark).SingleOrDefault().Parent.Append(
                                                                                 new Body(document.DocumentElement.InnerXml).Elements()
@@ -818,7 +807,7 @@ namespace ExportLib
                 wd.MainDocumentPart.Document.Save();
                 wd.Close();
             }
-            oputfile = stOutputFileName;
+            oputfile = stOutput;
         }
     }
 }
