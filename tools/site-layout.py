@@ -9,7 +9,7 @@ Usage: site-layout.py (from anywhere in the checkout)
 import glob, os, re
 
 here = os.path.dirname(os.path.abspath(__file__))
-site = os.path.join(here, "..", "004_ASP")
+site = os.path.join(here, "..", "fenrebex")
 src = os.path.join(site, "src")
 CLASS = re.compile(r"^[^/\n]*\bclass\s+(\w+)", re.M)  # not the word "class" in a comment
 PATH = re.compile(r'AppRelativeVirtualPath\s*=\s*"~(/[^"]+)"')
