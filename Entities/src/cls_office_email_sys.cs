@@ -66,12 +66,11 @@ namespace Entities
         }
         /// <summary>
         /// Insert values in sqlParaList order. Every value is quoted, the ints as well: Port 587
-        /// renders as N'587'. Boxing an int never yields null, so the "?? 0" fallbacks never apply
-        /// and each int is written by its own ToString.
+        /// renders as N'587'.
         /// </summary>
         public string ToValue()
         {
-            return "N'" + (Code as object ?? ((object)0)).ToString() + "',N'" + (OfficeID ?? "").Replace("'", "''") + "',N'" + (SystemEmail ?? "").Replace("'", "''") + "',N'" + (SecurityKey ?? "").Replace("'", "''") + "',N'" + (SMTPServer ?? "").Replace("'", "''") + "',N'" + (Port as object ?? ((object)0)).ToString() + "',N'" + (UseDefaultCredentials as object ?? ((object)0)).ToString() + "',N'" + (SSL as object ?? ((object)0)).ToString() + "'";
+            return "N'" + Code.ToString() + "',N'" + (OfficeID ?? "").Replace("'", "''") + "',N'" + (SystemEmail ?? "").Replace("'", "''") + "',N'" + (SecurityKey ?? "").Replace("'", "''") + "',N'" + (SMTPServer ?? "").Replace("'", "''") + "',N'" + Port.ToString() + "',N'" + UseDefaultCredentials.ToString() + "',N'" + SSL.ToString() + "'";
         }
         /// <summary>
         /// Same quoting as ToValue, with [Code] included in the assignments. No WHERE clause is
@@ -79,7 +78,7 @@ namespace Entities
         /// </summary>
         public string ToUpdate()
         {
-            return "[Code]=N'" + (Code as object ?? ((object)0)).ToString() + "',[OfficeID]=N'" + (OfficeID ?? "").Replace("'", "''") + "',[SystemEmail]=N'" + (SystemEmail ?? "").Replace("'", "''") + "',[SecurityKey]=N'" + (SecurityKey ?? "").Replace("'", "''") + "',[SMTPServer]=N'" + (SMTPServer ?? "").Replace("'", "''") + "',[Port]=N'" + (Port as object ?? ((object)0)).ToString() + "',[UseDefaultCredentials]=N'" + (UseDefaultCredentials as object ?? ((object)0)).ToString() + "',[SSL]=N'" + (SSL as object ?? ((object)0)).ToString() + "'";
+            return "[Code]=N'" + Code.ToString() + "',[OfficeID]=N'" + (OfficeID ?? "").Replace("'", "''") + "',[SystemEmail]=N'" + (SystemEmail ?? "").Replace("'", "''") + "',[SecurityKey]=N'" + (SecurityKey ?? "").Replace("'", "''") + "',[SMTPServer]=N'" + (SMTPServer ?? "").Replace("'", "''") + "',[Port]=N'" + Port.ToString() + "',[UseDefaultCredentials]=N'" + UseDefaultCredentials.ToString() + "',[SSL]=N'" + SSL.ToString() + "'";
         }
     }
 }
