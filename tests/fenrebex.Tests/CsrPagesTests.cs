@@ -511,7 +511,7 @@ namespace fenrebex.Tests
             string code = HiddenCode(html);
             Assert.Equal(sbu + "-LB1|2026-12-31|report.txt|admin", Site.Sql("SELECT strbook_code + '|' + CONVERT(varchar(10), dtreport_duedate, 120) + '|' + strreport_attachment_name + '|' + strcreated_by FROM tblCSR_Logbook_Report WHERE strapp_code = @p0", code));
             Assert.Equal(reviewer, Site.Sql("SELECT stremployee_id FROM tblCSR_Logbook_Report_Reviewers WHERE strapp_code = @p0", code));
-            Assert.True(File.Exists(Path.Combine(Site.Root, "fenrebex", "src", "App_Data", "CSR_Logbook", "Attachments", code, "Auditors", "report.txt")));
+            Assert.True(File.Exists(Path.Combine(Site.SiteFolder, "App_Data", "CSR_Logbook", "Attachments", code, "Auditors", "report.txt")));
         }
 
         [Fact]
@@ -544,7 +544,7 @@ namespace fenrebex.Tests
                 Content + "txtCode", sbu + "-LB1", Content + "txtAuditSchedules", "2026-12-20", Content + "txtReportDueDate", "2026-12-31", ReviewerTick(html, reviewer), "on", Content + "btSave", "Submit"));
             // The report's code is the logbook log's name, encrypted with the site's key; the log (written by no page here) names the SBU.
             byte[] all = System.Web.HttpServerUtility.UrlTokenDecode(code);
-            string key = System.Xml.Linq.XDocument.Load(Path.Combine(Site.Root, "fenrebex", "src", "web.config")).Descendants("add").First(a => (string)a.Attribute("key") == "CSR_Logbook_Key").Attribute("value").Value;
+            string key = System.Xml.Linq.XDocument.Load(Path.Combine(Site.SiteFolder, "web.config")).Descendants("add").First(a => (string)a.Attribute("key") == "CSR_Logbook_Key").Attribute("value").Value;
             string name;
             using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
             {
@@ -552,7 +552,7 @@ namespace fenrebex.Tests
                 aes.IV = all.Take(16).ToArray();
                 name = System.Text.Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(all, 16, all.Length - 16));
             }
-            string logs = Path.Combine(Site.Root, "fenrebex", "src", "App_Data", "CSR_Logbook", "Logs");
+            string logs = Path.Combine(Site.SiteFolder, "App_Data", "CSR_Logbook", "Logs");
             Directory.CreateDirectory(logs);
             File.WriteAllText(Path.Combine(logs, name + ".xml"), "<Logbook><strdepartment>" + sbu + "</strdepartment></Logbook>");
 

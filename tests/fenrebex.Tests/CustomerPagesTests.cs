@@ -80,7 +80,7 @@ namespace fenrebex.Tests
             Assert.Contains("Đã lưu khách hàng", await browser.PostFile(page, Content + "fu_Image", "logo.png", new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, Content + "txtCustName", name,
                 Content + "txtAddress", "12 Lê Lợi, Sóc Trăng", Content + "txtTaxCode", "2200112233", Content + "ddlCountry", "VN", Content + "ddlCurrency", "VND", Content + "ddlStatus", "Active", Content + "btSave", "Lưu"));
             string id = Convert.ToString(Site.Sql("SELECT CustID FROM tbl_Customer WHERE CustName = @p0", name));
-            string logo = System.IO.Path.Combine(Site.Root, "fenrebex", "src", "Upload", "Customer", id + ".png");
+            string logo = System.IO.Path.Combine(Site.SiteFolder, "Upload", "Customer", id + ".png");
             Assert.Equal(4, System.IO.File.ReadAllBytes(logo).Length);
             System.IO.File.Delete(logo);
             await browser.Get(page);

@@ -160,7 +160,7 @@ namespace fenrebex.Tests
         {
             DateTime day = new DateTime(2000, 1, 1).AddDays(random.Next(0, 300000));
             SupplierOrder(Unique(), day, "Exported " + Unique(), "VND");
-            string folder = System.IO.Path.Combine(Site.Root, "fenrebex/src/Pages/Excels");
+            string folder = System.IO.Path.Combine(Site.SiteFolder, "Pages", "Excels");
             int before = System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, "PO_*.xlsx").Length : 0;
 
             Site.Browser browser = await Site.LoggedIn();

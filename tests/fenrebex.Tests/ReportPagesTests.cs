@@ -32,7 +32,7 @@ namespace fenrebex.Tests
         public async Task UploadImageSavesTheFileListsItAndDeletesItWithItsFile()
         {
             string file = "img" + Unique() + ".png";
-            string saved = Path.Combine(Site.Root, "fenrebex", "src", "ImagesUpload", file);
+            string saved = Path.Combine(Site.SiteFolder, "ImagesUpload", file);
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/UploadImage.aspx");
             string html = await browser.PostFile("/Pages/UploadImage.aspx", "FileUpload1", file, new byte[] { 0x89, 0x50, 0x4E, 0x47 }, "txtFile1", "Pb", "btSave", "Lưu");
@@ -42,7 +42,7 @@ namespace fenrebex.Tests
             html = await browser.Post("/Pages/UploadImage.aspx", "__EVENTTARGET", delete.Groups[1].Value);
             Assert.DoesNotContain(file, html);
             Assert.False(File.Exists(saved));
-            File.Delete(Path.Combine(Site.Root, "fenrebex", "src", "Image", "TestingAttachment", file));
+            File.Delete(Path.Combine(Site.SiteFolder, "Image", "TestingAttachment", file));
         }
 
         [Fact]
@@ -168,9 +168,9 @@ namespace fenrebex.Tests
             string html = await browser.PostFile(page, "uplAttach", file, new byte[] { 0x25, 0x50, 0x44, 0x46 }, "btUpload", "Upload");
             Assert.Contains("The report is sent to client" + u + "@example.com.", html);
             Assert.Contains("~/Reports/Sent/" + ws + "/" + file, html);
-            Assert.True(File.Exists(Path.Combine(Site.Root, "fenrebex", "src", "Reports", "Sent", ws, file)));
+            Assert.True(File.Exists(Path.Combine(Site.SiteFolder, "Reports", "Sent", ws, file)));
             Assert.Contains("To: client" + u + "@example.com", File.ReadAllText(Path.Combine(Site.Root, ".run", "smtp.log")));
-            Directory.Delete(Path.Combine(Site.Root, "fenrebex", "src", "Reports", "Sent", ws), true);
+            Directory.Delete(Path.Combine(Site.SiteFolder, "Reports", "Sent", ws), true);
         }
 
         [Fact]
@@ -182,7 +182,7 @@ namespace fenrebex.Tests
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, Address) VALUES (@p0, @p1, N'Hà Nội')", cust, "Client " + u);
             Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceivingNo, Applicant_CustID, ReceiveDate, ReportPath) VALUES ('1', '2026', 0, @p0, 'Finalized', @p1, @p2, GETDATE(), @p3)", "WS1" + u, "R1" + u, cust, "~/Reports/Sent/" + file);
             Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, Status, ReceivingNo, ReceiveDate) VALUES ('1', '2026', 0, @p0, 'Finalized', @p1, GETDATE())", "WS2" + u, "R2" + u);
-            File.WriteAllText(Path.Combine(Site.Root, "fenrebex", "src", "Reports", "Sent", file), "%PDF-1.4");
+            File.WriteAllText(Path.Combine(Site.SiteFolder, "Reports", "Sent", file), "%PDF-1.4");
             const string page = "/Pages/ReportHistory.aspx";
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get(page);
@@ -194,7 +194,7 @@ namespace fenrebex.Tests
             Assert.DoesNotContain("WS2" + u, html);
             Assert.Contains("The report file is not found.", await browser.Post(page, Content + "hdnCode_WS", "WS2" + u, Content + "btDownload", ""));
             Assert.Equal("%PDF-1.4", await browser.Post(page, Content + "hdnCode_WS", "WS1" + u, Content + "btDownload", ""));
-            File.Delete(Path.Combine(Site.Root, "fenrebex", "src", "Reports", "Sent", file));
+            File.Delete(Path.Combine(Site.SiteFolder, "Reports", "Sent", file));
         }
 
         [Fact]
@@ -245,7 +245,7 @@ namespace fenrebex.Tests
         {
             int code = new Random().Next(100000, 999999999);
             const string page = "/Pages/TestReportSetting.aspx";
-            string folder = Path.Combine(Site.Root, "fenrebex", "src", "Reports", "Templates", code.ToString());
+            string folder = Path.Combine(Site.SiteFolder, "Reports", "Templates", code.ToString());
             Site.Browser browser = await Site.LoggedIn();
             SamplePagesTests.AssertFullPostBack(await browser.Get(page), "btSave"); // both take their file boxes
             SamplePagesTests.AssertFullPostBack(browser.Html, "btSave_Template");

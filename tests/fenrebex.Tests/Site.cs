@@ -17,6 +17,8 @@ namespace fenrebex.Tests
     public class Site : IDisposable
     {
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+        /// <summary>The site's root folder (web.config and the folders the pages write to).</summary>
+        public static readonly string SiteFolder = Path.Combine(Root, "fenrebex", "src");
         public const string Address = "http://127.0.0.1:8080";
         public const string LogOn = "ctl00$ContentPlaceHolder1$Login1$";
 

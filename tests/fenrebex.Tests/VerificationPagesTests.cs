@@ -232,7 +232,7 @@ namespace fenrebex.Tests
             await browser.Get(page);
             byte[] sent = await browser.PostForFile(page, Content + "txtFDate", "01/12/2026", Content + "txtToDate", "31/12/2026", Content + "ddlLocation", "ALL", Content + "ddlReportOptions", "F", Content + "btGenerate", "");
             // The page sends the browser on to DownloadedFile.aspx, which sends the workbook written.
-            string file = Path.Combine(Site.Root, "fenrebex", "src", "Files", "ReportExcelTemplate", "ReportFailadmin1.xlsx");
+            string file = Path.Combine(Site.SiteFolder, "Files", "ReportExcelTemplate", "ReportFailadmin1.xlsx");
             Assert.Equal(File.ReadAllBytes(file), sent);
             string strings;
             using (System.IO.Compression.ZipArchive zip = System.IO.Compression.ZipFile.OpenRead(file))
