@@ -59,6 +59,13 @@ namespace fenrebex.Tests
             Assert.Contains("thiếu Trang PAGE2", html);
             Assert.Equal("new", Site.Sql("SELECT ReportStatus FROM t_WorkSheet_Detail WHERE WorkSheetNo = @p0", ws));
 
+            // a later page whose title is not checked yet
+            Site.Sql("INSERT INTO t_WorkSheet_Detail_PDF (WorkSheetNo, PageNo, PageTitle, tiltOk, Title_ID, PDFpath) VALUES (@p0, 2, 'PAGE2', 'OK', NULL, '/r/2.pdf'), " +
+                "(@p0, 3, 'PAGE3', NULL, NULL, '/r/3.pdf'), (@p0, 4, 'Check Title', NULL, 'T1', '/r/4.pdf')", ws);
+            html = await browser.Post("/iDownload.aspx", f + "btApproval", "Aprroval");
+            Assert.Contains("Title sai Tiếng Anh", html);
+            Assert.Equal("new", Site.Sql("SELECT ReportStatus FROM t_WorkSheet_Detail WHERE WorkSheetNo = @p0", ws));
+
             await browser.Post("/iDownload.aspx", f + "txtSO_Remark", "Sai tiêu đề", f + "btReject", "Reject");
             string log = Path.Combine(Site.Root, ".run", "smtp.log");
             for (int i = 0; i < 20 && !File.ReadAllText(log).Contains(ws.ToLower() + "@client.test"); i++)

@@ -205,7 +205,7 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
 
                             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                             {
-                                if ((ds.Tables[0].Rows[0].ItemArray[0].ToString() == "13") || (ds.Tables[0].Rows[0].ItemArray[0].ToString() == "")) { k++; }
+                                if ((ds.Tables[0].Rows[i].ItemArray[0].ToString() == "13") || (ds.Tables[0].Rows[i].ItemArray[0].ToString() == "")) { k++; }
                             }
 
                             if (k > 0)
