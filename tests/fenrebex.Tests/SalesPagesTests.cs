@@ -451,14 +451,18 @@ namespace fenrebex.Tests
         [Fact]
         public async Task ShopSaleOrderCategoryPickedIsKeptAndTheListsComeBack()
         {
-            int category = Unique();
-            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1)", category.ToString(), "Cat " + category);
+            int category = Unique(), order = HighCode();
+            Site.Sql("INSERT INTO WH_ItemCategory (CatCd, CatName) VALUES (@p0, @p1), (@p2, @p3)", category.ToString(), "Cat " + category, (category + 1).ToString(), "Cat " + (category + 1));
             Site.Browser browser = await Site.LoggedIn();
-            await StockPagesTests.NewItem(browser, "Pump", category.ToString(), "1", Content + "ddlGroup", "400");
+            int item = await StockPagesTests.NewItem(browser, "Pump", category.ToString(), "1", Content + "ddlGroup", "400"), otherItem = await StockPagesTests.NewItem(browser, "Valve", (category + 1).ToString(), "1");
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, CustName) VALUES ('1', @p0, 'Buyer')", order);
+            Site.Sql("INSERT INTO tbl_SO1 (Code, Line, Cat1_Code, EqType_ID, EqType_Name) VALUES (@p0, 1, @p1, @p2, 'Eq'), (@p0, 2, @p3, @p4, 'Eq')", order, item, "E" + category, otherItem, "E" + (category + 1));
             string html = await browser.Get(Shop);
             html = await browser.Post(Shop, "__EVENTTARGET", Content + "gvData_PrCat", "__EVENTARGUMENT", "View_Category$" + RowIndex(html, "gvData_PrCat", "Cat " + category));
             Assert.Contains("400: Cat " + category, html);
             Assert.Contains("Cat " + category, Grid(html, "gvData_PrCat"));
+            Assert.Contains("E" + category, Grid(html, "gvData_EqType"));
+            Assert.DoesNotContain("E" + (category + 1), Grid(html, "gvData_EqType"));
         }
 
         [Fact]

@@ -701,11 +701,19 @@ BEGIN
     SELECT c.CustID, c.CustName, c.Address FROM tbl_SO so JOIN tbl_Customer c ON CAST(c.CustID AS nvarchar(50)) = so.CustID WHERE so.Code = @SO_ID;
 END
 GO
--- A category picked: the page sends no value, so it gets its lists again.
-CREATE PROCEDURE dbo.ILAB_WH_SaleOrder_SHOP_Category_Select
+-- A category picked (its code): the page's lists again, its sub-groups and the equipment types ordered only those of
+-- the category's goods.
+CREATE PROCEDURE dbo.ILAB_WH_SaleOrder_SHOP_Category_Select @PrCat_ID nvarchar(50)
 AS
 BEGIN
-    EXEC ILAB_WH_SaleOrder_SHOP_Load_Page;
+    SET NOCOUNT ON;
+    SELECT Code, TrDate, CustID, CustName, Dscription, Owner FROM tbl_SO ORDER BY Code DESC;
+    SELECT PRNT_Code AS Code, COUNT(*) AS Items, MIN(GroupID) AS GroupID, MIN(PRNT_Name) AS CatName
+    FROM tbl_CAT1 WHERE PRNT_Code IS NOT NULL GROUP BY PRNT_Code ORDER BY CatName;
+    SELECT Sub_Group, MIN(PRNT_Name) AS CatName, COUNT(*) AS Items FROM tbl_CAT1 WHERE PRNT_Code = @PrCat_ID AND Sub_Group IS NOT NULL GROUP BY Sub_Group ORDER BY Sub_Group;
+    SELECT d.EqType_ID, MIN(d.EqType_Name) AS EqType_Name, COUNT(*) AS Lines
+    FROM tbl_SO1 d JOIN tbl_CAT1 c ON c.Code = d.Cat1_Code WHERE c.PRNT_Code = @PrCat_ID AND d.EqType_ID IS NOT NULL GROUP BY d.EqType_ID ORDER BY d.EqType_ID;
+    SELECT CustID, CustName, Address FROM tbl_Customer WHERE CustType = 'S' ORDER BY CustName;
 END
 GO
 INSERT INTO tbl_menu (MenuID, MenuNm, MenuNmEN, ParentID, MenuPage, PageName, OrderBy) VALUES

@@ -125,9 +125,7 @@ namespace fenrebex.Pages
             Session["PrCat_ID"] = hfPrCat_ID.Value;
             Session["PrCat_Name"] = ltPrCat.Text;
 
-            // No argument is passed here, so the selected category reaches the procedure only
-            // through whatever state it reads, not through this call.
-            ExecSP("ILAB_WH_SaleOrder_SHOP_Category_Select");
+            ExecSP("ILAB_WH_SaleOrder_SHOP_Category_Select", hfPrCat_ID.Value);
 
             GetDataSet();
 
