@@ -965,7 +965,7 @@ namespace fenrebex.Pages
                     if (lblGrp_ID.Text == "3303" || lblGrp_ID.Text == "33A3" || lblGrp_ID.Text == "3303" || lblGrp_ID.Text == "33A3")
                     {
                         pDocEntry = "Update tmpMMCoopPurReq  set U_X_Advance_Skip_Status = '" + chkAdvance_Skip.Checked + "' "
-                                                            + "Where U_DocEntry = '" + Sql_Str(gvPI.Rows[Row.RowIndex].Cells[0].Text) + "' and U_UserID = '" + Sql_Str(Convert.ToString(Session["UserID"])) + "' and U_DocEntry in (select d.U_DocEntry from " + GblDBName + ".." + pTblName + " d Where d.LineId = '" + Sql_Str(tbKey.Text) + "' and d.U_UserId = '" + Sql_Str(Convert.ToString(Session["UserID"])) + "') ";
+                                                            + "Where U_DocEntry = '" + Sql_Str(Row.Cells[0].Text) + "' and U_UserID = '" + Sql_Str(Convert.ToString(Session["UserID"])) + "' and U_DocEntry in (select d.U_DocEntry from " + GblDBName + ".." + pTblName + " d Where d.LineId = '" + Sql_Str(tbKey.Text) + "' and d.U_UserId = '" + Sql_Str(Convert.ToString(Session["UserID"])) + "') ";
 
                         BsUserCtrl.Update_Cmd(pDocEntry, tbDBConn.Text);
 
