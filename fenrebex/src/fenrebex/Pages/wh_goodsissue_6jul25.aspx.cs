@@ -175,7 +175,7 @@ namespace fenrebex.Pages
                 p[10] = "@TxtTitle";
                 p[11] = "Goods Than";
                 p[12] = "@cre_id";
-                p[13] = Request.Cookies["USER_ID"].Value;
+                p[13] = Convert.ToString(Session["UserID"]);
 
 
                 int n = fn.get_int(p);
