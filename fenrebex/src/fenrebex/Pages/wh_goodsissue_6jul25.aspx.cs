@@ -234,12 +234,11 @@ namespace fenrebex.Pages
                         ,((TextBox)r.FindControl("txtSub_CatID")).Text.ToString()
                         ," SNACK_CODE"
                         ,((DropDownList)r.FindControl("ddlSub_CatName")).SelectedItem.Text
-                        ,((TextBox)r.FindControl("txtQnty")).Text.ToString().Replace(",","")
+                        ,""
                         ,"lo so"
-                        ,"25/07/2024"
-                    , ((TextBox)r.FindControl("txtPacking")).Text.ToString()
                     , ((TextBox)r.FindControl("txtQnty")).Text.ToString().Replace(",","")
                     , ((TextBox)r.FindControl("txtPacking")).Text.ToString()
+                        ,"25/07/2024"
                    });
                         idx++;
                     }
