@@ -175,7 +175,7 @@ namespace fenrebex.Pages
                 p[10] = "@TxtTitle";
                 p[11] = "Goods Than";
                 p[12] = "@cre_id";
-                p[13] = Request.Cookies["USER_ID"].Value;
+                p[13] = Convert.ToString(Session["UserID"]);
 
 
                 int n = fn.get_int(p);
@@ -234,12 +234,11 @@ namespace fenrebex.Pages
                         ,((TextBox)r.FindControl("txtSub_CatID")).Text.ToString()
                         ," SNACK_CODE"
                         ,((DropDownList)r.FindControl("ddlSub_CatName")).SelectedItem.Text
-                        ,((TextBox)r.FindControl("txtQnty")).Text.ToString().Replace(",","")
+                        ,""
                         ,"lo so"
-                        ,"25/07/2024"
-                    , ((TextBox)r.FindControl("txtPacking")).Text.ToString()
                     , ((TextBox)r.FindControl("txtQnty")).Text.ToString().Replace(",","")
                     , ((TextBox)r.FindControl("txtPacking")).Text.ToString()
+                        ,"25/07/2024"
                    });
                         idx++;
                     }
