@@ -111,6 +111,7 @@ namespace fenrebex.Tests
             var (browser, cal, grid) = await ReportTeamSample("0.257");
             string[] lists = { Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal, Content + "ddlSample", cal };
             Assert.Contains("Saving data successful!", await browser.Post(ReportTeam, Concat(lists, Content + "gvInput$ctl02$ddlPassYN", "P", Content + "btSave", "Lưu")));
+            Assert.Equal("P", Site.Sql("SELECT PassYN FROM TestResult WHERE CALID = @p0", cal));
         }
     }
 }

@@ -381,6 +381,7 @@ namespace fenrebex.Pages
                             strSubConfirmYN = "Y";
                             strFinalConfirmYN = "Y";
 
+                        UpdateResults(strSubConfirmYN, strFinalConfirmYN);
                         strMessage = "Confirmed data successful!";
                         Alert(strMessage, "S");
                         ViewState["ConfirmYN"] = "";
@@ -420,6 +421,7 @@ namespace fenrebex.Pages
 
                         strSubConfirmYN = "N";
                         strFinalConfirmYN = "N";
+                        UpdateResults(strSubConfirmYN, strFinalConfirmYN);
                         strMessage = "Saving data successful!";
                         Alert(strMessage, "S");
                     }
@@ -451,6 +453,7 @@ namespace fenrebex.Pages
                         Alert(strMessage, "W");
                         return false;
                     }
+                    UpdateResults(strSubConfirmYN, strFinalConfirmYN);
                     strMessage = "Saving data successful!";
                     Alert(strMessage, "S");
                 }

@@ -63,6 +63,34 @@ namespace fenrebex.Pages
             return dResult > dLOD;
         }
 
+        /// <summary>Writes each row's result, LOD, note and pass (NULL where blank; a blank pass is "N") to its test and method in the results (TestResult) of the sample and the CALID picked in ddlSample, with the confirmations.</summary>
+        private void UpdateResults(string subConfirmYN, string finalConfirmYN)
+        {
+            using (SqlConnection conn = new SqlConnection(DM()))
+            {
+                conn.Open();
+                foreach (GridViewRow row in gvInput.Rows)
+                {
+                    string result = ((TextBox)row.FindControl("txtResult")).Text, lod = ((TextBox)row.FindControl("txtLOD")).Text;
+                    string note = ((DropDownList)row.FindControl("ddlNote")).SelectedValue, passYN = ((DropDownList)row.FindControl("ddlPassYN")).SelectedValue;
+                    using (SqlCommand cmd = new SqlCommand("Update TestResult Set Result=@Result, LOD=@LOD, Note=@Note, PassYN=@PassYN, SubConfirmYN=@SubConfirmYN, FinalConfirmYN=@FinalConfirmYN Where CALID=@CALID And CustomerSampleID=@CustomerSampleID And TestID=@TestID And MethodID=@MethodID", conn))
+                    {
+                        cmd.Parameters.AddWithValue("@Result", result == "" ? (object)DBNull.Value : result);
+                        cmd.Parameters.AddWithValue("@LOD", lod == "" ? (object)DBNull.Value : lod);
+                        cmd.Parameters.AddWithValue("@Note", note == "" ? (object)DBNull.Value : note);
+                        cmd.Parameters.AddWithValue("@PassYN", passYN == "N" ? (object)DBNull.Value : passYN);
+                        cmd.Parameters.AddWithValue("@SubConfirmYN", subConfirmYN);
+                        cmd.Parameters.AddWithValue("@FinalConfirmYN", finalConfirmYN);
+                        cmd.Parameters.AddWithValue("@CALID", ddlSample.SelectedValue);
+                        cmd.Parameters.AddWithValue("@CustomerSampleID", lblCustID.Text);
+                        cmd.Parameters.AddWithValue("@TestID", ((Label)row.FindControl("lblTestID")).Text);
+                        cmd.Parameters.AddWithValue("@MethodID", ((Label)row.FindControl("lblMethoID")).Text);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+            }
+        }
+
         /// <summary>The popup method's results are not complete: shows what is missing, saves nothing.</summary>
         private bool ConfirmSave(string message)
         {
