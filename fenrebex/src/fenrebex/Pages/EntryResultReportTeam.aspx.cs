@@ -461,8 +461,9 @@ namespace fenrebex.Pages
             }
             catch
             {
-                strMessage = "Saving data successful!";
-                Alert(strMessage, "S");
+                strMessage = "Saving data failed!";
+                Alert(strMessage, "W");
+                return false;
             }
 
             DataSet dsJSON = new DataSet();
