@@ -112,6 +112,9 @@ namespace fenrebex.Tests
             string[] lists = { Content + "ddlDepartment", "LAB", Content + "ddlClassification", cal, Content + "ddlSample", cal };
             Assert.Contains("Saving data successful!", await browser.Post(ReportTeam, Concat(lists, Content + "gvInput$ctl02$ddlPassYN", "P", Content + "btSave", "Lưu")));
             Assert.Equal("P", Site.Sql("SELECT PassYN FROM TestResult WHERE CALID = @p0", cal));
+            // Save is a partial postback of the page's update panel: the posting window comes as a startup script
+            Assert.Contains("|scriptStartupBlock|ScriptContentWithTags|{\"language\":\"javascript\",\"text\":\"window.open(", await browser.Post(ReportTeam, Concat(lists,
+                "ctl00$ScriptManager1", Content + "udpMain|" + Content + "btSave", "__ASYNCPOST", "true", Content + "gvInput$ctl02$ddlPassYN", "P", Content + "btSave", "Lưu")));
         }
     }
 }

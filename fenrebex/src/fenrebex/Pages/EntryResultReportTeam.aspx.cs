@@ -477,7 +477,7 @@ namespace fenrebex.Pages
 
             //Dialog - Reallocate report number
             string script = "<script language='javascript'>window.open('PostingMethodNoWarning.aspx?paraJSON=" + strParam + "','_blank','dialogWidth:800px;dialogHeight:500px;center:yes;resizable:no;status:no;location:no;menubar:no');</script>";
-            Response.Write(script);
+            ScriptManager.RegisterStartupScript(this, GetType(), "PostingMethod", script, false);
             return true;
 
         }
