@@ -381,6 +381,7 @@ namespace fenrebex.Pages
                             strSubConfirmYN = "Y";
                             strFinalConfirmYN = "Y";
 
+                        UpdateResults(strSubConfirmYN, strFinalConfirmYN);
                         strMessage = "Confirmed data successful!";
                         Alert(strMessage, "S");
                         ViewState["ConfirmYN"] = "";
@@ -420,6 +421,7 @@ namespace fenrebex.Pages
 
                         strSubConfirmYN = "N";
                         strFinalConfirmYN = "N";
+                        UpdateResults(strSubConfirmYN, strFinalConfirmYN);
                         strMessage = "Saving data successful!";
                         Alert(strMessage, "S");
                     }
@@ -451,6 +453,7 @@ namespace fenrebex.Pages
                         Alert(strMessage, "W");
                         return false;
                     }
+                    UpdateResults(strSubConfirmYN, strFinalConfirmYN);
                     strMessage = "Saving data successful!";
                     Alert(strMessage, "S");
                 }
@@ -458,8 +461,9 @@ namespace fenrebex.Pages
             }
             catch
             {
-                strMessage = "Saving data successful!";
-                Alert(strMessage, "S");
+                strMessage = "Saving data failed!";
+                Alert(strMessage, "W");
+                return false;
             }
 
             DataSet dsJSON = new DataSet();
@@ -473,7 +477,7 @@ namespace fenrebex.Pages
 
             //Dialog - Reallocate report number
             string script = "<script language='javascript'>window.open('PostingMethodNoWarning.aspx?paraJSON=" + strParam + "','_blank','dialogWidth:800px;dialogHeight:500px;center:yes;resizable:no;status:no;location:no;menubar:no');</script>";
-            Response.Write(script);
+            ScriptManager.RegisterStartupScript(this, GetType(), "PostingMethod", script, false);
             return true;
 
         }
