@@ -445,15 +445,8 @@ namespace ASP
             System.Web.UI.WebControls.HiddenField __ctrl = new System.Web.UI.WebControls.HiddenField();
             __ctrl.TemplateControl = this;
             __ctrl.ID = "hdnSecurityKey";
-            __ctrl.DataBinding += new EventHandler(this.__DataBinding__control128);
             this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 50987, 121, false });
             return __ctrl;
-        }
-        public void __DataBinding__control128(object sender, System.EventArgs e)
-        {
-            System.Web.UI.WebControls.HiddenField target = ((System.Web.UI.WebControls.HiddenField)(sender));
-            System.Web.UI.IDataItemContainer BindContainer = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
-            target.Value = System.Convert.ToString(this.Server.HtmlDecode(this.Eval("SecurityKey").ToString()), System.Globalization.CultureInfo.CurrentCulture);
         }
 
         private System.Web.UI.LiteralControl __BuildControl__control129()
