@@ -376,6 +376,21 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task EmailConfigLoadsASettingWithoutItsKeyAndKeepsTheKeyOnSave()
+        {
+            string subject = "Báo giá " + Unique(), key = "smtp" + Unique();
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get(MailSettings);
+            await browser.Post(MailSettings, Content + "ddlEmailType", "INVOICE", Content + "ddlOffice", "1", Content + "txtEmailFrom", "billing@example.com",
+                Content + "txtSecurityKey", key, Content + "txtSubject", subject, Content + "btSave", "Lưu");
+            string id = Convert.ToString(Site.Sql("SELECT EmailID FROM tbl_EmailConfig WHERE EmailSubject = @p0", subject));
+            await browser.Get(MailSettings);
+            Assert.DoesNotContain(key, await browser.Post(MailSettings, Content + "hdnCode", id, Content + "btSearch", "Tìm kiếm"));
+            await browser.Post(MailSettings, Content + "txtSubject", subject + " 2", Content + "btSave", "Lưu");
+            Assert.Equal(key, Site.Sql("SELECT SecurityKey FROM tbl_EmailConfig WHERE EmailID = @p0", id));
+        }
+
+        [Fact]
         public async Task EmailConfigListsTheSettingsOfAKindAndSaysWhenOneIsMissing()
         {
             string subject = "Quotation " + Unique();

@@ -9,8 +9,8 @@ namespace fenrebex.Pages
 {
     /// <summary>
     /// Automatic mail settings (its generated class pages_emailconfig_aspx builds the controls): the
-    /// settings of an office and kind in a popup list, one loaded into the form (sender, alias, key,
-    /// receivers, subject, body and the menus it is sent from), and save.
+    /// settings of an office and kind in a popup list, one loaded into the form (sender, alias,
+    /// receivers, subject, body and the menus it is sent from; not its key), and save.
     /// </summary>
     public partial class EmailConfig : fenrebex.Base.BasePage
     {
@@ -100,7 +100,8 @@ namespace fenrebex.Pages
                 ddlOffice.SelectedValue = row["OfficeID"].ToString();
             txtEmailFrom.Text = row["EmailFrom"].ToString();
             txtEmail_Alias.Text = row["Email_Alias"].ToString();
-            txtSecurityKey.Attributes["value"] = row["SecurityKey"].ToString();
+            // The stored key stays on the server: the box is left blank, and Save keeps the key when it is.
+            txtSecurityKey.CssClass = "form-control form-control-sm" + (row["SecurityKey"].ToString() == string.Empty ? " required-field" : string.Empty);
             txtEmailTo.Text = row["EmailTo"].ToString();
             txtEmailCC.Text = row["EmailCC"].ToString();
             txtSubject.Text = row["EmailSubject"].ToString();
@@ -112,12 +113,16 @@ namespace fenrebex.Pages
             BindMenus(hdnCode.Value);
         }
 
-        /// <summary>Saves the setting in the form (a new one when none is loaded) and the menus ticked for it.</summary>
+        /// <summary>Saves the setting in the form (a new one when none is loaded; a blank key keeps the stored one) and the menus ticked for it.</summary>
         protected void btSave_Click(object sender, EventArgs e)
         {
+            string SecurityKey = txtSecurityKey.Text;
+            if (SecurityKey == string.Empty && hdnCode.Value != string.Empty)
+                foreach (DataRow row in SysBLL.AdminBLL.GetTable("EmailConfig_List", "@OfficeID", string.Empty, "@EmailType", string.Empty, "@EmailID", hdnCode.Value).Rows)
+                    SecurityKey = row["SecurityKey"].ToString();
             DataTable dt = SysBLL.AdminBLL.GetTable("EmailConfig_Save", "@EmailID", hdnCode.Value, "@EmailType", ddlEmailType.SelectedValue,
                 "@OfficeID", ddlOffice.SelectedValue, "@EmailFrom", txtEmailFrom.Text.Trim(), "@Email_Alias", txtEmail_Alias.Text.Trim(),
-                "@SecurityKey", txtSecurityKey.Text, "@EmailTo", txtEmailTo.Text.Trim(), "@EmailCC", txtEmailCC.Text.Trim(),
+                "@SecurityKey", SecurityKey, "@EmailTo", txtEmailTo.Text.Trim(), "@EmailCC", txtEmailCC.Text.Trim(),
                 "@EmailSubject", txtSubject.Text.Trim(), "@EmailBody", cke_body.Text, "@UserID", SessionUserID);
             if (dt.Rows.Count == 0)
             {
