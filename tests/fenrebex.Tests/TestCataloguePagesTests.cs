@@ -432,6 +432,13 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task AssociateMethodShowsTheTestAndCustomerOfItsLinkAsText()
+        {
+            Site.Browser browser = await Site.LoggedIn();
+            Assert.Contains("\"R&amp;D\"", await browser.Get("/Pages/AssociateMethod.aspx?name=Chi&ncc=R%26D"));
+        }
+
+        [Fact]
         public async Task AssociateMethodSearchKeepsTheMethodsUnderTheLodOrOverTheTat()
         {
             var (browser, page, methods, customer) = await CustomerTestWithTwoMethods();

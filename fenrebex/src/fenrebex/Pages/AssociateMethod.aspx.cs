@@ -32,8 +32,8 @@ namespace fenrebex.Pages
             if (!IsPostBack)
             {
                 //assign title header for the panel detail
-                pnAssociatedMethod.GroupingText = "Liên kết Phương Pháp với Test \" " + Convert.ToString(Request.QueryString["name"]) +
-                    "\" cho Khách Hàng \"" + Convert.ToString(Request.QueryString["ncc"]) + "\"";
+                pnAssociatedMethod.GroupingText = "Liên kết Phương Pháp với Test \" " + HttpUtility.HtmlEncode(Request.QueryString["name"]) +
+                    "\" cho Khách Hàng \"" + HttpUtility.HtmlEncode(Request.QueryString["ncc"]) + "\"";
 
                 //set some paras of criterias user uses to find methods    
                 if (Request.QueryString["lod"] != null)
