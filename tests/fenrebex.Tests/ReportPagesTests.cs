@@ -46,6 +46,16 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task UploadImageKeepsOnlyPictures()
+        {
+            string file = "notes" + Unique() + ".txt";
+            Site.Browser browser = await Site.LoggedIn();
+            await browser.Get("/Pages/UploadImage.aspx");
+            Assert.DoesNotContain(file, await browser.PostFile("/Pages/UploadImage.aspx", "FileUpload1", file, System.Text.Encoding.UTF8.GetBytes("Pb 0.01"), "txtFile1", "Pb", "btSave", "Lưu"));
+            Assert.False(File.Exists(Path.Combine(Site.SiteFolder, "ImagesUpload", file)));
+        }
+
+        [Fact]
         public async Task ReportNotesAsksForTheNoteThenAddsOpensChangesAndDeletesIt()
         {
             const string page = "/Pages/ReportNotes.aspx";

@@ -61,7 +61,9 @@ namespace fenrebex.Pages
             {
                 HttpPostedFile postedObj = FileUpload1.PostedFile;
                 string fileName = Path.GetFileName(postedObj.FileName);
-                if (postedObj.ContentLength > 0 && !string.IsNullOrEmpty(fileName) && File.Exists(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName) == false)
+                // Only pictures are kept: the folders are served by the site, which would run a page or handler saved there.
+                if (postedObj.ContentLength > 0 && !string.IsNullOrEmpty(fileName)
+                    && Array.IndexOf(new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, Path.GetExtension(fileName).ToLowerInvariant()) >= 0 && File.Exists(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName) == false)
                 {
                     filePath = @"ImagesUpload\" + fileName;
                     postedObj.SaveAs(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName);
