@@ -507,7 +507,7 @@ namespace fenrebex.Tests
             Site.Browser browser = await Site.LoggedIn();
             await browser.Get("/Pages/TestDetail.aspx");
             await SaveTest(browser, tag, "Chì " + tag);
-            // Ahead of every other customer on the first page of both lists: the test's list sorts by CustID, the pick list by name.
+            // Ahead of every other customer on the first page of both lists: the test's list sorts by CustID (its associated customers first), the pick list by name.
             int first = Convert.ToInt32(Site.Sql("SELECT COALESCE(MIN(CustID), 0) FROM tbl_Customer")) - 2;
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, ClientCode, Address, Taxcode) VALUES (@p0, @p1, @p2, '12 Lê Lợi', '0301'), (@p3, @p4, @p5, '3 Hai Bà Trưng', '0302')",
                 first, "0 Công ty " + tag + "A", tag + "A", first + 1, "0 Công ty " + tag + "B", tag + "B");
@@ -535,6 +535,7 @@ namespace fenrebex.Tests
             await browser.Post(page, F + "txtFormatOnReport", "Pb", F + "txtOrderBy", "2", F + "btSave", "Lưu");
             html = await browser.Post(page, F + "txtRemark", "ghi chú", F + "btSave", "Lưu");
             Assert.Contains("Gán khách hàng thành công cho Test này.", Results(html));
+            Assert.Matches("(?s)<td>" + customers[1] + "</td>.*<td>" + customers[0] + "</td>", html); // the associated customer first
             Assert.Contains("Chì AC", Value(html, "txtTestName"));
             Assert.Equal("Pb|2|ghi chú", Site.Sql("SELECT FormatOnReport + '|' + OrderBy + '|' + Remark FROM DmAssociated WHERE CustID = @p0", customers[1]));
         }

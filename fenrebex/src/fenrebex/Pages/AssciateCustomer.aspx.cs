@@ -247,18 +247,19 @@ namespace fenrebex.Pages
         {
             try
             {
-                // Associated customers come first, then all others, so every customer appears
-                // exactly once; UNION also drops duplicate rows.
+                // Associated customers come first, then all others (each part by ID), so every
+                // customer appears exactly once; UNION also drops duplicate rows.
                 DataTable dtbl = db.GetDataTable($@"
-                                    SELECT CustID, ClientCode, CustName, Address, TaxCode FROM dmCustomer WHERE CustID IN
+                                    SELECT CustID, ClientCode, CustName, Address, TaxCode, 1 AS Associated FROM dmCustomer WHERE CustID IN
                                     (
                                         SELECT CustID FROM DmAssociated WHERE TestID = {int.Parse(hdnTestID.Value)}
                                     )
                                     UNION
-	                                select CustID, ClientCode, CustName, Address, TaxCode from dmCustomer where CustID not in 
+	                                select CustID, ClientCode, CustName, Address, TaxCode, 0 from dmCustomer where CustID not in 
                                     (
                                         select CustID from DmAssociated where TestID = {int.Parse(hdnTestID.Value)}
                                     ) 
+                                    ORDER BY Associated DESC, CustID
 ");
 
                 EditGridHigth(gvAssociated, 30, 200, 350);
