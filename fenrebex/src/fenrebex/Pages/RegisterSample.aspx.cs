@@ -1002,9 +1002,9 @@ namespace fenrebex.Pages
             if (lsbReceivingNo.Items.FindByValue(searchValue) != null)
             {
                 lsbReceivingNo.Items.Remove(lsbReceivingNo.Items.FindByValue(searchValue));
-                // Removes the number together with a separator on either side. For example
-                // "R1;R2;R3" without R2 becomes "R1;R3", and "R2" alone becomes "".
-                hdnReceiving.Value = this.hdnReceiving.Value.Replace(";" + searchValue, "").Replace(searchValue + ";", "").Replace(searchValue, "");
+                // Removes the whole number together with its separator. For example "R1;R2;R3"
+                // without R2 becomes "R1;R3", "R1;R10" without R1 becomes "R10", and "R2" alone becomes "".
+                hdnReceiving.Value = string.Join(";", this.hdnReceiving.Value.Split(';').Where(v => v != searchValue));
                 gvGetList();
             }
         }
