@@ -616,6 +616,19 @@ namespace fenrebex.Tests
         }
 
         [Fact]
+        public async Task SampleReceivingUploadKeepsTheReceivingsEnteredOnThePage()
+        {
+            var (browser, code, customer, html) = await SelectedReceiving();
+            var workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            workbook.CreateSheet("Sheet1").CreateRow(0).CreateCell(0).SetCellValue("STT");
+            var file = new System.IO.MemoryStream();
+            workbook.Write(file);
+            await browser.Post(Receiving, "__EVENTTARGET", F + "btUpload");
+            await browser.PostFile(Receiving, F + "fu_Excel", "receiving.xls", file.ToArray(), F + "btn_Upload", "Tải lên");
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead WHERE Code = @p0", Convert.ToInt32(code))));
+        }
+
+        [Fact]
         public async Task SampleReceivingFindsTheCustomersName()
         {
             string customer = NewName("Cust ");
@@ -692,7 +705,7 @@ namespace fenrebex.Tests
             Assert.Contains(customer, html);
             html = await browser.Post(Receiving, F + "btn_Save", "Lưu dữ liệu tải lên");
             Assert.Contains("Saving Successfully", html);
-            Assert.Equal(0, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead")));
+            Assert.Equal(1, Convert.ToInt32(Site.Sql("SELECT COUNT(*) FROM SampleReceivingHead WHERE Code = @p0", Convert.ToInt32(code)))); // entered on the page, not uploaded: kept
             Assert.Contains("notice # " + number, System.IO.File.ReadAllText(System.IO.Path.Combine(Site.Root, ".run", "smtp.log")));
         }
 

@@ -627,7 +627,9 @@ namespace fenrebex.Pages
             if (FileProcess.IsAllowedExtension(fu_Excel, new string[] { fileExt }))
             {
                 String sqlStr = "";
-                sqlStr = "delete from SampleReceivingHead";
+                // Only the rows an earlier upload left are cleared (the upload alone gives a row its
+                // ND instruction); the receivings entered on the page stay.
+                sqlStr = "delete from SampleReceivingHead where NDInstructionNo is not null";
                 DataProvider.ExecuteNonQuery(sqlStr);
 
                 {
@@ -716,7 +718,7 @@ namespace fenrebex.Pages
 
                             }
                             // send mail 
-                            ds = DataProvider.ExecuteSelect("select Username,Email,FullName ,ReceivingNo,SendTime,CustID,CustName,SampleDesc,POCustomer from SampleReceivingHead where Code in ( select Code from SampleReceivingLN)");
+                            ds = DataProvider.ExecuteSelect("select Username,Email,FullName ,ReceivingNo,SendTime,CustID,CustName,SampleDesc,POCustomer from SampleReceivingHead where Code in ( select Code from SampleReceivingLN) and NDInstructionNo is not null");
                             if (ds != null)
                             {
                                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
@@ -1047,7 +1049,8 @@ namespace fenrebex.Pages
             }
 
 
-            sqlStr = "Delete SampleReceivingHead";
+            // The uploaded rows are cleared once their notices are sent; those entered on the page stay.
+            sqlStr = "Delete SampleReceivingHead where NDInstructionNo is not null";
             DataProvider.ExecuteNonQuery(sqlStr);
 
             sqlStr = "Select * from SampleReceivingHead";
