@@ -515,7 +515,8 @@ namespace fenrebex.Tests
             await browser.Get("/Pages/TestDetail.aspx");
             await SaveTest(browser, tag, "Chì " + tag);
             // Ahead of every other customer on the first page of both lists: the test's list sorts by CustID (its associated customers first), the pick list by name.
-            int first = Convert.ToInt32(Site.Sql("SELECT COALESCE(MIN(CustID), 0) FROM tbl_Customer")) - 2;
+            // Below 0, which the page takes for no customer.
+            int first = Math.Min(Convert.ToInt32(Site.Sql("SELECT COALESCE(MIN(CustID), 0) FROM tbl_Customer")), 0) - 2;
             Site.Sql("INSERT INTO tbl_Customer (CustID, CustName, ClientCode, Address, Taxcode) VALUES (@p0, @p1, @p2, '12 Lê Lợi', '0301'), (@p3, @p4, @p5, '3 Hai Bà Trưng', '0302')",
                 first, "0 Công ty " + tag + "A", tag + "A", first + 1, "0 Công ty " + tag + "B", tag + "B");
             return (browser, "/Pages/AssciateCustomer.aspx?Test=" + tag, new[] { first, first + 1 });
