@@ -63,7 +63,7 @@ namespace fenrebex.Pages
                 string fileName = Path.GetFileName(postedObj.FileName);
                 // Only pictures are kept: the folders are served by the site, which would run a page or handler saved there.
                 if (postedObj.ContentLength > 0 && !string.IsNullOrEmpty(fileName)
-                    && Array.IndexOf(new[] { ".jpg", ".jpeg", ".png", ".gif", ".bmp" }, Path.GetExtension(fileName).ToLowerInvariant()) >= 0 && File.Exists(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName) == false)
+                    && FileProcess.IsAllowedExtension(FileUpload1, new[] { "jpg", "jpeg", "png", "gif", "bmp" }) && File.Exists(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName) == false)
                 {
                     filePath = @"ImagesUpload\" + fileName;
                     postedObj.SaveAs(Request.PhysicalApplicationPath + @"ImagesUpload\" + fileName);
