@@ -312,22 +312,22 @@ namespace fenrebex.Pages
             keepData6 = Data.GetTable("select [DS7] from [#TEMP_TB]");
             ReportParameterCollection reportpara = new ReportParameterCollection();
 
-            // Each parameter calls ToString on a ViewState entry, so every key listed here must
-            // already be set in ViewState before printing.
-            reportpara.Add(new ReportParameter("Iu_Arg01", ViewState["Iu_Arg01"].ToString()));
-            reportpara.Add(new ReportParameter("PO_No", ViewState["PO_No"].ToString()));
-            reportpara.Add(new ReportParameter("Invo_No", ViewState["Invo_No"].ToString()));
-            reportpara.Add(new ReportParameter("WH_Type", ViewState["WH_Type"].ToString()));
-            reportpara.Add(new ReportParameter("Po_Date", ViewState["Po_Date"].ToString()));
-            reportpara.Add(new ReportParameter("Invo_Date", ViewState["Invo_Date"].ToString()));
-            reportpara.Add(new ReportParameter("Partner", ViewState["Partner"].ToString()));
-            reportpara.Add(new ReportParameter("Brd_No", ViewState["Brd_No"].ToString()));
-            reportpara.Add(new ReportParameter("Invu_No", ViewState["Invu_No"].ToString()));
-            reportpara.Add(new ReportParameter("Currency", ViewState["Currency"].ToString()));
-            reportpara.Add(new ReportParameter("Order_Mo", ViewState["Order_Mo"].ToString()));
+            // Each parameter reads its ViewState entry with Convert.ToString, so a key the page has
+            // not set gives an empty parameter.
+            reportpara.Add(new ReportParameter("Iu_Arg01", Convert.ToString(ViewState["Iu_Arg01"])));
+            reportpara.Add(new ReportParameter("PO_No", Convert.ToString(ViewState["PO_No"])));
+            reportpara.Add(new ReportParameter("Invo_No", Convert.ToString(ViewState["Invo_No"])));
+            reportpara.Add(new ReportParameter("WH_Type", Convert.ToString(ViewState["WH_Type"])));
+            reportpara.Add(new ReportParameter("Po_Date", Convert.ToString(ViewState["Po_Date"])));
+            reportpara.Add(new ReportParameter("Invo_Date", Convert.ToString(ViewState["Invo_Date"])));
+            reportpara.Add(new ReportParameter("Partner", Convert.ToString(ViewState["Partner"])));
+            reportpara.Add(new ReportParameter("Brd_No", Convert.ToString(ViewState["Brd_No"])));
+            reportpara.Add(new ReportParameter("Invu_No", Convert.ToString(ViewState["Invu_No"])));
+            reportpara.Add(new ReportParameter("Currency", Convert.ToString(ViewState["Currency"])));
+            reportpara.Add(new ReportParameter("Order_Mo", Convert.ToString(ViewState["Order_Mo"])));
 
-            reportpara.Add(new ReportParameter("Dept_Mo", ViewState["Dept_Mo"].ToString()));
-            reportpara.Add(new ReportParameter("Pur_Code", ViewState["Pur_Code"].ToString()));
+            reportpara.Add(new ReportParameter("Dept_Mo", Convert.ToString(ViewState["Dept_Mo"])));
+            reportpara.Add(new ReportParameter("Pur_Code", Convert.ToString(ViewState["Pur_Code"])));
 
             rptViewer.LocalReport.SetParameters(reportpara);
             ReportDataSource[] rptDts = new ReportDataSource[7];
