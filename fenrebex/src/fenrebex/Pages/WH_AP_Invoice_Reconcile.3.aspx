@@ -70,7 +70,7 @@
                 return;
             }
             
-            document.getElementById("<%=hdn_r_index.ClientID%>").value = ridx;
+            document.getElementById("<%=hdn_r_index.ClientID%>").value = ctrl.parentNode.parentNode.rowIndex - 1;
             document.getElementById("<%=hdnCat1_Code.ClientID%>").value = catcode;
             //btLoadLotNo
             document.getElementById("<%=btLoadLotNo.ClientID%>").click();

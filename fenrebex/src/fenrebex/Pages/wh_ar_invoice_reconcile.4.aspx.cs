@@ -94,7 +94,7 @@ namespace fenrebex.Pages
             _jsL += "function get_lotno(catcode, ctrl) {\n";
             _jsL += "var ctr = document.getElementById(\"" + hdnCode.ClientID + "\");";
             _jsL += "ctr.value = catcode;";
-            _jsL += "document.getElementById(\"" + hdn_r_index.ClientID + "\").value = ridx;\n";
+            _jsL += "document.getElementById(\"" + hdn_r_index.ClientID + "\").value = ctrl.parentNode.parentNode.parentNode.parentNode.rowIndex - 1;\n";
             _jsL += "document.getElementById(\"" + hdnCat1_Code.ClientID + "\").value = catcode;";
             _jsL += "document.getElementById(\"" + btLoadLotNo.ClientID + "\").click();";
             _jsL += "}\n";
