@@ -94,7 +94,7 @@ namespace fenrebex.Pages
                 {
                     // Any failure in the lookup or the insert undoes the whole transaction.
                     tran.Rollback();
-                    Response.Write("<script type=\"text/javascript\">alert('" + ex.Message + "')</script>");
+                    Response.Write("<script type=\"text/javascript\">alert('" + System.Web.HttpUtility.JavaScriptStringEncode(ex.Message) + "')</script>");
 
                 }
                 finally
