@@ -641,10 +641,9 @@ namespace fenrebex.Pages
                     if (user_type == "1")
                     {
                         insert_sql_u = @"UPDATE `UCredit` SET " + rank.GetValue(dr2_u["Rank"].ToString()) + @" = " + (Convert.ToDecimal(dr2_u["pickedoffduties"].ToString()) - Convert.ToDecimal(dr2_u["col_qty"])) + @",`ModifiedBy` = " + userid + ",`ModifyDate` = CURRENT_TIMESTAMP WHERE `UserID` = " + dr2_u["UserID"].ToString() + "; ";
+                        OdbcCommand cmd_u = new OdbcCommand(insert_sql_u, conn_new);
+                        cmd_u.ExecuteNonQuery();
                     }
-
-                    OdbcCommand cmd_u = new OdbcCommand(insert_sql_u, conn_new);
-                    cmd_u.ExecuteNonQuery();
                 }
 
                 OdbcCommand cmd = new OdbcCommand(queryDelete, conn);
