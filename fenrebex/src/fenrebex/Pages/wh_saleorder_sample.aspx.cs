@@ -45,7 +45,7 @@ namespace fenrebex.Pages
                     // this user's.
                     Application["DueDate"] = 0;
                     if (ddlCreditLimit.SelectedValue != "0") txtDueDate.Text = "15";
-                    txtDueDate.Text = Application["DueDate"].ToString();
+                    else txtDueDate.Text = Application["DueDate"].ToString();
                 }
             }
         }
