@@ -685,6 +685,13 @@ namespace fenrebex.Tests
                 Assert.Contains(name + " March", strings);
                 Assert.Contains(name + " April", strings);
             }
+            string other = "C" + Unique();
+            Site.Sql("INSERT INTO tbl_SO (OfficeID, Code, Name, TrDate, CustID, CustName, Status, Amt_Total) VALUES ('1', @p0, @p1, '2026-05-07', @p2, 'Buyer', 'Open', 0)", Unique(), name + " May", other);
+            Assert.Contains("Nodata!!!", await browser.Post(DeliveryCs, Content + "hdnCode", other, Content + "txtFromDate", "01/01/2026",
+                Content + "txtToDate", "31/12/2026", Content + "btCal", "Report"));
+            await browser.Get(DeliveryCs);
+            Assert.Equal("PK", Encoding(await browser.PostForFile(DeliveryCs, Content + "hdnCode", customer, Content + "txtFromDate", "01/01/2026",
+                Content + "txtToDate", "31/12/2026", Content + "btCal", "Report")).Substring(0, 2));
             Assert.Equal(0L, Convert.ToInt64(Site.Sql("SELECT COUNT(*) FROM IC_H_EDI")));
         }
 

@@ -205,6 +205,7 @@ namespace fenrebex.Pages
                         }
                         else
                         {
+                            MP_GetTranSearch_Iss.CheckIC_H_EDI();
                             lblMessage.Visible = true;
                             lblMessage.Text = "Nodata!!!";
                             return;
