@@ -279,13 +279,29 @@ namespace fenrebex.Tests
             for (int i = 0; i < 40; i++)
                 Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, ReceiveDate, ReportDueDate, RevisedDate, Applicant) VALUES ('1', '2026', @p0, @p1, DATEADD(day, -@p2, GETDATE()), DATEADD(day, 10 - @p2, GETDATE()), DATEADD(day, 70 - @p2, GETDATE()), @p3)",
                     900000 + i, client + "-" + i, i * 5, client);
+            // Clients 0 to 4 have 5 of their 10 samples revised after 60 days (49.995 %), client 5 has 1 (9.999 %);
+            // client G has 15 samples in the last 12 months against 10 in the 12 before (49.9995 % growth).
+            for (int c = 0; c < 6; c++)
+                for (int i = 0; i < 10; i++)
+                    Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, ReceiveDate, ReportDueDate, RevisedDate, Applicant) VALUES ('1', '2026', @p0, @p1, DATEADD(day, -@p2, GETDATE()), DATEADD(day, 10 - @p2, GETDATE()), DATEADD(day, @p4 - @p2, GETDATE()), @p3)",
+                        900100 + c * 10 + i, client + c + "-" + i, i * 5, client + c, i < (c < 5 ? 5 : 1) ? 70 : 20);
+            for (int i = 0; i < 25; i++)
+                Site.Sql("INSERT INTO tbl_SampleRegister (Location, TYear, RegistrationNo, WorksheetNo, ReceiveDate, Applicant) VALUES ('1', '2026', @p0, @p1, DATEADD(day, -@p2, GETDATE()), @p3)",
+                    900200 + i, client + "G-" + i, i < 15 ? i * 5 : 400 + i * 5, client + "G");
             Site.Browser browser = await Site.LoggedIn();
             string html = await browser.Get(page);
             Assert.Contains("<a href=\"" + page + "\">Auto Send Report", html);
             html = await browser.Post(page, Content + "btManual", "Manual");
             Assert.Contains("<td>" + client + "</td><td>40</td><td>0</td><td>40</td>", html);
-            // The client's samples all fall in the last 12 months: it is among the growing clients.
-            Assert.Matches("<td>" + client + "</td><td>[^<]*</td><td>40</td><td>0</td>", html.Substring(html.IndexOf("ContentPlaceHolderHome_gvGrowth\"")));
+            // The summary's last quarter is the five clients with the highest TAT > 60(%): the 9.999 % one is not among them.
+            string summary = html.Substring(html.IndexOf("ContentPlaceHolderHome_gvSummary\""));
+            MatchCollection rows = Regex.Matches(summary.Substring(0, summary.IndexOf("</table>")), "<tr[^>]*>\\s*<td[^>]*>([^<]*)</td>");
+            for (int r = rows.Count * 3 / 4; r < rows.Count; r++)
+                Assert.NotEqual(client + "5", rows[r].Groups[1].Value);
+            // The client's samples all fall in the last 12 months: it is among the growing clients, above client G.
+            string growth = html.Substring(html.IndexOf("ContentPlaceHolderHome_gvGrowth\""));
+            Assert.Matches("<td>" + client + "</td><td>[^<]*</td><td>40</td><td>0</td>", growth);
+            Assert.True(Regex.Match(growth, "<td[^>]*>" + client + "G</td>").Index > Regex.Match(growth, "<td[^>]*>" + client + "</td>").Index);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace fenrebex.Pages
             dt.Columns.Add("Samples > 60", typeof(System.Int32));
             dt.Columns.Add("Samples Total", typeof(System.Int32));
             dt.Columns.Add("TAT > 60", typeof(System.Int32));
-            dt.Columns.Add("TAT > 60(%)", typeof(System.String));
+            dt.Columns.Add("TAT > 60(%)", typeof(System.Double));
 
             DataSet ds = new fenreBexL10().GetTopFifteenClients();
             DataTable dtClients = ds.Tables[0];
@@ -54,7 +54,7 @@ namespace fenrebex.Pages
                 }
                 // The +.001 keeps the divisor nonzero, so a client with Total 0 gives 0 instead of
                 // NaN; e.g. 3 of 120 gives 3 / 120.001 * 100 ≈ 2.49998. The percent is stored
-                // unrounded as a string.
+                // unrounded as a number.
                 dt.Rows.Add(dr["PrimaryClientName"].ToString(), sampleLeadLess60, sampleLeadGreater, Total, TATGreater60, Convert.ToString(Convert.ToDouble(TATGreater60) / (Convert.ToDouble(Total) + .001) * 100.0));
                 // Each call rebinds the single Top15Client chart, so after the loop it shows only
                 // the last client in dtClients.
@@ -114,8 +114,7 @@ namespace fenrebex.Pages
                 }
             }
             i = 0;
-            // This column is a string, so the sort is textual, not numeric: "9.5" sorts above
-            // "10.2", and values with different digit counts order by their first characters.
+            // This column is a number, so the sort is numeric: 10.2 sorts above 9.5.
             dtCopy.DefaultView.Sort = "TAT > 60(%) DESC";
             foreach (DataRowView drCopy in dtCopy.DefaultView)
             {
@@ -186,7 +185,7 @@ namespace fenrebex.Pages
             dtGrowth.Columns.Add("PreviousYearVolume", typeof(System.Int32));
             dtGrowth.Columns.Add("TotalVolume", typeof(System.Int32));
             dtGrowth.Columns.Add("VolumeDifference", typeof(System.Int32));
-            dtGrowth.Columns.Add("PercentGain", typeof(System.String));
+            dtGrowth.Columns.Add("PercentGain", typeof(System.Double));
 
             DataTable dtLoss = new DataTable();
             dtLoss.Columns.Add("Client");
@@ -195,7 +194,7 @@ namespace fenrebex.Pages
             dtLoss.Columns.Add("PreviousYearVolume", typeof(System.Int32));
             dtLoss.Columns.Add("TotalVolume", typeof(System.Int32));
             dtLoss.Columns.Add("VolumeDifference", typeof(System.Int32));
-            dtLoss.Columns.Add("PercentLoss", typeof(System.String));
+            dtLoss.Columns.Add("PercentLoss", typeof(System.Double));
 
             Top25ClienGrowth.DataSource = dtGrowth;
             Top25ClientLoss.DataSource = dtLoss;
@@ -247,8 +246,8 @@ namespace fenrebex.Pages
 
 
 
-            // PercentGain holds the percentage as text, so this sort and the PercentLoss sort below
-            // are textual, and the top 25 they pick follow string order.
+            // PercentGain holds the percentage as a number, so this sort and the PercentLoss sort
+            // below are numeric, and the top 25 they pick are the largest percentages.
             dtGrowth.DefaultView.Sort = "PercentGain DESC";
             DataTable dt1 = new DataTable();
             dt1.Columns.Add("Client");
@@ -275,7 +274,7 @@ namespace fenrebex.Pages
 
             Series s = Top25ClienGrowth.Series["Series1"];
             s.XValueMember = "Client";
-            // The chart Y values come from the percentages held as text.
+            // The chart Y values come from the percentages held as numbers.
             s.YValueMembers = "PercentGain";
             Top25ClienGrowth.DataBind();
 
