@@ -146,10 +146,10 @@ namespace fenrebex.Pages
 
             gvSummary.DataSource = dtSummary;
             gvSummary.DataBind();
-            // Styles the last row of the grid. This throws if dtSummary is empty, since Rows.Count
-            // - 1 is then -1.
-            GridViewRow r = gvSummary.Rows[gvSummary.Rows.Count - 1];
-            for (int j = 0; j < r.Cells.Count; j++)
+            // Styles the last row of the grid; there is none when dtSummary is empty (no client
+            // received samples in the last 12 months).
+            GridViewRow r = gvSummary.Rows.Count > 0 ? gvSummary.Rows[gvSummary.Rows.Count - 1] : null;
+            for (int j = 0; r != null && j < r.Cells.Count; j++)
             {
                 r.Cells[j].BackColor = System.Drawing.Color.Purple;
                 r.Cells[j].ForeColor = System.Drawing.Color.White;
@@ -159,10 +159,10 @@ namespace fenrebex.Pages
 
             gvTop15.DataSource = dt;
             gvTop15.DataBind();
-            // Same last-row styling for gvTop15; it also throws when GetTopFifteenClients returns
+            // Same last-row styling for gvTop15, which has no row when GetTopFifteenClients returns
             // no clients.
-            r = gvTop15.Rows[gvTop15.Rows.Count - 1];
-            for (int k = 0; k < r.Cells.Count; k++)
+            r = gvTop15.Rows.Count > 0 ? gvTop15.Rows[gvTop15.Rows.Count - 1] : null;
+            for (int k = 0; r != null && k < r.Cells.Count; k++)
             {
                 r.Cells[k].BackColor = System.Drawing.Color.Purple;
                 r.Cells[k].ForeColor = System.Drawing.Color.White;
