@@ -81,6 +81,10 @@ namespace fenrebex.Tests
             await browser.Get("/Pages/LMGMonitoring.aspx");
             html = await browser.Post("/Pages/LMGMonitoring.aspx", Content + "txtIHNo", "IH1" + u, Content + "btGetData", "Lấy dữ liệu");
             Assert.Matches("lblNumber_Paramter_0\">2</span>.*?lblParameter_Verified_0\">0</span>.*?lblWaiting_0\">1</span>", html.Replace("\r", "").Replace("\n", ""));
+            // A search that fails (a due date that is no date) takes the rows of the last one off and says why.
+            html = await browser.Post("/Pages/LMGMonitoring.aspx", Content + "txtIHNo", "IH1" + u, Content + "txtLabDueDate", "31/31/2026", Content + "btGetData", "Lấy dữ liệu");
+            Assert.DoesNotContain("IH1" + u + "</span>", html);
+            Assert.Contains("alert('Conversion failed", html);
         }
 
         [Fact]

@@ -52,8 +52,8 @@ namespace fenrebex.Pages
             {
                 DataAccess.Lab_ReportTemplate DB = new DataAccess.Lab_ReportTemplate();
                 // Session["UserID"] must be set before a search; if it is missing, ToString throws
-                // and the catch leaves the grid as it was. Both filters are trimmed and may be
-                // empty.
+                // and, like a failed query, the catch empties the grid and shows the error. Both
+                // filters are trimmed and may be empty.
                 dsWriteable = DB.GetData_LMGMonitor(Session["UserID"].ToString(),txtIHNo.Text.Trim(),txtLabDueDate.Text.Trim());
               
                 DataSetHelper dsHelper = new DataSetHelper(dsWriteable);
@@ -66,6 +66,9 @@ namespace fenrebex.Pages
             }
             catch (Exception ex)
             {
+                gvMonitor.DataSource = null;
+                gvMonitor.DataBind();
+                ScriptManager.RegisterStartupScript(this, GetType(), "Alert", "alert('" + System.Web.HttpUtility.JavaScriptStringEncode(ex.Message) + "');", true);
             }
         }
         #endregion
