@@ -71,6 +71,13 @@ namespace fenrebex.Tests
             for (int i = 0; i < 20 && !File.ReadAllText(log).Contains(ws.ToLower() + "@client.test"); i++)
                 Thread.Sleep(250);
             Assert.Contains(ws.ToLower() + "@client.test", File.ReadAllText(log));
+
+            // a requester with one mail only (no second mail)
+            Site.Sql("UPDATE t_Admin_UserInfo SET WebMail = @p1, Mail2 = NULL WHERE UserId = @p0", ws, ws.ToLower() + "@one.test");
+            await browser.Post("/iDownload.aspx", f + "txtSO_Remark", "Sai tiêu đề", f + "btReject", "Reject");
+            for (int i = 0; i < 20 && !File.ReadAllText(log).Contains(ws.ToLower() + "@one.test"); i++)
+                Thread.Sleep(250);
+            Assert.Contains(ws.ToLower() + "@one.test", File.ReadAllText(log));
         }
     }
 }

@@ -399,7 +399,7 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
                 string SO_Remark = txtSO_Remark.Text.Trim();
 
                 using (SqlCommand cmd2 = new SqlCommand(@"
-                Select b.WebMail+';}'+b.Mail2
+                Select ISNULL(b.WebMail,'')+';}'+ISNULL(b.Mail2,'')
 
                 From t_workSheet a
                     Join t_Admin_UserInfo b        On a.RegUserid=b.UserId
