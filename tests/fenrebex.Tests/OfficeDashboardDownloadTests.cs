@@ -66,6 +66,12 @@ namespace fenrebex.Tests
             Assert.Contains("Title sai Tiếng Anh", html);
             Assert.Equal("new", Site.Sql("SELECT ReportStatus FROM t_WorkSheet_Detail WHERE WorkSheetNo = @p0", ws));
 
+            // the titles checked, but a page without its PDF: not approved, and the page says so
+            Site.Sql("UPDATE t_WorkSheet_Detail_PDF SET tiltOk = 'OK', PDFpath = '' WHERE WorkSheetNo = @p0 AND PageNo = 3", ws);
+            html = await browser.Post("/iDownload.aspx", f + "btApproval", "Aprroval");
+            Assert.Contains("Cannot downaload to Client", html);
+            Assert.Equal("new", Site.Sql("SELECT ReportStatus FROM t_WorkSheet_Detail WHERE WorkSheetNo = @p0", ws));
+
             await browser.Post("/iDownload.aspx", f + "txtSO_Remark", "Sai tiêu đề", f + "btReject", "Reject");
             string log = Path.Combine(Site.Root, ".run", "smtp.log");
             for (int i = 0; i < 20 && !File.ReadAllText(log).Contains(ws.ToLower() + "@client.test"); i++)

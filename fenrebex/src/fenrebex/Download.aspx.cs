@@ -344,7 +344,7 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
                         {
                             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                             {
-                                if (ds.Tables[0].Rows[i].ItemArray[0].ToString() == "") { msg = @" Cannot downaload to Client"; }
+                                if (ds.Tables[0].Rows[i].ItemArray[0].ToString() == "") { msg = @" Cannot downaload to Client"; ltrClientMsg.Text = msg; upMainText.Update(); }
                             }
                         }
 
