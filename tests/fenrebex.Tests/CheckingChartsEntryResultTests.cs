@@ -56,6 +56,7 @@ namespace fenrebex.Tests
             await browser.Get("/Pages/Charts.aspx");
             string html = await browser.Post("/Pages/Charts.aspx", Content + "ddlReportOption", "02", Content + "btChart", "Tạo biểu đồ");
             Assert.Contains("<td>" + client + "</td><td>3</td>", html);
+            Assert.Contains(">" + today.AddMonths(-1).Month.ToString("00") + "/" + today.AddMonths(-1).Year + "</th>", html); // the month before, by its year
             await browser.Get("/Pages/Charts.aspx");
             string pdf = await browser.Post("/Pages/Charts.aspx", Content + "ddlReportOption", "02", Content + "btExport", "Xuất PDF");
             Assert.StartsWith("%PDF-1.4", pdf);

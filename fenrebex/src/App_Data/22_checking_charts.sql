@@ -69,7 +69,7 @@ GO
 -- and month. The page names the columns of its charts by month ("3/2025", "04/2024"...), so the
 -- procedures name them so; the second result holds the label (Volume) of each row, in the same order.
 -- Top 15 clients of a month: samples received in the month (column "M/YYYY") and in the month
--- before (column "0P/P", P the month before, as the page's comparison column).
+-- before (column "0P/YYYY", P the month before and YYYY its year, as the page's comparison column).
 CREATE PROCEDURE dbo.TQ_KPIReport_Rank15_Sel @Month nvarchar(2), @Year nvarchar(4)
 AS
 BEGIN
@@ -80,7 +80,7 @@ BEGIN
     SET @pm = CASE WHEN @m = 1 THEN 12 ELSE @m - 1 END;
     SET @py = CASE WHEN @m = 1 THEN @y - 1 ELSE @y END;
     SET @c1 = CAST(@m AS nvarchar(2)) + '/' + CAST(@y AS nvarchar(4));
-    SET @c2 = RIGHT('0' + CAST(@pm AS nvarchar(2)), 2) + '/' + CAST(@pm AS nvarchar(2));
+    SET @c2 = RIGHT('0' + CAST(@pm AS nvarchar(2)), 2) + '/' + CAST(@py AS nvarchar(4));
     SET @w = N'(YEAR(ReceivingTime) * 100 + MONTH(ReceivingTime)) = ' + CAST(@y * 100 + @m AS nvarchar(10));
     SET @sql = N'SELECT TOP 15 CustID AS Name, SUM(CASE WHEN ' + @w + N' THEN 1 ELSE 0 END) AS [' + @c1 + N'], '
         + N'SUM(CASE WHEN (YEAR(ReceivingTime) * 100 + MONTH(ReceivingTime)) = ' + CAST(@py * 100 + @pm AS nvarchar(10)) + N' THEN 1 ELSE 0 END) AS [' + @c2 + N'] '

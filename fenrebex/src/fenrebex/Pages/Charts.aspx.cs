@@ -129,7 +129,7 @@ namespace fenrebex.Pages
                 DataSet dsTop15 = PROCEDURE.TQ_KPIReport_Rank15_Sel(monthTonam, Session["_YearTo"].ToString());
                 gvTop15.DataSource = dsTop15.Tables[0];
                 gvTop15.DataBind();
-                CreateCharts(dsTop15, Session["_MonthTo"].ToString() + "/" + Session["_YearTo"].ToString(), monthDiff + "/" + Session["_MonthDiff"].ToString(), "Average estimated monthly volume", "Samples Closed", "Top15", "Top15Client", Color.FromArgb(253, 193, 19), Top15Client);
+                CreateCharts(dsTop15, Session["_MonthTo"].ToString() + "/" + Session["_YearTo"].ToString(), monthDiff + "/" + (Convert.ToInt32(Session["_YearTo"].ToString()) - (monthTonam == "01" ? 1 : 0)), "Average estimated monthly volume", "Samples Closed", "Top15", "Top15Client", Color.FromArgb(253, 193, 19), Top15Client);
                 Top15Client.Titles[0].Text = Resources.Resource.top_15;
             }
 
