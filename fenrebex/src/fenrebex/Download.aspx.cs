@@ -344,7 +344,7 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
                         {
                             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                             {
-                                if (ds.Tables[0].Rows[i].ItemArray[0].ToString() == "") { msg = @" Cannot downaload to Client"; }
+                                if (ds.Tables[0].Rows[i].ItemArray[0].ToString() == "") { msg = @" Cannot downaload to Client"; ltrClientMsg.Text = msg; upMainText.Update(); }
                             }
                         }
 
@@ -399,7 +399,7 @@ Select * From t_workSheet_Detail_PDF Where WorkSheetNo=@WorkSheetNo
                 string SO_Remark = txtSO_Remark.Text.Trim();
 
                 using (SqlCommand cmd2 = new SqlCommand(@"
-                Select b.WebMail+';}'+b.Mail2
+                Select ISNULL(b.WebMail,'')+';}'+ISNULL(b.Mail2,'')
 
                 From t_workSheet a
                     Join t_Admin_UserInfo b        On a.RegUserid=b.UserId
