@@ -442,6 +442,10 @@ namespace fenrebex.Tests
         public async Task AssociateMethodSearchKeepsTheMethodsUnderTheLodOrOverTheTat()
         {
             var (browser, page, methods, customer) = await CustomerTestWithTwoMethods();
+            // the customer's other test offers AAS under the LOD too: not a method of this page's test
+            int other = customer + 1000000;
+            Site.Sql("INSERT INTO tblTest (TestID, CustomerID, TestName) VALUES (@p0, @p1, N'Cadimi')", other, customer);
+            Site.Sql("INSERT INTO tblMethodTest (TestID, MethodID, LOD, LOQ, TAT, TLN) VALUES (@p0, @p1, 0.001, 0.003, 72, 'mg/L')", other, methods[0]);
             await browser.Get(page);
             string html = await browser.Post(page, F + "txtLOD", "0.003", F + "rdLOD", "Y", F + "btSearch", "Search");
             Assert.Contains("by ICP", html);

@@ -107,7 +107,7 @@ namespace fenrebex.Pages
 
                 if (Session["RoleID"].ToString() == "3")
                 {
-                    var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'"))) && m.CheckDefault == "1");
+                    var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'"))) && m.CheckDefault == "1" && m.TestID == Convert.ToInt32(Request.QueryString["tid"]));
 
                     if (txtMethodName.Text != "")
                     {
@@ -161,7 +161,7 @@ namespace fenrebex.Pages
                 {
                     if (ViewState["customerid"] != null)
                     {
-                        var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(ViewState["customerid"])) && m.CheckDefault == "1");
+                        var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(ViewState["customerid"])) && m.CheckDefault == "1" && m.TestID == Convert.ToInt32(Request.QueryString["tid"]));
 
                         if (txtMethodName.Text != "")
                         {
@@ -219,7 +219,7 @@ namespace fenrebex.Pages
             {
                 methodAssociateds.AddRange(ObjMethodAssociated.GetListObject());
 
-                var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(Session["CustomerID"])) && m.CheckDefault == "1");
+                var searchResult = methodAssociateds.Where(m => (m.CustomerID == Convert.ToDecimal(Session["CustomerID"])) && m.CheckDefault == "1" && m.TestID == Convert.ToInt32(Request.QueryString["tid"]));
 
                 if (txtMethodName.Text != "")
                 {
