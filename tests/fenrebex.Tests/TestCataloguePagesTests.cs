@@ -439,7 +439,7 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task AssociateMethodSearchKeepsTheMethodsUnderTheLodOrOverTheTat()
+        public async Task AssociateMethodSearchKeepsTheMethodsUnderTheLodOrOverTheTatAndSavesTheOneTicked()
         {
             var (browser, page, methods, customer) = await CustomerTestWithTwoMethods();
             // the customer's other test offers AAS under the LOD too: not a method of this page's test
@@ -450,6 +450,9 @@ namespace fenrebex.Tests
             string html = await browser.Post(page, F + "txtLOD", "0.003", F + "rdLOD", "Y", F + "btSearch", "Search");
             Assert.Contains("by ICP", html);
             Assert.DoesNotContain("by AAS", html);
+            // the one method listed (the second by name) is the one its tick saves
+            await browser.Post(page, F + "gvAssociated$ctl02$ckbSelect", "on", F + "btSave", "Save");
+            Assert.Equal(methods[1], Site.Sql("SELECT m.MethodID FROM tblAssociateMethod a JOIN tblMethodTest m ON m.AssMethodID = a.ColumnID WHERE a.CustomerID = @p0 AND a.Select1 = 1", customer));
 
             await browser.Get(page);
             html = await browser.Post(page, F + "txtTAT", "48", F + "rbtat", "Y", F + "btSearch", "Search");

@@ -284,10 +284,12 @@ namespace fenrebex.Pages
                 {
                     DataSet ds = new DataSet();
                     ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
-                    for (int i = 0; i < gvAssociated.Rows.Count; i++)
+                    for (int r = 0; r < gvAssociated.Rows.Count; r++)
                     {
+                        // the dataset row of the method the grid row shows (the grid may show page two, or a search's few methods)
+                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
                         strSelect = "0";
-                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[i].FindControl("ckbSelect");
+                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (ckbSelect.Checked) strSelect = "1";
                         if (Convert.ToInt32(ds.Tables[0].Rows[i]["sys_Select"]) != Convert.ToInt32(strSelect))
                         {
@@ -333,10 +335,11 @@ namespace fenrebex.Pages
                 {
                     DataSet ds = new DataSet();
                     ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + ViewState["customerid"] + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
-                    for (int i = 0; i < gvAssociated.Rows.Count; i++)
+                    for (int r = 0; r < gvAssociated.Rows.Count; r++)
                     {
+                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
                         strSelect = "0";
-                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[i].FindControl("ckbSelect");
+                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (ckbSelect.Checked) strSelect = "1";
                         if (Convert.ToInt32(ds.Tables[0].Rows[i]["sys_Select"]) != Convert.ToInt32(strSelect))
                         {
@@ -368,10 +371,11 @@ namespace fenrebex.Pages
             {
                 DataSet ds = new DataSet();
                 ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + Session["CustomerID"] + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
-                for (int i = 0; i < gvAssociated.Rows.Count; i++)
+                for (int r = 0; r < gvAssociated.Rows.Count; r++)
                 {
+                    int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
                     strSelect = "0";
-                    CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[i].FindControl("ckbSelect");
+                    CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                     if (ckbSelect.Checked) strSelect = "1";
                     if (Convert.ToInt32(ds.Tables[0].Rows[i]["sys_Select"]) != Convert.ToInt32(strSelect))
                     {
@@ -411,9 +415,10 @@ namespace fenrebex.Pages
                        " where CustomerID = " + ViewState["customerid"] + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
                        " order by MethodName");
 
-                    for (int i = 0; i < this.gvAssociated.Rows.Count; i++)
+                    for (int r = 0; r < this.gvAssociated.Rows.Count; r++)
                     {
-                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[i].FindControl("ckbSelect");
+                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
+                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (Convert.ToInt32(ds.Tables[0].Rows[i]["sys_Select"]) == 1)
                         {
                             ckbSelect.Checked = true; //if Select1 = Y
@@ -444,9 +449,10 @@ namespace fenrebex.Pages
                        " where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + "" +
                        " order by MethodName");
 
-                    for (int i = 0; i < this.gvAssociated.Rows.Count; i++)
+                    for (int r = 0; r < this.gvAssociated.Rows.Count; r++)
                     {
-                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[i].FindControl("ckbSelect");
+                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
+                        CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (Convert.ToInt32(ds.Tables[0].Rows[i]["sys_Select"]) == 1)
                         {
                             ckbSelect.Checked = true; //if Select1 = Y
