@@ -419,6 +419,10 @@ namespace fenrebex.Tests
 
             html = await browser.Get(page);
             Assert.Equal("0.0100", Value(html, "txtLOD"));
+            // the form (its table) starts inside the update panel its postbacks refresh (else the browser shows it twice)
+            string panel = html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_updMain\""));
+            panel = panel.Substring(0, panel.IndexOf("tblAssociateMethod"));
+            Assert.True(Regex.Matches(panel, "</div>").Count <= Regex.Matches(panel, "<div").Count);
             Assert.Contains("by AAS", html);
             html = await browser.Post(page, F + "gvAssociated$ctl02$ckbSelect", "on", F + "gvAssociated$ctl03$ckbSelect", "on", F + "btSave", "Save");
             Assert.Contains("Save success", html);

@@ -16,7 +16,6 @@
 
                 </div>
             </div>
-            </div>
 
     <table id="tblAssociateMethod" style="width: 800px; height: auto">
         <tr>
