@@ -348,6 +348,7 @@ namespace fenrebex.Tests
             await browser.Get(page);
             string html = await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "btSearch", "Tìm kiếm");
             Assert.Equal("QCVN 8-2", Value(html, "txtAlias"));
+            Assert.Contains("name=\"" + F + "btSearch\"", html); // to search for another
             await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "gv_lab_regulation1$ctl02$txtName", "Pb tổng",
                 F + "gv_lab_regulation1$ctl02$txtNameOnReport", "Chì tổng", F + "gv_lab_regulation1$ctl02$txtOrder", "2", F + "btSave", "Lưu");
             Assert.Equal("Chì tổng", Site.Sql("SELECT NameOnReport FROM Lab_Regulations WHERE Code = @p0 AND [Order] = 2", code));

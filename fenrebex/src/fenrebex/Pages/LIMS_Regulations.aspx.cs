@@ -65,10 +65,10 @@ namespace fenrebex.Pages
                 RefreshForm();
             }
 
-            // Button visibility depends on the option name. Search shows Search, Save and Delete.
-            // Copy is shown only to user id 1, and only when the option is Search. Save is also
-            // shown for New and Copy.
-            btSearch.Visible = option == "Search" ? true : false;
+            // Search stays shown whatever the option, so the user can search again. The other
+            // buttons depend on the option name: Search shows Save and Delete. Copy is shown only to
+            // user id 1, and only when the option is Search. Save is also shown for New and Copy.
+            btSearch.Visible = true;
             btCopy.Visible = option == "Search" && SysProperty.PageProperty.UserId == 1 ? true : false;
             btSave.Visible = option == "New" || option == "Copy" || option == "Search";
             btDelete.Visible = option == "Search";
