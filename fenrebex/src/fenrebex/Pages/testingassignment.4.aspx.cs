@@ -100,10 +100,10 @@ namespace fenrebex.Pages
                 // update lab_sample_assignment
                 try
                 {
-                    // The command argument serves both as the record id passed to the removal call
-                    // and, minus one, as the row index into dgrContainer. An index outside the
-                    // grid rows throws, and the catch below reports it.
-                    sTempContainer = dgrContainer.Rows[Convert.ToInt32(e.CommandArgument) - 1].Cells[1].Text;
+                    // The command argument is the record id passed to the removal call; the container
+                    // is read from the dgrContainer row of the delete button that was clicked. A
+                    // button outside a grid row throws, and the catch below reports it.
+                    sTempContainer = ((GridViewRow)((Control)sender).NamingContainer).Cells[1].Text;
                     // The && short-circuits, so the container is detached from the assignment only
                     // when the record removal succeeded.
                     Validate = Validate && csBuildSqlString.fn_b_Update_Lab_Sample_Assignments("sp_Lab_Sample_Assignments_DeleteContainerOfAssignments", sTempContainer, txtAssignmentID.Text.Trim());
