@@ -348,6 +348,7 @@ namespace fenrebex.Tests
             await browser.Get(page);
             string html = await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "btSearch", "Tìm kiếm");
             Assert.Equal("QCVN 8-2", Value(html, "txtAlias"));
+            Assert.Contains("name=\"" + F + "btSearch\"", html); // to search for another
             await browser.Post(page, F + "txtName", first, F + "ddlOfficeID", "1", F + "gv_lab_regulation1$ctl02$txtName", "Pb tổng",
                 F + "gv_lab_regulation1$ctl02$txtNameOnReport", "Chì tổng", F + "gv_lab_regulation1$ctl02$txtOrder", "2", F + "btSave", "Lưu");
             Assert.Equal("Chì tổng", Site.Sql("SELECT NameOnReport FROM Lab_Regulations WHERE Code = @p0 AND [Order] = 2", code));
@@ -419,6 +420,10 @@ namespace fenrebex.Tests
 
             html = await browser.Get(page);
             Assert.Equal("0.0100", Value(html, "txtLOD"));
+            // the form (its table) starts inside the update panel its postbacks refresh (else the browser shows it twice)
+            string panel = html.Substring(html.IndexOf("id=\"ctl00_ContentPlaceHolderHome_updMain\""));
+            panel = panel.Substring(0, panel.IndexOf("tblAssociateMethod"));
+            Assert.True(Regex.Matches(panel, "</div>").Count <= Regex.Matches(panel, "<div").Count);
             Assert.Contains("by AAS", html);
             html = await browser.Post(page, F + "gvAssociated$ctl02$ckbSelect", "on", F + "gvAssociated$ctl03$ckbSelect", "on", F + "btSave", "Save");
             Assert.Contains("Save success", html);
@@ -439,13 +444,20 @@ namespace fenrebex.Tests
         }
 
         [Fact]
-        public async Task AssociateMethodSearchKeepsTheMethodsUnderTheLodOrOverTheTat()
+        public async Task AssociateMethodSearchKeepsTheMethodsUnderTheLodOrOverTheTatAndSavesTheOneTicked()
         {
             var (browser, page, methods, customer) = await CustomerTestWithTwoMethods();
+            // the customer's other test offers AAS under the LOD too: not a method of this page's test
+            int other = customer + 1000000;
+            Site.Sql("INSERT INTO tblTest (TestID, CustomerID, TestName) VALUES (@p0, @p1, N'Cadimi')", other, customer);
+            Site.Sql("INSERT INTO tblMethodTest (TestID, MethodID, LOD, LOQ, TAT, TLN) VALUES (@p0, @p1, 0.001, 0.003, 72, 'mg/L')", other, methods[0]);
             await browser.Get(page);
             string html = await browser.Post(page, F + "txtLOD", "0.003", F + "rdLOD", "Y", F + "btSearch", "Search");
             Assert.Contains("by ICP", html);
             Assert.DoesNotContain("by AAS", html);
+            // the one method listed (the second by name) is the one its tick saves
+            await browser.Post(page, F + "gvAssociated$ctl02$ckbSelect", "on", F + "btSave", "Save");
+            Assert.Equal(methods[1], Site.Sql("SELECT m.MethodID FROM tblAssociateMethod a JOIN tblMethodTest m ON m.AssMethodID = a.ColumnID WHERE a.CustomerID = @p0 AND a.Select1 = 1", customer));
 
             await browser.Get(page);
             html = await browser.Post(page, F + "txtTAT", "48", F + "rbtat", "Y", F + "btSearch", "Search");
