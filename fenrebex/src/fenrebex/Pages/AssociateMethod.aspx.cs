@@ -286,8 +286,7 @@ namespace fenrebex.Pages
                     ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
                     for (int r = 0; r < gvAssociated.Rows.Count; r++)
                     {
-                        // the dataset row of the method the grid row shows (the grid may show page two, or a search's few methods)
-                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
+                        int i = MethodRowIndex(ds.Tables[0], gvAssociated.Rows[r]);
                         strSelect = "0";
                         CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (ckbSelect.Checked) strSelect = "1";
@@ -337,7 +336,7 @@ namespace fenrebex.Pages
                     ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + ViewState["customerid"] + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
                     for (int r = 0; r < gvAssociated.Rows.Count; r++)
                     {
-                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
+                        int i = MethodRowIndex(ds.Tables[0], gvAssociated.Rows[r]);
                         strSelect = "0";
                         CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (ckbSelect.Checked) strSelect = "1";
@@ -373,7 +372,7 @@ namespace fenrebex.Pages
                 ds = lib.SelectDataSet("Select sys_Select=(Case When Select1 Is Null Then '0' Else Select1 End),* from [vw_AssociateMethod] where CustomerID = " + Session["CustomerID"] + " and CheckDefault = '1' and TestID = " + Convert.ToInt32(Request.QueryString["tid"]) + " order by MethodName");
                 for (int r = 0; r < gvAssociated.Rows.Count; r++)
                 {
-                    int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
+                    int i = MethodRowIndex(ds.Tables[0], gvAssociated.Rows[r]);
                     strSelect = "0";
                     CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                     if (ckbSelect.Checked) strSelect = "1";
@@ -417,7 +416,7 @@ namespace fenrebex.Pages
 
                     for (int r = 0; r < this.gvAssociated.Rows.Count; r++)
                     {
-                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
+                        int i = MethodRowIndex(ds.Tables[0], gvAssociated.Rows[r]);
                         CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (Convert.ToInt32(ds.Tables[0].Rows[i]["sys_Select"]) == 1)
                         {
@@ -451,7 +450,7 @@ namespace fenrebex.Pages
 
                     for (int r = 0; r < this.gvAssociated.Rows.Count; r++)
                     {
-                        int i = ds.Tables[0].Rows.IndexOf(ds.Tables[0].Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)gvAssociated.Rows[r].FindControl("lblMethodName")).Text));
+                        int i = MethodRowIndex(ds.Tables[0], gvAssociated.Rows[r]);
                         CheckBox ckbSelect = (CheckBox)gvAssociated.Rows[r].FindControl("ckbSelect");
                         if (Convert.ToInt32(ds.Tables[0].Rows[i]["sys_Select"]) == 1)
                         {
@@ -709,6 +708,12 @@ namespace fenrebex.Pages
 
             catch (Exception ex)
             { }
+        }
+
+        /// <summary>The index in the table of the method the grid row shows, by its name (the grid may show page two, or a search's few methods).</summary>
+        private static int MethodRowIndex(DataTable table, GridViewRow row)
+        {
+            return table.Rows.IndexOf(table.Rows.Cast<DataRow>().First(dr => Convert.ToString(dr["MethodName"]) == ((Label)row.FindControl("lblMethodName")).Text));
         }
 
         private static string SqlText(object value)
