@@ -55,7 +55,7 @@ namespace fenrebex.Pages
                 // The +.001 keeps the divisor nonzero, so a client with Total 0 gives 0 instead of
                 // NaN; e.g. 3 of 120 gives 3 / 120.001 * 100 ≈ 2.49998. The percent is stored
                 // unrounded as a number.
-                dt.Rows.Add(dr["PrimaryClientName"].ToString(), sampleLeadLess60, sampleLeadGreater, Total, TATGreater60, Convert.ToString(Convert.ToDouble(TATGreater60) / (Convert.ToDouble(Total) + .001) * 100.0));
+                dt.Rows.Add(dr["PrimaryClientName"].ToString(), sampleLeadLess60, sampleLeadGreater, Total, TATGreater60, Convert.ToDouble(TATGreater60) / (Convert.ToDouble(Total) + .001) * 100.0);
                 // Each call rebinds the single Top15Client chart, so after the loop it shows only
                 // the last client in dtClients.
                 BindChart(dtClientMeasures, dr["PrimaryClientName"].ToString());
@@ -227,13 +227,13 @@ namespace fenrebex.Pages
                     // Gain is relative to the previous year, with +0.001 guarding a zero base;
                     // e.g. 150 vs 100 gives 50 / 100.001 * 100 ≈ 49.9995%. A client new this year
                     // with 10 vs 0 gives 10 / 0.001 * 100 = 1,000,000%.
-                    dtGrowth.Rows.Add(dr["PrimaryClientName"], product, last12, last24to12, maxOfProduct, (last12 - last24to12), System.Convert.ToString((Convert.ToDouble(last12) - Convert.ToDouble(last24to12)) / (Convert.ToDouble(last24to12) + 0.001) * 100.0));
+                    dtGrowth.Rows.Add(dr["PrimaryClientName"], product, last12, last24to12, maxOfProduct, (last12 - last24to12), (Convert.ToDouble(last12) - Convert.ToDouble(last24to12)) / (Convert.ToDouble(last24to12) + 0.001) * 100.0);
                 }
                 else
                 {
                     // Loss is also relative to the previous year, so it stays in 0..100%; e.g. 60
                     // vs 100 gives 40 / 100.001 * 100 ≈ 39.9996%.
-                    dtLoss.Rows.Add(dr["PrimaryClientName"], product, last12, last24to12, maxOfProduct, (last12 - last24to12), System.Convert.ToString((Convert.ToDouble(last24to12) - Convert.ToDouble(last12)) / (Convert.ToDouble(last24to12) + 0.001) * 100.0));
+                    dtLoss.Rows.Add(dr["PrimaryClientName"], product, last12, last24to12, maxOfProduct, (last12 - last24to12), (Convert.ToDouble(last24to12) - Convert.ToDouble(last12)) / (Convert.ToDouble(last24to12) + 0.001) * 100.0);
                 }
 
                 // The yearly overload only changes the Top15Client title, so after this loop the
