@@ -463,6 +463,12 @@ namespace fenrebex.Tests
             html = await browser.Post(page, F + "txtTAT", "48", F + "rbtat", "Y", F + "btSearch", "Search");
             Assert.Contains("by ICP", html);
             Assert.DoesNotContain("by AAS", html);
+
+            // a method's name with the LOD left at N lists that method only
+            await browser.Get(page);
+            html = await browser.Post(page, F + "txtMethodName", Convert.ToString(Site.Sql("SELECT MethodName FROM tbl_Method WHERE MethodID = @p0", methods[0])), F + "rdLOD", "N", F + "btSearch", "Search");
+            Assert.Contains("by AAS", html);
+            Assert.DoesNotContain("by ICP", html);
         }
 
         /// <summary>A worksheet of two receivings of the first office, and two tests named by the tag saved on TestDetail.</summary>

@@ -111,9 +111,10 @@ namespace fenrebex.Pages
 
                     if (txtMethodName.Text != "")
                     {
+                        searchResult = searchResult.Where(m => m.MethodName == txtMethodName.Text);
                         if (rdLOD.SelectedValue == "Y")
                         {
-                            searchResult = searchResult.Where(m => m.MethodName == txtMethodName.Text).Where(m => (m.LOD > 0) && (m.LOD < Convert.ToDecimal(txtLOD.Text)));
+                            searchResult = searchResult.Where(m => (m.LOD > 0) && (m.LOD < Convert.ToDecimal(txtLOD.Text)));
                         }
                         if (rdLOQ.SelectedValue == "Y")
                         {
@@ -165,9 +166,10 @@ namespace fenrebex.Pages
 
                         if (txtMethodName.Text != "")
                         {
+                            searchResult = searchResult.Where(m => m.MethodName == txtMethodName.Text);
                             if (rdLOD.SelectedValue == "Y")
                             {
-                                searchResult = searchResult.Where(m => m.MethodName == txtMethodName.Text).Where(m => (m.LOD > 0) && (m.LOD < Convert.ToDecimal(txtLOD.Text)));
+                                searchResult = searchResult.Where(m => (m.LOD > 0) && (m.LOD < Convert.ToDecimal(txtLOD.Text)));
                             }
                             if (rdLOQ.SelectedValue == "Y")
                             {
@@ -223,9 +225,10 @@ namespace fenrebex.Pages
 
                 if (txtMethodName.Text != "")
                 {
+                    searchResult = searchResult.Where(m => m.MethodName == txtMethodName.Text);
                     if (rdLOD.SelectedValue == "Y")
                     {
-                        searchResult = searchResult.Where(m => m.MethodName == txtMethodName.Text).Where(m => (m.LOD > 0) && (m.LOD < Convert.ToDecimal(txtLOD.Text)));
+                        searchResult = searchResult.Where(m => (m.LOD > 0) && (m.LOD < Convert.ToDecimal(txtLOD.Text)));
                     }
                     if (rdLOQ.SelectedValue == "Y")
                     {
