@@ -302,7 +302,7 @@ namespace fenrebex.Pages
                                     try
                                     {
                                         lib.Execute_Sql("insert into tblAssociateMethod(ColumnID,TestID,CustomerID,CreatedBy,CreatedDate,Select1,CheckDefault) values (" +
-                                            ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString() + "',1,1)");
+                                            ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + GetItemByInt("select CustomerID from tblCustomer where CustomerCode='" + SqlText(Request.QueryString["code"]) + "'") + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "',1,1)");
                                     }
                                     catch
                                     {}
@@ -350,7 +350,7 @@ namespace fenrebex.Pages
                                 if (ds.Tables[0].Rows[i]["AssID"].ToString() == "")
                                 {
                                     lib.Execute_Sql("insert into tblAssociateMethod(ColumnID,TestID,CustomerID,CreatedBy,CreatedDate,Select1,CheckDefault) values (" +
-                                        ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + ViewState["customerid"] + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString() + "',1,1)");
+                                        ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + ViewState["customerid"] + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "',1,1)");
                                 }
                                 else
                                 {
@@ -386,7 +386,7 @@ namespace fenrebex.Pages
                             if (ds.Tables[0].Rows[i]["AssID"].ToString() == "")
                             {
                                 lib.Execute_Sql("insert into tblAssociateMethod(ColumnID,TestID,CustomerID,CreatedBy,CreatedDate,Select1,CheckDefault) values (" +
-                                    ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + Session["CustomerID"] + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString() + "',1,1)");
+                                    ds.Tables[0].Rows[i]["AssMethodID"] + ", " + SqlNumber(Request.QueryString["tid"]) + "," + Session["CustomerID"] + ",'" + SqlText(lib.GetLogonUser()) + "','" + System.DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "',1,1)");
                             }
                             else
                             {
