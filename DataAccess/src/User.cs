@@ -589,8 +589,8 @@ namespace DataAccess
             return intResult;
         }
         /// <summary>
-        /// Returns the access value for a user on a menu page as text; no row makes ToString on
-        /// null throw.
+        /// Returns the access value for a user on a menu page as text; no row gives an empty
+        /// string (no access).
         /// </summary>
         public string GetReadWrite(string UserId, string PageName)
         {
@@ -612,7 +612,7 @@ namespace DataAccess
                 objCmd.CommandType = CommandType.StoredProcedure;
                 try
                 {
-                    strResult = objCmd.ExecuteScalar().ToString();
+                    strResult = System.Convert.ToString(objCmd.ExecuteScalar());
                 }
                 catch (SqlException ex)
                 {
