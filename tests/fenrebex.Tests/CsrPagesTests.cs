@@ -563,8 +563,11 @@ namespace fenrebex.Tests
             Assert.DoesNotContain("btSave", html);
             Assert.Matches("checked=\"checked\"[^>]*/></td><td>\\s*<span[^>]*>" + reviewer + "<", html);
             Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
+            // The submitter (admin) is no employee in the HR list, though another of admin's department is: the check on Search says so.
+            Site.Sql("INSERT INTO tam_employee_information (strEmployee_ID, STRFIRST_NAME, STRLAST_NAME, STRAPP_MAIL, strApp_SBU) SELECT @p0, 'Hoa', @p0, @p1, DeptID FROM tbl_User WHERE UserID = 'admin'", "E" + Unique(), "hoa@example.com");
             html = await browser.Post(page + "?param=" + code, Content + "btn_Search", "Search");
             Assert.Equal(2, Regex.Matches(html, "<label for=\"[^\"]*cblist_LogBook_Selection_\\d+\">" + sbu + "-LB\\d<").Count);
+            Assert.Matches("cvCreatedBy\"[^>]*>Not an employee of your department.<", html);
             Assert.Equal("fixed " + sbu, System.Text.Encoding.UTF8.GetString(await browser.PostForFile(page + "?param=" + code, Content + "btDownload", "Download")));
         }
         /// <summary>A logbook saved through the CSR logbook page for a new auditor, a day long; returns its OID.</summary>

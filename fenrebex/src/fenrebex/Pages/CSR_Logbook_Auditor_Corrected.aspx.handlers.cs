@@ -179,7 +179,7 @@ namespace fenrebex.Pages
                 return;
             }
             var conn = DBCon.Telvatro_Con;
-            var qry = conn.Table("SELECT [strApp_SBU] FROM [dbo].[tam_employee_information] WHERE [strApp_SBU] ={0}", Utilities.SessionsManager.Department).SelectSingleNode("root/*");
+            var qry = conn.Table("SELECT [strApp_SBU] FROM [dbo].[tam_employee_information] WHERE [strEmployee_ID] ={0} and [strApp_SBU] ={1}", value.Value.Trim(), Utilities.SessionsManager.Department).SelectSingleNode("root/*");
             if (qry == null)
             {
                 value.IsValid = false;
