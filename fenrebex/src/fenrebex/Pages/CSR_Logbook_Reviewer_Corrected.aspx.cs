@@ -444,8 +444,8 @@ namespace fenrebex.Pages
                     cmd2_a.Parameters.AddWithValue("@Operation_Check", operation_check);
                     cmd2_a.Parameters.AddWithValue("@LIFUS", cab_other);
                     OdbcCommand cmd3_a = new OdbcCommand(insert_sql_a3, conn);
-                    cmd3_a.Parameters.AddWithValue("@Last_Validity_From", validity_from ?? "");
-                    cmd3_a.Parameters.AddWithValue("@Last_Validity_To", validity_to ?? "");
+                    cmd3_a.Parameters.AddWithValue("@Last_Validity_From", validity_from == null ? (object)DBNull.Value : DateTime.Parse(validity_from));
+                    cmd3_a.Parameters.AddWithValue("@Last_Validity_To", validity_to == null ? (object)DBNull.Value : DateTime.Parse(validity_to));
                     cmd3_a.Parameters.AddWithValue("@Line_Check", line_check);
                     cmd3_a.Parameters.AddWithValue("@Cab_Other", cab_other);
                     cmd3_a.Parameters.AddWithValue("@Profeciency_Check", profeciency_check);
