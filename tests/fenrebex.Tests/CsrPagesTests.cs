@@ -878,6 +878,8 @@ namespace fenrebex.Tests
             Assert.DoesNotContain(remark + " A", html);
             Assert.Contains(remark + " B", ListRow(html, second));
             Assert.Equal("Executed/N", MySql("SELECT CONCAT(`Status`, '/', IsActive) FROM ULogBooks WHERE ID = ?", first));
+            // Past the logbook's own updates the ending stops here (the account's ID is no number, and the pass and credit tables are not in this database): the page tells the failure.
+            Assert.StartsWith("Warning: ", Alert(html));
         }
 
         [Fact]

@@ -476,7 +476,7 @@ namespace fenrebex.Pages
                     cmd_u.ExecuteNonQuery();
                 }
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { Utilities.Alerts.Open(ex.Message, "Warning"); }
             finally { UnitDbConnection.DisconnDB(); }
         }
 
