@@ -597,7 +597,7 @@ namespace fenrebex.Pages
                 cmd.ExecuteNonQuery();
                 cmd3.ExecuteNonQuery();
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { Utilities.Alerts.Open(ex.Message, "Warning"); }
             finally
             {
                 gvList.EditIndex = -1;
@@ -651,7 +651,7 @@ namespace fenrebex.Pages
                 cmd1.ExecuteNonQuery();
                 cmd.ExecuteNonQuery();
             }
-            catch (Exception ex) { }
+            catch (Exception ex) { Utilities.Alerts.Open(ex.Message, "Warning"); }
             finally
             {
                 gvList.EditIndex = -1;
