@@ -549,7 +549,8 @@ namespace fenrebex.Pages
                     chkPricing.Checked ? "1" : "0",
                     chkPayment.Checked ? "1" : "0",
                     chkStatus.Checked ? "1" : "0",
-                    this.CompanyType == "C" ? "1" : "0"
+                    chkSample.Checked ? "0" : "1",
+                    this["arrUseField"].ToString()
                 );
                 this["Action"] = "Save";
             }
