@@ -265,9 +265,10 @@ namespace fenrebex.Pages
                 p[6] = "@app_flg";
                 p[7] = "1";
                 p[8] = "@QC_STATUS";
+                p[9] = hidQCResultJSON.Value;
                 using (var sql = new iMFSQL())
                 {
-                    int result = sql.ExecNonQuery(CommandType.Text, Sql.getparamters(hidQCResultJSON.Value));
+                    int result = sql.ExecNonQuery(CommandType.Text, p);
                     wh_export_bs_update_transfer(false);
                 }
                 saveMode(false);
