@@ -87,7 +87,7 @@ namespace fenrebex.Pages
                 lblStoName.Text = q.DealerName;
                 lblStoAdd.Text = "";
                 spanAcceptBy.Visible = false;
-                txtAcceptBy.Text = "";
+                txtAcceptBy.Text = q.Status;
                 txtOrderDetails.Text = q.OrderDetails;
 
                 //--WH--//
