@@ -515,7 +515,7 @@ namespace fenrebex.Pages
               "                            } catch (e) { alert('errr'); }\n" +
               "                        },\n" +
               "                        select: function (e, ui) {\n" +
-                                        "row_details(ctr, colname, ui.item.value, '" + gvFA_PO1.ClientID + "', '1', ui.item.PoNo, ui.item.CatCode, ui.item.CatName, ui.item.Serial, ui.item.LotNo, ui.item.Qty, ui.item.Price, ui.item.WhsCode, ui.item.PrSubCatID, ui.item.ARValue, ui.item.CatName1, ui.item.CstDiv, ui.item.CstDept, ui.item.CstJob, ui.item.CLocCode, '-', 0, 0, ui.item.Name1, ui.item.OneWayMatch);" +
+                                        "row_details(this, this.name, ui.item.value, '" + gvFA_PO1.ClientID + "', '1', ui.item.PoNo, ui.item.CatCode, ui.item.CatName, ui.item.Serial, ui.item.LotNo, ui.item.Qty, ui.item.Price, ui.item.WhsCode, ui.item.PrSubCatID, ui.item.ARValue, ui.item.CatName1, ui.item.CstDiv, ui.item.CstDept, ui.item.CstJob, ui.item.CLocCode, '-', 0, 0, ui.item.Name1, ui.item['1WayMatch']);" +
               " }" +
               "                    });\n" +
               "                });\n";
