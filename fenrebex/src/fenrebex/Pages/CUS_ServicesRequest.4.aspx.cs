@@ -7,7 +7,7 @@ using ExportLib;
 
 namespace fenrebex.Pages
 {
-    public partial class CUS_ServicesRequest : CPage
+    public partial class CUS_ServicesRequest : System.Web.UI.Page
     {
 
     }
