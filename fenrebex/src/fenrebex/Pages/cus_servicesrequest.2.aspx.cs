@@ -7,7 +7,7 @@ using System.Web.UI.WebControls;
 
 namespace fenrebex.Pages
 {
-    public partial class CUS_ServicesRequest : Ja_MasterPage
+    public partial class CUS_ServicesRequest : System.Web.UI.Page
     {
     }
 }
