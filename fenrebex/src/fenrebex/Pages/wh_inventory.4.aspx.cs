@@ -6,9 +6,9 @@ using System.Web.Configuration;
 namespace fenrebex.Pages
 {
     /// <summary>
-    /// Declares no members; all behaviour of this page comes from _Base.
+    /// Declares no members; all behaviour of this page comes from its other pieces and fenrebex.Base.BasePage.
     /// </summary>
-    public class WH_Inventory : _Base
+    public partial class WH_Inventory : fenrebex.Base.BasePage
     {
     }
 }
