@@ -11,7 +11,7 @@ using System.Security.Cryptography;
 
 namespace fenrebex.Pages
 {
-    public partial class WH_SaleOrder : System.Web.UI.Page
+    public partial class WH_SaleOrder : fenrebex.Base.BasePage
     {
     }
 }
