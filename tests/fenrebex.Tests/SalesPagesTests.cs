@@ -660,7 +660,10 @@ namespace fenrebex.Tests
             TwoDeliveredOrders(name);
             Site.Browser browser = await Site.LoggedIn();
             Assert.Contains(DeliveryCs, await browser.Get("/Default.aspx"));
+            const string searched = "SELECT COUNT(*) FROM IC_ActivityLog WHERE Form LIKE '%delivery_report_cs%' AND Activity = 'Seacrh' AND UserID = 'admin/admin'";
+            long before = Convert.ToInt64(Site.Sql(searched));
             Assert.Contains(name + " March", await browser.Get(DeliveryCs));
+            Assert.Equal(before + 1, Convert.ToInt64(Site.Sql(searched)));
             string html = await browser.Post(DeliveryCs, Content + "txtFromDate", "01/04/2026", Content + "txtToDate", "30/04/2026",
                 Content + "txtKeywordS", name, Content + "btSearch", "Tìm kiếm");
             Assert.Contains(name + " April", html);

@@ -51,17 +51,16 @@ namespace fenrebex.Pages
                 {
 
                     #region statuslsit
-                    Data_search(gvFA_PO, "CustCode");
                     if (Session["I_A"] == null || Session["I_A"].ToString().Equals(""))
                     { Response.Redirect("~/login.aspx"); }
                     else
                     {
+                        logon_us QueryUser = new logon_us();
+                        us = QueryUser.U_name(Session["I_A"].ToString());
+                        usid = QueryUser.U_ID(Session["I_A"].ToString());
+                        Data_search(gvFA_PO, "CustCode");
                         Data_search(0);
                     }
-
-                    logon_us QueryUser = new logon_us();
-                    us = QueryUser.U_name(Session["I_A"].ToString());
-                    usid = QueryUser.U_ID(Session["I_A"].ToString());
 
                     key.LogActivities(usid, us, 1, this.GetType().Name, this.GetType().Name, "Opening screen");
                     #endregion
