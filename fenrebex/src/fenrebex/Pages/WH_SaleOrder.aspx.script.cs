@@ -423,8 +423,9 @@ namespace fenrebex.Pages
                 var qty = parseFloat(row.find('input.qty').val().replace(/,/g, '')) || 0;
                 var amt = parseFloat(row.find('input.amt').val().replace(/,/g, '')) || 0;
                 var vatAmt = parseFloat(row.find('input.vat').val().replace(/,/g, '')) || 0;
-                var total = (qty * amt)*1.1;
-                var vatVal = (qty * amt)*0.1;
+                var rate = (parseFloat($('#" + txtVAT_RT.ClientID + @"').val().replace(/,/g, '')) || 0) / 100;
+                var total = (qty * amt)*(1 + rate);
+                var vatVal = (qty * amt)*rate;
 
 
                 row.find('input.amt').val(formatNumber(amt));
