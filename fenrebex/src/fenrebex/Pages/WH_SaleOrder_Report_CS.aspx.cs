@@ -187,7 +187,7 @@ namespace fenrebex.Pages
                                     {
                                         for (int j = 0; j < TablePODetl.Rows.Count; j++)
                                         {
-                                            xQty += Convert.ToDouble(TablePODetl.Rows[j]["DlrQty"]);
+                                            xQty += Convert.ToDouble(TablePODetl.Rows[j]["Qnty"]);
                                             xDlrQty += Convert.ToDouble(TablePODetl.Rows[j]["DlrQty"]);
                                             xRemainQty += Convert.ToDouble(TablePODetl.Rows[j]["Remain_Qty"]);
                                         }
